@@ -1,0 +1,411 @@
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using log4net.Core;
+using log4net.Filter;
+using System;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Linq;
+using System.Security;
+using log4net.Util;
+using log4net.Layout;
+namespace log4net.Appender.Fakes
+{
+    /// <summary>
+    /// Stub type of log4net.Appender.NetSendAppender
+    /// </summary>
+    [StubClass(typeof (NetSendAppender))]
+    [DebuggerDisplay("Stub of NetSendAppender")]
+    [DebuggerNonUserCode]
+    public class StubNetSendAppender : NetSendAppender, IStub<NetSendAppender>, IStub, IStubObservable, IPartialStub
+    {
+        #region Stub Constructors
+        
+        
+        ///<summary>Initializes a new instance</summary>
+        public StubNetSendAppender(): base()
+        {
+            this.InitializeStub();
+        }
+        #endregion
+        
+        #region Properties
+
+        /// <summary>
+        /// Gets or sets a value indicating if the stub should call the base implementation of abstract member.
+        /// </summary>
+        public bool CallBase
+        {
+            get
+            {
+                return ___callBase;
+            }
+            set
+            {
+                ___callBase = value;
+            }
+        }
+        
+        
+        #region ErrorHandler
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.get_ErrorHandler
+        /// </summary>
+        public FakesDelegates.Func<global::log4net.Core.IErrorHandler> ErrorHandlerGet;
+        /// <summary>
+        /// Attaches a backing field to the ErrorHandler stubs when the behavior supplies a value.
+        /// </summary>
+        public void AttachBackingFieldToErrorHandler()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            
+            global::log4net.Core.IErrorHandler tempValue;
+            
+            // Lazily binds one backing value only when no getter or setter delegate is set,
+            // CallBase is off, and the behavior supplies a value; once attached, the delegates are
+            // non-null, so this branch never runs again for this instance.
+            if (ErrorHandlerGet is null && ErrorHandlerSetIErrorHandler is null && !___callBase && behavior.TryGetValue(this, out tempValue)) 
+            {
+                // Getter and setter share one holder, so a value set through the property is what
+                // the next get returns.
+                StubValueHolder<global::log4net.Core.IErrorHandler> valueKeeper = new StubValueHolder<global::log4net.Core.IErrorHandler>(tempValue);
+                this.ErrorHandlerGet = valueKeeper.GetGetter();
+                this.ErrorHandlerSetIErrorHandler = valueKeeper.GetSetter();
+            }
+        }
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.set_ErrorHandler(IErrorHandler value)
+        /// </summary>
+        public FakesDelegates.Action<global::log4net.Core.IErrorHandler> ErrorHandlerSetIErrorHandler;
+        /// <summary>
+        /// Gets or sets ErrorHandler through the stub delegates.
+        /// </summary>
+        public override global::log4net.Core.IErrorHandler ErrorHandler
+        {
+            get
+            {
+                // Attaching first lets a behavior-supplied value take effect on the very first
+                // get, before the delegate check below.
+                this.AttachBackingFieldToErrorHandler();
+                // The observer only records the call; it sees the access even when a delegate or
+                // the base answers it.
+                IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<global::log4net.Core.IErrorHandler> func = (FakesDelegates.Func<global::log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler));
+                    observer.Enter(typeof(AppenderSkeleton), func);
+                }
+                // Precedence is fixed: a test delegate wins over CallBase, and CallBase wins over
+                // the instance behavior.
+                FakesDelegates.Func<global::log4net.Core.IErrorHandler> func2 = this.ErrorHandlerGet;
+                if (func2 != null)
+                {
+                    return func2();
+                }
+                if (this.___callBase)
+                {
+                    return base.ErrorHandler;
+                }
+                // Reached only when no delegate is set and CallBase is false; the result depends
+                // wholly on the current behavior.
+                return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+            }
+            set
+            {
+                // The setter also attaches, so a set before any get still lands in the shared
+                // backing value.
+                this.AttachBackingFieldToErrorHandler();
+                IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Action<global::log4net.Core.IErrorHandler> act = (FakesDelegates.Action<global::log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler));
+                    observer.Enter(typeof(AppenderSkeleton), act, value);
+                }
+                // A set with no delegate and CallBase off is not stored anywhere; it goes to the
+                // behavior as a void call.
+                FakesDelegates.Action<global::log4net.Core.IErrorHandler> act2 = this.ErrorHandlerSetIErrorHandler;
+                if (act2 != null)
+                {
+                    act2(value);
+                }
+                else if (this.___callBase)
+                {
+                    base.ErrorHandler = value;
+                }
+                else
+                {
+                    ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "set_ErrorHandler");
+                }
+            }
+        }
+        #endregion
+        #region FilterHead
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.get_FilterHead()
+        /// </summary>
+        public FakesDelegates.Func<global::log4net.Filter.IFilter> FilterHeadGet;
+        /// <summary>
+        /// Gets FilterHead through the stub delegate.
+        /// </summary>
+        public override global::log4net.Filter.IFilter FilterHead
+        {
+            // FilterHead has no setter stub and no backing field, so its value comes only from the
+            // delegate, the base, or the behavior.
+            get
+            {
+                IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<global::log4net.Filter.IFilter> func = (FakesDelegates.Func<global::log4net.Filter.IFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter));
+                    observer.Enter(typeof(AppenderSkeleton), func);
+                }
+                FakesDelegates.Func<global::log4net.Filter.IFilter> func2 = this.FilterHeadGet;
+                if (func2 != null)
+                {
+                    return func2();
+                }
+                if (this.___callBase)
+                {
+                    return base.FilterHead;
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
+            }
+        }
+        #endregion
+        #region Layout
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.get_Layout()
+        /// </summary>
+        public FakesDelegates.Func<global::log4net.Layout.ILayout> LayoutGet;
+        /// <summary>
+        /// Attaches a backing field to the Layout stubs when the behavior supplies a value.
+        /// </summary>
+        public void AttachBackingFieldToLayout()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            
+            global::log4net.Layout.ILayout tempValue;
+            
+            // Same rule as for ErrorHandler: the delegates are replaced only while both are null
+            // and CallBase is off.
+            if (LayoutGet is null && LayoutSetILayout is null && !___callBase && behavior.TryGetValue(this, out tempValue)) 
+            {
+                StubValueHolder<global::log4net.Layout.ILayout> valueKeeper = new StubValueHolder<global::log4net.Layout.ILayout>(tempValue);
+                this.LayoutGet = valueKeeper.GetGetter();
+                this.LayoutSetILayout = valueKeeper.GetSetter();
+            }
+        }
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.set_Layout(ILayout value)
+        /// </summary>
+        public FakesDelegates.Action<global::log4net.Layout.ILayout> LayoutSetILayout;
+        /// <summary>
+        /// Gets or sets Layout through the stub delegates.
+        /// </summary>
+        public override global::log4net.Layout.ILayout Layout
+        {
+            get
+            {
+                // Attaching before the observer runs means a behavior value is in place before the
+                // first delegate check.
+                this.AttachBackingFieldToLayout();
+                IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<global::log4net.Layout.ILayout> func = (FakesDelegates.Func<global::log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout));
+                    observer.Enter(typeof(AppenderSkeleton), func);
+                }
+                FakesDelegates.Func<global::log4net.Layout.ILayout> func2 = this.LayoutGet;
+                if (func2 != null)
+                {
+                    return func2();
+                }
+                if (this.___callBase)
+                {
+                    return base.Layout;
+                }
+                // Fallback when neither LayoutGet nor CallBase applies.
+                return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
+            }
+            set
+            {
+                // Attaching here makes a set followed by a get round-trip through the same holder.
+                this.AttachBackingFieldToLayout();
+                IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Action<global::log4net.Layout.ILayout> act = (FakesDelegates.Action<global::log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout));
+                    observer.Enter(typeof(AppenderSkeleton), act, value);
+                }
+                // An explicit setter delegate takes priority even when CallBase is true.
+                FakesDelegates.Action<global::log4net.Layout.ILayout> act2 = this.LayoutSetILayout;
+                if (act2 != null)
+                {
+                    act2(value);
+                }
+                else if (this.___callBase)
+                {
+                    base.Layout = value;
+                }
+                else
+                {
+                    ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "set_Layout");
+                }
+            }
+        }
+        #endregion
+        #region RequiresLayout
+
+        /// <summary>
+        /// Sets the stub of NetSendAppender.get_RequiresLayout()
+        /// </summary>
+        public FakesDelegates.Func<bool> RequiresLayoutGet;
+        /// <summary>
+        /// Gets RequiresLayout through the stub delegate.
+        /// </summary>
+        protected override bool RequiresLayout
+        {
+            // This property is protected, so it is normally read only by the base appender's own
+            // logic; the stub still routes that read through the delegate.
+            get
+            {
+                IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<bool> func = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(NetSendAppender), "RequiresLayout", true, typeof(bool));
+                    observer.Enter(typeof(NetSendAppender), func);
+                }
+                FakesDelegates.Func<bool> func2 = this.RequiresLayoutGet;
+                if (func2 != null)
+                {
+                    return func2();
+                }
+                if (this.___callBase)
+                {
+                    // With CallBase on and no delegate, the appender's own layout requirement
+                    // applies.
+                    return base.RequiresLayout;
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, bool>(this, "get_RequiresLayout");
+            }
+        }
+        #endregion
+        #endregion
+        
+        #region Behavior
+
+        /// <summary>
+        /// Gets or sets the instance behavior.
+        /// </summary>
+        public IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // A null instance behavior falls back to the current shared behavior, so clearing
+                // it does not leave the stub without one.
+                return StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+            }
+            set
+            {
+                ___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the instance observer.
+        /// </summary>
+        public IStubObserver InstanceObserver
+        {
+            get
+            {
+                // A null instance observer falls back to the current shared observer; when that is
+                // null too, calls go unrecorded.
+                return StubObservers.GetValueOrCurrent(___instanceObserver);
+            }
+            set
+            {
+                ___instanceObserver = value;
+            }
+        }
+        #endregion
+        
+        #region Backing Fields
+        
+        /// <summary>
+        /// Defaults to false, so unset members answer from the behavior rather than the real
+        /// appender.
+        /// </summary>
+        private bool ___callBase;
+
+        private IStubBehavior ___instanceBehavior;
+        private IStubObserver ___instanceObserver;
+
+
+
+        #endregion
+        
+        #region Methods
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.ActivateOptions()
+        /// </summary>
+        public FakesDelegates.Action ActivateOptions01;
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)
+        /// </summary>
+        public FakesDelegates.Action<global::log4net.Filter.IFilter> AddFilterIFilter;
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.Append(LoggingEvent loggingEvent)
+        /// </summary>
+        public FakesDelegates.Action<global::log4net.Core.LoggingEvent> AppendLoggingEvent;
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)
+        /// </summary>
+        public FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> AppendLoggingEventArray;
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.ClearFilters()
+        /// </summary>
+        public FakesDelegates.Action ClearFilters01;
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)
+        /// </summary>
+        public FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> FilterEventLoggingEvent;
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.Flush(Int32 millisecondsTimeout)
+        /// </summary>
+        public FakesDelegates.Func<int, bool> FlushInt32;
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)
+        /// </summary>
+        public FakesDelegates.Func<global::log4net.Core.Level, bool> IsAsSevereAsThresholdLevel;
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.OnClose()
+        /// </summary>
+        public FakesDelegates.Action OnClose01;
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.PreAppendCheck()
+        /// </summary>
+        public FakesDelegates.Func<bool> PreAppendCheck01;
+        #endregion
+
+
+        /// <summary>
+        /// Empty hook that the constructor calls after the base constructor; it sets no defaults.
+        /// </summary>
+        private void InitializeStub()
+        {
+        }
+    }
+}

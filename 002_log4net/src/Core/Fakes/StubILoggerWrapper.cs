@@ -1,0 +1,43 @@
+namespace log4net.Core.Fakes {
+    
+    
+    /// <summary>Stub type of log4net.Core.ILoggerWrapper </summary>
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(log4net.Core.ILoggerWrapper))]
+    [System.Diagnostics.DebuggerDisplayAttribute("Stub of ILoggerWrapper")]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public class StubILoggerWrapper : Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<log4net.Core.ILoggerWrapper>, log4net.Core.ILoggerWrapper {
+        
+        /// <summary>
+        /// Getter for ILoggerWrapper.Logger; when null, InstanceBehavior supplies the logger
+        /// instead.
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger> LoggerGet;
+        
+        public StubILoggerWrapper() {
+        }
+        
+        /// <summary>
+        /// Reachable only through an ILoggerWrapper reference because the implementation is
+        /// explicit.
+        /// </summary>
+        log4net.Core.ILogger log4net.Core.ILoggerWrapper.Logger {
+            get {
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_525 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer_525 != null)) {
+                    // The property is bound by name with StubRuntime.BindProperty so the observer
+                    // receives a callable delegate for the getter.
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger> bindingDelegate_525 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger>), this, typeof(log4net.Core.ILoggerWrapper), "Logger", true, typeof(log4net.Core.ILogger))));
+                    observer_525.Enter(typeof(log4net.Core.ILoggerWrapper), bindingDelegate_525);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger> getter_525 = this.LoggerGet;
+                if ((getter_525 != null)) {
+                    return getter_525();
+                }
+                else {
+                    // The fallback key uses the accessor name "get_Logger", not the property name.
+                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubILoggerWrapper, log4net.Core.ILogger>(this, "log4net.Core.ILoggerWrapper.get_Logger");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,165 @@
+namespace log4net.Core.Fakes {
+    
+    
+    /// <summary>Stub type of log4net.Core.IRepositorySelector </summary>
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(log4net.Core.IRepositorySelector))]
+    [System.Diagnostics.DebuggerDisplayAttribute("Stub of IRepositorySelector")]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public class StubIRepositorySelector : Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<log4net.Core.IRepositorySelector>, log4net.Core.IRepositorySelector {
+        
+        /// <summary>
+        /// One delegate exists per overload; the name suffix lists the parameter types so overloads
+        /// sharing a method name stay distinct.
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Repository.ILoggerRepository> CreateRepositoryAssemblyType;
+        
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Type, log4net.Repository.ILoggerRepository> CreateRepositoryStringType;
+        
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> ExistsRepositoryString;
+        
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository[]> GetAllRepositories;
+        
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> GetRepositoryAssembly;
+        
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Repository.ILoggerRepository> GetRepositoryString;
+        
+        /// <summary>
+        /// Backing delegate for the event. It is public, so a test can raise it directly or inspect
+        /// its subscribers.
+        /// </summary>
+        public log4net.Core.LoggerRepositoryCreationEventHandler LoggerRepositoryCreatedEventEvent;
+        
+        public StubIRepositorySelector() {
+        }
+        
+        /// <summary>
+        /// Subscriptions through the interface only combine into or remove from the public field;
+        /// nothing here ever raises the event.
+        /// </summary>
+        event log4net.Core.LoggerRepositoryCreationEventHandler log4net.Core.IRepositorySelector.LoggerRepositoryCreatedEvent {
+            add {
+                this.LoggerRepositoryCreatedEventEvent += value;
+            }
+            remove {
+                this.LoggerRepositoryCreatedEventEvent -= value;
+            }
+        }
+        
+        /// <summary>
+        /// Overload keyed by repository name; it dispatches to CreateRepositoryStringType.
+        /// </summary>
+        log4net.Repository.ILoggerRepository log4net.Core.IRepositorySelector.CreateRepository(string repositoryName, System.Type repositoryType) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_23 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer_23 != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Type, log4net.Repository.ILoggerRepository> bindingDelegate_23 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Type, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).CreateRepository);
+                observer_23.Enter(typeof(log4net.Core.IRepositorySelector), bindingDelegate_23, new object[] {
+                        repositoryName,
+                        repositoryType});
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Type, log4net.Repository.ILoggerRepository> function_23 = this.CreateRepositoryStringType;
+            if ((function_23 != null)) {
+                return function_23(repositoryName, repositoryType);
+            }
+            else {
+                // Both CreateRepository overloads share one behaviour key, so the fallback cannot
+                // tell which overload was called.
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.CreateRepository");
+            }
+        }
+        
+        /// <summary>
+        /// Overload keyed by assembly; it dispatches to CreateRepositoryAssemblyType.
+        /// </summary>
+        log4net.Repository.ILoggerRepository log4net.Core.IRepositorySelector.CreateRepository(System.Reflection.Assembly assembly, System.Type repositoryType) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_29 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer_29 != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Repository.ILoggerRepository> bindingDelegate_29 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).CreateRepository);
+                observer_29.Enter(typeof(log4net.Core.IRepositorySelector), bindingDelegate_29, new object[] {
+                        assembly,
+                        repositoryType});
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Repository.ILoggerRepository> function_29 = this.CreateRepositoryAssemblyType;
+            if ((function_29 != null)) {
+                return function_29(assembly, repositoryType);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.CreateRepository");
+            }
+        }
+        
+        /// <summary>
+        /// When ExistsRepositoryString is unset, the returned bool comes from InstanceBehavior and
+        /// not from any stored repositories.
+        /// </summary>
+        bool log4net.Core.IRepositorySelector.ExistsRepository(string repositoryName) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_127 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer_127 != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> bindingDelegate_127 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((log4net.Core.IRepositorySelector)(this)).ExistsRepository);
+                observer_127.Enter(typeof(log4net.Core.IRepositorySelector), bindingDelegate_127, repositoryName);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> function_127 = this.ExistsRepositoryString;
+            if ((function_127 != null)) {
+                return function_127(repositoryName);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, bool>(this, "log4net.Core.IRepositorySelector.ExistsRepository");
+            }
+        }
+        
+        /// <summary>
+        /// The stub keeps no repository list; the array is whatever the delegate or
+        /// InstanceBehavior returns.
+        /// </summary>
+        log4net.Repository.ILoggerRepository[] log4net.Core.IRepositorySelector.GetAllRepositories() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_563 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer_563 != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository[]> bindingDelegate_563 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository[]>(((log4net.Core.IRepositorySelector)(this)).GetAllRepositories);
+                observer_563.Enter(typeof(log4net.Core.IRepositorySelector), bindingDelegate_563);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository[]> function_563 = this.GetAllRepositories;
+            if ((function_563 != null)) {
+                return function_563();
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository[]>(this, "log4net.Core.IRepositorySelector.GetAllRepositories");
+            }
+        }
+        
+        /// <summary>
+        /// The name overload of GetRepository; it shares its fallback key with the assembly
+        /// overload below.
+        /// </summary>
+        log4net.Repository.ILoggerRepository log4net.Core.IRepositorySelector.GetRepository(string repositoryName) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_365 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer_365 != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Repository.ILoggerRepository> bindingDelegate_365 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).GetRepository);
+                observer_365.Enter(typeof(log4net.Core.IRepositorySelector), bindingDelegate_365, repositoryName);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Repository.ILoggerRepository> function_365 = this.GetRepositoryString;
+            if ((function_365 != null)) {
+                return function_365(repositoryName);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.GetRepository");
+            }
+        }
+        
+        /// <summary>
+        /// The assembly overload; only its delegate field distinguishes it from the name overload.
+        /// </summary>
+        log4net.Repository.ILoggerRepository log4net.Core.IRepositorySelector.GetRepository(System.Reflection.Assembly assembly) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_227 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer_227 != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> bindingDelegate_227 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).GetRepository);
+                observer_227.Enter(typeof(log4net.Core.IRepositorySelector), bindingDelegate_227, assembly);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> function_227 = this.GetRepositoryAssembly;
+            if ((function_227 != null)) {
+                return function_227(assembly);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.GetRepository");
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace log4net.Core.Fakes {
+    
+    
+    /// <summary>Stub type of log4net.Core.ITriggeringEventEvaluator </summary>
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(log4net.Core.ITriggeringEventEvaluator))]
+    [System.Diagnostics.DebuggerDisplayAttribute("Stub of ITriggeringEventEvaluator")]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public class StubITriggeringEventEvaluator : Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<log4net.Core.ITriggeringEventEvaluator>, log4net.Core.ITriggeringEventEvaluator {
+        
+        /// <summary>
+        /// Decides whether an event triggers; when null, InstanceBehavior supplies the bool.
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> IsTriggeringEventLoggingEvent;
+        
+        public StubITriggeringEventEvaluator() {
+        }
+        
+        /// <summary>
+        /// The observer receives the logging event before the decision delegate runs, so calls are
+        /// still recorded when that delegate throws.
+        /// </summary>
+        bool log4net.Core.ITriggeringEventEvaluator.IsTriggeringEvent(log4net.Core.LoggingEvent loggingEvent) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_685 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer_685 != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> bindingDelegate_685 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(((log4net.Core.ITriggeringEventEvaluator)(this)).IsTriggeringEvent);
+                observer_685.Enter(typeof(log4net.Core.ITriggeringEventEvaluator), bindingDelegate_685, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> function_685 = this.IsTriggeringEventLoggingEvent;
+            if ((function_685 != null)) {
+                return function_685(loggingEvent);
+            }
+            else {
+                // The fallback key names the interface method, so a default behaviour can target
+                // this member on its own.
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubITriggeringEventEvaluator, bool>(this, "log4net.Core.ITriggeringEventEvaluator.IsTriggeringEvent");
+            }
+        }
+    }
+}

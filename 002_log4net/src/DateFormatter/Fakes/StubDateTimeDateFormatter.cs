@@ -1,0 +1,58 @@
+using System;
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+namespace log4net.DateFormatter.Fakes
+{
+    /// <summary>
+    /// Subclass stub that holds per-instance settings. A new stub starts with no delegates,
+    /// CallBase false, and no behavior or observer of its own.
+    /// </summary>
+    [StubClass(typeof(DateTimeDateFormatter))]
+    [System.Diagnostics.DebuggerDisplay("Stub of DateTimeDateFormatter")]
+    [System.Diagnostics.DebuggerNonUserCode()]
+    public class StubDateTimeDateFormatter : DateTimeDateFormatter, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<DateTimeDateFormatter>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>Initializes a new instance</summary>
+        public StubDateTimeDateFormatter()
+        {
+            this.InitializeStub();
+        }
+        private void InitializeStub()
+        {
+        }
+        /// <summary>
+        /// Defaults to false until a test sets it.
+        /// </summary>
+        private bool ___callBase;
+        /// <summary>Gets or sets a value indicating if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get { return this.___callBase; }
+            set { this.___callBase = value; }
+        }
+        /// <summary>Sets the stub of DateTimeDateFormatter.FormatDate(DateTime dateToFormat, TextWriter writer)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.IO.TextWriter> FormatDateDateTimeTextWriter;
+        /// <summary>Sets the stub of DateTimeDateFormatter.FormatDateWithoutMillis(DateTime dateToFormat, StringBuilder buffer)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.Text.StringBuilder> FormatDateWithoutMillisDateTimeStringBuilder;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            // When nothing is set on this instance, the getter returns the current global behavior
+            // instead of null.
+            get { return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior); }
+            set { this.___instanceBehavior = value; }
+        }
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        /// <summary>Gets or sets an instance observer.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            // When nothing is set on this instance, the getter returns the current global
+            // observer.
+            get { return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver); }
+            set { this.___instanceObserver = value; }
+        }
+        
+    }
+}

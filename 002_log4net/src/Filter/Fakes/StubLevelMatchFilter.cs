@@ -1,0 +1,85 @@
+namespace log4net.Filter.Fakes
+{
+    using log4net;
+    using log4net.Core;
+    using log4net.Filter;
+    using log4net.ObjectRenderer;
+    using log4net.Plugin;
+    using log4net.Repository;
+    using log4net.Util;
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using System;
+    
+    
+    /// <summary>Stub type of log4net.Filter.LevelMatchFilter </summary>
+    [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of LevelMatchFilter")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(log4net.Filter.LevelMatchFilter))]
+    public class StubLevelMatchFilter : log4net.Filter.LevelMatchFilter, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<log4net.Filter.LevelMatchFilter>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
+        
+        /// <summary>
+        /// Left null so InstanceBehavior falls back to the behavior current in StubBehaviors until
+        /// a test sets one.
+        /// </summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        
+        /// <summary>
+        /// Null defers to the observer current in StubObservers, in the same way as the behavior.
+        /// </summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        
+        /// <summary>
+        /// Exposed through CallBase and starts false.
+        /// </summary>
+        private bool ___callBase;
+        
+        /// <summary>
+        /// The 01 suffix keeps this field name distinct from the ActivateOptions method on the
+        /// filter base class.
+        /// </summary>
+        public FakesDelegates.Action ActivateOptions01;
+        
+        public FakesDelegates.Func<LoggingEvent, FilterDecision> DecideLoggingEvent;
+        
+        /// <summary>Initializes a new instance</summary>
+        public StubLevelMatchFilter() {
+            // InitializeStub has an empty body here, so construction adds nothing beyond the base
+            // filter constructor.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Gets or sets a value to indicate if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase {
+            get {
+                return this.___callBase;
+            }
+            set {
+                this.___callBase = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior {
+            get {
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+            }
+            set {
+                ___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the instance observer.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver {
+            get {
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(___instanceObserver);
+            }
+            set {
+                ___instanceObserver = value;
+            }
+        }
+        
+        private void InitializeStub() {
+        }
+    }
+}

@@ -1,0 +1,91 @@
+namespace log4net.Util.Fakes
+{
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using System.Diagnostics;
+    
+    
+    /// <summary>
+    /// Stub type of log4net.Util.LogReceivedEventArgs
+    /// </summary>
+    [DebuggerDisplay("Stub of LogReceivedEventArgs")]
+    [DebuggerNonUserCode]
+    [StubClass(typeof(global::log4net.Util.LogReceivedEventArgs))]
+    public class StubLogReceivedEventArgs : global::log4net.Util.LogReceivedEventArgs, IStub<global::log4net.Util.LogReceivedEventArgs>, IStub, IStubObservable, IPartialStub
+    {
+        #region fields
+
+        /// <summary>
+        /// False by default and set through CallBase.
+        /// </summary>
+        private bool ___callBase;
+
+        private IStubBehavior ___instanceBehavior;
+
+        private IStubObserver ___instanceObserver;
+
+        #endregion
+
+        #region constructor
+
+        /// <summary>
+        /// Initializes a new instance
+        /// </summary>
+        /// <param name="loglog">Stub replacement for log4net.Util.LogReceivedEventArgs</param>
+        public StubLogReceivedEventArgs(global::log4net.Util.LogLog loglog)
+            : base(loglog)
+        {
+            // loglog is passed to the base constructor unchanged, null included, and the stub adds
+            // no check of its own.
+            this.InitializeStub();
+        }
+
+        #endregion
+
+        #region implementation
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the <see cref="T:log4net.Util.LogReceivedEventArgs" /> instance must call the base implementation of inherited methods if no delegate is set.
+        /// </summary>
+        public bool CallBase
+        {
+            get { return this.___callBase; }
+            set { this.___callBase = value; }
+        }
+
+        /// <summary>
+        /// Initialize the stub
+        /// </summary>
+        private void InitializeStub()
+        {
+        }
+
+        #endregion
+
+        #region stub access
+
+        /// <summary>
+        /// Gets or sets an instance observer that intercepts calls performed on instances of this type.
+        /// </summary>
+        public IStubObserver InstanceObserver
+        {
+            // A null field falls back to the current observer from StubObservers, so assigning
+            // null restores the ambient observer.
+            get { return StubObservers.GetValueOrCurrent(this.___instanceObserver); }
+            set { this.___instanceObserver = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the stub behavior when the corresponding shim methods of all instances of the type <see cref="global::log4net.Util.LogReceivedEventArgs" /> are invoked and no delegate is set.
+        /// </summary>
+        public IStubBehavior InstanceBehavior
+        {
+            // A null field lets the current behavior from StubBehaviors decide what unset members
+            // do.
+            get { return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior); }
+            set { this.___instanceBehavior = value; }
+        }
+
+        #endregion
+    }
+}
