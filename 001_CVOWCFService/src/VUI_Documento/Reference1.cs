@@ -59,6 +59,8 @@ namespace CVO_WCF_Service.VUI_Documento {
         public Micro_serviciosSoapClient() {
         }
         
+#if NETFRAMEWORK
+        // Named endpoint configurations come from app.config, which the .NET WCF client does not read.
         public Micro_serviciosSoapClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -70,6 +72,7 @@ namespace CVO_WCF_Service.VUI_Documento {
         public Micro_serviciosSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public Micro_serviciosSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -6,6 +6,8 @@ namespace CVO_WCF_Service.WS_ELLADEX_Pruebas {
         public IntegracionCVOSoapClient() {
         }
         
+#if NETFRAMEWORK
+        // Named endpoint configurations come from app.config, which the .NET WCF client does not read.
         public IntegracionCVOSoapClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -17,6 +19,7 @@ namespace CVO_WCF_Service.WS_ELLADEX_Pruebas {
         public IntegracionCVOSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public IntegracionCVOSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
