@@ -5,7 +5,6 @@ namespace log4net.Appender.Fakes {
     using log4net.Layout;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Stubs.Behaviors;
     using System;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;

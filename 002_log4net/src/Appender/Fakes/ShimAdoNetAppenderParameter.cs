@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace log4net.Appender.Fakes
 {
     /// <summary>Shim type for <see cref="log4net.Appender.AdoNetAppenderParameter" />.</summary>

@@ -2,7 +2,6 @@ namespace log4net.Appender.Fakes {
     using System;
     using System.Diagnostics;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
     

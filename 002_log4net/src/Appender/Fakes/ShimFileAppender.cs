@@ -158,9 +158,9 @@ namespace log4net.Appender.Fakes
             return this;
         }
         
-        /// <summary>Binds a shim of type log4net.Util.IFlushable to an underlying runtime instance of type log4net.Appender.FileAppender.</summary>
+        /// <summary>Binds a shim of type log4net.Appender.IFlushable to an underlying runtime instance of type log4net.Appender.FileAppender.</summary>
         /// <param name="target">Instance of a runtime type that will be returned by calling ToTarget.</param>
-        public ShimFileAppender Bind(log4net.Util.IFlushable target)
+        public ShimFileAppender Bind(log4net.Appender.IFlushable target)
         {
             if ((target == null))
             {

@@ -499,6 +499,7 @@ namespace log4net.Appender.Fakes {
             }
         }
         
+#if LOG4NET_2_0_15 // log4net 2.0.12 has no AdoNetAppender.Prepare(IDbCommand)
         /// <summary>Sets the stub of AdoNetAppender.Prepare(IDbCommand dbCmd)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override void Prepare(global::System.Data.IDbCommand dbCmd) {
@@ -522,6 +523,7 @@ namespace log4net.Appender.Fakes {
                 ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Prepare");
             }
         }
+#endif
         
         /// <summary>Sets the stub of AppenderSkeleton.RequiresLayout</summary>
         protected override bool RequiresLayout {

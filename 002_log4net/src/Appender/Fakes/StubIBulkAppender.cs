@@ -14,23 +14,18 @@ namespace log4net.Appender.Fakes
     public class StubIBulkAppender : StubBase<IBulkAppender>, IBulkAppender, IAppender {
         
         /// <summary>Sets the stub of IAppender.Close()</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Close;
         
         /// <summary>Sets the stub of IAppender.DoAppend(LoggingEvent loggingEvent)</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> DoAppendLoggingEvent;
         
         /// <summary>Sets the stub of IBulkAppender.DoAppend(LoggingEvent[] loggingEvents)</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> DoAppendLoggingEventArray;
         
         /// <summary>Sets the stub of IAppender.Name.get()</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NameGet;
         
         /// <summary>Sets the stub of IAppender.Name.set(string string)</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> NameSetString;
         
         /// <summary>Initializes a new instance</summary>
@@ -108,7 +103,7 @@ namespace log4net.Appender.Fakes
                     // has handled it.
                     return;
                 }
-                (this.InstanceBehavior.VoidResult<StubIBulkAppender>(this, "log4net.Appender.IAppender.set_Name"));
+                this.InstanceBehavior.VoidResult<StubIBulkAppender>(this, "log4net.Appender.IAppender.set_Name");
             }
         }
         
@@ -128,7 +123,7 @@ namespace log4net.Appender.Fakes
                 hook();
                 return;
             }
-            (this.InstanceBehavior.VoidResult<StubIBulkAppender>(this, "log4net.Appender.IAppender.Close"));
+            this.InstanceBehavior.VoidResult<StubIBulkAppender>(this, "log4net.Appender.IAppender.Close");
         }
         
         /// <summary>
@@ -150,7 +145,7 @@ namespace log4net.Appender.Fakes
                 hook(loggingEvent);
                 return;
             }
-            (this.InstanceBehavior.VoidResult<StubIBulkAppender>(this, "log4net.Appender.IAppender.DoAppend"));
+            this.InstanceBehavior.VoidResult<StubIBulkAppender>(this, "log4net.Appender.IAppender.DoAppend");
         }
         
         /// <summary>
@@ -171,7 +166,7 @@ namespace log4net.Appender.Fakes
                 hook(loggingEvents);
                 return;
             }
-            (this.InstanceBehavior.VoidResult<StubIBulkAppender>(this, "log4net.Appender.IBulkAppender.DoAppend"));
+            this.InstanceBehavior.VoidResult<StubIBulkAppender>(this, "log4net.Appender.IBulkAppender.DoAppend");
         }
     }
 }

@@ -14,7 +14,6 @@ namespace log4net.Appender.Fakes
     public class StubIFlushable : StubBase<IFlushable>, IFlushable {
         
         /// <summary>Sets the stub of IFlushable.Flush(int millisecondsTimeout)</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> FlushInt32;
         
         /// <summary>Initializes a new instance</summary>

@@ -16,86 +16,66 @@ namespace log4net.Appender.Fakes
     public class StubLocalSyslogAppender : LocalSyslogAppender, IStub<LocalSyslogAppender>, IStub, IStubObservable, IPartialStub {
         
         /// <summary>Sets the stub of AppenderSkeleton.ActivateOptions()</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions01;
         
         /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> AddFilterIFilter;
         
         /// <summary>Sets the stub of LocalSyslogAppender.Append(LoggingEvent loggingEvent)</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> AppendLoggingEvent;
         
         /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> AppendLoggingEventArray;
         
         /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ClearFilters01;
         
         /// <summary>Sets the stub of AppenderSkeleton.ErrorHandler.get()</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler> ErrorHandlerGet;
         
         /// <summary>Sets the stub of AppenderSkeleton.ErrorHandler.set(IErrorHandler IErrorHandler)</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler> ErrorHandlerSetIErrorHandler;
         
         /// <summary>Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> FilterEventLoggingEvent;
         
         /// <summary>Sets the stub of AppenderSkeleton.FilterHead.get()</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter> FilterHeadGet;
         
         /// <summary>Sets the stub of LocalSyslogAppender.Flush(int milliseconds)</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> FlushInt32;
         
         /// <summary>Sets the stub of LocalSyslogAppender.GetSeverity(Level level)</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, LocalSyslogAppender.SyslogSeverity> GetSeverityLevel;
         
         /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> IsAsSevereAsThresholdLevel;
         
         /// <summary>Sets the stub of AppenderSkeleton.Layout.get()</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout> LayoutGet;
         
         /// <summary>Sets the stub of AppenderSkeleton.Layout.set(ILayout ILayout)</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout> LayoutSetILayout;
         
         /// <summary>Sets the stub of AppenderSkeleton.OnClose()</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnClose01;
         
         /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> PreAppendCheck01;
         
         /// <summary>Sets the stub of AppenderSkeleton.RequiresLayout.get()</summary>
-        [ExcludeFromCodeCoverage()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> RequiresLayoutGet;
         
         /// <summary>Get or sets a value indicating whether the wrapped object's behavior will be used when the stub's behavior is not explicitly overridden</summary>
         /// <remarks>
         /// See <see cref="IPartialStub.CallBase"/> for more information
         /// </remarks>
-        [ExcludeFromCodeCoverage()]
         bool ___callBase;
         
         /// <summary>Holds the value of IStub.InstanceBehavior</summary>
-        [ExcludeFromCodeCoverage()]
         private IStubBehavior ___instanceBehavior;
         
         /// <summary>Holds the value of IStubObservable.InstanceObserver</summary>
-        [ExcludeFromCodeCoverage()]
         private IStubObserver ___instanceObserver;
         
         /// <summary>Initializes a new instance</summary>
@@ -203,7 +183,7 @@ namespace log4net.Appender.Fakes
                     base.ErrorHandler = value;
                     return;
                 }
-                (this.InstanceBehavior.VoidResult<StubLocalSyslogAppender>(this, "set_ErrorHandler"));
+                this.InstanceBehavior.VoidResult<StubLocalSyslogAppender>(this, "set_ErrorHandler");
             }
         }
         
@@ -332,7 +312,7 @@ namespace log4net.Appender.Fakes
                     base.Layout = value;
                     return;
                 }
-                (this.InstanceBehavior.VoidResult<StubLocalSyslogAppender>(this, "set_Layout"));
+                this.InstanceBehavior.VoidResult<StubLocalSyslogAppender>(this, "set_Layout");
             }
         }
         

@@ -5,7 +5,6 @@ namespace log4net.Core.Fakes
     using global::System.Reflection;
     using global::System.Runtime.CompilerServices;
     using global::Microsoft.QualityTools.Testing.Fakes;
-    using global::Microsoft.QualityTools.Testing.Fakes.Instances;
     using global::Microsoft.QualityTools.Testing.Fakes.Shims;
     
     /// <summary>Shim type for <see cref="log4net.Core.CompactRepositorySelector" />.</summary>

@@ -119,6 +119,7 @@ namespace log4net.Core.Fakes
             }
         }
         
+#if LOG4NET_2_0_15 // log4net 2.0.12 does not make FixVolatileData(FixFlags) virtual
         /// <summary>Sets the stub of LoggingEvent.FixVolatileData(FixFlags flags)</summary>
         protected override void FixVolatileData(global::log4net.Core.FixFlags flags)
         {
@@ -151,6 +152,7 @@ namespace log4net.Core.Fakes
                 ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggingEvent>(this, "FixVolatileData");
             }
         }
+#endif
         
         /// <summary>Sets the stub of LoggingEvent.GetObjectData(SerializationInfo info, StreamingContext context)</summary>
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
@@ -183,6 +185,7 @@ namespace log4net.Core.Fakes
             }
         }
         
+#if LOG4NET_2_0_15 // log4net 2.0.12 does not make RenderedMessage and WriteRenderedMessage virtual
         /// <summary>Sets the stub of LoggingEvent.get_RenderedMessage()</summary>
         public override string RenderedMessage
         {
@@ -247,5 +250,6 @@ namespace log4net.Core.Fakes
                 ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggingEvent>(this, "WriteRenderedMessage");
             }
         }
+#endif
     }
 }

@@ -3,7 +3,6 @@ using System.IO;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using log4net.Util;
 using log4net.Repository;

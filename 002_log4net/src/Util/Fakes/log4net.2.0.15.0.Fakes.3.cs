@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 #pragma warning disable 1591
 
 namespace log4net.Util.Fakes

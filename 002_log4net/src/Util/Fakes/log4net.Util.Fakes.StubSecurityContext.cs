@@ -5,11 +5,11 @@ namespace log4net.Util.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     
     
-    /// <summary>Stub type of log4net.Util.SecurityContext</summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::log4net.Util.SecurityContext))]
+    /// <summary>Stub type of log4net.Core.SecurityContext</summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::log4net.Core.SecurityContext))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of SecurityContext")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StubSecurityContext : global::log4net.Util.SecurityContext, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::log4net.Util.SecurityContext>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    public class StubSecurityContext : global::log4net.Core.SecurityContext, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::log4net.Core.SecurityContext>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
     {
         /// <summary>Sets the stub of SecurityContext.Impersonate(Object state)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.IDisposable> ImpersonateObject;
@@ -80,7 +80,7 @@ namespace log4net.Util.Fakes
                 // Bound to this override, so invoking the callback goes through this dispatch
                 // again.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.IDisposable> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.IDisposable>(this.Impersonate);
-                observer.Enter(typeof(global::log4net.Util.SecurityContext), callback, state);
+                observer.Enter(typeof(global::log4net.Core.SecurityContext), callback, state);
             }
             // The only way to get a real IDisposable from this stub; the base method is never
             // called.

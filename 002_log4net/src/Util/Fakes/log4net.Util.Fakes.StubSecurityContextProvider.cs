@@ -5,14 +5,14 @@ namespace log4net.Util.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     
     
-    /// <summary>Stub type of log4net.Util.SecurityContextProvider</summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::log4net.Util.SecurityContextProvider))]
+    /// <summary>Stub type of log4net.Core.SecurityContextProvider</summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::log4net.Core.SecurityContextProvider))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of SecurityContextProvider")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StubSecurityContextProvider : global::log4net.Util.SecurityContextProvider, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::log4net.Util.SecurityContextProvider>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    public class StubSecurityContextProvider : global::log4net.Core.SecurityContextProvider, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::log4net.Core.SecurityContextProvider>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
     {
         /// <summary>Sets the stub of SecurityContextProvider.CreateSecurityContext(Object consumer)</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::log4net.Util.SecurityContext> CreateSecurityContextObject;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::log4net.Core.SecurityContext> CreateSecurityContextObject;
         
         /// <summary>
         /// Consulted only when CreateSecurityContextObject is null.
@@ -69,17 +69,17 @@ namespace log4net.Util.Fakes
         }
         
         /// <summary>Sets the stub of SecurityContextProvider.CreateSecurityContext(Object consumer)</summary>
-        public override global::log4net.Util.SecurityContext CreateSecurityContext(object consumer)
+        public override global::log4net.Core.SecurityContext CreateSecurityContext(object consumer)
         {
             // Reports the call with its consumer argument before any result is made.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::log4net.Util.SecurityContext> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::log4net.Util.SecurityContext>(this.CreateSecurityContext);
-                observer.Enter(typeof(global::log4net.Util.SecurityContextProvider), callback, consumer);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::log4net.Core.SecurityContext> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::log4net.Core.SecurityContext>(this.CreateSecurityContext);
+                observer.Enter(typeof(global::log4net.Core.SecurityContextProvider), callback, consumer);
             }
             // A hook wins over CallBase; a null from it is returned unchanged.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::log4net.Util.SecurityContext> hook = this.CreateSecurityContextObject;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::log4net.Core.SecurityContext> hook = this.CreateSecurityContextObject;
             if ((hook != null))
             {
                 return hook(consumer);
@@ -93,7 +93,7 @@ namespace log4net.Util.Fakes
             {
                 // With no hook and CallBase false, the default behavior decides the returned
                 // context.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubSecurityContextProvider, global::log4net.Util.SecurityContext>(this, "CreateSecurityContext");
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubSecurityContextProvider, global::log4net.Core.SecurityContext>(this, "CreateSecurityContext");
             }
         }
     }

@@ -4,11 +4,11 @@ namespace log4net.Util.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     
     
-    /// <summary>Stub type of log4net.Util.StackFrameItem</summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::log4net.Util.StackFrameItem))]
+    /// <summary>Stub type of log4net.Core.StackFrameItem</summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::log4net.Core.StackFrameItem))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of StackFrameItem")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StubStackFrameItem : global::log4net.Util.StackFrameItem, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::log4net.Util.StackFrameItem>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    public class StubStackFrameItem : global::log4net.Core.StackFrameItem, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::log4net.Core.StackFrameItem>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
     {
         /// <summary>
         /// This type overrides no members, so the flag never routes a call.

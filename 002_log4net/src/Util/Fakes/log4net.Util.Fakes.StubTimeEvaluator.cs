@@ -4,11 +4,11 @@ namespace log4net.Util.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     
     
-    /// <summary>Stub type of log4net.Util.TimeEvaluator</summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::log4net.Util.TimeEvaluator))]
+    /// <summary>Stub type of log4net.Core.TimeEvaluator</summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::log4net.Core.TimeEvaluator))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of TimeEvaluator")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StubTimeEvaluator : global::log4net.Util.TimeEvaluator, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::log4net.Util.TimeEvaluator>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    public class StubTimeEvaluator : global::log4net.Core.TimeEvaluator, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::log4net.Core.TimeEvaluator>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
     {
         /// <summary>
         /// This type overrides no members, so the flag has nothing to route.

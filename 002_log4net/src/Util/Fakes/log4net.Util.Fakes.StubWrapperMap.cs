@@ -5,11 +5,11 @@ namespace log4net.Util.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     
     
-    /// <summary>Stub type of log4net.Util.WrapperMap</summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::log4net.Util.WrapperMap))]
+    /// <summary>Stub type of log4net.Core.WrapperMap</summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::log4net.Core.WrapperMap))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of WrapperMap")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StubWrapperMap : global::log4net.Util.WrapperMap, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::log4net.Util.WrapperMap>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    public class StubWrapperMap : global::log4net.Core.WrapperMap, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::log4net.Core.WrapperMap>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
     {
         /// <summary>Sets the stub of WrapperMap.CreateNewWrapperObject(ILogger logger)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger, global::log4net.Core.ILoggerWrapper> CreateNewWrapperObjectILogger;
@@ -38,7 +38,7 @@ namespace log4net.Util.Fakes
         }
         
         /// <summary>Initializes a new instance of type StubWrapperMap</summary>
-        public StubWrapperMap(global::log4net.Util.WrapperCreationHandler createWrapperHandler) : 
+        public StubWrapperMap(global::log4net.Core.WrapperCreationHandler createWrapperHandler) : 
                 base(createWrapperHandler)
         {
             // createWrapperHandler goes to the base unchanged; hooks set later do not replace it,
@@ -55,7 +55,7 @@ namespace log4net.Util.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger, global::log4net.Core.ILoggerWrapper> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger, global::log4net.Core.ILoggerWrapper>(this.CreateNewWrapperObject);
-                observer.Enter(typeof(global::log4net.Util.WrapperMap), callback, logger);
+                observer.Enter(typeof(global::log4net.Core.WrapperMap), callback, logger);
             }
             // With this hook set the base never uses createWrapperHandler for this call.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger, global::log4net.Core.ILoggerWrapper> hook = this.CreateNewWrapperObjectILogger;
@@ -118,7 +118,7 @@ namespace log4net.Util.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger, global::log4net.Core.ILoggerWrapper> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger, global::log4net.Core.ILoggerWrapper>(this.GetWrapper);
-                observer.Enter(typeof(global::log4net.Util.WrapperMap), callback, logger);
+                observer.Enter(typeof(global::log4net.Core.WrapperMap), callback, logger);
             }
             // A hook replaces the whole lookup, including any wrapper kept by the base from
             // earlier calls.
@@ -148,7 +148,7 @@ namespace log4net.Util.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository>(this.RepositoryShutdown);
-                observer.Enter(typeof(global::log4net.Util.WrapperMap), callback, repository);
+                observer.Enter(typeof(global::log4net.Core.WrapperMap), callback, repository);
             }
             // A set hook stops the base from handling the shutdown, so wrappers kept by the base
             // stay as they were.
