@@ -50,6 +50,10 @@ namespace log4net.Fakes.Tests
             var none = new LoggingEvent[0];
             stub.GetEvents01 = () => none;
             Assert.Same(none, stub.GetEvents());
+            var appended = new List<object>();
+            stub.AppendLoggingEvent = e => appended.Add(e.MessageObject);
+            stub.DoAppend(Event("three"));
+            Assert.Equal(new object[] { "three" }, appended);
         }
 
         [Fact]
@@ -57,7 +61,10 @@ namespace log4net.Fakes.Tests
         {
             Assert.False(((ILog)new StubILog { InstanceBehavior = StubBehaviors.DefaultValue }).IsInfoEnabled);
             Assert.Throws<StubNotImplementedException>(() => ((ILog)new StubILog { InstanceBehavior = StubBehaviors.NotImplemented }).Info("x"));
-            Assert.Throws<StubNotImplementedException>(() => new StubMemoryAppender().Clear());
+            var strict = new StubMemoryAppender();
+            // log4net's finalizer closes an appender, and OnClose would throw here too.
+            GC.SuppressFinalize(strict);
+            Assert.Throws<StubNotImplementedException>(() => strict.Clear());
             var appender = new StubMemoryAppender { InstanceBehavior = StubBehaviors.DefaultValue };
             var layout = new SimpleLayout();
             appender.Layout = layout;

@@ -207,6 +207,151 @@ namespace log4net.Appender.Fakes
             }
         }
         
+        /// <summary>Calls the activateoptions method: AppenderSkeleton.ActivateOptions()</summary>
+        public override void ActivateOptions()
+        {
+            IStubObserver stubObserver;
+            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Action stubbed;
+            if ((stubObserver != null))
+            {
+                FakesDelegates.Action ___copyTemp = this.ActivateOptions;
+                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___copyTemp);
+            }
+            stubbed = this.ActivateOptions01;
+            if ((stubbed != null))
+            {
+                stubbed();
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.ActivateOptions();
+                }
+                else
+                {
+                    this.InstanceBehavior.VoidResult<StubTextWriterAppender>(this, "ActivateOptions");
+                }
+            }
+        }
+        
+        /// <summary>Calls the addfilter method: AppenderSkeleton.AddFilter(IFilter filter)</summary>
+        public override void AddFilter(log4net.Filter.IFilter filter)
+        {
+            IStubObserver stubObserver;
+            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Action<log4net.Filter.IFilter> stubbed;
+            if ((stubObserver != null))
+            {
+                FakesDelegates.Action<log4net.Filter.IFilter> ___copyTemp = this.AddFilter;
+                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___copyTemp, filter);
+            }
+            stubbed = this.AddFilterIFilter;
+            if ((stubbed != null))
+            {
+                stubbed(filter);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.AddFilter(filter);
+                }
+                else
+                {
+                    this.InstanceBehavior.VoidResult<StubTextWriterAppender>(this, "AddFilter");
+                }
+            }
+        }
+        
+        /// <summary>Calls the append method: TextWriterAppender.Append(LoggingEvent loggingEvent)</summary>
+        protected override void Append(log4net.Core.LoggingEvent loggingEvent)
+        {
+            IStubObserver stubObserver;
+            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Action<log4net.Core.LoggingEvent> stubbed;
+            if ((stubObserver != null))
+            {
+                FakesDelegates.Action<log4net.Core.LoggingEvent> ___copyTemp = this.Append;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp, loggingEvent);
+            }
+            stubbed = this.AppendLoggingEvent;
+            if ((stubbed != null))
+            {
+                stubbed(loggingEvent);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.Append(loggingEvent);
+                }
+                else
+                {
+                    this.InstanceBehavior.VoidResult<StubTextWriterAppender>(this, "Append");
+                }
+            }
+        }
+        
+        /// <summary>Calls the append method: TextWriterAppender.Append(LoggingEvent[] loggingEvents)</summary>
+        protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
+        {
+            IStubObserver stubObserver;
+            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Action<log4net.Core.LoggingEvent[]> stubbed;
+            if ((stubObserver != null))
+            {
+                FakesDelegates.Action<log4net.Core.LoggingEvent[]> ___copyTemp = this.Append;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp, loggingEvents);
+            }
+            stubbed = this.AppendLoggingEventArray;
+            if ((stubbed != null))
+            {
+                stubbed(loggingEvents);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.Append(loggingEvents);
+                }
+                else
+                {
+                    this.InstanceBehavior.VoidResult<StubTextWriterAppender>(this, "Append");
+                }
+            }
+        }
+        
+        /// <summary>Calls the clearfilters method: AppenderSkeleton.ClearFilters()</summary>
+        public override void ClearFilters()
+        {
+            IStubObserver stubObserver;
+            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Action stubbed;
+            if ((stubObserver != null))
+            {
+                FakesDelegates.Action ___copyTemp = this.ClearFilters;
+                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___copyTemp);
+            }
+            stubbed = this.ClearFilters01;
+            if ((stubbed != null))
+            {
+                stubbed();
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.ClearFilters();
+                }
+                else
+                {
+                    this.InstanceBehavior.VoidResult<StubTextWriterAppender>(this, "ClearFilters");
+                }
+            }
+        }
+        
         /// <summary>Calls the closewriter method: TextWriterAppender.CloseWriter()</summary>
         protected override void CloseWriter()
         {
@@ -320,6 +465,35 @@ namespace log4net.Appender.Fakes
             }
         }
         
+        /// <summary>Calls the filterevent method: AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
+        protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
+        {
+            IStubObserver stubObserver;
+            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Func<log4net.Core.LoggingEvent, bool> stubbed;
+            if ((stubObserver != null))
+            {
+                FakesDelegates.Func<log4net.Core.LoggingEvent, bool> ___copyTemp = this.FilterEvent;
+                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___copyTemp, loggingEvent);
+            }
+            stubbed = this.FilterEventLoggingEvent;
+            if ((stubbed != null))
+            {
+                return stubbed(loggingEvent);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.FilterEvent(loggingEvent);
+                }
+                else
+                {
+                    return this.InstanceBehavior.Result<StubTextWriterAppender, bool>(this, "FilterEvent");
+                }
+            }
+        }
+        
         /// <summary>Gets or sets the value of AppenderSkeleton.FilterHead</summary>
         public override log4net.Filter.IFilter FilterHead
         {
@@ -352,6 +526,35 @@ namespace log4net.Appender.Fakes
                     {
                         return this.InstanceBehavior.Result<StubTextWriterAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
                     }
+                }
+            }
+        }
+        
+        /// <summary>Calls the flush method: TextWriterAppender.Flush(Int32 millisecondsTimeout)</summary>
+        public override bool Flush(int millisecondsTimeout)
+        {
+            IStubObserver stubObserver;
+            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Func<int, bool> stubbed;
+            if ((stubObserver != null))
+            {
+                FakesDelegates.Func<int, bool> ___copyTemp = this.Flush;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp, millisecondsTimeout);
+            }
+            stubbed = this.FlushInt32;
+            if ((stubbed != null))
+            {
+                return stubbed(millisecondsTimeout);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.Flush(millisecondsTimeout);
+                }
+                else
+                {
+                    return this.InstanceBehavior.Result<StubTextWriterAppender, bool>(this, "Flush");
                 }
             }
         }
@@ -392,6 +595,35 @@ namespace log4net.Appender.Fakes
             set
             {
                 this.___instanceObserver = value;
+            }
+        }
+        
+        /// <summary>Calls the isassevereasthreshold method: AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
+        protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
+        {
+            IStubObserver stubObserver;
+            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Func<log4net.Core.Level, bool> stubbed;
+            if ((stubObserver != null))
+            {
+                FakesDelegates.Func<log4net.Core.Level, bool> ___copyTemp = this.IsAsSevereAsThreshold;
+                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___copyTemp, level);
+            }
+            stubbed = this.IsAsSevereAsThresholdLevel;
+            if ((stubbed != null))
+            {
+                return stubbed(level);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.IsAsSevereAsThreshold(level);
+                }
+                else
+                {
+                    return this.InstanceBehavior.Result<StubTextWriterAppender, bool>(this, "IsAsSevereAsThreshold");
+                }
             }
         }
         
@@ -453,6 +685,64 @@ namespace log4net.Appender.Fakes
                     {
                         this.InstanceBehavior.VoidResult<StubTextWriterAppender>(this, "set_Layout");
                     }
+                }
+            }
+        }
+        
+        /// <summary>Calls the onclose method: TextWriterAppender.OnClose()</summary>
+        protected override void OnClose()
+        {
+            IStubObserver stubObserver;
+            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Action stubbed;
+            if ((stubObserver != null))
+            {
+                FakesDelegates.Action ___copyTemp = this.OnClose;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp);
+            }
+            stubbed = this.OnClose01;
+            if ((stubbed != null))
+            {
+                stubbed();
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.OnClose();
+                }
+                else
+                {
+                    this.InstanceBehavior.VoidResult<StubTextWriterAppender>(this, "OnClose");
+                }
+            }
+        }
+        
+        /// <summary>Calls the preappendcheck method: TextWriterAppender.PreAppendCheck()</summary>
+        protected override bool PreAppendCheck()
+        {
+            IStubObserver stubObserver;
+            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Func<bool> stubbed;
+            if ((stubObserver != null))
+            {
+                FakesDelegates.Func<bool> ___copyTemp = this.PreAppendCheck;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp);
+            }
+            stubbed = this.PreAppendCheck01;
+            if ((stubbed != null))
+            {
+                return stubbed();
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.PreAppendCheck();
+                }
+                else
+                {
+                    return this.InstanceBehavior.Result<StubTextWriterAppender, bool>(this, "PreAppendCheck");
                 }
             }
         }

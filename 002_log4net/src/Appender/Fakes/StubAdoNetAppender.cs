@@ -108,6 +108,94 @@ namespace log4net.Appender.Fakes {
             InitializeStub();
         }
         
+        /// <summary>Sets the stub of AdoNetAppender.ActivateOptions()</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        public override void ActivateOptions() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(global::log4net.Appender.AdoNetAppender), handler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.ActivateOptions01;
+            if ((action != null)) {
+                action();
+                return;
+            }
+            if (___callBase) {
+                base.ActivateOptions();
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "ActivateOptions");
+            }
+        }
+        
+        /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        public override void AddFilter(global::log4net.Filter.IFilter filter) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter>(this.AddFilter);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, filter);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> action = this.AddFilterIFilter;
+            if ((action != null)) {
+                action(filter);
+                return;
+            }
+            if (___callBase) {
+                base.AddFilter(filter);
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "AddFilter");
+            }
+        }
+        
+        /// <summary>Sets the stub of BufferingAppenderSkeleton.Append(LoggingEvent loggingEvent)</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        protected override void Append(global::log4net.Core.LoggingEvent loggingEvent) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent>(this.Append);
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, loggingEvent);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> action = this.AppendLoggingEvent;
+            if ((action != null)) {
+                action(loggingEvent);
+                return;
+            }
+            if (___callBase) {
+                base.Append(loggingEvent);
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Append");
+            }
+        }
+        
+        /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        protected override void Append(global::log4net.Core.LoggingEvent[] loggingEvents) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]>(this.Append);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, loggingEvents);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> action = this.AppendLoggingEventArray;
+            if ((action != null)) {
+                action(loggingEvents);
+                return;
+            }
+            if (___callBase) {
+                base.Append(loggingEvents);
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Append");
+            }
+        }
+        
         /// <summary>Attaches delegates to emulate <see cref="global::log4net.Appender.StubAdoNetAppender.ErrorHandler" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToErrorHandler() {
             // The behavior is read through the interface, so it is the per-instance behavior if
@@ -201,6 +289,28 @@ namespace log4net.Appender.Fakes {
             }
         }
         
+        /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        public override void ClearFilters() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.ClearFilters01;
+            if ((action != null)) {
+                action();
+                return;
+            }
+            if (___callBase) {
+                base.ClearFilters();
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "ClearFilters");
+            }
+        }
+        
         /// <summary>Sets the stub of AdoNetAppender.CreateConnection(Type connectionType, String connectionString)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override global::System.Data.IDbConnection CreateConnection(global::System.Type connectionType, string connectionString) {
@@ -285,6 +395,26 @@ namespace log4net.Appender.Fakes {
             }
         }
         
+        /// <summary>Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        protected override bool FilterEvent(global::log4net.Core.LoggingEvent loggingEvent) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool>(this.FilterEvent);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, loggingEvent);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> func = this.FilterEventLoggingEvent;
+            if ((func != null)) {
+                return func(loggingEvent);
+            }
+            if (___callBase) {
+                return base.FilterEvent(loggingEvent);
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "FilterEvent");
+            }
+        }
+        
         /// <summary>Sets the stub of AppenderSkeleton.FilterHead</summary>
         public override global::log4net.Filter.IFilter FilterHead {
             // FilterHead and RequiresLayout are get-only here and have no backing-field
@@ -356,6 +486,70 @@ namespace log4net.Appender.Fakes {
             }
         }
         
+        /// <summary>Sets the stub of BufferingAppenderSkeleton.Flush()</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        public override void Flush() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Flush);
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Flush01;
+            if ((action != null)) {
+                action();
+                return;
+            }
+            if (___callBase) {
+                base.Flush();
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Flush");
+            }
+        }
+        
+        /// <summary>Sets the stub of BufferingAppenderSkeleton.Flush(Boolean flushLossyBuffer)</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        public override void Flush(bool flushLossyBuffer) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Flush);
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, flushLossyBuffer);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action = this.FlushBoolean;
+            if ((action != null)) {
+                action(flushLossyBuffer);
+                return;
+            }
+            if (___callBase) {
+                base.Flush(flushLossyBuffer);
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Flush");
+            }
+        }
+        
+        /// <summary>Sets the stub of BufferingAppenderSkeleton.Flush(Int32 millisecondsTimeout)</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        public override bool Flush(int millisecondsTimeout) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, millisecondsTimeout);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> func = this.FlushInt32;
+            if ((func != null)) {
+                return func(millisecondsTimeout);
+            }
+            if (___callBase) {
+                return base.Flush(millisecondsTimeout);
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "Flush");
+            }
+        }
+        
         /// <summary>Sets the stub of AdoNetAppender.GetLogStatement(LoggingEvent logEvent)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override string GetLogStatement(global::log4net.Core.LoggingEvent logEvent) {
@@ -410,6 +604,26 @@ namespace log4net.Appender.Fakes {
             }
         }
         
+        /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        protected override bool IsAsSevereAsThreshold(global::log4net.Core.Level level) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, level);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> func = this.IsAsSevereAsThresholdLevel;
+            if ((func != null)) {
+                return func(level);
+            }
+            if (___callBase) {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "IsAsSevereAsThreshold");
+            }
+        }
+        
         /// <summary>Sets the stub of AppenderSkeleton.Layout</summary>
         public override global::log4net.Layout.ILayout Layout {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
@@ -451,6 +665,28 @@ namespace log4net.Appender.Fakes {
                 else {
                     ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "set_Layout");
                 }
+            }
+        }
+        
+        /// <summary>Sets the stub of AdoNetAppender.OnClose()</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        protected override void OnClose() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+                observer.Enter(typeof(global::log4net.Appender.AdoNetAppender), handler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.OnClose01;
+            if ((action != null)) {
+                action();
+                return;
+            }
+            if (___callBase) {
+                base.OnClose();
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "OnClose");
             }
         }
         
@@ -496,6 +732,26 @@ namespace log4net.Appender.Fakes {
                 else {
                     ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "set_OnlyFixPartialEventData");
                 }
+            }
+        }
+        
+        /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        protected override bool PreAppendCheck() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.PreAppendCheck01;
+            if ((func != null)) {
+                return func();
+            }
+            if (___callBase) {
+                return base.PreAppendCheck();
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "PreAppendCheck");
             }
         }
         
@@ -622,6 +878,50 @@ namespace log4net.Appender.Fakes {
             }
             else {
                 ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "SendBuffer");
+            }
+        }
+        
+        /// <summary>Sets the stub of AdoNetAppender.SendBuffer(LoggingEvent[] events)</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        protected override void SendBuffer(global::log4net.Core.LoggingEvent[] events) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]>(this.SendBuffer);
+                observer.Enter(typeof(global::log4net.Appender.AdoNetAppender), handler, events);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> action = this.SendBufferLoggingEventArray;
+            if ((action != null)) {
+                action(events);
+                return;
+            }
+            if (___callBase) {
+                base.SendBuffer(events);
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "SendBuffer");
+            }
+        }
+        
+        /// <summary>Sets the stub of BufferingAppenderSkeleton.SendFromBuffer(LoggingEvent firstLoggingEvent, CyclicBuffer buffer)</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        protected override void SendFromBuffer(global::log4net.Core.LoggingEvent firstLoggingEvent, global::log4net.Util.CyclicBuffer buffer) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Util.CyclicBuffer> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Util.CyclicBuffer>(this.SendFromBuffer);
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, firstLoggingEvent, buffer);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Util.CyclicBuffer> action = this.SendFromBufferLoggingEventCyclicBuffer;
+            if ((action != null)) {
+                action(firstLoggingEvent, buffer);
+                return;
+            }
+            if (___callBase) {
+                base.SendFromBuffer(firstLoggingEvent, buffer);
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "SendFromBuffer");
             }
         }
     }

@@ -83,6 +83,31 @@ namespace log4net.Appender.Fakes
         }
         
         /// <summary>
+        /// Sets the stub of AnsiColorTerminalAppender.ActivateOptions()
+        /// </summary>
+        public override void ActivateOptions()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action addr = this.ActivateOptions;
+                observer.Enter(typeof(AnsiColorTerminalAppender), addr);
+            }
+            FakesDelegates.Action fakeDelegate = this.ActivateOptions01;
+            if ((fakeDelegate != null))
+            {
+                fakeDelegate();
+                return;
+            }
+            if (___callBase)
+            {
+                base.ActivateOptions();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubAnsiColorTerminalAppender>(this, "ActivateOptions");
+        }
+        
+        /// <summary>
         /// call ActivateOptions 
         /// </summary>
         public FakesDelegates.Action ActivateOptions01;
@@ -103,6 +128,31 @@ namespace log4net.Appender.Fakes
         }
         
         /// <summary>
+        /// Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)
+        /// </summary>
+        public override void AddFilter(IFilter filter)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<IFilter> addr = this.AddFilter;
+                observer.Enter(typeof(AppenderSkeleton), addr, filter);
+            }
+            FakesDelegates.Action<IFilter> fakeDelegate = this.AddFilterIFilter;
+            if ((fakeDelegate != null))
+            {
+                fakeDelegate(filter);
+                return;
+            }
+            if (___callBase)
+            {
+                base.AddFilter(filter);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubAnsiColorTerminalAppender>(this, "AddFilter");
+        }
+        
+        /// <summary>
         /// Sets the stub of AnsiColorTerminalAppender.AddFilter(IFilter filter)
         /// </summary>
         public FakesDelegates.Action<IFilter> AddFilterIFilter;
@@ -110,12 +160,87 @@ namespace log4net.Appender.Fakes
         /// <summary>
         /// Sets the stub of AnsiColorTerminalAppender.Append(LoggingEvent loggingEvent)
         /// </summary>
+        protected override void Append(LoggingEvent loggingEvent)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<LoggingEvent> addr = this.Append;
+                observer.Enter(typeof(AnsiColorTerminalAppender), addr, loggingEvent);
+            }
+            FakesDelegates.Action<LoggingEvent> fakeDelegate = this.AppendLoggingEvent;
+            if ((fakeDelegate != null))
+            {
+                fakeDelegate(loggingEvent);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Append(loggingEvent);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubAnsiColorTerminalAppender>(this, "Append");
+        }
+        
+        /// <summary>
+        /// Sets the stub of AnsiColorTerminalAppender.Append(LoggingEvent loggingEvent)
+        /// </summary>
         public FakesDelegates.Action<LoggingEvent> AppendLoggingEvent;
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)
+        /// </summary>
+        protected override void Append(LoggingEvent[] loggingEvents)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<LoggingEvent[]> addr = this.Append;
+                observer.Enter(typeof(AppenderSkeleton), addr, loggingEvents);
+            }
+            FakesDelegates.Action<LoggingEvent[]> fakeDelegate = this.AppendLoggingEventArray;
+            if ((fakeDelegate != null))
+            {
+                fakeDelegate(loggingEvents);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Append(loggingEvents);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubAnsiColorTerminalAppender>(this, "Append");
+        }
         
         /// <summary>
         /// Sets the stub of AnsiColorTerminalAppender.Append(LoggingEvent[] loggingEvents)
         /// </summary>
         public FakesDelegates.Action<LoggingEvent[]> AppendLoggingEventArray;
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.ClearFilters()
+        /// </summary>
+        public override void ClearFilters()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action addr = this.ClearFilters;
+                observer.Enter(typeof(AppenderSkeleton), addr);
+            }
+            FakesDelegates.Action fakeDelegate = this.ClearFilters01;
+            if ((fakeDelegate != null))
+            {
+                fakeDelegate();
+                return;
+            }
+            if (___callBase)
+            {
+                base.ClearFilters();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubAnsiColorTerminalAppender>(this, "ClearFilters");
+        }
         
         /// <summary>
         /// call ClearFilters 
@@ -198,6 +323,29 @@ namespace log4net.Appender.Fakes
         public FakesDelegates.Action<log4net.Core.IErrorHandler> ErrorHandlerSetIErrorHandler;
         
         /// <summary>
+        /// Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)
+        /// </summary>
+        protected override bool FilterEvent(LoggingEvent loggingEvent)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<LoggingEvent, bool> addr = this.FilterEvent;
+                observer.Enter(typeof(AppenderSkeleton), addr, loggingEvent);
+            }
+            FakesDelegates.Func<LoggingEvent, bool> fakeDelegate = this.FilterEventLoggingEvent;
+            if ((fakeDelegate != null))
+            {
+                return fakeDelegate(loggingEvent);
+            }
+            if (___callBase)
+            {
+                return base.FilterEvent(loggingEvent);
+            }
+            return this.InstanceBehavior.Result<StubAnsiColorTerminalAppender, bool>(this, "FilterEvent");
+        }
+        
+        /// <summary>
         /// Sets the stub of AnsiColorTerminalAppender.FilterEvent(LoggingEvent loggingEvent)
         /// </summary>
         public FakesDelegates.Func<LoggingEvent, bool> FilterEventLoggingEvent;
@@ -238,12 +386,58 @@ namespace log4net.Appender.Fakes
         public FakesDelegates.Func<log4net.Filter.IFilter> FilterHeadGet;
         
         /// <summary>
+        /// Sets the stub of AppenderSkeleton.Flush(Int32 millisecondsTimeout)
+        /// </summary>
+        public override bool Flush(int millisecondsTimeout)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, bool> addr = this.Flush;
+                observer.Enter(typeof(AppenderSkeleton), addr, millisecondsTimeout);
+            }
+            FakesDelegates.Func<int, bool> fakeDelegate = this.FlushInt32;
+            if ((fakeDelegate != null))
+            {
+                return fakeDelegate(millisecondsTimeout);
+            }
+            if (___callBase)
+            {
+                return base.Flush(millisecondsTimeout);
+            }
+            return this.InstanceBehavior.Result<StubAnsiColorTerminalAppender, bool>(this, "Flush");
+        }
+        
+        /// <summary>
         /// Sets the stub of AnsiColorTerminalAppender.Flush(Int32 milliseconds)
         /// </summary>
         public FakesDelegates.Func<int, bool> FlushInt32;
         
         private void InitializeStub()
         {
+        }
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)
+        /// </summary>
+        protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<log4net.Core.Level, bool> addr = this.IsAsSevereAsThreshold;
+                observer.Enter(typeof(AppenderSkeleton), addr, level);
+            }
+            FakesDelegates.Func<log4net.Core.Level, bool> fakeDelegate = this.IsAsSevereAsThresholdLevel;
+            if ((fakeDelegate != null))
+            {
+                return fakeDelegate(level);
+            }
+            if (___callBase)
+            {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            return this.InstanceBehavior.Result<StubAnsiColorTerminalAppender, bool>(this, "IsAsSevereAsThreshold");
         }
         
         /// <summary>
@@ -361,9 +555,57 @@ namespace log4net.Appender.Fakes
         public FakesDelegates.Action<log4net.Layout.ILayout> LayoutSetILayout;
         
         /// <summary>
+        /// Sets the stub of AppenderSkeleton.OnClose()
+        /// </summary>
+        protected override void OnClose()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action addr = this.OnClose;
+                observer.Enter(typeof(AppenderSkeleton), addr);
+            }
+            FakesDelegates.Action fakeDelegate = this.OnClose01;
+            if ((fakeDelegate != null))
+            {
+                fakeDelegate();
+                return;
+            }
+            if (___callBase)
+            {
+                base.OnClose();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubAnsiColorTerminalAppender>(this, "OnClose");
+        }
+        
+        /// <summary>
         /// Sets the stub of AnsiColorTerminalAppender.OnClose()
         /// </summary>
         public FakesDelegates.Action OnClose01;
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.PreAppendCheck()
+        /// </summary>
+        protected override bool PreAppendCheck()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<bool> addr = this.PreAppendCheck;
+                observer.Enter(typeof(AppenderSkeleton), addr);
+            }
+            FakesDelegates.Func<bool> fakeDelegate = this.PreAppendCheck01;
+            if ((fakeDelegate != null))
+            {
+                return fakeDelegate();
+            }
+            if (___callBase)
+            {
+                return base.PreAppendCheck();
+            }
+            return this.InstanceBehavior.Result<StubAnsiColorTerminalAppender, bool>(this, "PreAppendCheck");
+        }
         
         /// <summary>
         /// Sets the stub of AnsiColorTerminalAppender.PreAppendCheck()

@@ -110,6 +110,122 @@ namespace log4net.Appender.Fakes
         }
         
         /// <summary>
+        /// Sets the stub of AppenderSkeleton.ActivateOptions()
+        /// </summary>
+        public override void ActivateOptions()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = this.ActivateOptions;
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action piece = this.ActivateOptions01;
+            if ((piece != null))
+            {
+                piece();
+            }
+            else
+            {
+                if ((this.___callBase == true))
+                {
+                    base.ActivateOptions();
+                }
+                else
+                {
+                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "ActivateOptions");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)
+        /// </summary>
+        public override void AddFilter(log4net.Filter.IFilter filter)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> observed = this.AddFilter;
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, filter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> piece = this.AddFilterIFilter;
+            if ((piece != null))
+            {
+                piece(filter);
+            }
+            else
+            {
+                if ((this.___callBase == true))
+                {
+                    base.AddFilter(filter);
+                }
+                else
+                {
+                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "AddFilter");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of AspNetTraceAppender.Append(LoggingEvent loggingEvent)
+        /// </summary>
+        protected override void Append(log4net.Core.LoggingEvent loggingEvent)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> observed = this.Append;
+                observer.Enter(typeof(log4net.Appender.AspNetTraceAppender), observed, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> piece = this.AppendLoggingEvent;
+            if ((piece != null))
+            {
+                piece(loggingEvent);
+            }
+            else
+            {
+                if ((this.___callBase == true))
+                {
+                    base.Append(loggingEvent);
+                }
+                else
+                {
+                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "Append");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)
+        /// </summary>
+        protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> observed = this.Append;
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, loggingEvents);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> piece = this.AppendLoggingEventArray;
+            if ((piece != null))
+            {
+                piece(loggingEvents);
+            }
+            else
+            {
+                if ((this.___callBase == true))
+                {
+                    base.Append(loggingEvents);
+                }
+                else
+                {
+                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "Append");
+                }
+            }
+        }
+        
+        /// <summary>
         /// Attaches delegates to emulate AspNetTraceAppender.ErrorHandler as defined in AppenderSkeleton
         /// </summary>
         public void AttachBackingFieldToErrorHandler()
@@ -175,6 +291,35 @@ namespace log4net.Appender.Fakes
             set
             {
                 this.___callBase = value;
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.ClearFilters()
+        /// </summary>
+        public override void ClearFilters()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = this.ClearFilters;
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action piece = this.ClearFilters01;
+            if ((piece != null))
+            {
+                piece();
+            }
+            else
+            {
+                if ((this.___callBase == true))
+                {
+                    base.ClearFilters();
+                }
+                else
+                {
+                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "ClearFilters");
+                }
             }
         }
         
@@ -251,6 +396,35 @@ namespace log4net.Appender.Fakes
         }
         
         /// <summary>
+        /// Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)
+        /// </summary>
+        protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> observed = this.FilterEvent;
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> piece = this.FilterEventLoggingEvent;
+            if ((piece != null))
+            {
+                return piece(loggingEvent);
+            }
+            else
+            {
+                if ((this.___callBase == true))
+                {
+                    return base.FilterEvent(loggingEvent);
+                }
+                else
+                {
+                    return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAspNetTraceAppender, bool>(this, "FilterEvent")));
+                }
+            }
+        }
+        
+        /// <summary>
         /// Sets the stub of AppenderSkeleton.get_FilterHead()
         /// </summary>
         public override log4net.Filter.IFilter FilterHead
@@ -280,6 +454,35 @@ namespace log4net.Appender.Fakes
                     {
                         return ((log4net.Filter.IFilter)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAspNetTraceAppender, log4net.Filter.IFilter>(this, "get_FilterHead")));
                     }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.Flush(Int32 millisecondsTimeout)
+        /// </summary>
+        public override bool Flush(int millisecondsTimeout)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> observed = this.Flush;
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, millisecondsTimeout);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> piece = this.FlushInt32;
+            if ((piece != null))
+            {
+                return piece(millisecondsTimeout);
+            }
+            else
+            {
+                if ((this.___callBase == true))
+                {
+                    return base.Flush(millisecondsTimeout);
+                }
+                else
+                {
+                    return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAspNetTraceAppender, bool>(this, "Flush")));
                 }
             }
         }
@@ -327,6 +530,35 @@ namespace log4net.Appender.Fakes
             set
             {
                 this.___instanceObserver = value;
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)
+        /// </summary>
+        protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> observed = this.IsAsSevereAsThreshold;
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, level);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> piece = this.IsAsSevereAsThresholdLevel;
+            if ((piece != null))
+            {
+                return piece(level);
+            }
+            else
+            {
+                if ((this.___callBase == true))
+                {
+                    return base.IsAsSevereAsThreshold(level);
+                }
+                else
+                {
+                    return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAspNetTraceAppender, bool>(this, "IsAsSevereAsThreshold")));
+                }
             }
         }
         
@@ -391,6 +623,64 @@ namespace log4net.Appender.Fakes
                     {
                         ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "set_Layout");
                     }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.OnClose()
+        /// </summary>
+        protected override void OnClose()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = this.OnClose;
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action piece = this.OnClose01;
+            if ((piece != null))
+            {
+                piece();
+            }
+            else
+            {
+                if ((this.___callBase == true))
+                {
+                    base.OnClose();
+                }
+                else
+                {
+                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "OnClose");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.PreAppendCheck()
+        /// </summary>
+        protected override bool PreAppendCheck()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = this.PreAppendCheck;
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> piece = this.PreAppendCheck01;
+            if ((piece != null))
+            {
+                return piece();
+            }
+            else
+            {
+                if ((this.___callBase == true))
+                {
+                    return base.PreAppendCheck();
+                }
+                else
+                {
+                    return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAspNetTraceAppender, bool>(this, "PreAppendCheck")));
                 }
             }
         }

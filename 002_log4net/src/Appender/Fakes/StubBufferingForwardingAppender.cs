@@ -67,6 +67,28 @@ namespace log4net.Appender.Fakes
             this.InitializeStub();
         }
         
+        public override void ActivateOptions()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), handler);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fake = this.ActivateOptions01;
+            if ((fake != null))
+            {
+                fake();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ActivateOptions();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "ActivateOptions");
+        }
+        
         public override void AddAppender(log4net.Appender.IAppender newAppender)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
@@ -94,6 +116,72 @@ namespace log4net.Appender.Fakes
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "AddAppender");
+        }
+        
+        public override void AddFilter(log4net.Filter.IFilter filter)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler, filter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> fake = this.AddFilterIFilter;
+            if ((fake != null))
+            {
+                fake(filter);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AddFilter(filter);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "AddFilter");
+        }
+        
+        protected override void Append(log4net.Core.LoggingEvent loggingEvent)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
+                observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), handler, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> fake = this.AppendLoggingEvent;
+            if ((fake != null))
+            {
+                fake(loggingEvent);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Append(loggingEvent);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "Append");
+        }
+        
+        protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler, loggingEvents);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> fake = this.AppendLoggingEventArray;
+            if ((fake != null))
+            {
+                fake(loggingEvents);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Append(loggingEvents);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "Append");
         }
         
         public override log4net.Appender.AppenderCollection Appenders
@@ -220,6 +308,28 @@ namespace log4net.Appender.Fakes
             }
         }
         
+        public override void ClearFilters()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fake = this.ClearFilters01;
+            if ((fake != null))
+            {
+                fake();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ClearFilters();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "ClearFilters");
+        }
+        
         public override log4net.Core.IErrorHandler ErrorHandler
         {
             get
@@ -278,6 +388,26 @@ namespace log4net.Appender.Fakes
                 }
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "set_ErrorHandler");
             }
+        }
+        
+        protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> fake = this.FilterEventLoggingEvent;
+            if ((fake != null))
+            {
+                return fake(loggingEvent);
+            }
+            if (this.___callBase)
+            {
+                return base.FilterEvent(loggingEvent);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "FilterEvent");
         }
         
         public override log4net.Filter.IFilter FilterHead
@@ -355,6 +485,70 @@ namespace log4net.Appender.Fakes
             }
         }
         
+        public override void Flush()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Flush);
+                observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), handler);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fake = this.Flush01;
+            if ((fake != null))
+            {
+                fake();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Flush();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "Flush");
+        }
+        
+        public override void Flush(bool flushLossyBuffer)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Flush);
+                observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), handler, flushLossyBuffer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> fake = this.FlushBoolean;
+            if ((fake != null))
+            {
+                fake(flushLossyBuffer);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Flush(flushLossyBuffer);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "Flush");
+        }
+        
+        public override bool Flush(int millisecondsTimeout)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
+                observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), handler, millisecondsTimeout);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> fake = this.FlushInt32;
+            if ((fake != null))
+            {
+                return fake(millisecondsTimeout);
+            }
+            if (this.___callBase)
+            {
+                return base.Flush(millisecondsTimeout);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "Flush");
+        }
+        
         public override log4net.Appender.IAppender GetAppender(string name)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
@@ -414,6 +608,26 @@ namespace log4net.Appender.Fakes
             }
         }
         
+        protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler, level);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> fake = this.IsAsSevereAsThresholdLevel;
+            if ((fake != null))
+            {
+                return fake(level);
+            }
+            if (this.___callBase)
+            {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "IsAsSevereAsThreshold");
+        }
+        
         public override log4net.Layout.ILayout Layout
         {
             get
@@ -459,6 +673,28 @@ namespace log4net.Appender.Fakes
                 }
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "set_Layout");
             }
+        }
+        
+        protected override void OnClose()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+                observer.Enter(typeof(log4net.Appender.BufferingForwardingAppender), handler);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fake = this.OnClose01;
+            if ((fake != null))
+            {
+                fake();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnClose();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "OnClose");
         }
         
         [Obsolete()]
@@ -509,6 +745,26 @@ namespace log4net.Appender.Fakes
                 }
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "set_OnlyFixPartialEventData");
             }
+        }
+        
+        protected override bool PreAppendCheck()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fake = this.PreAppendCheck01;
+            if ((fake != null))
+            {
+                return fake();
+            }
+            if (this.___callBase)
+            {
+                return base.PreAppendCheck();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "PreAppendCheck");
         }
         
         public override void RemoveAllAppenders()
@@ -611,6 +867,50 @@ namespace log4net.Appender.Fakes
                 }
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "get_RequiresLayout");
             }
+        }
+        
+        protected override void SendBuffer(log4net.Core.LoggingEvent[] events)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.SendBuffer);
+                observer.Enter(typeof(log4net.Appender.BufferingForwardingAppender), handler, events);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> fake = this.SendBufferLoggingEventArray;
+            if ((fake != null))
+            {
+                fake(events);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SendBuffer(events);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "SendBuffer");
+        }
+        
+        protected override void SendFromBuffer(log4net.Core.LoggingEvent firstLoggingEvent, log4net.Util.CyclicBuffer buffer)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer>(this.SendFromBuffer);
+                observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), handler, firstLoggingEvent, buffer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> fake = this.SendFromBufferLoggingEventCyclicBuffer;
+            if ((fake != null))
+            {
+                fake(firstLoggingEvent, buffer);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SendFromBuffer(firstLoggingEvent, buffer);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "SendFromBuffer");
         }
     }
 }

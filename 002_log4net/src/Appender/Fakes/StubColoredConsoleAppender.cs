@@ -82,6 +82,116 @@ namespace log4net.Appender.Fakes {
             this.InitializeStub();
         }
         
+        public override void ActivateOptions() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                System.Delegate callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.ActivateOptions));
+                observer.Enter(typeof(log4net.Appender.ColoredConsoleAppender), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ActivateOptions01;
+            if ((handler != null)) {
+                handler();
+                return;
+            }
+            else {
+                if (this.___callBase) {
+                    base.ActivateOptions();
+                    return;
+                }
+                else {
+                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "ActivateOptions");
+                }
+            }
+        }
+        
+        public override void AddFilter(log4net.Filter.IFilter filter) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                System.Delegate callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>)(this.AddFilter));
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, filter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> handler = this.AddFilterIFilter;
+            if ((handler != null)) {
+                handler(filter);
+                return;
+            }
+            else {
+                if (this.___callBase) {
+                    base.AddFilter(filter);
+                    return;
+                }
+                else {
+                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "AddFilter");
+                }
+            }
+        }
+        
+        protected override void Append(log4net.Core.LoggingEvent loggingEvent) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                System.Delegate callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>)(this.Append));
+                observer.Enter(typeof(log4net.Appender.ColoredConsoleAppender), callback, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> handler = this.AppendLoggingEvent;
+            if ((handler != null)) {
+                handler(loggingEvent);
+                return;
+            }
+            else {
+                if (this.___callBase) {
+                    base.Append(loggingEvent);
+                    return;
+                }
+                else {
+                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "Append");
+                }
+            }
+        }
+        
+        protected override void Append(log4net.Core.LoggingEvent[] loggingEvents) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                System.Delegate callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>)(this.Append));
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, loggingEvents);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = this.AppendLoggingEventArray;
+            if ((handler != null)) {
+                handler(loggingEvents);
+                return;
+            }
+            else {
+                if (this.___callBase) {
+                    base.Append(loggingEvents);
+                    return;
+                }
+                else {
+                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "Append");
+                }
+            }
+        }
+        
+        public override void ClearFilters() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                System.Delegate callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.ClearFilters));
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ClearFilters01;
+            if ((handler != null)) {
+                handler();
+                return;
+            }
+            else {
+                if (this.___callBase) {
+                    base.ClearFilters();
+                    return;
+                }
+                else {
+                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "ClearFilters");
+                }
+            }
+        }
+        
         public override log4net.Core.IErrorHandler ErrorHandler {
             get {
                 // This has to run before the handler check below. If the behavior supplies a
@@ -141,6 +251,26 @@ namespace log4net.Appender.Fakes {
             }
         }
         
+        protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                System.Delegate callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>)(this.FilterEvent));
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = this.FilterEventLoggingEvent;
+            if ((handler != null)) {
+                return handler(loggingEvent);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.FilterEvent(loggingEvent);
+                }
+                else {
+                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubColoredConsoleAppender, bool>(this, "FilterEvent");
+                }
+            }
+        }
+        
         public override log4net.Filter.IFilter FilterHead {
             get {
                 // FilterHead is read-only and has no AttachBackingField helper, so with neither a
@@ -165,6 +295,26 @@ namespace log4net.Appender.Fakes {
             }
         }
         
+        public override bool Flush(int millisecondsTimeout) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                System.Delegate callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>)(this.Flush));
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, millisecondsTimeout);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = this.FlushInt32;
+            if ((handler != null)) {
+                return handler(millisecondsTimeout);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.Flush(millisecondsTimeout);
+                }
+                else {
+                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubColoredConsoleAppender, bool>(this, "Flush");
+                }
+            }
+        }
+        
         public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior {
             get {
                 // Returns the stored behavior, or the current default one if none was assigned, so
@@ -182,6 +332,26 @@ namespace log4net.Appender.Fakes {
             }
             set {
                 this.___instanceObserver = value;
+            }
+        }
+        
+        protected override bool IsAsSevereAsThreshold(log4net.Core.Level level) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                System.Delegate callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>)(this.IsAsSevereAsThreshold));
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, level);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> handler = this.IsAsSevereAsThresholdLevel;
+            if ((handler != null)) {
+                return handler(level);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.IsAsSevereAsThreshold(level);
+                }
+                else {
+                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubColoredConsoleAppender, bool>(this, "IsAsSevereAsThreshold");
+                }
             }
         }
         
@@ -226,6 +396,48 @@ namespace log4net.Appender.Fakes {
                     else {
                         ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "set_Layout");
                     }
+                }
+            }
+        }
+        
+        protected override void OnClose() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                System.Delegate callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.OnClose));
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.OnClose01;
+            if ((handler != null)) {
+                handler();
+                return;
+            }
+            else {
+                if (this.___callBase) {
+                    base.OnClose();
+                    return;
+                }
+                else {
+                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "OnClose");
+                }
+            }
+        }
+        
+        protected override bool PreAppendCheck() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                System.Delegate callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(this.PreAppendCheck));
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.PreAppendCheck01;
+            if ((handler != null)) {
+                return handler();
+            }
+            else {
+                if (this.___callBase) {
+                    return base.PreAppendCheck();
+                }
+                else {
+                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubColoredConsoleAppender, bool>(this, "PreAppendCheck");
                 }
             }
         }

@@ -67,6 +67,94 @@ namespace log4net.Appender.Fakes
             this.InitializeStub();
         }
         
+        public override void ActivateOptions()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observerVariable != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                observerVariable.Enter(typeof(log4net.Appender.EventLogAppender), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorVariable = this.ActivateOptions01;
+            if ((behaviorVariable != null))
+            {
+                behaviorVariable();
+                return;
+            }
+            if ((this.___callBase == true))
+            {
+                base.ActivateOptions();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "ActivateOptions");
+        }
+        
+        public override void AddFilter(log4net.Filter.IFilter filter)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observerVariable != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
+                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, filter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> behaviorVariable = this.AddFilterIFilter;
+            if ((behaviorVariable != null))
+            {
+                behaviorVariable(filter);
+                return;
+            }
+            if ((this.___callBase == true))
+            {
+                base.AddFilter(filter);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "AddFilter");
+        }
+        
+        protected override void Append(log4net.Core.LoggingEvent loggingEvent)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observerVariable != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
+                observerVariable.Enter(typeof(log4net.Appender.EventLogAppender), callback, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> behaviorVariable = this.AppendLoggingEvent;
+            if ((behaviorVariable != null))
+            {
+                behaviorVariable(loggingEvent);
+                return;
+            }
+            if ((this.___callBase == true))
+            {
+                base.Append(loggingEvent);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "Append");
+        }
+        
+        protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observerVariable != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
+                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, loggingEvents);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> behaviorVariable = this.AppendLoggingEventArray;
+            if ((behaviorVariable != null))
+            {
+                behaviorVariable(loggingEvents);
+                return;
+            }
+            if ((this.___callBase == true))
+            {
+                base.Append(loggingEvents);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "Append");
+        }
+        
         public void AttachBackingFieldToErrorHandler()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behaviorVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -128,6 +216,28 @@ namespace log4net.Appender.Fakes
             {
                 this.___callBase = value;
             }
+        }
+        
+        public override void ClearFilters()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observerVariable != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorVariable = this.ClearFilters01;
+            if ((behaviorVariable != null))
+            {
+                behaviorVariable();
+                return;
+            }
+            if ((this.___callBase == true))
+            {
+                base.ClearFilters();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "ClearFilters");
         }
         
         public override log4net.Core.IErrorHandler ErrorHandler
@@ -192,6 +302,26 @@ namespace log4net.Appender.Fakes
             }
         }
         
+        protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observerVariable != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
+                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> behaviorVariable = this.FilterEventLoggingEvent;
+            if ((behaviorVariable != null))
+            {
+                return behaviorVariable(loggingEvent);
+            }
+            if ((this.___callBase == true))
+            {
+                return base.FilterEvent(loggingEvent);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEventLogAppender, bool>(this, "FilterEvent");
+        }
+        
         public override log4net.Filter.IFilter FilterHead
         {
             get
@@ -215,6 +345,26 @@ namespace log4net.Appender.Fakes
                 }
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEventLogAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
             }
+        }
+        
+        public override bool Flush(int millisecondsTimeout)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observerVariable != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
+                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, millisecondsTimeout);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> behaviorVariable = this.FlushInt32;
+            if ((behaviorVariable != null))
+            {
+                return behaviorVariable(millisecondsTimeout);
+            }
+            if ((this.___callBase == true))
+            {
+                return base.Flush(millisecondsTimeout);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEventLogAppender, bool>(this, "Flush");
         }
         
         protected override System.Diagnostics.EventLogEntryType GetEntryType(log4net.Core.Level level)
@@ -275,6 +425,26 @@ namespace log4net.Appender.Fakes
             }
         }
         
+        protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observerVariable != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
+                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, level);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> behaviorVariable = this.IsAsSevereAsThresholdLevel;
+            if ((behaviorVariable != null))
+            {
+                return behaviorVariable(level);
+            }
+            if ((this.___callBase == true))
+            {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEventLogAppender, bool>(this, "IsAsSevereAsThreshold");
+        }
+        
         public override log4net.Layout.ILayout Layout
         {
             get
@@ -324,6 +494,48 @@ namespace log4net.Appender.Fakes
                 }
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "set_Layout");
             }
+        }
+        
+        protected override void OnClose()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observerVariable != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorVariable = this.OnClose01;
+            if ((behaviorVariable != null))
+            {
+                behaviorVariable();
+                return;
+            }
+            if ((this.___callBase == true))
+            {
+                base.OnClose();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "OnClose");
+        }
+        
+        protected override bool PreAppendCheck()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observerVariable != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
+                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaviorVariable = this.PreAppendCheck01;
+            if ((behaviorVariable != null))
+            {
+                return behaviorVariable();
+            }
+            if ((this.___callBase == true))
+            {
+                return base.PreAppendCheck();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEventLogAppender, bool>(this, "PreAppendCheck");
         }
         
         protected override bool RequiresLayout

@@ -188,6 +188,150 @@ namespace log4net.Appender.Fakes
             this.InitializeStub();
         }
 
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        public override void ActivateOptions()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(FileAppender), descriptor);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.ActivateOptions01;
+            if (executeDelegate != null)
+            {
+                executeDelegate();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ActivateOptions();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "ActivateOptions");
+            return;
+        }
+
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        public override void AddFilter(IFilter filter)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IFilter> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IFilter>(this.AddFilter);
+                observer.Enter(typeof(AppenderSkeleton), descriptor, filter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IFilter> executeDelegate = this.AddFilterIFilter;
+            if (executeDelegate != null)
+            {
+                executeDelegate(filter);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AddFilter(filter);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "AddFilter");
+            return;
+        }
+
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        protected override void Append(LoggingEvent loggingEvent)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent>(this.Append);
+                observer.Enter(typeof(FileAppender), descriptor, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent> executeDelegate = this.AppendLoggingEvent;
+            if (executeDelegate != null)
+            {
+                executeDelegate(loggingEvent);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Append(loggingEvent);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "Append");
+            return;
+        }
+
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        protected override void Append(LoggingEvent[] loggingEvents)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent[]> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent[]>(this.Append);
+                observer.Enter(typeof(FileAppender), descriptor, loggingEvents);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent[]> executeDelegate = this.AppendLoggingEventArray;
+            if (executeDelegate != null)
+            {
+                executeDelegate(loggingEvents);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Append(loggingEvents);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "Append");
+            return;
+        }
+
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        public override void ClearFilters()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+                observer.Enter(typeof(AppenderSkeleton), descriptor);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.ClearFilters01;
+            if (executeDelegate != null)
+            {
+                executeDelegate();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ClearFilters();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "ClearFilters");
+            return;
+        }
+
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        protected override void CloseWriter()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.CloseWriter);
+                observer.Enter(typeof(FileAppender), descriptor);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.CloseWriter01;
+            if (executeDelegate != null)
+            {
+                executeDelegate();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CloseWriter();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "CloseWriter");
+            return;
+        }
+
         /// <summary>Gets or sets the ErrorHandler through the stub delegates, the base implementation or the stub behavior.</summary>
         public override IErrorHandler ErrorHandler
         {
@@ -299,6 +443,27 @@ namespace log4net.Appender.Fakes
             }
         }
 
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        protected override bool FilterEvent(LoggingEvent loggingEvent)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LoggingEvent, bool> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LoggingEvent, bool>(this.FilterEvent);
+                observer.Enter(typeof(AppenderSkeleton), descriptor, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LoggingEvent, bool> executeDelegate = this.FilterEventLoggingEvent;
+            if (executeDelegate != null)
+            {
+                return executeDelegate(loggingEvent);
+            }
+            if (this.___callBase)
+            {
+                return base.FilterEvent(loggingEvent);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, bool>(this, "FilterEvent");
+        }
+
         /// <summary>Gets the FilterHead through the stub delegate, the base implementation or the stub behavior.</summary>
         public override IFilter FilterHead
         {
@@ -324,6 +489,27 @@ namespace log4net.Appender.Fakes
                 }
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, IFilter>(this, "get_FilterHead");
             }
+        }
+
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        public override bool Flush(int millisecondsTimeout)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
+                observer.Enter(typeof(TextWriterAppender), descriptor, millisecondsTimeout);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> executeDelegate = this.FlushInt32;
+            if (executeDelegate != null)
+            {
+                return executeDelegate(millisecondsTimeout);
+            }
+            if (this.___callBase)
+            {
+                return base.Flush(millisecondsTimeout);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, bool>(this, "Flush");
         }
 
         /// <summary>Gets or sets the stub behavior that should be used when a stub method is invoked for the current instance</summary>
@@ -364,6 +550,27 @@ namespace log4net.Appender.Fakes
         }
         [NonSerialized]
         private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        protected override bool IsAsSevereAsThreshold(Level level)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Level, bool> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Level, bool>(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(AppenderSkeleton), descriptor, level);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Level, bool> executeDelegate = this.IsAsSevereAsThresholdLevel;
+            if (executeDelegate != null)
+            {
+                return executeDelegate(level);
+            }
+            if (this.___callBase)
+            {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, bool>(this, "IsAsSevereAsThreshold");
+        }
 
         /// <summary>Gets or sets the Layout through the stub delegates, the base implementation or the stub behavior.</summary>
         public override ILayout Layout
@@ -418,6 +625,30 @@ namespace log4net.Appender.Fakes
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        protected override void OnClose()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+                observer.Enter(typeof(FileAppender), descriptor);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.OnClose01;
+            if (executeDelegate != null)
+            {
+                executeDelegate();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnClose();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "OnClose");
+            return;
+        }
+
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override void OpenFile(string fileName, bool append)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
@@ -448,6 +679,51 @@ namespace log4net.Appender.Fakes
             return;
         }
 
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        protected override bool PreAppendCheck()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
+                observer.Enter(typeof(TextWriterAppender), descriptor);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> executeDelegate = this.PreAppendCheck01;
+            if (executeDelegate != null)
+            {
+                return executeDelegate();
+            }
+            if (this.___callBase)
+            {
+                return base.PreAppendCheck();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, bool>(this, "PreAppendCheck");
+        }
+
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        protected override void PrepareWriter()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.PrepareWriter);
+                observer.Enter(typeof(FileAppender), descriptor);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.PrepareWriter01;
+            if (executeDelegate != null)
+            {
+                executeDelegate();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.PrepareWriter();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "PrepareWriter");
+            return;
+        }
+
         /// <summary>Gets RequiresLayout through the stub delegate, the base implementation or the stub behavior.</summary>
         protected override bool RequiresLayout
         {
@@ -473,6 +749,30 @@ namespace log4net.Appender.Fakes
                 }
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, bool>(this, "get_RequiresLayout");
             }
+        }
+
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        protected override void Reset()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Reset);
+                observer.Enter(typeof(FileAppender), descriptor);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.Reset01;
+            if (executeDelegate != null)
+            {
+                executeDelegate();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Reset();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "Reset");
+            return;
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
@@ -551,6 +851,78 @@ namespace log4net.Appender.Fakes
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "SetQWForFiles");
+            return;
+        }
+
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        protected override void WriteFooter()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooter);
+                observer.Enter(typeof(FileAppender), descriptor);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.WriteFooter01;
+            if (executeDelegate != null)
+            {
+                executeDelegate();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.WriteFooter();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "WriteFooter");
+            return;
+        }
+
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        protected override void WriteFooterAndCloseWriter()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooterAndCloseWriter);
+                observer.Enter(typeof(TextWriterAppender), descriptor);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.WriteFooterAndCloseWriter01;
+            if (executeDelegate != null)
+            {
+                executeDelegate();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.WriteFooterAndCloseWriter();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "WriteFooterAndCloseWriter");
+            return;
+        }
+
+        /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
+        protected override void WriteHeader()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteHeader);
+                observer.Enter(typeof(FileAppender), descriptor);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.WriteHeader01;
+            if (executeDelegate != null)
+            {
+                executeDelegate();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.WriteHeader();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "WriteHeader");
             return;
         }
 

@@ -130,6 +130,28 @@ namespace log4net.Appender.Fakes {
             }
         }
         
+        public override void ActivateOptions()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.ActivateOptions);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action shim = this.ActivateOptions01;
+            if ((shim != null))
+            {
+                shim();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ActivateOptions();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "ActivateOptions");
+        }
+        
         public override void AddAppender(log4net.Appender.IAppender newAppender)
         {
             // The observer is notified before the delegate or the base call runs, so a call is
@@ -156,6 +178,72 @@ namespace log4net.Appender.Fakes {
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "AddAppender");
+        }
+        
+        public override void AddFilter(log4net.Filter.IFilter filter)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>)(this.AddFilter);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d, filter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> shim = this.AddFilterIFilter;
+            if ((shim != null))
+            {
+                shim(filter);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AddFilter(filter);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "AddFilter");
+        }
+        
+        protected override void Append(log4net.Core.LoggingEvent loggingEvent)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>)(this.Append);
+                observer.Enter(typeof(log4net.Appender.ForwardingAppender), d, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> shim = this.AppendLoggingEvent;
+            if ((shim != null))
+            {
+                shim(loggingEvent);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Append(loggingEvent);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "Append");
+        }
+        
+        protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>)(this.Append);
+                observer.Enter(typeof(log4net.Appender.ForwardingAppender), d, loggingEvents);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> shim = this.AppendLoggingEventArray;
+            if ((shim != null))
+            {
+                shim(loggingEvents);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Append(loggingEvents);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "Append");
         }
         
         public override log4net.Appender.AppenderCollection Appenders
@@ -221,6 +309,28 @@ namespace log4net.Appender.Fakes {
             }
         }
         
+        public override void ClearFilters()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.ClearFilters);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action shim = this.ClearFilters01;
+            if ((shim != null))
+            {
+                shim();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ClearFilters();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "ClearFilters");
+        }
+        
         public override global::log4net.Core.IErrorHandler ErrorHandler
         {
             get
@@ -273,6 +383,26 @@ namespace log4net.Appender.Fakes {
             }
         }
         
+        protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>)(this.FilterEvent);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> shim = this.FilterEventLoggingEvent;
+            if ((shim != null))
+            {
+                return shim(loggingEvent);
+            }
+            if (this.___callBase)
+            {
+                return base.FilterEvent(loggingEvent);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, bool>(this, "FilterEvent");
+        }
+        
         /// <summary>
         /// There is no setter override and no backing-field hook, so FilterHead is controlled only
         /// by FilterHeadGet, CallBase or the behavior.
@@ -298,6 +428,26 @@ namespace log4net.Appender.Fakes {
                 }
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
             }
+        }
+        
+        public override bool Flush(int millisecondsTimeout)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>)(this.Flush);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d, millisecondsTimeout);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> shim = this.FlushInt32;
+            if ((shim != null))
+            {
+                return shim(millisecondsTimeout);
+            }
+            if (this.___callBase)
+            {
+                return base.Flush(millisecondsTimeout);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, bool>(this, "Flush");
         }
         
         public override log4net.Appender.IAppender GetAppender(string name)
@@ -326,6 +476,26 @@ namespace log4net.Appender.Fakes {
         /// </summary>
         private void InitializeStub()
         {
+        }
+        
+        protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>)(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d, level);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> shim = this.IsAsSevereAsThresholdLevel;
+            if ((shim != null))
+            {
+                return shim(level);
+            }
+            if (this.___callBase)
+            {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, bool>(this, "IsAsSevereAsThreshold");
         }
         
         public override log4net.Layout.ILayout Layout
@@ -374,6 +544,48 @@ namespace log4net.Appender.Fakes {
                 }
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "set_Layout");
             }
+        }
+        
+        protected override void OnClose()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.OnClose);
+                observer.Enter(typeof(log4net.Appender.ForwardingAppender), d);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action shim = this.OnClose01;
+            if ((shim != null))
+            {
+                shim();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnClose();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "OnClose");
+        }
+        
+        protected override bool PreAppendCheck()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(this.PreAppendCheck);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> shim = this.PreAppendCheck01;
+            if ((shim != null))
+            {
+                return shim();
+            }
+            if (this.___callBase)
+            {
+                return base.PreAppendCheck();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, bool>(this, "PreAppendCheck");
         }
         
         public override void RemoveAllAppenders()

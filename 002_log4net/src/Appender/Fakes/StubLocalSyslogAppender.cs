@@ -85,6 +85,82 @@ namespace log4net.Appender.Fakes
             this.InitializeStub();
         }
         
+        /// <summary>Invokes the stub of LocalSyslogAppender.ActivateOptions()</summary>
+        public override void ActivateOptions() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(LocalSyslogAppender), behaviorHandler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ActivateOptions01;
+            if ((hook != null)) {
+                hook();
+                return;
+            }
+            if ((this.___callBase == true)) {
+                base.ActivateOptions();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubLocalSyslogAppender>(this, "ActivateOptions");
+        }
+        
+        /// <summary>Invokes the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
+        public override void AddFilter(log4net.Filter.IFilter filter) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
+                observer.Enter(typeof(AppenderSkeleton), behaviorHandler, filter);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> hook = this.AddFilterIFilter;
+            if ((hook != null)) {
+                hook(filter);
+                return;
+            }
+            if ((this.___callBase == true)) {
+                base.AddFilter(filter);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubLocalSyslogAppender>(this, "AddFilter");
+        }
+        
+        /// <summary>Invokes the stub of LocalSyslogAppender.Append(LoggingEvent loggingEvent)</summary>
+        protected override void Append(log4net.Core.LoggingEvent loggingEvent) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
+                observer.Enter(typeof(LocalSyslogAppender), behaviorHandler, loggingEvent);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> hook = this.AppendLoggingEvent;
+            if ((hook != null)) {
+                hook(loggingEvent);
+                return;
+            }
+            if ((this.___callBase == true)) {
+                base.Append(loggingEvent);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubLocalSyslogAppender>(this, "Append");
+        }
+        
+        /// <summary>Invokes the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
+        protected override void Append(log4net.Core.LoggingEvent[] loggingEvents) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
+                observer.Enter(typeof(AppenderSkeleton), behaviorHandler, loggingEvents);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> hook = this.AppendLoggingEventArray;
+            if ((hook != null)) {
+                hook(loggingEvents);
+                return;
+            }
+            if ((this.___callBase == true)) {
+                base.Append(loggingEvents);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubLocalSyslogAppender>(this, "Append");
+        }
+        
         /// <summary>Attaches delegates to emulate <see cref="LocalSyslogAppender.ErrorHandler"/> as a automatic property</summary>
         /// <remarks>
         /// The value is stored in a <see cref="StubValueHolder{T}"/> instance and
@@ -140,6 +216,25 @@ namespace log4net.Appender.Fakes
             }
         }
         
+        /// <summary>Invokes the stub of AppenderSkeleton.ClearFilters()</summary>
+        public override void ClearFilters() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+                observer.Enter(typeof(AppenderSkeleton), behaviorHandler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ClearFilters01;
+            if ((hook != null)) {
+                hook();
+                return;
+            }
+            if ((this.___callBase == true)) {
+                base.ClearFilters();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubLocalSyslogAppender>(this, "ClearFilters");
+        }
+        
         [ExcludeFromCodeCoverage()]
         /// <summary>Gets or sets the stub of AppenderSkeleton.ErrorHandler()</summary>
         public override log4net.Core.IErrorHandler ErrorHandler {
@@ -187,6 +282,23 @@ namespace log4net.Appender.Fakes
             }
         }
         
+        /// <summary>Invokes the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
+        protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
+                observer.Enter(typeof(AppenderSkeleton), behaviorHandler, loggingEvent);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> hook = this.FilterEventLoggingEvent;
+            if ((hook != null)) {
+                return hook(loggingEvent);
+            }
+            if ((this.___callBase == true)) {
+                return base.FilterEvent(loggingEvent);
+            }
+            return ((bool)((this.InstanceBehavior.Result<StubLocalSyslogAppender, bool>(this, "FilterEvent"))));
+        }
+        
         /// <summary>
         /// FilterHead has no setter here, so there is no holder step and only the getter is
         /// stubbed.
@@ -210,6 +322,23 @@ namespace log4net.Appender.Fakes
                 }
                 return ((global::log4net.Filter.IFilter)((this.InstanceBehavior.Result<StubLocalSyslogAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead"))));
             }
+        }
+        
+        /// <summary>Invokes the stub of AppenderSkeleton.Flush(Int32 millisecondsTimeout)</summary>
+        public override bool Flush(int millisecondsTimeout) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
+                observer.Enter(typeof(AppenderSkeleton), behaviorHandler, millisecondsTimeout);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> hook = this.FlushInt32;
+            if ((hook != null)) {
+                return hook(millisecondsTimeout);
+            }
+            if ((this.___callBase == true)) {
+                return base.Flush(millisecondsTimeout);
+            }
+            return ((bool)((this.InstanceBehavior.Result<StubLocalSyslogAppender, bool>(this, "Flush"))));
         }
         
         /// <summary>
@@ -271,6 +400,23 @@ namespace log4net.Appender.Fakes
             }
         }
         
+        /// <summary>Invokes the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
+        protected override bool IsAsSevereAsThreshold(log4net.Core.Level level) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(AppenderSkeleton), behaviorHandler, level);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> hook = this.IsAsSevereAsThresholdLevel;
+            if ((hook != null)) {
+                return hook(level);
+            }
+            if ((this.___callBase == true)) {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            return ((bool)((this.InstanceBehavior.Result<StubLocalSyslogAppender, bool>(this, "IsAsSevereAsThreshold"))));
+        }
+        
         /// <summary>
         /// Layout uses the same order as ErrorHandler: attach, observer, delegate, base when
         /// CallBase is on, then behaviour.
@@ -314,6 +460,42 @@ namespace log4net.Appender.Fakes
                 }
                 this.InstanceBehavior.VoidResult<StubLocalSyslogAppender>(this, "set_Layout");
             }
+        }
+        
+        /// <summary>Invokes the stub of LocalSyslogAppender.OnClose()</summary>
+        protected override void OnClose() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+                observer.Enter(typeof(LocalSyslogAppender), behaviorHandler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.OnClose01;
+            if ((hook != null)) {
+                hook();
+                return;
+            }
+            if ((this.___callBase == true)) {
+                base.OnClose();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubLocalSyslogAppender>(this, "OnClose");
+        }
+        
+        /// <summary>Invokes the stub of AppenderSkeleton.PreAppendCheck()</summary>
+        protected override bool PreAppendCheck() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
+                observer.Enter(typeof(AppenderSkeleton), behaviorHandler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.PreAppendCheck01;
+            if ((hook != null)) {
+                return hook();
+            }
+            if ((this.___callBase == true)) {
+                return base.PreAppendCheck();
+            }
+            return ((bool)((this.InstanceBehavior.Result<StubLocalSyslogAppender, bool>(this, "PreAppendCheck"))));
         }
         
         /// <summary>

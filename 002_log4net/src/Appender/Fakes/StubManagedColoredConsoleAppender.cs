@@ -230,6 +230,91 @@ namespace log4net.Appender.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of ManagedColoredConsoleAppender.ActivateOptions()
+        /// </summary>
+        public override void ActivateOptions()
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action handler = this.ActivateOptions;
+                instanceObserver.Enter(typeof(ManagedColoredConsoleAppender), handler);
+            }
+            FakesDelegates.Action fake = this.ActivateOptions01;
+            if (fake != null) fake();
+            else if (___callBase) base.ActivateOptions();
+            else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "ActivateOptions");
+        }
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)
+        /// </summary>
+        public override void AddFilter(log4net.Filter.IFilter filter)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<log4net.Filter.IFilter> handler = this.AddFilter;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler, filter);
+            }
+            FakesDelegates.Action<log4net.Filter.IFilter> fake = this.AddFilterIFilter;
+            if (fake != null) fake(filter);
+            else if (___callBase) base.AddFilter(filter);
+            else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "AddFilter");
+        }
+
+        /// <summary>
+        /// Sets the stub of ManagedColoredConsoleAppender.Append(LoggingEvent loggingEvent)
+        /// </summary>
+        protected override void Append(log4net.Core.LoggingEvent loggingEvent)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<log4net.Core.LoggingEvent> handler = this.Append;
+                instanceObserver.Enter(typeof(ManagedColoredConsoleAppender), handler, loggingEvent);
+            }
+            FakesDelegates.Action<log4net.Core.LoggingEvent> fake = this.AppendLoggingEvent;
+            if (fake != null) fake(loggingEvent);
+            else if (___callBase) base.Append(loggingEvent);
+            else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "Append");
+        }
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)
+        /// </summary>
+        protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = this.Append;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler, loggingEvents);
+            }
+            FakesDelegates.Action<log4net.Core.LoggingEvent[]> fake = this.AppendLoggingEventArray;
+            if (fake != null) fake(loggingEvents);
+            else if (___callBase) base.Append(loggingEvents);
+            else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "Append");
+        }
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.ClearFilters()
+        /// </summary>
+        public override void ClearFilters()
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action handler = this.ClearFilters;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler);
+            }
+            FakesDelegates.Action fake = this.ClearFilters01;
+            if (fake != null) fake();
+            else if (___callBase) base.ClearFilters();
+            else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "ClearFilters");
+        }
+
+        /// <summary>
         /// Gets or sets the error handler for this appender.
         /// </summary>
         /// <value>
@@ -291,6 +376,23 @@ namespace log4net.Appender.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)
+        /// </summary>
+        protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = this.FilterEvent;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler, loggingEvent);
+            }
+            FakesDelegates.Func<log4net.Core.LoggingEvent, bool> fake = this.FilterEventLoggingEvent;
+            if (fake != null) return fake(loggingEvent);
+            else if (___callBase) return base.FilterEvent(loggingEvent);
+            else return ((IStub)this).InstanceBehavior.Result<StubManagedColoredConsoleAppender, bool>(this, "FilterEvent");
+        }
+
+        /// <summary>
         /// Gets the head of the filter chain.
         /// </summary>
         /// <value>
@@ -324,10 +426,44 @@ namespace log4net.Appender.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of AppenderSkeleton.Flush(Int32 millisecondsTimeout)
+        /// </summary>
+        public override bool Flush(int millisecondsTimeout)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<int, bool> handler = this.Flush;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler, millisecondsTimeout);
+            }
+            FakesDelegates.Func<int, bool> fake = this.FlushInt32;
+            if (fake != null) return fake(millisecondsTimeout);
+            else if (___callBase) return base.Flush(millisecondsTimeout);
+            else return ((IStub)this).InstanceBehavior.Result<StubManagedColoredConsoleAppender, bool>(this, "Flush");
+        }
+
+        /// <summary>
         /// Initializes the stub
         /// </summary>
         private void InitializeStub()
         {
+        }
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)
+        /// </summary>
+        protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<log4net.Core.Level, bool> handler = this.IsAsSevereAsThreshold;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler, level);
+            }
+            FakesDelegates.Func<log4net.Core.Level, bool> fake = this.IsAsSevereAsThresholdLevel;
+            if (fake != null) return fake(level);
+            else if (___callBase) return base.IsAsSevereAsThreshold(level);
+            else return ((IStub)this).InstanceBehavior.Result<StubManagedColoredConsoleAppender, bool>(this, "IsAsSevereAsThreshold");
         }
 
         /// <summary>
@@ -368,6 +504,40 @@ namespace log4net.Appender.Fakes
                 else if (___callBase) base.Layout = value;
                 else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "set_Layout");
             }
+        }
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.OnClose()
+        /// </summary>
+        protected override void OnClose()
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action handler = this.OnClose;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler);
+            }
+            FakesDelegates.Action fake = this.OnClose01;
+            if (fake != null) fake();
+            else if (___callBase) base.OnClose();
+            else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "OnClose");
+        }
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.PreAppendCheck()
+        /// </summary>
+        protected override bool PreAppendCheck()
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<bool> handler = this.PreAppendCheck;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler);
+            }
+            FakesDelegates.Func<bool> fake = this.PreAppendCheck01;
+            if (fake != null) return fake();
+            else if (___callBase) return base.PreAppendCheck();
+            else return ((IStub)this).InstanceBehavior.Result<StubManagedColoredConsoleAppender, bool>(this, "PreAppendCheck");
         }
 
         /// <summary>

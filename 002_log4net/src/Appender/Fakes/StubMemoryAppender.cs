@@ -30,6 +30,106 @@ namespace log4net.Appender.Fakes
         }
 
         /// <summary>
+        ///Sets the stub of AppenderSkeleton.ActivateOptions()
+        ///</summary>
+        public override void ActivateOptions()
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action ___a = this.ActivateOptions;
+                instanceObserver.Enter(typeof(AppenderSkeleton), ___a);
+            }
+            var action = ActivateOptions01;
+            if (action != null)
+            {
+                action();
+                return;
+            }
+            else if (___callBase)
+            {
+                base.ActivateOptions();
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "ActivateOptions");
+        }
+
+        /// <summary>
+        ///Sets the stub of AppenderSkeleton.AddFilter(IFilter)
+        ///</summary>
+        public override void AddFilter(log4net.Filter.IFilter filter)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<log4net.Filter.IFilter> ___a = this.AddFilter;
+                instanceObserver.Enter(typeof(AppenderSkeleton), ___a, filter);
+            }
+            var action = AddFilterIFilter;
+            if (action != null)
+            {
+                action(filter);
+                return;
+            }
+            else if (___callBase)
+            {
+                base.AddFilter(filter);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "AddFilter");
+        }
+
+        /// <summary>
+        ///Sets the stub of MemoryAppender.Append(LoggingEvent)
+        ///</summary>
+        protected override void Append(log4net.Core.LoggingEvent loggingEvent)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<log4net.Core.LoggingEvent> ___a = this.Append;
+                instanceObserver.Enter(typeof(MemoryAppender), ___a, loggingEvent);
+            }
+            var action = AppendLoggingEvent;
+            if (action != null)
+            {
+                action(loggingEvent);
+                return;
+            }
+            else if (___callBase)
+            {
+                base.Append(loggingEvent);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "Append");
+        }
+
+        /// <summary>
+        ///Sets the stub of AppenderSkeleton.Append(LoggingEvent[])
+        ///</summary>
+        protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<log4net.Core.LoggingEvent[]> ___a = this.Append;
+                instanceObserver.Enter(typeof(AppenderSkeleton), ___a, loggingEvents);
+            }
+            var action = AppendLoggingEventArray;
+            if (action != null)
+            {
+                action(loggingEvents);
+                return;
+            }
+            else if (___callBase)
+            {
+                base.Append(loggingEvents);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "Append");
+        }
+
+        /// <summary>
         ///Attaches delegates to emulate <see cref="AppenderSkeleton.ErrorHandler" /> as a property with a getter and a setter.
         ///</summary>
         public void AttachBackingFieldToErrorHandler()
@@ -170,6 +270,31 @@ namespace log4net.Appender.Fakes
         }
 
         /// <summary>
+        ///Sets the stub of AppenderSkeleton.ClearFilters()
+        ///</summary>
+        public override void ClearFilters()
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action ___a = this.ClearFilters;
+                instanceObserver.Enter(typeof(AppenderSkeleton), ___a);
+            }
+            var action = ClearFilters01;
+            if (action != null)
+            {
+                action();
+                return;
+            }
+            else if (___callBase)
+            {
+                base.ClearFilters();
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "ClearFilters");
+        }
+
+        /// <summary>
         ///Sets the stub of <see cref="AppenderSkeleton.ErrorHandler" />
         ///</summary>
         public override log4net.Core.IErrorHandler ErrorHandler
@@ -230,6 +355,29 @@ namespace log4net.Appender.Fakes
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "set_ErrorHandler");
             }
+        }
+
+        /// <summary>
+        ///Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent)
+        ///</summary>
+        protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<log4net.Core.LoggingEvent, bool> ___f = this.FilterEvent;
+                instanceObserver.Enter(typeof(AppenderSkeleton), ___f, loggingEvent);
+            }
+            var func = FilterEventLoggingEvent;
+            if (func != null)
+            {
+                return func(loggingEvent);
+            }
+            else if (___callBase)
+            {
+                return base.FilterEvent(loggingEvent);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, bool>(this, "FilterEvent");
         }
 
         /// <summary>
@@ -318,6 +466,29 @@ namespace log4net.Appender.Fakes
         }
 
         /// <summary>
+        ///Sets the stub of AppenderSkeleton.Flush(Int32)
+        ///</summary>
+        public override bool Flush(int millisecondsTimeout)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<int, bool> ___f = this.Flush;
+                instanceObserver.Enter(typeof(AppenderSkeleton), ___f, millisecondsTimeout);
+            }
+            var func = FlushInt32;
+            if (func != null)
+            {
+                return func(millisecondsTimeout);
+            }
+            else if (___callBase)
+            {
+                return base.Flush(millisecondsTimeout);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, bool>(this, "Flush");
+        }
+
+        /// <summary>
         ///Sets the stub of MemoryAppender.GetEvents()
         ///</summary>
         public override log4net.Core.LoggingEvent[] GetEvents()
@@ -395,6 +566,29 @@ namespace log4net.Appender.Fakes
         private IStubObserver ___instanceObserver;
 
         /// <summary>
+        ///Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level)
+        ///</summary>
+        protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<log4net.Core.Level, bool> ___f = this.IsAsSevereAsThreshold;
+                instanceObserver.Enter(typeof(AppenderSkeleton), ___f, level);
+            }
+            var func = IsAsSevereAsThresholdLevel;
+            if (func != null)
+            {
+                return func(level);
+            }
+            else if (___callBase)
+            {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, bool>(this, "IsAsSevereAsThreshold");
+        }
+
+        /// <summary>
         ///Sets the stub of <see cref="AppenderSkeleton.Layout" />
         ///</summary>
         public override log4net.Layout.ILayout Layout
@@ -448,6 +642,31 @@ namespace log4net.Appender.Fakes
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "set_Layout");
             }
+        }
+
+        /// <summary>
+        ///Sets the stub of AppenderSkeleton.OnClose()
+        ///</summary>
+        protected override void OnClose()
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action ___a = this.OnClose;
+                instanceObserver.Enter(typeof(AppenderSkeleton), ___a);
+            }
+            var action = OnClose01;
+            if (action != null)
+            {
+                action();
+                return;
+            }
+            else if (___callBase)
+            {
+                base.OnClose();
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "OnClose");
         }
 
         /// <summary>
@@ -533,6 +752,29 @@ namespace log4net.Appender.Fakes
             }
             // The array comes from the instance behavior under the name PopAllEvents.
             return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, log4net.Core.LoggingEvent[]>(this, "PopAllEvents");
+        }
+
+        /// <summary>
+        ///Sets the stub of AppenderSkeleton.PreAppendCheck()
+        ///</summary>
+        protected override bool PreAppendCheck()
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<bool> ___f = this.PreAppendCheck;
+                instanceObserver.Enter(typeof(AppenderSkeleton), ___f);
+            }
+            var func = PreAppendCheck01;
+            if (func != null)
+            {
+                return func();
+            }
+            else if (___callBase)
+            {
+                return base.PreAppendCheck();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, bool>(this, "PreAppendCheck");
         }
 
         /// <summary>

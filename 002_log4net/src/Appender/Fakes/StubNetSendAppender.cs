@@ -355,9 +355,61 @@ namespace log4net.Appender.Fakes
         public FakesDelegates.Action ActivateOptions01;
         
         /// <summary>
+        /// Calls ActivateOptions through the stub delegates.
+        /// </summary>
+        public override void ActivateOptions()
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action act = this.ActivateOptions;
+                observer.Enter(typeof(NetSendAppender), act);
+            }
+            FakesDelegates.Action act2 = this.ActivateOptions01;
+            if (act2 != null)
+            {
+                act2();
+            }
+            else if (this.___callBase)
+            {
+                base.ActivateOptions();
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "ActivateOptions");
+            }
+        }
+        
+        /// <summary>
         /// Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)
         /// </summary>
         public FakesDelegates.Action<global::log4net.Filter.IFilter> AddFilterIFilter;
+        
+        /// <summary>
+        /// Calls AddFilter through the stub delegates.
+        /// </summary>
+        public override void AddFilter(global::log4net.Filter.IFilter filter)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<global::log4net.Filter.IFilter> act = this.AddFilter;
+                observer.Enter(typeof(AppenderSkeleton), act, filter);
+            }
+            FakesDelegates.Action<global::log4net.Filter.IFilter> act2 = this.AddFilterIFilter;
+            if (act2 != null)
+            {
+                act2(filter);
+            }
+            else if (this.___callBase)
+            {
+                base.AddFilter(filter);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "AddFilter");
+            }
+        }
         
         /// <summary>
         /// Sets the stub of AppenderSkeleton.Append(LoggingEvent loggingEvent)
@@ -365,9 +417,61 @@ namespace log4net.Appender.Fakes
         public FakesDelegates.Action<global::log4net.Core.LoggingEvent> AppendLoggingEvent;
         
         /// <summary>
+        /// Calls Append through the stub delegates.
+        /// </summary>
+        protected override void Append(global::log4net.Core.LoggingEvent loggingEvent)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<global::log4net.Core.LoggingEvent> act = this.Append;
+                observer.Enter(typeof(NetSendAppender), act, loggingEvent);
+            }
+            FakesDelegates.Action<global::log4net.Core.LoggingEvent> act2 = this.AppendLoggingEvent;
+            if (act2 != null)
+            {
+                act2(loggingEvent);
+            }
+            else if (this.___callBase)
+            {
+                base.Append(loggingEvent);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "Append");
+            }
+        }
+        
+        /// <summary>
         /// Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)
         /// </summary>
         public FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> AppendLoggingEventArray;
+        
+        /// <summary>
+        /// Calls Append through the stub delegates.
+        /// </summary>
+        protected override void Append(global::log4net.Core.LoggingEvent[] loggingEvents)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> act = this.Append;
+                observer.Enter(typeof(AppenderSkeleton), act, loggingEvents);
+            }
+            FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> act2 = this.AppendLoggingEventArray;
+            if (act2 != null)
+            {
+                act2(loggingEvents);
+            }
+            else if (this.___callBase)
+            {
+                base.Append(loggingEvents);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "Append");
+            }
+        }
         
         /// <summary>
         /// Sets the stub of AppenderSkeleton.ClearFilters()
@@ -375,9 +479,58 @@ namespace log4net.Appender.Fakes
         public FakesDelegates.Action ClearFilters01;
         
         /// <summary>
+        /// Calls ClearFilters through the stub delegates.
+        /// </summary>
+        public override void ClearFilters()
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action act = this.ClearFilters;
+                observer.Enter(typeof(AppenderSkeleton), act);
+            }
+            FakesDelegates.Action act2 = this.ClearFilters01;
+            if (act2 != null)
+            {
+                act2();
+            }
+            else if (this.___callBase)
+            {
+                base.ClearFilters();
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "ClearFilters");
+            }
+        }
+        
+        /// <summary>
         /// Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)
         /// </summary>
         public FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> FilterEventLoggingEvent;
+        
+        /// <summary>
+        /// Calls FilterEvent through the stub delegates.
+        /// </summary>
+        protected override bool FilterEvent(global::log4net.Core.LoggingEvent loggingEvent)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> func = this.FilterEvent;
+                observer.Enter(typeof(AppenderSkeleton), func, loggingEvent);
+            }
+            FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> func2 = this.FilterEventLoggingEvent;
+            if (func2 != null)
+            {
+                return func2(loggingEvent);
+            }
+            if (this.___callBase)
+            {
+                return base.FilterEvent(loggingEvent);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, bool>(this, "FilterEvent");
+        }
         
         /// <summary>
         /// Sets the stub of AppenderSkeleton.Flush(Int32 millisecondsTimeout)
@@ -385,14 +538,86 @@ namespace log4net.Appender.Fakes
         public FakesDelegates.Func<int, bool> FlushInt32;
         
         /// <summary>
+        /// Calls Flush through the stub delegates.
+        /// </summary>
+        public override bool Flush(int millisecondsTimeout)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, bool> func = this.Flush;
+                observer.Enter(typeof(AppenderSkeleton), func, millisecondsTimeout);
+            }
+            FakesDelegates.Func<int, bool> func2 = this.FlushInt32;
+            if (func2 != null)
+            {
+                return func2(millisecondsTimeout);
+            }
+            if (this.___callBase)
+            {
+                return base.Flush(millisecondsTimeout);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, bool>(this, "Flush");
+        }
+        
+        /// <summary>
         /// Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)
         /// </summary>
         public FakesDelegates.Func<global::log4net.Core.Level, bool> IsAsSevereAsThresholdLevel;
         
         /// <summary>
+        /// Calls IsAsSevereAsThreshold through the stub delegates.
+        /// </summary>
+        protected override bool IsAsSevereAsThreshold(global::log4net.Core.Level level)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::log4net.Core.Level, bool> func = this.IsAsSevereAsThreshold;
+                observer.Enter(typeof(AppenderSkeleton), func, level);
+            }
+            FakesDelegates.Func<global::log4net.Core.Level, bool> func2 = this.IsAsSevereAsThresholdLevel;
+            if (func2 != null)
+            {
+                return func2(level);
+            }
+            if (this.___callBase)
+            {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, bool>(this, "IsAsSevereAsThreshold");
+        }
+        
+        /// <summary>
         /// Sets the stub of AppenderSkeleton.OnClose()
         /// </summary>
         public FakesDelegates.Action OnClose01;
+        
+        /// <summary>
+        /// Calls OnClose through the stub delegates.
+        /// </summary>
+        protected override void OnClose()
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action act = this.OnClose;
+                observer.Enter(typeof(AppenderSkeleton), act);
+            }
+            FakesDelegates.Action act2 = this.OnClose01;
+            if (act2 != null)
+            {
+                act2();
+            }
+            else if (this.___callBase)
+            {
+                base.OnClose();
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "OnClose");
+            }
+        }
         
         /// <summary>
         /// Sets the stub of AppenderSkeleton.PreAppendCheck()
@@ -401,6 +626,28 @@ namespace log4net.Appender.Fakes
         #endregion
 
 
+        /// <summary>
+        /// Calls PreAppendCheck through the stub delegates.
+        /// </summary>
+        protected override bool PreAppendCheck()
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<bool> func = this.PreAppendCheck;
+                observer.Enter(typeof(AppenderSkeleton), func);
+            }
+            FakesDelegates.Func<bool> func2 = this.PreAppendCheck01;
+            if (func2 != null)
+            {
+                return func2();
+            }
+            if (this.___callBase)
+            {
+                return base.PreAppendCheck();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, bool>(this, "PreAppendCheck");
+        }
         /// <summary>
         /// Empty hook that the constructor calls after the base constructor; it sets no defaults.
         /// </summary>

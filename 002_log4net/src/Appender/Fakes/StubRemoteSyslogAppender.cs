@@ -59,6 +59,118 @@ namespace log4net.Appender.Fakes
 			this.InitializeStub();
 		}
 		
+		/// <summary>Sets the stub of RemoteSyslogAppender.ActivateOptions()</summary>
+		public override void ActivateOptions()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null))
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ___callDelegate;
+				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+				observer.Enter(typeof(global::log4net.Appender.RemoteSyslogAppender), ___callDelegate);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stub = this.ActivateOptions01;
+			if ((stub != null))
+			{
+				stub();
+			}
+			else
+			{
+				if (___callBase)
+				{
+					base.ActivateOptions();
+				}
+				else
+				{
+					((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "ActivateOptions");
+				}
+			}
+		}
+		
+		/// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
+		public override void AddFilter(global::log4net.Filter.IFilter filter)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null))
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> ___callDelegate;
+				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter>(this.AddFilter);
+				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate, filter);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> stub = this.AddFilterIFilter;
+			if ((stub != null))
+			{
+				stub(filter);
+			}
+			else
+			{
+				if (___callBase)
+				{
+					base.AddFilter(filter);
+				}
+				else
+				{
+					((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "AddFilter");
+				}
+			}
+		}
+		
+		/// <summary>Sets the stub of RemoteSyslogAppender.Append(LoggingEvent loggingEvent)</summary>
+		protected override void Append(global::log4net.Core.LoggingEvent loggingEvent)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null))
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> ___callDelegate;
+				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent>(this.Append);
+				observer.Enter(typeof(global::log4net.Appender.RemoteSyslogAppender), ___callDelegate, loggingEvent);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> stub = this.AppendLoggingEvent;
+			if ((stub != null))
+			{
+				stub(loggingEvent);
+			}
+			else
+			{
+				if (___callBase)
+				{
+					base.Append(loggingEvent);
+				}
+				else
+				{
+					((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "Append");
+				}
+			}
+		}
+		
+		/// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
+		protected override void Append(global::log4net.Core.LoggingEvent[] loggingEvents)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null))
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> ___callDelegate;
+				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]>(this.Append);
+				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate, loggingEvents);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> stub = this.AppendLoggingEventArray;
+			if ((stub != null))
+			{
+				stub(loggingEvents);
+			}
+			else
+			{
+				if (___callBase)
+				{
+					base.Append(loggingEvents);
+				}
+				else
+				{
+					((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "Append");
+				}
+			}
+		}
+		
 		/// <summary>Attaches delegates to emulate StubRemoteSyslogAppender.ErrorHandler as backing field</summary>
 		public void AttachBackingFieldToErrorHandler()
 		{
@@ -110,6 +222,34 @@ namespace log4net.Appender.Fakes
 			set
 			{
 				this.___callBase = value;
+			}
+		}
+		
+		/// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
+		public override void ClearFilters()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null))
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ___callDelegate;
+				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stub = this.ClearFilters01;
+			if ((stub != null))
+			{
+				stub();
+			}
+			else
+			{
+				if (___callBase)
+				{
+					base.ClearFilters();
+				}
+				else
+				{
+					((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "ClearFilters");
+				}
 			}
 		}
 		
@@ -187,6 +327,34 @@ namespace log4net.Appender.Fakes
 			}
 		}
 		
+		/// <summary>Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
+		protected override bool FilterEvent(global::log4net.Core.LoggingEvent loggingEvent)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null))
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> ___callDelegate;
+				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool>(this.FilterEvent);
+				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate, loggingEvent);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> stub = this.FilterEventLoggingEvent;
+			if ((stub != null))
+			{
+				return stub(loggingEvent);
+			}
+			else
+			{
+				if (___callBase)
+				{
+					return base.FilterEvent(loggingEvent);
+				}
+				else
+				{
+					return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRemoteSyslogAppender, bool>(this, "FilterEvent");
+				}
+			}
+		}
+		
 		/// <summary>Sets the stub of AppenderSkeleton.FilterHead()</summary>
 		public override global::log4net.Filter.IFilter FilterHead
 		{
@@ -216,6 +384,34 @@ namespace log4net.Appender.Fakes
 					{
 						return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRemoteSyslogAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
 					}
+				}
+			}
+		}
+		
+		/// <summary>Sets the stub of AppenderSkeleton.Flush(Int32 millisecondsTimeout)</summary>
+		public override bool Flush(int millisecondsTimeout)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null))
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> ___callDelegate;
+				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
+				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate, millisecondsTimeout);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> stub = this.FlushInt32;
+			if ((stub != null))
+			{
+				return stub(millisecondsTimeout);
+			}
+			else
+			{
+				if (___callBase)
+				{
+					return base.Flush(millisecondsTimeout);
+				}
+				else
+				{
+					return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRemoteSyslogAppender, bool>(this, "Flush");
 				}
 			}
 		}
@@ -253,6 +449,34 @@ namespace log4net.Appender.Fakes
 			}
 		}
 		
+		/// <summary>Sets the stub of UdpAppender.InitializeClientConnection()</summary>
+		protected override void InitializeClientConnection()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null))
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ___callDelegate;
+				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.InitializeClientConnection);
+				observer.Enter(typeof(global::log4net.Appender.UdpAppender), ___callDelegate);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stub = this.InitializeClientConnection01;
+			if ((stub != null))
+			{
+				stub();
+			}
+			else
+			{
+				if (___callBase)
+				{
+					base.InitializeClientConnection();
+				}
+				else
+				{
+					((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "InitializeClientConnection");
+				}
+			}
+		}
+		
 		private void InitializeStub()
 		{
 		}
@@ -285,6 +509,34 @@ namespace log4net.Appender.Fakes
 			set
 			{
 				___instanceObserver = value;
+			}
+		}
+		
+		/// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
+		protected override bool IsAsSevereAsThreshold(global::log4net.Core.Level level)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null))
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> ___callDelegate;
+				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
+				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate, level);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> stub = this.IsAsSevereAsThresholdLevel;
+			if ((stub != null))
+			{
+				return stub(level);
+			}
+			else
+			{
+				if (___callBase)
+				{
+					return base.IsAsSevereAsThreshold(level);
+				}
+				else
+				{
+					return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRemoteSyslogAppender, bool>(this, "IsAsSevereAsThreshold");
+				}
 			}
 		}
 		
@@ -346,6 +598,62 @@ namespace log4net.Appender.Fakes
 					{
 						((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "set_Layout");
 					}
+				}
+			}
+		}
+
+		/// <summary>Sets the stub of UdpAppender.OnClose()</summary>
+		protected override void OnClose()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null))
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ___callDelegate;
+				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+				observer.Enter(typeof(global::log4net.Appender.UdpAppender), ___callDelegate);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stub = this.OnClose01;
+			if ((stub != null))
+			{
+				stub();
+			}
+			else
+			{
+				if (___callBase)
+				{
+					base.OnClose();
+				}
+				else
+				{
+					((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "OnClose");
+				}
+			}
+		}
+
+		/// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
+		protected override bool PreAppendCheck()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null))
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ___callDelegate;
+				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
+				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stub = this.PreAppendCheck01;
+			if ((stub != null))
+			{
+				return stub();
+			}
+			else
+			{
+				if (___callBase)
+				{
+					return base.PreAppendCheck();
+				}
+				else
+				{
+					return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRemoteSyslogAppender, bool>(this, "PreAppendCheck");
 				}
 			}
 		}

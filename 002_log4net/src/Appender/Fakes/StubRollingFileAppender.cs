@@ -189,6 +189,58 @@ namespace log4net.Appender.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of RollingFileAppender.ActivateOptions()
+        /// </summary>
+        public override void ActivateOptions()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.ActivateOptions01;
+            if (ar != null)
+            {
+                ar();
+            }
+            else if (this.___callBase)
+            {
+                base.ActivateOptions();
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "ActivateOptions");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.AddFilter(IFilter)
+        /// </summary>
+        public override void AddFilter(global::log4net.Filter.IFilter filter)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter>(this.AddFilter);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), d, filter);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> ar = this.AddFilterIFilter;
+            if (ar != null)
+            {
+                ar(filter);
+            }
+            else if (this.___callBase)
+            {
+                base.AddFilter(filter);
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "AddFilter");
+            }
+        }
+
+        /// <summary>
         /// Sets the stub of RollingFileAppender.AdjustFileBeforeAppend()
         /// </summary>
         protected override void AdjustFileBeforeAppend()
@@ -224,6 +276,58 @@ namespace log4net.Appender.Fakes
             else
             {
                 ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "AdjustFileBeforeAppend");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of RollingFileAppender.Append(LoggingEvent)
+        /// </summary>
+        protected override void Append(global::log4net.Core.LoggingEvent loggingEvent)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent>(this.Append);
+                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), d, loggingEvent);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> ar = this.AppendLoggingEvent;
+            if (ar != null)
+            {
+                ar(loggingEvent);
+            }
+            else if (this.___callBase)
+            {
+                base.Append(loggingEvent);
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "Append");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of RollingFileAppender.Append(LoggingEvent[])
+        /// </summary>
+        protected override void Append(global::log4net.Core.LoggingEvent[] loggingEvents)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]>(this.Append);
+                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), d, loggingEvents);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> ar = this.AppendLoggingEventArray;
+            if (ar != null)
+            {
+                ar(loggingEvents);
+            }
+            else if (this.___callBase)
+            {
+                base.Append(loggingEvents);
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "Append");
             }
         }
 
@@ -321,6 +425,58 @@ namespace log4net.Appender.Fakes
                 // effect for that property. The attached delegates keep taking precedence over the
                 // base.
                 this.___callBase = value;
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.ClearFilters()
+        /// </summary>
+        public override void ClearFilters()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.ClearFilters01;
+            if (ar != null)
+            {
+                ar();
+            }
+            else if (this.___callBase)
+            {
+                base.ClearFilters();
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "ClearFilters");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of FileAppender.CloseWriter()
+        /// </summary>
+        protected override void CloseWriter()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.CloseWriter);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.CloseWriter01;
+            if (ar != null)
+            {
+                ar();
+            }
+            else if (this.___callBase)
+            {
+                base.CloseWriter();
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "CloseWriter");
             }
         }
 
@@ -457,6 +613,33 @@ namespace log4net.Appender.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent)
+        /// </summary>
+        protected override bool FilterEvent(global::log4net.Core.LoggingEvent loggingEvent)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool>(this.FilterEvent);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), d, loggingEvent);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> r;
+            r = this.FilterEventLoggingEvent;
+            if (r != null)
+            {
+                return r(loggingEvent);
+            }
+            else if (this.___callBase)
+            {
+                return base.FilterEvent(loggingEvent);
+            }
+            else
+            {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "FilterEvent");
+            }
+        }
+
+        /// <summary>
         /// Sets the stub of AppenderSkeleton.get_FilterHead()
         /// </summary>
         public override global::log4net.Filter.IFilter FilterHead
@@ -487,6 +670,33 @@ namespace log4net.Appender.Fakes
                     // That value need not match any filters added through AddFilter.
                     return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
                 }
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of TextWriterAppender.Flush(Int32)
+        /// </summary>
+        public override bool Flush(int millisecondsTimeout)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
+                observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), d, millisecondsTimeout);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> r;
+            r = this.FlushInt32;
+            if (r != null)
+            {
+                return r(millisecondsTimeout);
+            }
+            else if (this.___callBase)
+            {
+                return base.Flush(millisecondsTimeout);
+            }
+            else
+            {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "Flush");
             }
         }
 
@@ -534,6 +744,33 @@ namespace log4net.Appender.Fakes
                 // Setting the observer affects only calls made after the assignment; earlier calls
                 // are not replayed.
                 this.___instanceObserver = value;
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level)
+        /// </summary>
+        protected override bool IsAsSevereAsThreshold(global::log4net.Core.Level level)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), d, level);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> r;
+            r = this.IsAsSevereAsThresholdLevel;
+            if (r != null)
+            {
+                return r(level);
+            }
+            else if (this.___callBase)
+            {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            else
+            {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "IsAsSevereAsThreshold");
             }
         }
 
@@ -599,6 +836,111 @@ namespace log4net.Appender.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of FileAppender.OnClose()
+        /// </summary>
+        protected override void OnClose()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.OnClose01;
+            if (ar != null)
+            {
+                ar();
+            }
+            else if (this.___callBase)
+            {
+                base.OnClose();
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "OnClose");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of RollingFileAppender.OpenFile(String, Boolean)
+        /// </summary>
+        protected override void OpenFile(string fileName, bool append)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool>(this.OpenFile);
+                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), d, fileName, append);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> ar = this.OpenFileStringBoolean;
+            if (ar != null)
+            {
+                ar(fileName, append);
+            }
+            else if (this.___callBase)
+            {
+                base.OpenFile(fileName, append);
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "OpenFile");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of TextWriterAppender.PreAppendCheck()
+        /// </summary>
+        protected override bool PreAppendCheck()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
+                observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> r;
+            r = this.PreAppendCheck01;
+            if (r != null)
+            {
+                return r();
+            }
+            else if (this.___callBase)
+            {
+                return base.PreAppendCheck();
+            }
+            else
+            {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "PreAppendCheck");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of FileAppender.PrepareWriter()
+        /// </summary>
+        protected override void PrepareWriter()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.PrepareWriter);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.PrepareWriter01;
+            if (ar != null)
+            {
+                ar();
+            }
+            else if (this.___callBase)
+            {
+                base.PrepareWriter();
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "PrepareWriter");
+            }
+        }
+
+        /// <summary>
         /// Sets the stub of TextWriterAppender.get_RequiresLayout()
         /// </summary>
         protected override bool RequiresLayout
@@ -629,6 +971,188 @@ namespace log4net.Appender.Fakes
                 {
                     return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "get_RequiresLayout");
                 }
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of FileAppender.Reset()
+        /// </summary>
+        protected override void Reset()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Reset);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.Reset01;
+            if (ar != null)
+            {
+                ar();
+            }
+            else if (this.___callBase)
+            {
+                base.Reset();
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "Reset");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of FileAppender.SafeOpenFile(String, Boolean)
+        /// </summary>
+        protected override void SafeOpenFile(string fileName, bool append)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool>(this.SafeOpenFile);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), d, fileName, append);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> ar = this.SafeOpenFileStringBoolean;
+            if (ar != null)
+            {
+                ar(fileName, append);
+            }
+            else if (this.___callBase)
+            {
+                base.SafeOpenFile(fileName, append);
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "SafeOpenFile");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of FileAppender.SetQWForFiles(Stream)
+        /// </summary>
+        protected override void SetQWForFiles(global::System.IO.Stream fileStream)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream>(this.SetQWForFiles);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), d, fileStream);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream> ar = this.SetQWForFilesStream;
+            if (ar != null)
+            {
+                ar(fileStream);
+            }
+            else if (this.___callBase)
+            {
+                base.SetQWForFiles(fileStream);
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "SetQWForFiles");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of RollingFileAppender.SetQWForFiles(TextWriter)
+        /// </summary>
+        protected override void SetQWForFiles(global::System.IO.TextWriter writer)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter>(this.SetQWForFiles);
+                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), d, writer);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> ar = this.SetQWForFilesTextWriter;
+            if (ar != null)
+            {
+                ar(writer);
+            }
+            else if (this.___callBase)
+            {
+                base.SetQWForFiles(writer);
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "SetQWForFiles");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of FileAppender.WriteFooter()
+        /// </summary>
+        protected override void WriteFooter()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooter);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.WriteFooter01;
+            if (ar != null)
+            {
+                ar();
+            }
+            else if (this.___callBase)
+            {
+                base.WriteFooter();
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "WriteFooter");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of TextWriterAppender.WriteFooterAndCloseWriter()
+        /// </summary>
+        protected override void WriteFooterAndCloseWriter()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooterAndCloseWriter);
+                observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.WriteFooterAndCloseWriter01;
+            if (ar != null)
+            {
+                ar();
+            }
+            else if (this.___callBase)
+            {
+                base.WriteFooterAndCloseWriter();
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "WriteFooterAndCloseWriter");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of FileAppender.WriteHeader()
+        /// </summary>
+        protected override void WriteHeader()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteHeader);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.WriteHeader01;
+            if (ar != null)
+            {
+                ar();
+            }
+            else if (this.___callBase)
+            {
+                base.WriteHeader();
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "WriteHeader");
             }
         }
 

@@ -488,6 +488,27 @@ namespace log4net.Appender.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions01;
 
         /// <summary>
+        /// Sets the stub of BufferingAppenderSkeleton.ActivateOptions()
+        /// </summary>
+        public override void ActivateOptions() {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(BufferingAppenderSkeleton), temp);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.ActivateOptions01;
+            if ((object)action != null) {
+                action();
+                return;
+            }
+            if (___callBase) {
+                base.ActivateOptions();
+                return;
+            }
+            InstanceBehavior.VoidResult<StubSmtpAppender>(this, "ActivateOptions");
+        }
+
+        /// <summary>
         /// Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)
         /// </summary>
         [SuppressMessage("Microsoft.Design", "CA1011:ConsiderPassingBaseTypesAsParameters", Justification = "Auto-generated stub.")]
@@ -495,6 +516,27 @@ namespace log4net.Appender.Fakes {
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", Justification = "Auto-generated stub.")]
         [SuppressMessage("Microsoft.Design", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes", Justification = "Auto-generated stub.")]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> AddFilterIFilter;
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)
+        /// </summary>
+        public override void AddFilter(log4net.Filter.IFilter filter) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
+                observer.Enter(typeof(AppenderSkeleton), temp, filter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> action = this.AddFilterIFilter;
+            if ((object)action != null) {
+                action(filter);
+                return;
+            }
+            if (___callBase) {
+                base.AddFilter(filter);
+                return;
+            }
+            InstanceBehavior.VoidResult<StubSmtpAppender>(this, "AddFilter");
+        }
 
         /// <summary>
         /// Sets the stub of AppenderSkeleton.Append(LoggingEvent loggingEvent)
@@ -506,6 +548,27 @@ namespace log4net.Appender.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> AppendLoggingEvent;
 
         /// <summary>
+        /// Sets the stub of BufferingAppenderSkeleton.Append(LoggingEvent loggingEvent)
+        /// </summary>
+        protected override void Append(log4net.Core.LoggingEvent loggingEvent) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
+                observer.Enter(typeof(BufferingAppenderSkeleton), temp, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> action = this.AppendLoggingEvent;
+            if ((object)action != null) {
+                action(loggingEvent);
+                return;
+            }
+            if (___callBase) {
+                base.Append(loggingEvent);
+                return;
+            }
+            InstanceBehavior.VoidResult<StubSmtpAppender>(this, "Append");
+        }
+
+        /// <summary>
         /// Sets the stub of BufferingAppenderSkeleton.Append(LoggingEvent[] loggingEvents)
         /// </summary>
         [SuppressMessage("Microsoft.Design", "CA1025:ReplaceRepetitiveArgumentsWithParamsArray", Justification = "Auto-generated stub.")]
@@ -513,6 +576,27 @@ namespace log4net.Appender.Fakes {
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", Justification = "Auto-generated stub.")]
         [SuppressMessage("Microsoft.Design", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes", Justification = "Auto-generated stub.")]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> AppendLoggingEventArray;
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)
+        /// </summary>
+        protected override void Append(log4net.Core.LoggingEvent[] loggingEvents) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
+                observer.Enter(typeof(AppenderSkeleton), temp, loggingEvents);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> action = this.AppendLoggingEventArray;
+            if ((object)action != null) {
+                action(loggingEvents);
+                return;
+            }
+            if (___callBase) {
+                base.Append(loggingEvents);
+                return;
+            }
+            InstanceBehavior.VoidResult<StubSmtpAppender>(this, "Append");
+        }
 
         /// <summary>
         /// Sets the stub of AppenderSkeleton.ClearFilters()
@@ -523,12 +607,54 @@ namespace log4net.Appender.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ClearFilters01;
 
         /// <summary>
+        /// Sets the stub of AppenderSkeleton.ClearFilters()
+        /// </summary>
+        public override void ClearFilters() {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+                observer.Enter(typeof(AppenderSkeleton), temp);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.ClearFilters01;
+            if ((object)action != null) {
+                action();
+                return;
+            }
+            if (___callBase) {
+                base.ClearFilters();
+                return;
+            }
+            InstanceBehavior.VoidResult<StubSmtpAppender>(this, "ClearFilters");
+        }
+
+        /// <summary>
         /// Sets the stub of BufferingAppenderSkeleton.Flush()
         /// </summary>
         [SuppressMessage("Microsoft.Naming", "CA1716:IdentifiersShouldNotMatchKeywords", MessageId = "0", Justification = "Auto-generated stub.")]
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", Justification = "Auto-generated stub.")]
         [SuppressMessage("Microsoft.Design", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes", Justification = "Auto-generated stub.")]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Flush01;
+
+        /// <summary>
+        /// Sets the stub of BufferingAppenderSkeleton.Flush()
+        /// </summary>
+        public override void Flush() {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Flush);
+                observer.Enter(typeof(BufferingAppenderSkeleton), temp);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Flush01;
+            if ((object)action != null) {
+                action();
+                return;
+            }
+            if (___callBase) {
+                base.Flush();
+                return;
+            }
+            InstanceBehavior.VoidResult<StubSmtpAppender>(this, "Flush");
+        }
 
         /// <summary>
         /// Sets the stub of BufferingAppenderSkeleton.Flush(Boolean flushLossy)
@@ -540,6 +666,27 @@ namespace log4net.Appender.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> FlushBoolean;
 
         /// <summary>
+        /// Sets the stub of BufferingAppenderSkeleton.Flush(Boolean flushLossyBuffer)
+        /// </summary>
+        public override void Flush(System.Boolean flushLossyBuffer) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>(this.Flush);
+                observer.Enter(typeof(BufferingAppenderSkeleton), temp, flushLossyBuffer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> action = this.FlushBoolean;
+            if ((object)action != null) {
+                action(flushLossyBuffer);
+                return;
+            }
+            if (___callBase) {
+                base.Flush(flushLossyBuffer);
+                return;
+            }
+            InstanceBehavior.VoidResult<StubSmtpAppender>(this, "Flush");
+        }
+
+        /// <summary>
         /// Sets the stub of BufferingAppenderSkeleton.Flush(Int32 millisecondsTimeout)
         /// </summary>
         [SuppressMessage("Microsoft.Naming", "CA1716:IdentifiersShouldNotMatchKeywords", MessageId = "0", Justification = "Auto-generated stub.")]
@@ -547,6 +694,25 @@ namespace log4net.Appender.Fakes {
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", Justification = "Auto-generated stub.")]
         [SuppressMessage("Microsoft.Design", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes", Justification = "Auto-generated stub.")]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Boolean> FlushInt32;
+
+        /// <summary>
+        /// Sets the stub of BufferingAppenderSkeleton.Flush(Int32 millisecondsTimeout)
+        /// </summary>
+        public override System.Boolean Flush(System.Int32 millisecondsTimeout) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Boolean> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Boolean>(this.Flush);
+                observer.Enter(typeof(BufferingAppenderSkeleton), temp, millisecondsTimeout);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Boolean> func = this.FlushInt32;
+            if ((object)func != null) {
+                return func(millisecondsTimeout);
+            }
+            if (___callBase) {
+                return base.Flush(millisecondsTimeout);
+            }
+            return InstanceBehavior.Result<StubSmtpAppender, System.Boolean>(this, "Flush");
+        }
 
         /// <summary>
         /// Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)
@@ -557,6 +723,25 @@ namespace log4net.Appender.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, System.Boolean> FilterEventLoggingEvent;
 
         /// <summary>
+        /// Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)
+        /// </summary>
+        protected override System.Boolean FilterEvent(log4net.Core.LoggingEvent loggingEvent) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, System.Boolean> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, System.Boolean>(this.FilterEvent);
+                observer.Enter(typeof(AppenderSkeleton), temp, loggingEvent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, System.Boolean> func = this.FilterEventLoggingEvent;
+            if ((object)func != null) {
+                return func(loggingEvent);
+            }
+            if (___callBase) {
+                return base.FilterEvent(loggingEvent);
+            }
+            return InstanceBehavior.Result<StubSmtpAppender, System.Boolean>(this, "FilterEvent");
+        }
+
+        /// <summary>
         /// Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)
         /// </summary>
         [SuppressMessage("Microsoft.Design", "CA1011:ConsiderPassingBaseTypesAsParameters", Justification = "Auto-generated stub.")]
@@ -564,6 +749,25 @@ namespace log4net.Appender.Fakes {
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", Justification = "Auto-generated stub.")]
         [SuppressMessage("Microsoft.Design", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes", Justification = "Auto-generated stub.")]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, System.Boolean> IsAsSevereAsThresholdLevel;
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)
+        /// </summary>
+        protected override System.Boolean IsAsSevereAsThreshold(log4net.Core.Level level) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, System.Boolean> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, System.Boolean>(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(AppenderSkeleton), temp, level);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, System.Boolean> func = this.IsAsSevereAsThresholdLevel;
+            if ((object)func != null) {
+                return func(level);
+            }
+            if (___callBase) {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            return InstanceBehavior.Result<StubSmtpAppender, System.Boolean>(this, "IsAsSevereAsThreshold");
+        }
 
         /// <summary>
         /// Sets the stub of SmtpAppender.RequiresLayout.get
@@ -612,11 +816,51 @@ namespace log4net.Appender.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnClose01;
 
         /// <summary>
+        /// Sets the stub of BufferingAppenderSkeleton.OnClose()
+        /// </summary>
+        protected override void OnClose() {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+                observer.Enter(typeof(BufferingAppenderSkeleton), temp);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.OnClose01;
+            if ((object)action != null) {
+                action();
+                return;
+            }
+            if (___callBase) {
+                base.OnClose();
+                return;
+            }
+            InstanceBehavior.VoidResult<StubSmtpAppender>(this, "OnClose");
+        }
+
+        /// <summary>
         /// Sets the stub of AppenderSkeleton.PreAppendCheck()
         /// </summary>
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", Justification = "Auto-generated stub.")]
         [SuppressMessage("Microsoft.Design", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes", Justification = "Auto-generated stub.")]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> PreAppendCheck01;
+
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.PreAppendCheck()
+        /// </summary>
+        protected override System.Boolean PreAppendCheck() {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>(this.PreAppendCheck);
+                observer.Enter(typeof(AppenderSkeleton), temp);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> func = this.PreAppendCheck01;
+            if ((object)func != null) {
+                return func();
+            }
+            if (___callBase) {
+                return base.PreAppendCheck();
+            }
+            return InstanceBehavior.Result<StubSmtpAppender, System.Boolean>(this, "PreAppendCheck");
+        }
 
         /// <summary>
         /// Sets the stub of SmtpAppender.SendBuffer(LoggingEvent[] events)
@@ -627,6 +871,27 @@ namespace log4net.Appender.Fakes {
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", Justification = "Auto-generated stub.")]
         [SuppressMessage("Microsoft.Design", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes", Justification = "Auto-generated stub.")]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> SendBufferLoggingEventArray;
+
+        /// <summary>
+        /// Sets the stub of SmtpAppender.SendBuffer(LoggingEvent[] events)
+        /// </summary>
+        protected override void SendBuffer(log4net.Core.LoggingEvent[] events) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.SendBuffer);
+                observer.Enter(typeof(SmtpAppender), temp, events);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> action = this.SendBufferLoggingEventArray;
+            if ((object)action != null) {
+                action(events);
+                return;
+            }
+            if (___callBase) {
+                base.SendBuffer(events);
+                return;
+            }
+            InstanceBehavior.VoidResult<StubSmtpAppender>(this, "SendBuffer");
+        }
 
         /// <summary>
         /// Sets the stub of SmtpAppender.SendEmail(String messageBody)
@@ -680,5 +945,26 @@ namespace log4net.Appender.Fakes {
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", Justification = "Auto-generated stub.")]
         [SuppressMessage("Microsoft.Design", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes", Justification = "Auto-generated stub.")]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> SendFromBufferLoggingEventCyclicBuffer;
+
+        /// <summary>
+        /// Sets the stub of BufferingAppenderSkeleton.SendFromBuffer(LoggingEvent firstLoggingEvent, CyclicBuffer buffer)
+        /// </summary>
+        protected override void SendFromBuffer(log4net.Core.LoggingEvent firstLoggingEvent, log4net.Util.CyclicBuffer buffer) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer>(this.SendFromBuffer);
+                observer.Enter(typeof(BufferingAppenderSkeleton), temp, firstLoggingEvent, buffer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> action = this.SendFromBufferLoggingEventCyclicBuffer;
+            if ((object)action != null) {
+                action(firstLoggingEvent, buffer);
+                return;
+            }
+            if (___callBase) {
+                base.SendFromBuffer(firstLoggingEvent, buffer);
+                return;
+            }
+            InstanceBehavior.VoidResult<StubSmtpAppender>(this, "SendFromBuffer");
+        }
     }
 }

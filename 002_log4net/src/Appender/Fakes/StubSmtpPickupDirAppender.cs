@@ -258,6 +258,126 @@ namespace log4net.Appender.Fakes
             }
         }
 
+        /// <summary>Sets the stub of SmtpPickupDirAppender.ActivateOptions()</summary>
+        public override void ActivateOptions()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action actionDelegate = this.ActivateOptions;
+                observer.Enter(typeof(global::log4net.Appender.SmtpPickupDirAppender), actionDelegate);
+            }
+            action = this.ActivateOptions01;
+            if (action != null)
+            {
+                action();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ActivateOptions();
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "ActivateOptions");
+        }
+
+        /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
+        public override void AddFilter(log4net.Filter.IFilter filter)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> action;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> actionDelegate = this.AddFilter;
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), actionDelegate, filter);
+            }
+            action = this.AddFilterIFilter;
+            if (action != null)
+            {
+                action(filter);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AddFilter(filter);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "AddFilter");
+        }
+
+        /// <summary>Sets the stub of BufferingAppenderSkeleton.Append(LoggingEvent loggingEvent)</summary>
+        protected override void Append(log4net.Core.LoggingEvent loggingEvent)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> action;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> actionDelegate = this.Append;
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), actionDelegate, loggingEvent);
+            }
+            action = this.AppendLoggingEvent;
+            if (action != null)
+            {
+                action(loggingEvent);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Append(loggingEvent);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "Append");
+        }
+
+        /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
+        protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> action;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> actionDelegate = this.Append;
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), actionDelegate, loggingEvents);
+            }
+            action = this.AppendLoggingEventArray;
+            if (action != null)
+            {
+                action(loggingEvents);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Append(loggingEvents);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "Append");
+        }
+
+        /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
+        public override void ClearFilters()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action actionDelegate = this.ClearFilters;
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), actionDelegate);
+            }
+            action = this.ClearFilters01;
+            if (action != null)
+            {
+                action();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ClearFilters();
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "ClearFilters");
+        }
+
         /// <summary>Sets the stub of AppenderSkeleton.get_ErrorHandler()</summary>
         public override global::log4net.Core.IErrorHandler ErrorHandler
         {
@@ -320,6 +440,28 @@ namespace log4net.Appender.Fakes
                 }
                 ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "set_ErrorHandler");
             }
+        }
+
+        /// <summary>Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
+        protected override bool FilterEvent(global::log4net.Core.LoggingEvent loggingEvent)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> func;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> funcDelegate = this.FilterEvent;
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), funcDelegate, loggingEvent);
+            }
+            func = this.FilterEventLoggingEvent;
+            if (func != null)
+            {
+                return func(loggingEvent);
+            }
+            if (this.___callBase)
+            {
+                return base.FilterEvent(loggingEvent);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "FilterEvent");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.get_FilterHead()</summary>
@@ -410,9 +552,101 @@ namespace log4net.Appender.Fakes
             }
         }
         
+        /// <summary>Sets the stub of BufferingAppenderSkeleton.Flush()</summary>
+        public override void Flush()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action actionDelegate = this.Flush;
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), actionDelegate);
+            }
+            action = this.Flush01;
+            if (action != null)
+            {
+                action();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Flush();
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "Flush");
+        }
+        
+        /// <summary>Sets the stub of BufferingAppenderSkeleton.Flush(Boolean flushLossyBuffer)</summary>
+        public override void Flush(bool flushLossyBuffer)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> actionDelegate = this.Flush;
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), actionDelegate, flushLossyBuffer);
+            }
+            action = this.FlushBoolean;
+            if (action != null)
+            {
+                action(flushLossyBuffer);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Flush(flushLossyBuffer);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "Flush");
+        }
+        
+        /// <summary>Sets the stub of BufferingAppenderSkeleton.Flush(Int32 millisecondsTimeout)</summary>
+        public override bool Flush(int millisecondsTimeout)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> func;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> funcDelegate = this.Flush;
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), funcDelegate, millisecondsTimeout);
+            }
+            func = this.FlushInt32;
+            if (func != null)
+            {
+                return func(millisecondsTimeout);
+            }
+            if (this.___callBase)
+            {
+                return base.Flush(millisecondsTimeout);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "Flush");
+        }
+        
         /// <summary>Initialize the stub</summary>
         private void InitializeStub()
         {
+        }
+        
+        /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
+        protected override bool IsAsSevereAsThreshold(global::log4net.Core.Level level)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> func;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> funcDelegate = this.IsAsSevereAsThreshold;
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), funcDelegate, level);
+            }
+            func = this.IsAsSevereAsThresholdLevel;
+            if (func != null)
+            {
+                return func(level);
+            }
+            if (this.___callBase)
+            {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "IsAsSevereAsThreshold");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.get_Layout()</summary>
@@ -471,6 +705,30 @@ namespace log4net.Appender.Fakes
             }
         }
         
+        /// <summary>Sets the stub of BufferingAppenderSkeleton.OnClose()</summary>
+        protected override void OnClose()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action actionDelegate = this.OnClose;
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), actionDelegate);
+            }
+            action = this.OnClose01;
+            if (action != null)
+            {
+                action();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnClose();
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "OnClose");
+        }
+        
         /// <summary>Sets the stub of BufferingAppenderSkeleton.get_OnlyFixPartialEventData()</summary>
         [global::System.ObsoleteAttribute]
         public override bool OnlyFixPartialEventData
@@ -527,6 +785,28 @@ namespace log4net.Appender.Fakes
             }
         }
         
+        /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
+        protected override bool PreAppendCheck()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> funcDelegate = this.PreAppendCheck;
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), funcDelegate);
+            }
+            func = this.PreAppendCheck01;
+            if (func != null)
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.PreAppendCheck();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "PreAppendCheck");
+        }
+        
         /// <summary>Sets the stub of SmtpPickupDirAppender.get_RequiresLayout()</summary>
         protected override bool RequiresLayout
         {
@@ -556,6 +836,54 @@ namespace log4net.Appender.Fakes
                 // then depends on the instance behavior.
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "get_RequiresLayout");
             }
+        }
+        
+        /// <summary>Sets the stub of SmtpPickupDirAppender.SendBuffer(LoggingEvent[] events)</summary>
+        protected override void SendBuffer(global::log4net.Core.LoggingEvent[] events)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> action;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> actionDelegate = this.SendBuffer;
+                observer.Enter(typeof(global::log4net.Appender.SmtpPickupDirAppender), actionDelegate, events);
+            }
+            action = this.SendBufferLoggingEventArray;
+            if (action != null)
+            {
+                action(events);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SendBuffer(events);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "SendBuffer");
+        }
+        
+        /// <summary>Sets the stub of BufferingAppenderSkeleton.SendFromBuffer(LoggingEvent firstLoggingEvent, CyclicBuffer buffer)</summary>
+        protected override void SendFromBuffer(global::log4net.Core.LoggingEvent firstLoggingEvent, global::log4net.Util.CyclicBuffer buffer)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Util.CyclicBuffer> action;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Util.CyclicBuffer> actionDelegate = this.SendFromBuffer;
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), actionDelegate, firstLoggingEvent, buffer);
+            }
+            action = this.SendFromBufferLoggingEventCyclicBuffer;
+            if (action != null)
+            {
+                action(firstLoggingEvent, buffer);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SendFromBuffer(firstLoggingEvent, buffer);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "SendFromBuffer");
         }
     }
 }

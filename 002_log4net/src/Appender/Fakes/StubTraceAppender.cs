@@ -92,11 +92,68 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent loggingEvent)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> AppendLoggingEvent;
         
+        /// <summary>Sets the stub of TraceAppender.Append(LoggingEvent loggingEvent)</summary>
+        protected override void Append(global::log4net.Core.LoggingEvent loggingEvent) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent>(this.Append);
+                observer.Enter(typeof(global::log4net.Appender.TraceAppender), handler, new object[] {
+                        ((object)(loggingEvent))});
+            }
+            if ((this.AppendLoggingEvent != null)) {
+                this.AppendLoggingEvent(loggingEvent);
+                return;
+            }
+            if (this.___callBase) {
+                base.Append(loggingEvent);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTraceAppender>(this, "Append");
+        }
+        
         /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> AppendLoggingEventArray;
         
+        /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
+        protected override void Append(global::log4net.Core.LoggingEvent[] loggingEvents) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]>(this.Append);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
+                        ((object)(loggingEvents))});
+            }
+            if ((this.AppendLoggingEventArray != null)) {
+                this.AppendLoggingEventArray(loggingEvents);
+                return;
+            }
+            if (this.___callBase) {
+                base.Append(loggingEvents);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTraceAppender>(this, "Append");
+        }
+        
         /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ClearFilters01;
+        
+        /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
+        public override void ClearFilters() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
+                        });
+            }
+            if ((this.ClearFilters01 != null)) {
+                this.ClearFilters01();
+                return;
+            }
+            if (this.___callBase) {
+                base.ClearFilters();
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTraceAppender>(this, "ClearFilters");
+        }
         
         /// <summary>Sets the stub of AppenderSkeleton.ErrorHandler.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> ErrorHandlerGet;
@@ -161,6 +218,23 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> FilterEventLoggingEvent;
         
+        /// <summary>Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
+        protected override bool FilterEvent(global::log4net.Core.LoggingEvent loggingEvent) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool>(this.FilterEvent);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
+                        ((object)(loggingEvent))});
+            }
+            if ((this.FilterEventLoggingEvent != null)) {
+                return this.FilterEventLoggingEvent(loggingEvent);
+            }
+            if (this.___callBase) {
+                return base.FilterEvent(loggingEvent);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTraceAppender, bool>(this, "FilterEvent");
+        }
+        
         /// <summary>Sets the stub of AppenderSkeleton.FilterHead.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> FilterHeadGet;
         
@@ -193,8 +267,42 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of AppenderSkeleton.Flush(Int32 millisecondsTimeout)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> FlushInt32;
         
+        /// <summary>Sets the stub of TraceAppender.Flush(Int32 millisecondsTimeout)</summary>
+        public override bool Flush(int millisecondsTimeout) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
+                observer.Enter(typeof(global::log4net.Appender.TraceAppender), handler, new object[] {
+                        ((object)(millisecondsTimeout))});
+            }
+            if ((this.FlushInt32 != null)) {
+                return this.FlushInt32(millisecondsTimeout);
+            }
+            if (this.___callBase) {
+                return base.Flush(millisecondsTimeout);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTraceAppender, bool>(this, "Flush");
+        }
+        
         /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> IsAsSevereAsThresholdLevel;
+        
+        /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
+        protected override bool IsAsSevereAsThreshold(global::log4net.Core.Level level) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
+                        ((object)(level))});
+            }
+            if ((this.IsAsSevereAsThresholdLevel != null)) {
+                return this.IsAsSevereAsThresholdLevel(level);
+            }
+            if (this.___callBase) {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTraceAppender, bool>(this, "IsAsSevereAsThreshold");
+        }
         
         /// <summary>Sets the stub of AppenderSkeleton.Layout.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> LayoutGet;
@@ -255,8 +363,44 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of AppenderSkeleton.OnClose()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnClose01;
         
+        /// <summary>Sets the stub of AppenderSkeleton.OnClose()</summary>
+        protected override void OnClose() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
+                        });
+            }
+            if ((this.OnClose01 != null)) {
+                this.OnClose01();
+                return;
+            }
+            if (this.___callBase) {
+                base.OnClose();
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTraceAppender>(this, "OnClose");
+        }
+        
         /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> PreAppendCheck01;
+        
+        /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
+        protected override bool PreAppendCheck() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
+                        });
+            }
+            if ((this.PreAppendCheck01 != null)) {
+                return this.PreAppendCheck01();
+            }
+            if (this.___callBase) {
+                return base.PreAppendCheck();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTraceAppender, bool>(this, "PreAppendCheck");
+        }
         
         /// <summary>Sets the stub of TraceAppender.RequiresLayout.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> RequiresLayoutGet;
@@ -289,8 +433,46 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of AppenderSkeleton.ActivateOptions()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions01;
         
+        /// <summary>Sets the stub of AppenderSkeleton.ActivateOptions()</summary>
+        public override void ActivateOptions() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
+                        });
+            }
+            if ((this.ActivateOptions01 != null)) {
+                this.ActivateOptions01();
+                return;
+            }
+            if (this.___callBase) {
+                base.ActivateOptions();
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTraceAppender>(this, "ActivateOptions");
+        }
+        
         /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> AddFilterIFilter;
+        
+        /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
+        public override void AddFilter(global::log4net.Filter.IFilter filter) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter>(this.AddFilter);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
+                        ((object)(filter))});
+            }
+            if ((this.AddFilterIFilter != null)) {
+                this.AddFilterIFilter(filter);
+                return;
+            }
+            if (this.___callBase) {
+                base.AddFilter(filter);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTraceAppender>(this, "AddFilter");
+        }
         
         /// <summary>Attaches IStubBehavior to instance</summary>
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;

@@ -172,6 +172,90 @@ namespace log4net.Appender.Fakes {
         }
         
         /// <summary>
+        /// Sets the stub of BufferingAppenderSkeleton.ActivateOptions()
+        /// </summary>
+        public override void ActivateOptions() {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action value = new FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(BufferingAppenderSkeleton), value);
+            }
+            FakesDelegates.Action callback = this.ActivateOptions01;
+            if ((callback != null)) {
+                callback();
+                return;
+            }
+            if (this.___callBase) {
+                base.ActivateOptions();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubBufferingAppenderSkeleton>(this, "ActivateOptions");
+        }
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)
+        /// </summary>
+        public override void AddFilter(log4net.Filter.IFilter filter) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<log4net.Filter.IFilter> value = new FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
+                observer.Enter(typeof(AppenderSkeleton), value, ((object)(filter)));
+            }
+            FakesDelegates.Action<log4net.Filter.IFilter> callback = this.AddFilterIFilter;
+            if ((callback != null)) {
+                callback(filter);
+                return;
+            }
+            if (this.___callBase) {
+                base.AddFilter(filter);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubBufferingAppenderSkeleton>(this, "AddFilter");
+        }
+        
+        /// <summary>
+        /// Sets the stub of BufferingAppenderSkeleton.Append(LoggingEvent loggingEvent)
+        /// </summary>
+        protected override void Append(log4net.Core.LoggingEvent loggingEvent) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<log4net.Core.LoggingEvent> value = new FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
+                observer.Enter(typeof(BufferingAppenderSkeleton), value, ((object)(loggingEvent)));
+            }
+            FakesDelegates.Action<log4net.Core.LoggingEvent> callback = this.AppendLoggingEvent;
+            if ((callback != null)) {
+                callback(loggingEvent);
+                return;
+            }
+            if (this.___callBase) {
+                base.Append(loggingEvent);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubBufferingAppenderSkeleton>(this, "Append");
+        }
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)
+        /// </summary>
+        protected override void Append(log4net.Core.LoggingEvent[] loggingEvents) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<log4net.Core.LoggingEvent[]> value = new FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
+                observer.Enter(typeof(AppenderSkeleton), value, ((object)(loggingEvents)));
+            }
+            FakesDelegates.Action<log4net.Core.LoggingEvent[]> callback = this.AppendLoggingEventArray;
+            if ((callback != null)) {
+                callback(loggingEvents);
+                return;
+            }
+            if (this.___callBase) {
+                base.Append(loggingEvents);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubBufferingAppenderSkeleton>(this, "Append");
+        }
+        
+        /// <summary>
         /// Attaches delegates to emulate <see cref="StubBufferingAppenderSkeleton.ErrorHandler"/> as a automatic property with backing field.
         /// </summary>
         /// <remarks>
@@ -281,6 +365,27 @@ namespace log4net.Appender.Fakes {
             }
         }
         
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.ClearFilters()
+        /// </summary>
+        public override void ClearFilters() {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action value = new FakesDelegates.Action(this.ClearFilters);
+                observer.Enter(typeof(AppenderSkeleton), value);
+            }
+            FakesDelegates.Action callback = this.ClearFilters01;
+            if ((callback != null)) {
+                callback();
+                return;
+            }
+            if (this.___callBase) {
+                base.ClearFilters();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubBufferingAppenderSkeleton>(this, "ClearFilters");
+        }
+        
         public override log4net.Core.IErrorHandler ErrorHandler {
             get {
                 // Attaching comes before the observer and the delegate check, so the first access
@@ -331,6 +436,25 @@ namespace log4net.Appender.Fakes {
                 // only as a call. Nothing is stored unless a backing field was attached.
                 this.InstanceBehavior.VoidResult<StubBufferingAppenderSkeleton>(this, "set_ErrorHandler");
             }
+        }
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)
+        /// </summary>
+        protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<log4net.Core.LoggingEvent, bool> value = new FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
+                observer.Enter(typeof(AppenderSkeleton), value, ((object)(loggingEvent)));
+            }
+            FakesDelegates.Func<log4net.Core.LoggingEvent, bool> callback = this.FilterEventLoggingEvent;
+            if ((callback != null)) {
+                return callback(loggingEvent);
+            }
+            if (this.___callBase) {
+                return base.FilterEvent(loggingEvent);
+            }
+            return this.InstanceBehavior.Result<StubBufferingAppenderSkeleton, bool>(this, "FilterEvent");
         }
         
         /// <summary>
@@ -442,6 +566,25 @@ namespace log4net.Appender.Fakes {
             this.InstanceBehavior.VoidResult<StubBufferingAppenderSkeleton>(this, "Flush");
         }
         
+        /// <summary>
+        /// Sets the stub of BufferingAppenderSkeleton.Flush(Int32 millisecondsTimeout)
+        /// </summary>
+        public override bool Flush(int millisecondsTimeout) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, bool> value = new FakesDelegates.Func<int, bool>(this.Flush);
+                observer.Enter(typeof(BufferingAppenderSkeleton), value, ((object)(millisecondsTimeout)));
+            }
+            FakesDelegates.Func<int, bool> callback = this.FlushInt32;
+            if ((callback != null)) {
+                return callback(millisecondsTimeout);
+            }
+            if (this.___callBase) {
+                return base.Flush(millisecondsTimeout);
+            }
+            return this.InstanceBehavior.Result<StubBufferingAppenderSkeleton, bool>(this, "Flush");
+        }
+        
         private void InitializeStub() {
         }
         
@@ -468,6 +611,25 @@ namespace log4net.Appender.Fakes {
             set {
                 this.___instanceObserver = value;
             }
+        }
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)
+        /// </summary>
+        protected override bool IsAsSevereAsThreshold(log4net.Core.Level level) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<log4net.Core.Level, bool> value = new FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(AppenderSkeleton), value, ((object)(level)));
+            }
+            FakesDelegates.Func<log4net.Core.Level, bool> callback = this.IsAsSevereAsThresholdLevel;
+            if ((callback != null)) {
+                return callback(level);
+            }
+            if (this.___callBase) {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            return this.InstanceBehavior.Result<StubBufferingAppenderSkeleton, bool>(this, "IsAsSevereAsThreshold");
         }
         
         /// <summary>
@@ -511,6 +673,27 @@ namespace log4net.Appender.Fakes {
         }
         
         /// <summary>
+        /// Sets the stub of BufferingAppenderSkeleton.OnClose()
+        /// </summary>
+        protected override void OnClose() {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action value = new FakesDelegates.Action(this.OnClose);
+                observer.Enter(typeof(BufferingAppenderSkeleton), value);
+            }
+            FakesDelegates.Action callback = this.OnClose01;
+            if ((callback != null)) {
+                callback();
+                return;
+            }
+            if (this.___callBase) {
+                base.OnClose();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubBufferingAppenderSkeleton>(this, "OnClose");
+        }
+        
+        /// <summary>
         /// The attribute matches the obsolete base property. Using it from test code still triggers
         /// the compiler warning.
         /// </summary>
@@ -551,6 +734,25 @@ namespace log4net.Appender.Fakes {
                 }
                 this.InstanceBehavior.VoidResult<StubBufferingAppenderSkeleton>(this, "set_OnlyFixPartialEventData");
             }
+        }
+        
+        /// <summary>
+        /// Sets the stub of AppenderSkeleton.PreAppendCheck()
+        /// </summary>
+        protected override bool PreAppendCheck() {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool> value = new FakesDelegates.Func<bool>(this.PreAppendCheck);
+                observer.Enter(typeof(AppenderSkeleton), value);
+            }
+            FakesDelegates.Func<bool> callback = this.PreAppendCheck01;
+            if ((callback != null)) {
+                return callback();
+            }
+            if (this.___callBase) {
+                return base.PreAppendCheck();
+            }
+            return this.InstanceBehavior.Result<StubBufferingAppenderSkeleton, bool>(this, "PreAppendCheck");
         }
         
         /// <summary>

@@ -113,6 +113,106 @@ namespace log4net.Appender.Fakes
             }
         }
 
+        /// <summary>Sets the stub of TelnetAppender.ActivateOptions()</summary>
+        public override void ActivateOptions() {
+            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
+            if ((@__observer_rt != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                @__observer_rt.Enter(typeof(global::log4net.Appender.TelnetAppender), @__observer_target_rt);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__function_rt = this.ActivateOptions01;
+            if ((@__function_rt != null)) {
+                @__function_rt();
+                return;
+            }
+            if (this.___callBase) {
+                base.ActivateOptions();
+            }
+            else {
+                this.InstanceBehavior.VoidResult<StubTelnetAppender>(this, "ActivateOptions");
+            }
+        }
+
+        /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
+        public override void AddFilter(log4net.Filter.IFilter filter) {
+            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
+            if ((@__observer_rt != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
+                @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt, filter);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> @__function_rt = this.AddFilterIFilter;
+            if ((@__function_rt != null)) {
+                @__function_rt(filter);
+                return;
+            }
+            if (this.___callBase) {
+                base.AddFilter(filter);
+            }
+            else {
+                this.InstanceBehavior.VoidResult<StubTelnetAppender>(this, "AddFilter");
+            }
+        }
+
+        /// <summary>Sets the stub of TelnetAppender.Append(LoggingEvent loggingEvent)</summary>
+        protected override void Append(log4net.Core.LoggingEvent loggingEvent) {
+            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
+            if ((@__observer_rt != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
+                @__observer_rt.Enter(typeof(global::log4net.Appender.TelnetAppender), @__observer_target_rt, loggingEvent);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> @__function_rt = this.AppendLoggingEvent;
+            if ((@__function_rt != null)) {
+                @__function_rt(loggingEvent);
+                return;
+            }
+            if (this.___callBase) {
+                base.Append(loggingEvent);
+            }
+            else {
+                this.InstanceBehavior.VoidResult<StubTelnetAppender>(this, "Append");
+            }
+        }
+
+        /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
+        protected override void Append(log4net.Core.LoggingEvent[] loggingEvents) {
+            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
+            if ((@__observer_rt != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
+                @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt, loggingEvents);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> @__function_rt = this.AppendLoggingEventArray;
+            if ((@__function_rt != null)) {
+                @__function_rt(loggingEvents);
+                return;
+            }
+            if (this.___callBase) {
+                base.Append(loggingEvents);
+            }
+            else {
+                this.InstanceBehavior.VoidResult<StubTelnetAppender>(this, "Append");
+            }
+        }
+
+        /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
+        public override void ClearFilters() {
+            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
+            if ((@__observer_rt != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+                @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__function_rt = this.ClearFilters01;
+            if ((@__function_rt != null)) {
+                @__function_rt();
+                return;
+            }
+            if (this.___callBase) {
+                base.ClearFilters();
+            }
+            else {
+                this.InstanceBehavior.VoidResult<StubTelnetAppender>(this, "ClearFilters");
+            }
+        }
+
         /// <summary>Gets or sets the value.</summary>
         public override global::log4net.Core.IErrorHandler ErrorHandler {
             get {
@@ -173,6 +273,25 @@ namespace log4net.Appender.Fakes
             }
         }
         
+        /// <summary>Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
+        protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent) {
+            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
+            if ((@__observer_rt != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
+                @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt, loggingEvent);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> @__function_rt = this.FilterEventLoggingEvent;
+            if ((@__function_rt != null)) {
+                return @__function_rt(loggingEvent);
+            }
+            if (this.___callBase) {
+                return base.FilterEvent(loggingEvent);
+            }
+            else {
+                return this.InstanceBehavior.Result<StubTelnetAppender, bool>(this, "FilterEvent");
+            }
+        }
+        
         /// <summary>Gets the value.</summary>
         public override global::log4net.Filter.IFilter FilterHead {
             get {
@@ -193,6 +312,44 @@ namespace log4net.Appender.Fakes
                 else {
                     return this.InstanceBehavior.Result<StubTelnetAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
                 }
+            }
+        }
+
+        /// <summary>Sets the stub of AppenderSkeleton.Flush(Int32 millisecondsTimeout)</summary>
+        public override bool Flush(int millisecondsTimeout) {
+            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
+            if ((@__observer_rt != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
+                @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt, millisecondsTimeout);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> @__function_rt = this.FlushInt32;
+            if ((@__function_rt != null)) {
+                return @__function_rt(millisecondsTimeout);
+            }
+            if (this.___callBase) {
+                return base.Flush(millisecondsTimeout);
+            }
+            else {
+                return this.InstanceBehavior.Result<StubTelnetAppender, bool>(this, "Flush");
+            }
+        }
+
+        /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
+        protected override bool IsAsSevereAsThreshold(log4net.Core.Level level) {
+            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
+            if ((@__observer_rt != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
+                @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt, level);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> @__function_rt = this.IsAsSevereAsThresholdLevel;
+            if ((@__function_rt != null)) {
+                return @__function_rt(level);
+            }
+            if (this.___callBase) {
+                return base.IsAsSevereAsThreshold(level);
+            }
+            else {
+                return this.InstanceBehavior.Result<StubTelnetAppender, bool>(this, "IsAsSevereAsThreshold");
             }
         }
 
@@ -238,6 +395,45 @@ namespace log4net.Appender.Fakes
                 else {
                     this.InstanceBehavior.VoidResult<StubTelnetAppender>(this, "set_Layout");
                 }
+            }
+        }
+        
+        /// <summary>Sets the stub of TelnetAppender.OnClose()</summary>
+        protected override void OnClose() {
+            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
+            if ((@__observer_rt != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+                @__observer_rt.Enter(typeof(global::log4net.Appender.TelnetAppender), @__observer_target_rt);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__function_rt = this.OnClose01;
+            if ((@__function_rt != null)) {
+                @__function_rt();
+                return;
+            }
+            if (this.___callBase) {
+                base.OnClose();
+            }
+            else {
+                this.InstanceBehavior.VoidResult<StubTelnetAppender>(this, "OnClose");
+            }
+        }
+        
+        /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
+        protected override bool PreAppendCheck() {
+            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
+            if ((@__observer_rt != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
+                @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__function_rt = this.PreAppendCheck01;
+            if ((@__function_rt != null)) {
+                return @__function_rt();
+            }
+            if (this.___callBase) {
+                return base.PreAppendCheck();
+            }
+            else {
+                return this.InstanceBehavior.Result<StubTelnetAppender, bool>(this, "PreAppendCheck");
             }
         }
         

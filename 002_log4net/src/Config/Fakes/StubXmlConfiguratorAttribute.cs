@@ -54,6 +54,30 @@ namespace log4net.Config.Fakes
             }
         }
         /// <summary>
+        /// Sets the stub of XmlConfiguratorAttribute.Configure(Assembly sourceAssembly, ILoggerRepository targetRepository)
+        /// </summary>
+        public override void Configure(System.Reflection.Assembly sourceAssembly, log4net.Repository.ILoggerRepository targetRepository)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer1 != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> callback1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Reflection.Assembly, log4net.Repository.ILoggerRepository>(this.Configure);
+                observer1.Enter(typeof(global::log4net.Config.XmlConfiguratorAttribute), callback1, sourceAssembly, targetRepository);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> hook = this.ConfigureAssemblyILoggerRepository;
+            if ((hook != null))
+            {
+                hook(sourceAssembly, targetRepository);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Configure(sourceAssembly, targetRepository);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubXmlConfiguratorAttribute>(this, "Configure");
+        }
+        /// <summary>
         /// Sets the stub of Attribute.Equals(Object obj)
         /// </summary>
         public override bool Equals(object obj)

@@ -18,6 +18,50 @@ namespace log4net.DateFormatter.Fakes
         {
             this.InitializeStub();
         }
+        /// <summary>Sets the stub of AbsoluteTimeDateFormatter.FormatDate(DateTime dateToFormat, TextWriter writer)</summary>
+        public override void FormatDate(System.DateTime dateToFormat, System.IO.TextWriter writer)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.IO.TextWriter> ___a = this.FormatDate;
+                observer.Enter(typeof(AbsoluteTimeDateFormatter), ___a, dateToFormat, writer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.IO.TextWriter> action = this.FormatDateDateTimeTextWriter;
+            if (action != null)
+            {
+                action(dateToFormat, writer);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.FormatDate(dateToFormat, writer);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubDateTimeDateFormatter>(this, "FormatDate");
+        }
+        /// <summary>Sets the stub of DateTimeDateFormatter.FormatDateWithoutMillis(DateTime dateToFormat, StringBuilder buffer)</summary>
+        protected override void FormatDateWithoutMillis(System.DateTime dateToFormat, System.Text.StringBuilder buffer)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.Text.StringBuilder> ___a = this.FormatDateWithoutMillis;
+                observer.Enter(typeof(DateTimeDateFormatter), ___a, dateToFormat, buffer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.Text.StringBuilder> action = this.FormatDateWithoutMillisDateTimeStringBuilder;
+            if (action != null)
+            {
+                action(dateToFormat, buffer);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.FormatDateWithoutMillis(dateToFormat, buffer);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubDateTimeDateFormatter>(this, "FormatDateWithoutMillis");
+        }
         private void InitializeStub()
         {
         }

@@ -49,6 +49,25 @@ namespace log4net.Filter.Fakes
             this.InitializeStub();
         }
         
+        /// <summary>Sets the stub of StringMatchFilter.ActivateOptions()</summary>
+        public override void ActivateOptions() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action ___a = this.ActivateOptions;
+                observer.Enter(typeof(log4net.Filter.StringMatchFilter), ___a);
+            }
+            FakesDelegates.Action action = this.ActivateOptions01;
+            if ((action != null)) {
+                action();
+                return;
+            }
+            if (this.___callBase) {
+                base.ActivateOptions();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubStringMatchFilter>(this, "ActivateOptions");
+        }
+        
         /// <summary>Gets or sets a value to indicate if the base method should be called instead of the fallback behavior</summary>
         public bool CallBase {
             get {
@@ -57,6 +76,23 @@ namespace log4net.Filter.Fakes
             set {
                 this.___callBase = value;
             }
+        }
+        
+        /// <summary>Sets the stub of StringMatchFilter.Decide(LoggingEvent loggingEvent)</summary>
+        public override FilterDecision Decide(LoggingEvent loggingEvent) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<LoggingEvent, FilterDecision> ___f = this.Decide;
+                observer.Enter(typeof(log4net.Filter.StringMatchFilter), ___f, loggingEvent);
+            }
+            FakesDelegates.Func<LoggingEvent, FilterDecision> func = this.DecideLoggingEvent;
+            if ((func != null)) {
+                return func(loggingEvent);
+            }
+            if (this.___callBase) {
+                return base.Decide(loggingEvent);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubStringMatchFilter, FilterDecision>(this, "Decide");
         }
         
         /// <summary>Gets or sets the instance behavior.</summary>

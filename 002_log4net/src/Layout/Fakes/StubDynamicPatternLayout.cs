@@ -150,6 +150,32 @@ namespace log4net.Layout.Fakes
         }
 
         #region Properties
+        /// <summary>Sets the stub of PatternLayout.ActivateOptions()</summary>
+        public override void ActivateOptions()
+        {
+            var statefulStubs = this.InstanceObserver;
+            if (statefulStubs != null)
+            {
+                FakesDelegates.Action _delegate = this.ActivateOptions;
+                statefulStubs.Enter(typeof(PatternLayout), _delegate);
+            }
+
+            var backingAction = this.ActivateOptions01;
+            if (backingAction != null)
+            {
+                backingAction();
+                return;
+            }
+
+            if (this.___callBase)
+            {
+                base.ActivateOptions();
+                return;
+            }
+
+            this.InstanceBehavior.VoidResult<StubDynamicPatternLayout>(this, "ActivateOptions");
+        }
+
         /// <summary>Sets the stub of LayoutSkeleton.get_ContentType()</summary>
         public override string ContentType
         {
@@ -180,6 +206,30 @@ namespace log4net.Layout.Fakes
 
                 return this.InstanceBehavior.Result<StubDynamicPatternLayout, string>(this, "get_ContentType");
             }
+        }
+
+        /// <summary>Sets the stub of PatternLayout.CreatePatternParser(String pattern)</summary>
+        protected override PatternParser CreatePatternParser(string pattern)
+        {
+            var statefulStubs = this.InstanceObserver;
+            if (statefulStubs != null)
+            {
+                FakesDelegates.Func<string, PatternParser> _delegate = this.CreatePatternParser;
+                statefulStubs.Enter(typeof(PatternLayout), _delegate, pattern);
+            }
+
+            var backingFunc = this.CreatePatternParserString;
+            if (backingFunc != null)
+            {
+                return backingFunc(pattern);
+            }
+
+            if (this.___callBase)
+            {
+                return base.CreatePatternParser(pattern);
+            }
+
+            return this.InstanceBehavior.Result<StubDynamicPatternLayout, PatternParser>(this, "CreatePatternParser");
         }
 
         /// <summary>Sets the stub of DynamicPatternLayout.get_Footer()</summary>
@@ -250,6 +300,32 @@ namespace log4net.Layout.Fakes
                 // VoidResult and is not stored by this stub.
                 this.InstanceBehavior.VoidResult<StubDynamicPatternLayout>(this, "set_Footer");
             }
+        }
+
+        /// <summary>Sets the stub of PatternLayout.Format(TextWriter writer, LoggingEvent loggingEvent)</summary>
+        public override void Format(TextWriter writer, LoggingEvent loggingEvent)
+        {
+            var statefulStubs = this.InstanceObserver;
+            if (statefulStubs != null)
+            {
+                FakesDelegates.Action<TextWriter, LoggingEvent> _delegate = this.Format;
+                statefulStubs.Enter(typeof(PatternLayout), _delegate, writer, loggingEvent);
+            }
+
+            var backingAction = this.FormatTextWriterLoggingEvent;
+            if (backingAction != null)
+            {
+                backingAction(writer, loggingEvent);
+                return;
+            }
+
+            if (this.___callBase)
+            {
+                base.Format(writer, loggingEvent);
+                return;
+            }
+
+            this.InstanceBehavior.VoidResult<StubDynamicPatternLayout>(this, "Format");
         }
 
         /// <summary>Sets the stub of DynamicPatternLayout.get_Header()</summary>

@@ -125,6 +125,32 @@ namespace log4net.Layout.Fakes
         }
 
         #region Properties
+        /// <summary>Sets the stub of ExceptionLayout.ActivateOptions()</summary>
+        public override void ActivateOptions()
+        {
+            var statefulStubs = this.InstanceObserver;
+            if (statefulStubs != null)
+            {
+                FakesDelegates.Action _delegate = this.ActivateOptions;
+                statefulStubs.Enter(typeof(ExceptionLayout), _delegate);
+            }
+
+            var backingAction = this.ActivateOptions01;
+            if (backingAction != null)
+            {
+                backingAction();
+                return;
+            }
+
+            if (this.___callBase)
+            {
+                base.ActivateOptions();
+                return;
+            }
+
+            this.InstanceBehavior.VoidResult<StubExceptionLayout>(this, "ActivateOptions");
+        }
+
         /// <summary>Sets the stub of LayoutSkeleton.get_ContentType()</summary>
         public override string ContentType
         {
@@ -218,6 +244,32 @@ namespace log4net.Layout.Fakes
                 // behavior sees the call.
                 this.InstanceBehavior.VoidResult<StubExceptionLayout>(this, "set_Footer");
             }
+        }
+
+        /// <summary>Sets the stub of ExceptionLayout.Format(TextWriter writer, LoggingEvent loggingEvent)</summary>
+        public override void Format(TextWriter writer, LoggingEvent loggingEvent)
+        {
+            var statefulStubs = this.InstanceObserver;
+            if (statefulStubs != null)
+            {
+                FakesDelegates.Action<TextWriter, LoggingEvent> _delegate = this.Format;
+                statefulStubs.Enter(typeof(ExceptionLayout), _delegate, writer, loggingEvent);
+            }
+
+            var backingAction = this.FormatTextWriterLoggingEvent;
+            if (backingAction != null)
+            {
+                backingAction(writer, loggingEvent);
+                return;
+            }
+
+            if (this.___callBase)
+            {
+                base.Format(writer, loggingEvent);
+                return;
+            }
+
+            this.InstanceBehavior.VoidResult<StubExceptionLayout>(this, "Format");
         }
 
         /// <summary>Sets the stub of LayoutSkeleton.get_Header()</summary>

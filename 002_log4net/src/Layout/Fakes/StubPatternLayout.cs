@@ -169,6 +169,23 @@ namespace log4net.Layout.Fakes
                 this.___instanceObserver = value;
             }
         }
+        /// <summary>Returns the value of the corresponding delegate if it has been set, or calls the base method if CallBase is true, or uses the default behavior.</summary>
+        public override void ActivateOptions()
+        {
+            IStubObserver ___instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (___instanceObserver != null)
+            {
+                FakesDelegates.Action action = new FakesDelegates.Action(this.ActivateOptions);
+                ___instanceObserver.Enter(typeof(PatternLayout), (Delegate)action);
+            }
+            FakesDelegates.Action callback = this.ActivateOptions01;
+            if (callback != null)
+                callback();
+            else if (this.___callBase)
+                base.ActivateOptions();
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayout>(this, "ActivateOptions");
+        }
         /// <summary>Gets the value returned by the corresponding delegate property if the delegate has been set or the default behavior, or calls the base method, if CallBase is true.</summary>
         public override string ContentType
         {
@@ -265,6 +282,23 @@ namespace log4net.Layout.Fakes
                 else
                     ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayout>(this, "set_Footer");
             }
+        }
+        /// <summary>Returns the value of the corresponding delegate if it has been set, or calls the base method if CallBase is true, or uses the default behavior.</summary>
+        public override void Format(TextWriter writer, LoggingEvent loggingEvent)
+        {
+            IStubObserver ___instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (___instanceObserver != null)
+            {
+                FakesDelegates.Action<TextWriter, LoggingEvent> action = new FakesDelegates.Action<TextWriter, LoggingEvent>(this.Format);
+                ___instanceObserver.Enter(typeof(PatternLayout), (Delegate)action, (object)writer, (object)loggingEvent);
+            }
+            FakesDelegates.Action<TextWriter, LoggingEvent> callback = this.FormatTextWriterLoggingEvent;
+            if (callback != null)
+                callback(writer, loggingEvent);
+            else if (this.___callBase)
+                base.Format(writer, loggingEvent);
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayout>(this, "Format");
         }
         /// <summary>Gets or sets the value returned by the corresponding delegate property if the delegate has been set or the default behavior, or calls the base method, if CallBase is true.</summary>
         public override string Header

@@ -118,6 +118,28 @@ namespace log4net.Layout.Fakes
         {
         }
         
+        public override void ActivateOptions()
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(log4net.Layout.SimpleLayout), (Delegate)(FakesDelegates.Action)this.ActivateOptions);
+
+            var action = ActivateOptions01;
+            if (action != null)
+            {
+                action();
+                return;
+            }
+
+            if (CallBase)
+            {
+                base.ActivateOptions();
+                return;
+            }
+
+            ((IStub)this).InstanceBehavior.VoidResult<StubSimpleLayout>(this, "ActivateOptions");
+        }
+        
         public override string ContentType
         {
             get
@@ -183,6 +205,27 @@ namespace log4net.Layout.Fakes
                 else
                     ((IStub)this).InstanceBehavior.VoidResult<StubSimpleLayout>(this, "set_Footer");
             }
+        }
+        public override void Format(TextWriter writer, LoggingEvent loggingEvent)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(log4net.Layout.SimpleLayout), (Delegate)(FakesDelegates.Action<TextWriter, LoggingEvent>)this.Format, writer, loggingEvent);
+
+            var action = FormatTextWriterLoggingEvent;
+            if (action != null)
+            {
+                action(writer, loggingEvent);
+                return;
+            }
+
+            if (CallBase)
+            {
+                base.Format(writer, loggingEvent);
+                return;
+            }
+
+            ((IStub)this).InstanceBehavior.VoidResult<StubSimpleLayout>(this, "Format");
         }
         public override string Header
         {

@@ -129,6 +129,28 @@ namespace log4net.Layout.Fakes
         {
         }
         
+        public override void ActivateOptions()
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(log4net.Layout.XmlLayout), (Delegate)(FakesDelegates.Action)this.ActivateOptions);
+
+            var action = ActivateOptions01;
+            if (action != null)
+            {
+                action();
+                return;
+            }
+
+            if (CallBase)
+            {
+                base.ActivateOptions();
+                return;
+            }
+
+            ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayout>(this, "ActivateOptions");
+        }
+        
         public override string ContentType
         {
             get
@@ -193,6 +215,48 @@ namespace log4net.Layout.Fakes
                 else
                     ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayout>(this, "set_Footer");
             }
+        }
+        public override void Format(TextWriter writer, LoggingEvent loggingEvent)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(log4net.Layout.XmlLayoutBase), (Delegate)(FakesDelegates.Action<TextWriter, LoggingEvent>)this.Format, writer, loggingEvent);
+
+            var action = FormatTextWriterLoggingEvent;
+            if (action != null)
+            {
+                action(writer, loggingEvent);
+                return;
+            }
+
+            if (CallBase)
+            {
+                base.Format(writer, loggingEvent);
+                return;
+            }
+
+            ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayout>(this, "Format");
+        }
+        protected override void FormatXml(XmlWriter writer, LoggingEvent loggingEvent)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(log4net.Layout.XmlLayout), (Delegate)(FakesDelegates.Action<XmlWriter, LoggingEvent>)this.FormatXml, writer, loggingEvent);
+
+            var action = FormatXmlXmlWriterLoggingEvent;
+            if (action != null)
+            {
+                action(writer, loggingEvent);
+                return;
+            }
+
+            if (CallBase)
+            {
+                base.FormatXml(writer, loggingEvent);
+                return;
+            }
+
+            ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayout>(this, "FormatXml");
         }
         public override string Header
         {

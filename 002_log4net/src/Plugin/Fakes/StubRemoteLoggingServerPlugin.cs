@@ -84,6 +84,31 @@ namespace log4net.Plugin.Fakes
         }
 
         /// <summary>
+        /// Calls the stub of RemoteLoggingServerPlugin.Attach(ILoggerRepository repository)
+        /// </summary>
+        public override void Attach(ILoggerRepository repository)
+        {
+            IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
+            if (@observer != null)
+            {
+                FakesDelegates.Action<ILoggerRepository> method = this.Attach;
+                observer.Enter(typeof(RemoteLoggingServerPlugin), method, repository);
+            }
+            var action = this.AttachILoggerRepository;
+            if (action != null)
+            {
+                action(repository);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Attach(repository);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubRemoteLoggingServerPlugin>(this, "Attach");
+        }
+
+        /// <summary>
         /// Sets the value of the underlying field.
         /// </summary>
         public void AttachBackingFieldToLoggerRepository()
@@ -292,6 +317,31 @@ namespace log4net.Plugin.Fakes
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubRemoteLoggingServerPlugin>(this, "set_Name");
             }
+        }
+
+        /// <summary>
+        /// Calls the stub of RemoteLoggingServerPlugin.Shutdown()
+        /// </summary>
+        public override void Shutdown()
+        {
+            IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
+            if (@observer != null)
+            {
+                FakesDelegates.Action method = this.Shutdown;
+                observer.Enter(typeof(RemoteLoggingServerPlugin), method);
+            }
+            var action = this.Shutdown01;
+            if (action != null)
+            {
+                action();
+                return;
+            }
+            if (___callBase)
+            {
+                base.Shutdown();
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubRemoteLoggingServerPlugin>(this, "Shutdown");
         }
 
         /// <summary>

@@ -750,6 +750,22 @@ namespace log4net.Util.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of WindowsSecurityContext.Impersonate(Object state)
+        /// </summary>
+        public override global::System.IDisposable Impersonate(global::System.Object state)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::log4net.Util.WindowsSecurityContext), (FakesDelegates.Func<global::System.Object, global::System.IDisposable>)this.Impersonate, state);
+
+            var del = this.ImpersonateObject;
+            if (del != null)
+                return del(state);
+            else
+                return ___callBase ? base.Impersonate(state) : ((IStub)this).InstanceBehavior.Result<StubWindowsSecurityContext, global::System.IDisposable>(this, "Impersonate");
+        }
+
+        /// <summary>
         /// Initializes stub instance of type log4net.Util.WindowsSecurityContext
         /// </summary>
         private void InitializeStub()

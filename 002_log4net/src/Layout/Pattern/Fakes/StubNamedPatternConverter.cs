@@ -147,6 +147,56 @@ namespace log4net.Layout.Pattern.Fakes
         }
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
         
+        /// <summary>Sets the stub of PatternLayoutConverter.Convert(TextWriter writer, Object state)</summary>
+        protected override void Convert(global::System.IO.TextWriter writer, object state)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter, object>(this.Convert);
+                observer.Enter(typeof(global::log4net.Layout.Pattern.PatternLayoutConverter), callback, writer, state);
+            }
+            var action = ConvertTextWriterObject;
+            if (action != null) {
+                action(writer, state);
+                return;
+            }
+            else if (___callBase)
+            {
+                base.Convert(writer, state);
+                return;
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter>(this, "Convert");
+            }
+        }
+        
+        /// <summary>Sets the stub of PatternConverter.Format(TextWriter writer, Object state)</summary>
+        public override void Format(global::System.IO.TextWriter writer, object state)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter, object>(this.Format);
+                observer.Enter(typeof(global::log4net.Util.PatternConverter), callback, writer, state);
+            }
+            var action = FormatTextWriterObject;
+            if (action != null) {
+                action(writer, state);
+                return;
+            }
+            else if (___callBase)
+            {
+                base.Format(writer, state);
+                return;
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter>(this, "Format");
+            }
+        }
+        
         /// <summary>Sets the stub of PatternConverter.get_FormattingInfo()</summary>
         public override global::log4net.Util.FormattingInfo FormattingInfo
         {

@@ -161,6 +161,48 @@ namespace log4net.Layout.Pattern.Fakes {
             ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "Convert");
         }
         /// <summary>
+        /// Sets the stub of PatternLayoutConverter.Convert(TextWriter writer, Object state)
+        /// </summary>
+        protected override void Convert(System.IO.TextWriter writer, object state) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, object> inst = this.Convert;
+                observer.Enter(typeof(log4net.Layout.Pattern.PatternLayoutConverter), inst, writer, state);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, object> handler = ConvertTextWriterObject;
+            if ((handler != null)) {
+                handler(writer, state);
+            }else {
+                if (this.___callBase) {
+                    base.Convert(writer, state);
+                }
+                else {
+                    ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "Convert");
+                }
+            }
+        }
+        /// <summary>
+        /// Sets the stub of PatternConverter.Format(TextWriter writer, Object state)
+        /// </summary>
+        public override void Format(System.IO.TextWriter writer, object state) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, object> inst = this.Format;
+                observer.Enter(typeof(log4net.Util.PatternConverter), inst, writer, state);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, object> handler = FormatTextWriterObject;
+            if ((handler != null)) {
+                handler(writer, state);
+            }else {
+                if (this.___callBase) {
+                    base.Format(writer, state);
+                }
+                else {
+                    ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "Format");
+                }
+            }
+        }
+        /// <summary>
         /// Sets the stub of PatternLayoutConverter.get_FormattingInfo()
         /// </summary>
         public override log4net.Util.FormattingInfo FormattingInfo {
@@ -363,6 +405,27 @@ namespace log4net.Layout.Pattern.Fakes {
                     else {
                         ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "set_Option");
                     }
+                }
+            }
+        }
+        /// <summary>
+        /// Sets the stub of PatternConverter.SetNext(PatternConverter patternConverter)
+        /// </summary>
+        public override log4net.Util.PatternConverter SetNext(log4net.Util.PatternConverter patternConverter) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Util.PatternConverter, log4net.Util.PatternConverter> inst = this.SetNext;
+                observer.Enter(typeof(log4net.Util.PatternConverter), inst, patternConverter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Util.PatternConverter, log4net.Util.PatternConverter> handler = SetNextPatternConverter;
+            if ((handler != null)) {
+                return handler(patternConverter);
+            }else {
+                if (this.___callBase) {
+                    return base.SetNext(patternConverter);
+                }
+                else {
+                    return ((IStub)this).InstanceBehavior.Result<StubPatternLayoutConverter, log4net.Util.PatternConverter>(this, "SetNext");
                 }
             }
         }

@@ -461,7 +461,65 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// <summary>
 		/// Stub method for OnConfigurationChanged(EventArgs e)
 		/// </summary>
+		protected override void OnConfigurationChanged(EventArgs e)
+		{
+			var ___observer = (this as IStubObservable).InstanceObserver;
+			if (___observer != null)
+			{
+				FakesDelegates.Action<EventArgs> ___observer_OnConfigurationChanged = (FakesDelegates.Action<EventArgs>)OnConfigurationChanged;
+				___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_OnConfigurationChanged, e);
+			}
+
+
+			var _OnConfigurationChanged = OnConfigurationChangedEventArgs;
+			if (_OnConfigurationChanged != null)
+			{
+				_OnConfigurationChanged(e);
+				return;
+			}
+
+			if (CallBase == true)
+			{
+				base.OnConfigurationChanged(e);
+				return;
+			}
+
+			(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "OnConfigurationChanged");
+		}
+
+		/// <summary>
+		/// Stub method for OnConfigurationChanged(EventArgs e)
+		/// </summary>
 		public FakesDelegates.Action<EventArgs> OnConfigurationChangedEventArgs;
+
+		/// <summary>
+		/// Stub method for OnConfigurationReset(EventArgs e)
+		/// </summary>
+		protected override void OnConfigurationReset(EventArgs e)
+		{
+			var ___observer = (this as IStubObservable).InstanceObserver;
+			if (___observer != null)
+			{
+				FakesDelegates.Action<EventArgs> ___observer_OnConfigurationReset = (FakesDelegates.Action<EventArgs>)OnConfigurationReset;
+				___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_OnConfigurationReset, e);
+			}
+
+
+			var _OnConfigurationReset = OnConfigurationResetEventArgs;
+			if (_OnConfigurationReset != null)
+			{
+				_OnConfigurationReset(e);
+				return;
+			}
+
+			if (CallBase == true)
+			{
+				base.OnConfigurationReset(e);
+				return;
+			}
+
+			(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "OnConfigurationReset");
+		}
 
 		/// <summary>
 		/// Stub method for OnConfigurationReset(EventArgs e)
@@ -505,6 +563,35 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// Sets the delegate that will be used as the OnLoggerCreationEvent method implementation of the current Stub type
 		/// </summary>
 		public FakesDelegates.Action<Logger> OnLoggerCreationEventLogger;
+
+		/// <summary>
+		/// Stub method for OnShutdown(EventArgs e)
+		/// </summary>
+		protected override void OnShutdown(EventArgs e)
+		{
+			var ___observer = (this as IStubObservable).InstanceObserver;
+			if (___observer != null)
+			{
+				FakesDelegates.Action<EventArgs> ___observer_OnShutdown = (FakesDelegates.Action<EventArgs>)OnShutdown;
+				___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_OnShutdown, e);
+			}
+
+
+			var _OnShutdown = OnShutdownEventArgs;
+			if (_OnShutdown != null)
+			{
+				_OnShutdown(e);
+				return;
+			}
+
+			if (CallBase == true)
+			{
+				base.OnShutdown(e);
+				return;
+			}
+
+			(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "OnShutdown");
+		}
 
 		/// <summary>
 		/// Stub method for OnShutdown(EventArgs e)
@@ -593,7 +680,65 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// <summary>
 		/// Stub method for ResetConfiguration()
 		/// </summary>
+		public override void ResetConfiguration()
+		{
+			var ___observer = (this as IStubObservable).InstanceObserver;
+			if (___observer != null)
+			{
+				FakesDelegates.Action ___observer_ResetConfiguration = (FakesDelegates.Action)ResetConfiguration;
+				___observer.Enter(typeof(log4net.Repository.Hierarchy.Hierarchy), ___observer_ResetConfiguration);
+			}
+
+
+			var _ResetConfiguration = ResetConfiguration01;
+			if (_ResetConfiguration != null)
+			{
+				_ResetConfiguration();
+				return;
+			}
+
+			if (CallBase == true)
+			{
+				base.ResetConfiguration();
+				return;
+			}
+
+			(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "ResetConfiguration");
+		}
+
+		/// <summary>
+		/// Stub method for ResetConfiguration()
+		/// </summary>
 		public FakesDelegates.Action ResetConfiguration01;
+
+		/// <summary>
+		/// Stub method for Shutdown()
+		/// </summary>
+		public override void Shutdown()
+		{
+			var ___observer = (this as IStubObservable).InstanceObserver;
+			if (___observer != null)
+			{
+				FakesDelegates.Action ___observer_Shutdown = (FakesDelegates.Action)Shutdown;
+				___observer.Enter(typeof(log4net.Repository.Hierarchy.Hierarchy), ___observer_Shutdown);
+			}
+
+
+			var _Shutdown = Shutdown01;
+			if (_Shutdown != null)
+			{
+				_Shutdown();
+				return;
+			}
+
+			if (CallBase == true)
+			{
+				base.Shutdown();
+				return;
+			}
+
+			(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "Shutdown");
+		}
 
 		/// <summary>
 		/// Stub method for Shutdown()
@@ -677,6 +822,35 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// Sets the delegate that will be used as the Threshold property implementation of the current Stub type
 		/// </summary>
 		public FakesDelegates.Action<log4net.Core.Level> ThresholdSetLevel;
+
+		/// <summary>
+		/// Stub method for AddRenderer(Type typeToRender, IObjectRenderer rendererInstance)
+		/// </summary>
+		public override void AddRenderer(System.Type typeToRender, log4net.ObjectRenderer.IObjectRenderer rendererInstance)
+		{
+			var ___observer = (this as IStubObservable).InstanceObserver;
+			if (___observer != null)
+			{
+				FakesDelegates.Action<System.Type, log4net.ObjectRenderer.IObjectRenderer> ___observer_AddRenderer = (FakesDelegates.Action<System.Type, log4net.ObjectRenderer.IObjectRenderer>)AddRenderer;
+				___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_AddRenderer, typeToRender, rendererInstance);
+			}
+
+
+			var _AddRenderer = AddRendererTypeIObjectRenderer;
+			if (_AddRenderer != null)
+			{
+				_AddRenderer(typeToRender, rendererInstance);
+				return;
+			}
+
+			if (CallBase == true)
+			{
+				base.AddRenderer(typeToRender, rendererInstance);
+				return;
+			}
+
+			(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "AddRenderer");
+		}
 
 		/// <summary>
 		/// Stub method for AddRenderer(System.Type rendererType, log4net.ObjectRenderer.IObjectRenderer renderer)
