@@ -40,7 +40,7 @@ namespace Microsoft.QualityTools.Testing.Fakes
         {
             if (d == null) return null;
             var ps = new[] { Expression.Parameter(typeof(object), "instance") }
-                .Concat(d.Method.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name))).ToArray();
+                .Concat(d.GetType().GetMethod("Invoke").GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name))).ToArray();
             return Expression.Lambda(Expression.Invoke(Expression.Constant(d), ps.Skip(1)), ps).Compile();
         }
 

@@ -139,7 +139,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         /// <summary>Makes the shimmed instance's members of TInterface call the target's.</summary>
         public static void Bind<TShimmed, TShim, TInterface>(TShim shim, TInterface target) where TShim : ShimBase<TShimmed>
         {
-            InterfaceMapping map = typeof(TShimmed).GetInterfaceMap(typeof(TInterface));
+            InterfaceMapping map = (shim.Instance?.GetType() ?? typeof(TShimmed)).GetInterfaceMap(typeof(TInterface));
             for (int i = 0; i < map.TargetMethods.Length; i++)
             {
                 MethodInfo member = map.InterfaceMethods[i];
