@@ -136,6 +136,11 @@ namespace log4net.Fakes.Tests
                 new ShimMemoryAppender(bound).Bind(new StubIAppender { NameGet = () => "target" });
                 Assert.Equal("target", bound.Name);
                 Assert.Equal("free", free.Name);
+
+                // Bound through the shim of an abstract base, the instance's own override answers from the target.
+                var filter = new log4net.Filter.LevelMatchFilter { LevelToMatch = Level.Info };
+                new log4net.Filter.Fakes.ShimFilterSkeleton(filter).Bind(new log4net.Filter.Fakes.StubIFilter { DecideLoggingEvent = e => log4net.Filter.FilterDecision.Deny });
+                Assert.Equal(log4net.Filter.FilterDecision.Deny, filter.Decide(Event("info")));
             }
         }
 
