@@ -103,21 +103,20 @@ namespace CVOWCFService.Tests
             Assert.Contains("EST-999999", sinEstablecimiento.message);
         }
 
-        [Fact]
-        public async Task A_refused_connection_is_reported_as_a_connection_error()
+        /// <summary>
+        /// Points the web API's address at the port, and checks that each of the four calls reports its
+        /// failure with the prefix.
+        /// </summary>
+        private async Task CadaLlamadaInforma(string prefijo, int puerto)
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
             string url = Parametro.URL;
-            Parametro.URL = new UriBuilder(url) { Port = port }.Uri.ToString().TrimEnd('/');
+            Parametro.URL = new UriBuilder(url) { Port = puerto }.Uri.ToString().TrimEnd('/');
             try
             {
-                Assert.StartsWith("Error de conexión", (await api.IngresoEstablecimiento("{}", "t")).Message);
-                Assert.StartsWith("Error de conexión", (await api.ObtenerDocumento("{}", "t")).message);
-                Assert.StartsWith("Error de conexión", (await api.ConsultaVariables("101", "t")).message);
-                Assert.StartsWith("Error de conexión", (await api.CaracterizarActividad("{}", "t")).message);
+                Assert.StartsWith(prefijo, (await api.IngresoEstablecimiento("{}", "t")).Message);
+                Assert.StartsWith(prefijo, (await api.ObtenerDocumento("{}", "t")).message);
+                Assert.StartsWith(prefijo, (await api.ConsultaVariables("101", "t")).message);
+                Assert.StartsWith(prefijo, (await api.CaracterizarActividad("{}", "t")).message);
             }
             finally
             {
@@ -126,12 +125,20 @@ namespace CVOWCFService.Tests
         }
 
         [Fact]
+        public async Task A_refused_connection_is_reported_as_a_connection_error()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            await CadaLlamadaInforma("Error de conexión", port);
+        }
+
+        [Fact]
         public async Task A_body_that_is_not_json_is_reported_as_an_unexpected_error()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            string url = Parametro.URL;
-            Parametro.URL = new UriBuilder(url) { Port = ((IPEndPoint)listener.LocalEndpoint).Port }.Uri.ToString().TrimEnd('/');
             var servidor = Task.Run(async () =>
             {
                 for (int i = 0; i < 4; i++)
@@ -144,15 +151,11 @@ namespace CVOWCFService.Tests
             });
             try
             {
-                Assert.StartsWith("Error inesperado", (await api.IngresoEstablecimiento("{}", "t")).Message);
-                Assert.StartsWith("Error inesperado", (await api.ObtenerDocumento("{}", "t")).message);
-                Assert.StartsWith("Error inesperado", (await api.ConsultaVariables("101", "t")).message);
-                Assert.StartsWith("Error inesperado", (await api.CaracterizarActividad("{}", "t")).message);
+                await CadaLlamadaInforma("Error inesperado", ((IPEndPoint)listener.LocalEndpoint).Port);
                 await servidor;
             }
             finally
             {
-                Parametro.URL = url;
                 listener.Stop();
             }
         }
