@@ -30,8 +30,9 @@ namespace CVO_WCF_Service
                 cmdTabla.CommandText = "sp_ConsultarListaRepresentantesCVO";
                 cmdTabla.Connection = objConexion.m_ObtenerConexionAmbiente(pm_Ambiente);
 
+                cmdTabla.Parameters.Clear();
                 cmdTabla.Parameters.Add("@Ref", SqlDbType.NVarChar).Value = pm_Referencia;
-                SqlDataReader vl_lector = cmdTabla.ExecuteReader();
+                SqlDataReader vl_lector = cmdTabla.ExecuteReader(CommandBehavior.CloseConnection);
                 while (vl_lector.Read())
                 {
                     clsRepresentantesCVO vl_Entidad = new clsRepresentantesCVO();
@@ -45,12 +46,17 @@ namespace CVO_WCF_Service
 
                 clsRepresentantesCVO[] vl_lista2 = vl_Lista.ToArray();
 
-                objConexion.m_ObtenerConexionAmbiente(pm_Ambiente).Close();
+                vl_lector.Close();
                 return vl_lista2;
             }  
             catch (Exception pl_e)
             {
                 return null;
+            }
+            finally
+            {
+                if (cmdTabla.Connection != null)
+                    cmdTabla.Connection.Close();
             }
             
         }
