@@ -58,6 +58,12 @@ namespace CVO_WCF_Service
             {
                 return null;
             }
+            finally
+            {
+                cmdTabla.Parameters.Clear();
+                if (cmdTabla.Connection != null)
+                    cmdTabla.Connection.Close();
+            }
         }
 
         /// <summary>
@@ -92,6 +98,12 @@ namespace CVO_WCF_Service
             }
             catch (Exception pl_ex)
             {
+            }
+            finally
+            {
+                cmdTabla.Parameters.Clear();
+                if (cmdTabla.Connection != null)
+                    cmdTabla.Connection.Close();
             }
             return vl_Lista;
         }
@@ -131,6 +143,12 @@ namespace CVO_WCF_Service
             catch (Exception pl_e)
             {
                 return null;
+            }
+            finally
+            {
+                cmdTabla.Parameters.Clear();
+                if (cmdTabla.Connection != null)
+                    cmdTabla.Connection.Close();
             }
            
         }
@@ -175,6 +193,11 @@ namespace CVO_WCF_Service
             catch (Exception pl_e)
             {
                 return null;
+            }
+            finally
+            {
+                if (cmdTabla.Connection != null)
+                    cmdTabla.Connection.Close();
             }
 
         }
