@@ -118,6 +118,7 @@ namespace SqlServer
             string vl_Proc = vl_Largo == 0xFFFF ? "#" + BitConverter.ToUInt16(pm_Datos, vl_p + 2) : Encoding.Unicode.GetString(pm_Datos, vl_p + 2, 2 * vl_Largo);
             vl_p += 2 + (vl_Largo == 0xFFFF ? 2 : 2 * vl_Largo) + 2; // name or procedure id, option flags
             string vl_Ref = null;
+            HashSet<string> vl_Nombres = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             while (vl_p < pm_Datos.Length)
             {
                 string vl_Nombre = Encoding.Unicode.GetString(pm_Datos, vl_p + 1, 2 * pm_Datos[vl_p]);
@@ -137,6 +138,11 @@ namespace SqlServer
                     for (vl_p += 8; BitConverter.ToInt32(pm_Datos, vl_p) != 0; vl_p += 4 + BitConverter.ToInt32(pm_Datos, vl_p))
                         vl_Valor.Append(Encoding.Unicode.GetString(pm_Datos, vl_p + 4, BitConverter.ToInt32(pm_Datos, vl_p)));
                 if (vl_Maximo == 0xFFFF && vl_Valor != null) vl_p += 4;
+                if (!vl_Nombres.Add(vl_Nombre))
+                {
+                    m_Error(pm_W, 8143, 16, $"Parameter '{vl_Nombre}' was supplied multiple times.");
+                    return;
+                }
                 if (m_Igual(vl_Nombre, "@Ref")) vl_Ref = vl_Valor?.ToString();
             }
 

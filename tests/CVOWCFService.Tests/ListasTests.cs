@@ -36,8 +36,10 @@ namespace CVOWCFService.Tests
         [Fact]
         public void m_ConsultarListaRepresentantesCVO_reads_cedula_then_name()
         {
-            var representantes = new clsRepresentantes().m_ConsultarListaRepresentantesCVO("VUI-2024-00250", "PRODUCCION");
+            var consulta = new clsRepresentantes();
+            var representantes = consulta.m_ConsultarListaRepresentantesCVO("VUI-2024-00250", "PRODUCCION");
             Assert.Equal(new[] { ("1-0765-0213", "Gabriela Sofía Méndez Castro"), ("4-0178-0456", "Laura Vanessa Chaves Ulate") }, representantes.Select(r => (r.cedula, r.nombre)));
+            Assert.Equal("Carlos Andrés Quesada Brenes", consulta.m_ConsultarListaRepresentantesCVO("VUI-2024-00101", "PRODUCCION").Single().nombre);
         }
 
         [Fact]
