@@ -43,10 +43,9 @@ namespace CVO_WCF_Service.Entidades
                     // so the agency's own message reaches the caller.
                     if (!response.IsSuccessStatusCode)
                     {
-                        var errorToken = new cls_ErrorToken();
                         // If the error body is not JSON of that shape, deserialization throws and
                         // the general catch reports it as an unexpected error.
-                        errorToken = JsonConvert.DeserializeObject<cls_ErrorToken>(responseString);
+                        var errorToken = JsonConvert.DeserializeObject<cls_ErrorToken>(responseString);
                         resultado.Message = errorToken.mensaje;
                         resultado.Result = errorToken.resultado;
                         return resultado;
@@ -96,8 +95,7 @@ namespace CVO_WCF_Service.Entidades
 
                     if (!response.IsSuccessStatusCode)
                     {
-                        var errorToken = new cls_ErrorToken();
-                        errorToken = JsonConvert.DeserializeObject<cls_ErrorToken>(responseString);
+                        var errorToken = JsonConvert.DeserializeObject<cls_ErrorToken>(responseString);
                         resultado.message = errorToken.mensaje;
                         resultado.result = errorToken.resultado;
                         return resultado;
@@ -146,8 +144,7 @@ namespace CVO_WCF_Service.Entidades
                     var responseString = await response.Content.ReadAsStringAsync();
                     if (!response.IsSuccessStatusCode)
                     {
-                        var errorToken = new cls_ErrorToken();
-                        errorToken = JsonConvert.DeserializeObject<cls_ErrorToken>(responseString);
+                        var errorToken = JsonConvert.DeserializeObject<cls_ErrorToken>(responseString);
                         resultado.message = errorToken.mensaje;
                         // Here result is forced to false on error, unlike the other methods, which
                         // copy the flag from the error body.
@@ -197,8 +194,7 @@ namespace CVO_WCF_Service.Entidades
                     var responseString = await response.Content.ReadAsStringAsync();
                     if (!response.IsSuccessStatusCode)
                     {
-                        var errorToken = new cls_ErrorToken();
-                        errorToken = JsonConvert.DeserializeObject<cls_ErrorToken>(responseString);
+                        var errorToken = JsonConvert.DeserializeObject<cls_ErrorToken>(responseString);
                         resultado.message = errorToken.mensaje;
                         resultado.result =  errorToken.resultado.ToString();
                         return resultado;
