@@ -1,5 +1,5 @@
 // Stand-in for the Microsoft Fakes runtime (Microsoft.QualityTools.Testing.Fakes), written from part 2's callers:
-// the delegate shapes, Uncurrify, ShimTargetMethodFlags and ShimsContext.
+// the delegate shapes, Uncurrify and ShimsContext.
 using System;
 using System.Linq;
 using System.Linq.Expressions;
@@ -60,13 +60,6 @@ namespace Microsoft.QualityTools.Testing.Fakes
         public static FakesDelegates.Func<T, A1, A2, A3, A4, A5, A6, R> Uncurrify<T, A1, A2, A3, A4, A5, A6, R>(this FakesDelegates.Func<A1, A2, A3, A4, A5, A6, R> d) => d == null ? null : new FakesDelegates.Func<T, A1, A2, A3, A4, A5, A6, R>((i, a1, a2, a3, a4, a5, a6) => d(a1, a2, a3, a4, a5, a6));
         public static FakesDelegates.OutFunc<T, A1, R> Uncurrify<T, A1, R>(this FakesDelegates.OutFunc<A1, R> d) => d == null ? null : new FakesDelegates.OutFunc<T, A1, R>((T i, out A1 a1) => d(out a1));
         public static FakesDelegates.RefRefAction<T, A1, A2, A3> Uncurrify<T, A1, A2, A3>(this FakesDelegates.RefRefAction<A1, A2, A3> d) => d == null ? null : new FakesDelegates.RefRefAction<T, A1, A2, A3>((T i, A1 a1, ref A2 a2, ref A3 a3) => d(a1, ref a2, ref a3));
-    }
-
-    /// <summary>The binding flags of a shimmed member, as ShimMethodAttribute takes them.</summary>
-    [Flags]
-    public enum ShimTargetMethodFlags
-    {
-        Instance = 4, Static = 8, Public = 16, NonPublic = 32,
     }
 
     /// <summary>Shims take effect only while a context is open; disposing it removes every shim and behaviour.</summary>

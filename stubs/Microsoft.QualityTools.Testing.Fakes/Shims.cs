@@ -29,10 +29,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property)]
     public sealed class ShimMethodAttribute : Attribute
     {
-        public ShimMethodAttribute(string name, int flags) { Name = name; Flags = (BindingFlags)flags; }
-        public ShimMethodAttribute(string name, BindingFlags flags) : this(name, (int)flags) { }
-        public ShimMethodAttribute(string name, ShimMemberFlags flags) : this(name, (int)flags) { }
-        public ShimMethodAttribute(string name, ShimTargetMethodFlags flags) : this(name, (int)flags) { }
+        public ShimMethodAttribute(string name, BindingFlags flags) { Name = name; Flags = flags; }
+        public ShimMethodAttribute(string name, ShimMemberFlags flags) : this(name, (BindingFlags)flags) { }
         public string Name { get; }
         public BindingFlags Flags { get; }
     }

@@ -59,9 +59,9 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for the non-public LogManager() constructor.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LogManager> Constructor
         {
-            // 36 is BindingFlags.Instance (4) plus BindingFlags.NonPublic (32), which matches a
+            // BindingFlags.Instance plus BindingFlags.NonPublic matches a
             // non-public instance constructor.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The delegate receives the LogManager being built. Because the constructor body
@@ -73,9 +73,9 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.CreateDomain(Assembly, Type).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Assembly, Type, ILoggerRepository> CreateDomainAssemblyType
         {
-            // 24 is BindingFlags.Static (8) plus BindingFlags.Public (16); the same value marks
+            // BindingFlags.Static plus BindingFlags.Public; the same flags mark
             // every public static method bound below.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateDomain", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateDomain", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The return type comes first, then the parameter types in declaration order. That
@@ -87,7 +87,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.CreateDomain(string).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ILoggerRepository> CreateDomainString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateDomain", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateDomain", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Only the single-string overload is bound here; the other CreateDomain overloads
@@ -98,7 +98,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.CreateDomain(string, Type).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, Type, ILoggerRepository> CreateDomainStringType
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateDomain", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateDomain", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "CreateDomain", typeof(ILoggerRepository), typeof(string), typeof(Type));
@@ -107,7 +107,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.CreateDomain(Type).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, ILoggerRepository> CreateDomainType
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateDomain", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateDomain", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "CreateDomain", typeof(ILoggerRepository), typeof(Type));
@@ -116,7 +116,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.CreateRepository(Assembly, Type).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Assembly, Type, ILoggerRepository> CreateRepositoryAssemblyType
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateRepository", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // CreateRepository is bound separately from CreateDomain, so shimming one leaves
@@ -127,7 +127,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.CreateRepository(string).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ILoggerRepository> CreateRepositoryString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateRepository", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "CreateRepository", typeof(ILoggerRepository), typeof(string));
@@ -136,7 +136,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.CreateRepository(string, Type).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, Type, ILoggerRepository> CreateRepositoryStringType
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateRepository", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "CreateRepository", typeof(ILoggerRepository), typeof(string), typeof(Type));
@@ -145,7 +145,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.CreateRepository(Type).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, ILoggerRepository> CreateRepositoryType
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateRepository", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "CreateRepository", typeof(ILoggerRepository), typeof(Type));
@@ -154,7 +154,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.Exists(Assembly, string).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Assembly, string, ILog> ExistsAssemblyString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Exists", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Exists", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "Exists", typeof(ILog), typeof(Assembly), typeof(string));
@@ -163,7 +163,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.Exists(string).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ILog> ExistsString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Exists", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Exists", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "Exists", typeof(ILog), typeof(string));
@@ -172,7 +172,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.Exists(string, string).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, ILog> ExistsStringString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Exists", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Exists", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "Exists", typeof(ILog), typeof(string), typeof(string));
@@ -181,7 +181,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.Flush(int).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> FlushInt32
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Flush", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Flush", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The int argument and the bool result pass straight between caller and delegate;
@@ -192,7 +192,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetAllRepositories().</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ILoggerRepository[]> GetAllRepositories
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAllRepositories", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAllRepositories", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The return type has to be given as a Type object, so MakeArrayType builds
@@ -203,7 +203,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetCurrentLoggers().</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ILog[]> GetCurrentLoggers
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetCurrentLoggers", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetCurrentLoggers", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // No parameter types follow the return type, so this binds only the parameterless
@@ -215,7 +215,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetCurrentLoggers(Assembly).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Assembly, ILog[]> GetCurrentLoggersAssembly
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetCurrentLoggers", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetCurrentLoggers", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "GetCurrentLoggers", typeof(ILog).MakeArrayType(), typeof(Assembly));
@@ -224,7 +224,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetCurrentLoggers(string).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ILog[]> GetCurrentLoggersString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetCurrentLoggers", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetCurrentLoggers", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "GetCurrentLoggers", typeof(ILog).MakeArrayType(), typeof(string));
@@ -233,7 +233,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetLogger(Assembly, string).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Assembly, string, ILog> GetLoggerAssemblyString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLogger", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLogger", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "GetLogger", typeof(ILog), typeof(Assembly), typeof(string));
@@ -242,7 +242,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetLogger(Assembly, Type).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Assembly, Type, ILog> GetLoggerAssemblyType
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLogger", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLogger", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "GetLogger", typeof(ILog), typeof(Assembly), typeof(Type));
@@ -251,7 +251,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetLoggerRepository().</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ILoggerRepository> GetLoggerRepository
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLoggerRepository", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLoggerRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // GetLoggerRepository and GetRepository are separate methods. If code under test
@@ -262,7 +262,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetLoggerRepository(Assembly).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Assembly, ILoggerRepository> GetLoggerRepositoryAssembly
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLoggerRepository", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLoggerRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "GetLoggerRepository", typeof(ILoggerRepository), typeof(Assembly));
@@ -271,7 +271,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetLoggerRepository(string).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ILoggerRepository> GetLoggerRepositoryString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLoggerRepository", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLoggerRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "GetLoggerRepository", typeof(ILoggerRepository), typeof(string));
@@ -280,7 +280,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetLogger(string).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ILog> GetLoggerString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLogger", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLogger", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // GetLogger has six overloads bound here, one per property. Code that reaches a
@@ -291,7 +291,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetLogger(string, string).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, ILog> GetLoggerStringString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLogger", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLogger", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "GetLogger", typeof(ILog), typeof(string), typeof(string));
@@ -300,7 +300,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetLogger(string, Type).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, Type, ILog> GetLoggerStringType
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLogger", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLogger", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "GetLogger", typeof(ILog), typeof(string), typeof(Type));
@@ -309,7 +309,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetLogger(Type).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, ILog> GetLoggerType
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLogger", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLogger", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "GetLogger", typeof(ILog), typeof(Type));
@@ -318,7 +318,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetRepository().</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ILoggerRepository> GetRepository
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetRepository", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "GetRepository", typeof(ILoggerRepository));
@@ -327,7 +327,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetRepository(Assembly).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Assembly, ILoggerRepository> GetRepositoryAssembly
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetRepository", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "GetRepository", typeof(ILoggerRepository), typeof(Assembly));
@@ -336,7 +336,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.GetRepository(string).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ILoggerRepository> GetRepositoryString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetRepository", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "GetRepository", typeof(ILoggerRepository), typeof(string));
@@ -345,7 +345,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.ResetConfiguration().</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ResetConfiguration
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ResetConfiguration", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ResetConfiguration", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // A method that returns nothing is matched by passing typeof(void) as the return
@@ -356,7 +356,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.ResetConfiguration(Assembly).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Assembly> ResetConfigurationAssembly
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ResetConfiguration", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ResetConfiguration", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "ResetConfiguration", typeof(void), typeof(Assembly));
@@ -365,7 +365,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.ResetConfiguration(string).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ResetConfigurationString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ResetConfiguration", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ResetConfiguration", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "ResetConfiguration", typeof(void), typeof(string));
@@ -374,7 +374,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.Shutdown().</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Shutdown
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Shutdown", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Shutdown", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Shutdown and ShutdownRepository are bound separately; replacing one does not
@@ -385,7 +385,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.ShutdownRepository().</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ShutdownRepository
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ShutdownRepository", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ShutdownRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "ShutdownRepository", typeof(void));
@@ -394,7 +394,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.ShutdownRepository(Assembly).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Assembly> ShutdownRepositoryAssembly
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ShutdownRepository", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ShutdownRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "ShutdownRepository", typeof(void), typeof(Assembly));
@@ -403,7 +403,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for LogManager.ShutdownRepository(string).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ShutdownRepositoryString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ShutdownRepository", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ShutdownRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(LogManager), "ShutdownRepository", typeof(void), typeof(string));
@@ -412,9 +412,9 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for the static constructor of LogManager.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
         {
-            // 40 is BindingFlags.Static (8) plus BindingFlags.NonPublic (32), the flags a type
+            // BindingFlags.Static plus BindingFlags.NonPublic, the flags a type
             // initializer carries.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", 40)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 // A type initializer runs at most once per AppDomain, so this must be set before
@@ -426,9 +426,9 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for the non-public LogManager.WrapLogger(ILogger).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger, ILog> WrapLoggerILogger
         {
-            // This method is non-public, which is why it uses 40 rather than the 24 used for the
+            // This method is non-public, which is why it uses NonPublic rather than the Public used for the
             // public methods.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("WrapLogger", 40)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("WrapLogger", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(LogManager), "WrapLogger", typeof(ILog), typeof(log4net.Core.ILogger));
@@ -437,7 +437,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for the non-public LogManager.WrapLoggers(ILogger[]).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger[], ILog[]> WrapLoggersILoggerArray
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("WrapLoggers", 40)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("WrapLoggers", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 // Both the return type and the parameter type are arrays, so both use
@@ -449,7 +449,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for the non-public LogManager.WrapperCreationHandler(ILogger).</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger, log4net.Core.ILoggerWrapper> WrapperCreationHandlerILogger
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("WrapperCreationHandler", 40)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("WrapperCreationHandler", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 // This method returns ILoggerWrapper rather than ILog, so the delegate must

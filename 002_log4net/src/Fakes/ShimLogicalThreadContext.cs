@@ -50,8 +50,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for the non-public LogicalThreadContext() constructor.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LogicalThreadContext> Constructor
         {
-            // 36 is BindingFlags.Instance (4) plus BindingFlags.NonPublic (32).
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LogicalThreadContext), null, ".ctor", typeof(void));
@@ -60,7 +59,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for <c><see cref="LogicalThreadContext.Properties" /></c></summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LogicalThreadContextProperties> PropertiesGet
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Properties", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Properties", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // "get_Properties" is the CLR name of the property's getter. Only reading
@@ -72,7 +71,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for <c><see cref="LogicalThreadContext.Stacks" /></c></summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LogicalThreadContextStacks> StacksGet
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Stacks", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Stacks", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Stacks is bound separately from Properties; setting one leaves the other getter
@@ -83,7 +82,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for the static constructor of LogicalThreadContext.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", 40)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A type initializer runs at most once per AppDomain, so this shim has an effect

@@ -48,7 +48,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for <c><see cref="MDC.Clear" /></c></summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Clear
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Clear", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Clear", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Clear, Get, Remove and Set are each bound separately; replacing one leaves the
@@ -59,17 +59,16 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for the non-public MDC() constructor.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MDC> Constructor
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                // 36 is BindingFlags.Instance (4) plus BindingFlags.NonPublic (32).
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(MDC), null, ".ctor", typeof(void));
             }
         }
         /// <summary>Sets the shim delegate for <c><see cref="MDC.Get" /></c></summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> GetString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Get", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Get", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The first type after the name is the return type and the second is the key
@@ -80,7 +79,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for <c><see cref="MDC.Remove" /></c></summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> RemoveString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Remove", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Remove", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Action<string> pairs with a Remove that takes a string and returns nothing,
@@ -91,7 +90,7 @@ namespace log4net.Fakes
         /// <summary>Sets the shim delegate for <c><see cref="MDC.Set" /></c></summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> SetStringString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Set", 24)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Set", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // If Set is replaced but Get is not, stored values never reach the real Set, so

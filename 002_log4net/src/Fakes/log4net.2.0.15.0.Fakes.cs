@@ -55,7 +55,7 @@ namespace log4net.Fakes
         /// <summary>Sets the implementation of log4net.NDC.Clear.</summary>
         public static FakesDelegates.Action Clear
         {
-            [ShimMethod("Clear", 24)]
+            [ShimMethod("Clear", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The name and the empty Type array must match the real parameterless static
@@ -68,7 +68,7 @@ namespace log4net.Fakes
         /// <summary>Sets the implementation of log4net.NDC.CloneStack.</summary>
         public static FakesDelegates.Func<Stack> CloneStack
         {
-            [ShimMethod("CloneStack", 24)]
+            [ShimMethod("CloneStack", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic((Delegate)value, typeof(NDC), "CloneStack", typeof(Stack), new Type[0]);
@@ -78,7 +78,7 @@ namespace log4net.Fakes
         /// <summary>Sets the implementation of log4net.NDC.NDC.</summary>
         public static FakesDelegates.Action<NDC> Constructor
         {
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The constructor is reached through the non-public variant, and the delegate
@@ -90,7 +90,7 @@ namespace log4net.Fakes
         /// <summary>Sets the implementation of log4net.NDC.Depth.</summary>
         public static FakesDelegates.Func<int> DepthGet
         {
-            [ShimMethod("get_Depth", 24)]
+            [ShimMethod("get_Depth", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Property getters are matched by their metadata name, so Depth is registered as
@@ -102,7 +102,7 @@ namespace log4net.Fakes
         /// <summary>Sets the implementation of log4net.NDC.Inherit.</summary>
         public static FakesDelegates.Action<Stack> InheritStack
         {
-            [ShimMethod("Inherit", 24)]
+            [ShimMethod("Inherit", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The single Stack entry in the array selects Inherit(Stack) by its parameter
@@ -117,7 +117,7 @@ namespace log4net.Fakes
         /// <summary>Sets the implementation of log4net.NDC.Pop.</summary>
         public static FakesDelegates.Func<string> Pop
         {
-            [ShimMethod("Pop", 24)]
+            [ShimMethod("Pop", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic((Delegate)value, typeof(NDC), "Pop", typeof(string), new Type[0]);
@@ -127,7 +127,7 @@ namespace log4net.Fakes
         /// <summary>Sets the implementation of log4net.NDC.PushFormat.</summary>
         public static FakesDelegates.Func<string, object[], IDisposable> PushFormatStringObjectArray
         {
-            [ShimMethod("PushFormat", 24)]
+            [ShimMethod("PushFormat", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The two-entry array keeps this apart from Push(string) below, since both return
@@ -144,7 +144,7 @@ namespace log4net.Fakes
         /// <summary>Sets the implementation of log4net.NDC.Push.</summary>
         public static FakesDelegates.Func<string, IDisposable> PushString
         {
-            [ShimMethod("Push", 24)]
+            [ShimMethod("Push", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only the one-string overload is replaced; PushFormat keeps its own behaviour
@@ -159,7 +159,7 @@ namespace log4net.Fakes
         /// <summary>Sets the implementation of log4net.NDC.Remove.</summary>
         public static FakesDelegates.Action Remove
         {
-            [ShimMethod("Remove", 24)]
+            [ShimMethod("Remove", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic((Delegate)value, typeof(NDC), "Remove", typeof(void), new Type[0]);
@@ -169,7 +169,7 @@ namespace log4net.Fakes
         /// <summary>Sets the implementation of log4net.NDC.SetMaxDepth.</summary>
         public static FakesDelegates.Action<int> SetMaxDepthInt32
         {
-            [ShimMethod("SetMaxDepth", 24)]
+            [ShimMethod("SetMaxDepth", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic((Delegate)value, typeof(NDC), "SetMaxDepth", typeof(void), new Type[1]
@@ -223,7 +223,7 @@ namespace log4net.Fakes
         /// <summary>Sets the implementation of log4net.ThreadContext.ThreadContext.</summary>
         public static FakesDelegates.Action<ThreadContext> Constructor
         {
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The delegate is handed the ThreadContext under construction as its argument.
@@ -234,7 +234,7 @@ namespace log4net.Fakes
         /// <summary>Sets the implementation of log4net.ThreadContext.Properties.</summary>
         public static FakesDelegates.Func<ThreadContextProperties> PropertiesGet
         {
-            [ShimMethod("get_Properties", 24)]
+            [ShimMethod("get_Properties", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Whatever the delegate returns is what code calling ThreadContext.Properties
@@ -246,7 +246,7 @@ namespace log4net.Fakes
         /// <summary>Sets the implementation of log4net.ThreadContext.Stacks.</summary>
         public static FakesDelegates.Func<ThreadContextStacks> StacksGet
         {
-            [ShimMethod("get_Stacks", 24)]
+            [ShimMethod("get_Stacks", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic((Delegate)value, typeof(ThreadContext), "get_Stacks", typeof(ThreadContextStacks), new Type[0]);
@@ -256,7 +256,7 @@ namespace log4net.Fakes
         /// <summary>Sets the implementation of the static constructor of log4net.ThreadContext.</summary>
         public static FakesDelegates.Action StaticConstructor
         {
-            [ShimMethod(".cctor", 40)]
+            [ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The delegate takes the place of the type initializer, so static state it would

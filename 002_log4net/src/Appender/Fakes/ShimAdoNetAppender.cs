@@ -178,9 +178,9 @@ namespace log4net.Appender.Fakes
         /// Stubs constructor of <see cref="log4net.Appender.AdoNetAppender" />.
         /// </summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender> Constructor {
-            // This number is the same one carried by every member registered through
+            // These flags are the same ones carried by every member registered through
             // SetShimPublicInstance in this file. It stays paired with that call.
-            [ShimMethodAttribute(".ctor", 20)]
+            [ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Passing null as the instance makes this apply to the construction of every
                 // AdoNetAppender. The delegate receives the object being built as its only
@@ -198,8 +198,8 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor {
             // This is the only member in the file registered as non-public static, and the only
-            // one carrying this number on its attribute.
-            [ShimMethodAttribute(".cctor", 40)]
+            // one carrying these flags on its attribute.
+            [ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The static constructor has no instance and no parameters. That is why it goes
                 // through SetShimNonPublicStatic with an empty Type array, and why the delegate
@@ -216,9 +216,9 @@ namespace log4net.Appender.Fakes
         /// Stubs method <see cref="log4net.Appender.AdoNetAppender.ActivateOptions()" />.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions {
-            // ActivateOptions is public, so it carries the same number as the other members
+            // ActivateOptions is public, so it carries the same flags as the other members
             // registered through SetShimPublicInstance.
-            [ShimMethodAttribute("ActivateOptions", 20)]
+            [ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Uncurrify turns the test's delegate, which has no receiver parameter, into one
                 // that takes the AdoNetAppender first. Passing Instance limits the replacement to
@@ -235,7 +235,7 @@ namespace log4net.Appender.Fakes
         /// Stubs method <see cref="log4net.Appender.AdoNetAppender.AddParameter(AdoNetAppenderParameter)" />.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AdoNetAppenderParameter> AddParameterAdoNetAppenderParameter {
-            [ShimMethodAttribute("AddParameter", 20)]
+            [ShimMethodAttribute("AddParameter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Matched by the single AdoNetAppenderParameter argument. The delegate receives
                 // the parameter object the caller passed in.
@@ -252,7 +252,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.AppSettingsKey" /> getter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> AppSettingsKeyGet {
-            [ShimMethodAttribute("get_AppSettingsKey", 20)]
+            [ShimMethodAttribute("get_AppSettingsKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Property getters are matched by the accessor name get_AppSettingsKey, no
                 // parameters and the property's type as the return type.
@@ -265,7 +265,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.AppSettingsKey" /> setter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> AppSettingsKeySetString {
-            [ShimMethodAttribute("set_AppSettingsKey", 20)]
+            [ShimMethodAttribute("set_AppSettingsKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Setters are matched by set_ plus the property name, one parameter of the
                 // property's type and a void return.
@@ -282,7 +282,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.CommandText" /> getter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> CommandTextGet {
-            [ShimMethodAttribute("get_CommandText", 20)]
+            [ShimMethodAttribute("get_CommandText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The getter is matched as get_CommandText returning string, with no parameters.
                 ShimRuntime.SetShimPublicInstance(
@@ -294,7 +294,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.CommandText" /> setter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> CommandTextSetString {
-            [ShimMethodAttribute("set_CommandText", 20)]
+            [ShimMethodAttribute("set_CommandText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The setter is matched as set_CommandText taking one string and returning void.
                 ShimRuntime.SetShimPublicInstance(
@@ -310,7 +310,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.CommandType" /> getter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Data.CommandType> CommandTypeGet {
-            [ShimMethodAttribute("get_CommandType", 20)]
+            [ShimMethodAttribute("get_CommandType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The return type given here is System.Data.CommandType, so the delegate must
                 // return that enum.
@@ -323,7 +323,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.CommandType" /> setter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Data.CommandType> CommandTypeSetCommandType {
-            [ShimMethodAttribute("set_CommandType", 20)]
+            [ShimMethodAttribute("set_CommandType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The setter takes one System.Data.CommandType argument. The delegate receives the
                 // value the caller assigns.
@@ -341,9 +341,9 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Data.IDbConnection> ConnectionGet {
             // Connection is registered through SetShimNonPublicInstance, so its accessor is looked
-            // up among non-public members. This number matches every other member registered that
+            // up among non-public members. These flags match every other member registered that
             // way in this file.
-            [ShimMethodAttribute("get_Connection", 36)]
+            [ShimMethodAttribute("get_Connection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // A test can return its own IDbConnection here. Code that reads this property on
                 // the wrapped object then gets the test's connection instead of the appender's
@@ -357,7 +357,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.Connection" /> setter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Data.IDbConnection> ConnectionSetIDbConnection {
-            [ShimMethodAttribute("set_Connection", 36)]
+            [ShimMethodAttribute("set_Connection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The setter is found by the accessor name set_Connection, one IDbConnection
                 // parameter and a void return. All three must match the property for the lookup to
@@ -375,7 +375,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ConnectionString" /> getter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ConnectionStringGet {
-            [ShimMethodAttribute("get_ConnectionString", 20)]
+            [ShimMethodAttribute("get_ConnectionString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The getter returns string, so the delegate supplies the connection string that
                 // readers of this property see.
@@ -388,7 +388,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ConnectionString" /> setter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ConnectionStringSetString {
-            [ShimMethodAttribute("set_ConnectionString", 20)]
+            [ShimMethodAttribute("set_ConnectionString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Receives the string the caller assigns to ConnectionString.
                 ShimRuntime.SetShimPublicInstance(
@@ -404,7 +404,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ConnectionStringName" /> getter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ConnectionStringNameGet {
-            [ShimMethodAttribute("get_ConnectionStringName", 20)]
+            [ShimMethodAttribute("get_ConnectionStringName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Matched as get_ConnectionStringName returning string.
                 ShimRuntime.SetShimPublicInstance(
@@ -416,7 +416,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ConnectionStringName" /> setter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ConnectionStringNameSetString {
-            [ShimMethodAttribute("set_ConnectionStringName", 20)]
+            [ShimMethodAttribute("set_ConnectionStringName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Matched as set_ConnectionStringName taking one string.
                 ShimRuntime.SetShimPublicInstance(
@@ -432,7 +432,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ConnectionType" /> getter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ConnectionTypeGet {
-            [ShimMethodAttribute("get_ConnectionType", 20)]
+            [ShimMethodAttribute("get_ConnectionType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // ConnectionType is typed as string here, not as System.Type, so the delegate
                 // returns a string.
@@ -445,7 +445,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ConnectionType" /> setter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ConnectionTypeSetString {
-            [ShimMethodAttribute("set_ConnectionType", 20)]
+            [ShimMethodAttribute("set_ConnectionType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The setter takes the string form of ConnectionType.
                 ShimRuntime.SetShimPublicInstance(
@@ -461,7 +461,7 @@ namespace log4net.Appender.Fakes
         /// Stubs method <see cref="log4net.Appender.AdoNetAppender.CreateConnection(Type, String)" />.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, string, System.Data.IDbConnection> CreateConnectionTypeString {
-            [ShimMethodAttribute("CreateConnection", 36)]
+            [ShimMethodAttribute("CreateConnection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The lookup needs the Type parameter and then the string parameter in that order,
                 // with IDbConnection as the return type. The delegate receives both arguments the
@@ -480,7 +480,7 @@ namespace log4net.Appender.Fakes
         /// Stubs method <see cref="log4net.Appender.AdoNetAppender.DiposeConnection()" />.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DiposeConnection {
-            [ShimMethodAttribute("DiposeConnection", 36)]
+            [ShimMethodAttribute("DiposeConnection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The name string must match the method's name exactly as written here. The lookup
                 // uses this string together with the empty parameter array.
@@ -496,7 +496,7 @@ namespace log4net.Appender.Fakes
         /// Stubs method <see cref="log4net.Appender.AdoNetAppender.GetLogStatement(LoggingEvent)" />.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, string> GetLogStatementLoggingEvent {
-            [ShimMethodAttribute("GetLogStatement", 36)]
+            [ShimMethodAttribute("GetLogStatement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The delegate gets the LoggingEvent being handled. The string it returns is what
                 // callers of this method on the wrapped object receive.
@@ -513,7 +513,7 @@ namespace log4net.Appender.Fakes
         /// Stubs method <see cref="log4net.Appender.AdoNetAppender.InitializeDatabaseConnection()" />.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action InitializeDatabaseConnection {
-            [ShimMethodAttribute("InitializeDatabaseConnection", 36)]
+            [ShimMethodAttribute("InitializeDatabaseConnection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Replacing this runs the delegate in place of the method's own body on the
                 // wrapped object. Whatever that body would have set up is then left to the test.
@@ -529,7 +529,7 @@ namespace log4net.Appender.Fakes
         /// Stubs method <see cref="log4net.Appender.AdoNetAppender.OnClose()" />.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnClose {
-            [ShimMethodAttribute("OnClose", 36)]
+            [ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // OnClose is non-public, so it is registered through SetShimNonPublicInstance even
                 // though it takes no arguments.
@@ -545,7 +545,7 @@ namespace log4net.Appender.Fakes
         /// Stubs method <see cref="log4net.Appender.AdoNetAppender.Prepare(IDbCommand)" />.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Data.IDbCommand> PrepareIDbCommand {
-            [ShimMethodAttribute("Prepare", 36)]
+            [ShimMethodAttribute("Prepare", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Matched by the single IDbCommand parameter. The delegate receives the command
                 // the method was called with.
@@ -562,7 +562,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ReconnectOnError" /> getter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ReconnectOnErrorGet {
-            [ShimMethodAttribute("get_ReconnectOnError", 20)]
+            [ShimMethodAttribute("get_ReconnectOnError", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The getter returns bool, so the delegate's result is used directly as the
                 // property value on the wrapped object.
@@ -575,7 +575,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ReconnectOnError" /> setter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ReconnectOnErrorSetBoolean {
-            [ShimMethodAttribute("set_ReconnectOnError", 20)]
+            [ShimMethodAttribute("set_ReconnectOnError", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Receives the bool the caller assigns. Nothing is stored unless the delegate
                 // stores it.
@@ -592,7 +592,7 @@ namespace log4net.Appender.Fakes
         /// Stubs method <see cref="log4net.Appender.AdoNetAppender.ResolveConnectionString(String)" />.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<string, string> ResolveConnectionStringStringOut {
-            [ShimMethodAttribute("ResolveConnectionString", 36)]
+            [ShimMethodAttribute("ResolveConnectionString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The parameter is an out string, so its type must be given as string passed by
                 // reference. A plain typeof(string) would not match the method's signature. The
@@ -610,7 +610,7 @@ namespace log4net.Appender.Fakes
         /// Stubs method <see cref="log4net.Appender.AdoNetAppender.ResolveConnectionType()" />.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type> ResolveConnectionType {
-            [ShimMethodAttribute("ResolveConnectionType", 36)]
+            [ShimMethodAttribute("ResolveConnectionType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // No parameters and a System.Type return value. The delegate's result is what
                 // callers of this method on the wrapped object receive.
@@ -626,7 +626,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.SecurityContext" /> getter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.SecurityContext> SecurityContextGet {
-            [ShimMethodAttribute("get_SecurityContext", 20)]
+            [ShimMethodAttribute("get_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The return type is log4net.Core.SecurityContext. The delegate supplies the
                 // context that readers of this property on the wrapped object get.
@@ -639,7 +639,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.SecurityContext" /> setter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.SecurityContext> SecurityContextSetSecurityContext {
-            [ShimMethodAttribute("set_SecurityContext", 20)]
+            [ShimMethodAttribute("set_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Receives the SecurityContext the caller assigns, with a void return, like the
                 // other property setters.
@@ -656,7 +656,7 @@ namespace log4net.Appender.Fakes
         /// Stubs method <see cref="log4net.Appender.AdoNetAppender.SendBuffer(IDbTransaction, LoggingEvent[])" />.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Data.IDbTransaction, log4net.Core.LoggingEvent[]> SendBufferIDbTransactionLoggingEventArray {
-            [ShimMethodAttribute("SendBuffer", 36)]
+            [ShimMethodAttribute("SendBuffer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Two overloads share the name SendBuffer, so this Type array alone tells them
                 // apart. It matches the overload taking an IDbTransaction and then a LoggingEvent
@@ -675,7 +675,7 @@ namespace log4net.Appender.Fakes
         /// Stubs method <see cref="log4net.Appender.AdoNetAppender.SendBuffer(LoggingEvent[])" />.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> SendBufferLoggingEventArray {
-            [ShimMethodAttribute("SendBuffer", 36)]
+            [ShimMethodAttribute("SendBuffer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Matches the SendBuffer overload that takes only a LoggingEvent array.
                 // MakeArrayType builds the LoggingEvent[] type, and with one entry instead of two
@@ -693,7 +693,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.UseTransactions" /> getter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> UseTransactionsGet {
-            [ShimMethodAttribute("get_UseTransactions", 20)]
+            [ShimMethodAttribute("get_UseTransactions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The getter returns bool. The delegate's result replaces the property value on
                 // the wrapped object.
@@ -706,7 +706,7 @@ namespace log4net.Appender.Fakes
         /// Stubs property <see cref="log4net.Appender.AdoNetAppender.UseTransactions" /> setter.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> UseTransactionsSetBoolean {
-            [ShimMethodAttribute("set_UseTransactions", 20)]
+            [ShimMethodAttribute("set_UseTransactions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Receives the bool the caller assigns to UseTransactions on the wrapped object.
                 ShimRuntime.SetShimPublicInstance(
@@ -734,7 +734,7 @@ namespace log4net.Appender.Fakes
             /// Stubs method <see cref="log4net.Appender.AdoNetAppender.ActivateOptions()" /> for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender> ActivateOptions {
-                [ShimMethodAttribute("ActivateOptions", 20)]
+                [ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Passing null instead of Instance applies the delegate to every
                     // AdoNetAppender. The delegate type already takes the receiving appender as
@@ -751,7 +751,7 @@ namespace log4net.Appender.Fakes
             /// Stubs method <see cref="log4net.Appender.AdoNetAppender.AddParameter(AdoNetAppenderParameter)" /> for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender, log4net.Appender.AdoNetAppenderParameter> AddParameterAdoNetAppenderParameter {
-                [ShimMethodAttribute("AddParameter", 20)]
+                [ShimMethodAttribute("AddParameter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Applies to every appender. The delegate receives the appender first and then
                     // the AdoNetAppenderParameter being added.
@@ -768,7 +768,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.AppSettingsKey" /> getter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AdoNetAppender, string> AppSettingsKeyGet {
-                [ShimMethodAttribute("get_AppSettingsKey", 20)]
+                [ShimMethodAttribute("get_AppSettingsKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "get_AppSettingsKey", typeof(string), new Type[0]);
@@ -779,7 +779,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.AppSettingsKey" /> setter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender, string> AppSettingsKeySetString {
-                [ShimMethodAttribute("set_AppSettingsKey", 20)]
+                [ShimMethodAttribute("set_AppSettingsKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "set_AppSettingsKey", typeof(void), new Type[] {
@@ -794,7 +794,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.CommandText" /> getter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AdoNetAppender, string> CommandTextGet {
-                [ShimMethodAttribute("get_CommandText", 20)]
+                [ShimMethodAttribute("get_CommandText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "get_CommandText", typeof(string), new Type[0]);
@@ -805,7 +805,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.CommandText" /> setter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender, string> CommandTextSetString {
-                [ShimMethodAttribute("set_CommandText", 20)]
+                [ShimMethodAttribute("set_CommandText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "set_CommandText", typeof(void), new Type[] {
@@ -820,7 +820,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.CommandType" /> getter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AdoNetAppender, System.Data.CommandType> CommandTypeGet {
-                [ShimMethodAttribute("get_CommandType", 20)]
+                [ShimMethodAttribute("get_CommandType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "get_CommandType", typeof(System.Data.CommandType), new Type[0]);
@@ -831,7 +831,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.CommandType" /> setter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender, System.Data.CommandType> CommandTypeSetCommandType {
-                [ShimMethodAttribute("set_CommandType", 20)]
+                [ShimMethodAttribute("set_CommandType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "set_CommandType", typeof(void), new Type[] {
@@ -846,9 +846,9 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.Connection" /> getter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AdoNetAppender, System.Data.IDbConnection> ConnectionGet {
-                // Non-public getter. The number matches the other members registered through
+                // Non-public getter. The flags match the other members registered through
                 // SetShimNonPublicInstance.
-                [ShimMethodAttribute("get_Connection", 36)]
+                [ShimMethodAttribute("get_Connection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // With a null instance, every appender's Connection getter returns what this
                     // delegate yields for the appender passed in.
@@ -861,7 +861,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.Connection" /> setter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender, System.Data.IDbConnection> ConnectionSetIDbConnection {
-                [ShimMethodAttribute("set_Connection", 36)]
+                [ShimMethodAttribute("set_Connection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The delegate receives the appender first and then the IDbConnection being
                     // assigned.
@@ -878,7 +878,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ConnectionString" /> getter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AdoNetAppender, string> ConnectionStringGet {
-                [ShimMethodAttribute("get_ConnectionString", 20)]
+                [ShimMethodAttribute("get_ConnectionString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "get_ConnectionString", typeof(string), new Type[0]);
@@ -889,7 +889,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ConnectionString" /> setter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender, string> ConnectionStringSetString {
-                [ShimMethodAttribute("set_ConnectionString", 20)]
+                [ShimMethodAttribute("set_ConnectionString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "set_ConnectionString", typeof(void), new Type[] {
@@ -904,7 +904,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ConnectionStringName" /> getter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AdoNetAppender, string> ConnectionStringNameGet {
-                [ShimMethodAttribute("get_ConnectionStringName", 20)]
+                [ShimMethodAttribute("get_ConnectionStringName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "get_ConnectionStringName", typeof(string), new Type[0]);
@@ -915,7 +915,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ConnectionStringName" /> setter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender, string> ConnectionStringNameSetString {
-                [ShimMethodAttribute("set_ConnectionStringName", 20)]
+                [ShimMethodAttribute("set_ConnectionStringName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "set_ConnectionStringName", typeof(void), new Type[] {
@@ -930,7 +930,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ConnectionType" /> getter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AdoNetAppender, string> ConnectionTypeGet {
-                [ShimMethodAttribute("get_ConnectionType", 20)]
+                [ShimMethodAttribute("get_ConnectionType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "get_ConnectionType", typeof(string), new Type[0]);
@@ -941,7 +941,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ConnectionType" /> setter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender, string> ConnectionTypeSetString {
-                [ShimMethodAttribute("set_ConnectionType", 20)]
+                [ShimMethodAttribute("set_ConnectionType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "set_ConnectionType", typeof(void), new Type[] {
@@ -956,7 +956,7 @@ namespace log4net.Appender.Fakes
             /// Stubs method <see cref="log4net.Appender.AdoNetAppender.CreateConnection(Type, String)" /> for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AdoNetAppender, System.Type, string, System.Data.IDbConnection> CreateConnectionTypeString {
-                [ShimMethodAttribute("CreateConnection", 36)]
+                [ShimMethodAttribute("CreateConnection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // Same signature as the per-instance version, with the receiving appender
                     // added as the delegate's first argument.
@@ -974,7 +974,7 @@ namespace log4net.Appender.Fakes
             /// Stubs method <see cref="log4net.Appender.AdoNetAppender.DiposeConnection()" /> for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender> DiposeConnection {
-                [ShimMethodAttribute("DiposeConnection", 36)]
+                [ShimMethodAttribute("DiposeConnection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // Same exact-name rule as the per-instance property. The string is matched as
                     // written, with no parameters.
@@ -990,7 +990,7 @@ namespace log4net.Appender.Fakes
             /// Stubs method <see cref="log4net.Appender.AdoNetAppender.GetLogStatement(LoggingEvent)" /> for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AdoNetAppender, log4net.Core.LoggingEvent, string> GetLogStatementLoggingEvent {
-                [ShimMethodAttribute("GetLogStatement", 36)]
+                [ShimMethodAttribute("GetLogStatement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The delegate receives the appender and the LoggingEvent, and returns the
                     // string used in place of the method's own result.
@@ -1007,7 +1007,7 @@ namespace log4net.Appender.Fakes
             /// Stubs method <see cref="log4net.Appender.AdoNetAppender.InitializeDatabaseConnection()" /> for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender> InitializeDatabaseConnection {
-                [ShimMethodAttribute("InitializeDatabaseConnection", 36)]
+                [ShimMethodAttribute("InitializeDatabaseConnection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // Applies to every appender. The delegate runs in place of the method body for
                     // each one.
@@ -1023,7 +1023,7 @@ namespace log4net.Appender.Fakes
             /// Stubs method <see cref="log4net.Appender.AdoNetAppender.OnClose()" /> for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender> OnClose {
-                [ShimMethodAttribute("OnClose", 36)]
+                [ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // Applies to every appender's OnClose, which is registered as non-public.
                     ShimRuntime.SetShimNonPublicInstance(
@@ -1038,7 +1038,7 @@ namespace log4net.Appender.Fakes
             /// Stubs method <see cref="log4net.Appender.AdoNetAppender.Prepare(IDbCommand)" /> for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender, System.Data.IDbCommand> PrepareIDbCommand {
-                [ShimMethodAttribute("Prepare", 36)]
+                [ShimMethodAttribute("Prepare", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The delegate receives the appender and then the IDbCommand passed to
                     // Prepare.
@@ -1055,7 +1055,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ReconnectOnError" /> getter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AdoNetAppender, bool> ReconnectOnErrorGet {
-                [ShimMethodAttribute("get_ReconnectOnError", 20)]
+                [ShimMethodAttribute("get_ReconnectOnError", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "get_ReconnectOnError", typeof(bool), new Type[0]);
@@ -1066,7 +1066,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.ReconnectOnError" /> setter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender, bool> ReconnectOnErrorSetBoolean {
-                [ShimMethodAttribute("set_ReconnectOnError", 20)]
+                [ShimMethodAttribute("set_ReconnectOnError", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "set_ReconnectOnError", typeof(void), new Type[] {
@@ -1081,7 +1081,7 @@ namespace log4net.Appender.Fakes
             /// Stubs method <see cref="log4net.Appender.AdoNetAppender.ResolveConnectionString(String)" /> for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<log4net.Appender.AdoNetAppender, string, string> ResolveConnectionStringStringOut {
-                [ShimMethodAttribute("ResolveConnectionString", 36)]
+                [ShimMethodAttribute("ResolveConnectionString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // Same by-reference parameter type as the per-instance version. Here the
                     // delegate also receives the appender as its first argument, because no single
@@ -1099,7 +1099,7 @@ namespace log4net.Appender.Fakes
             /// Stubs method <see cref="log4net.Appender.AdoNetAppender.ResolveConnectionType()" /> for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AdoNetAppender, System.Type> ResolveConnectionType {
-                [ShimMethodAttribute("ResolveConnectionType", 36)]
+                [ShimMethodAttribute("ResolveConnectionType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The delegate receives the appender and returns the System.Type that callers
                     // get.
@@ -1115,7 +1115,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.SecurityContext" /> getter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AdoNetAppender, log4net.Core.SecurityContext> SecurityContextGet {
-                [ShimMethodAttribute("get_SecurityContext", 20)]
+                [ShimMethodAttribute("get_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Every appender's SecurityContext getter returns the delegate's result for
                     // that appender.
@@ -1128,7 +1128,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.SecurityContext" /> setter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender, log4net.Core.SecurityContext> SecurityContextSetSecurityContext {
-                [ShimMethodAttribute("set_SecurityContext", 20)]
+                [ShimMethodAttribute("set_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(
                         value, typeof(AdoNetAppender), null, "set_SecurityContext", typeof(void), new Type[] {
@@ -1143,7 +1143,7 @@ namespace log4net.Appender.Fakes
             /// Stubs method <see cref="log4net.Appender.AdoNetAppender.SendBuffer(IDbTransaction, LoggingEvent[])" /> for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender, System.Data.IDbTransaction, log4net.Core.LoggingEvent[]> SendBufferIDbTransactionLoggingEventArray {
-                [ShimMethodAttribute("SendBuffer", 36)]
+                [ShimMethodAttribute("SendBuffer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // As in the per-instance property, the order IDbTransaction then
                     // LoggingEvent[] selects this SendBuffer overload over the single-array one.
@@ -1161,7 +1161,7 @@ namespace log4net.Appender.Fakes
             /// Stubs method <see cref="log4net.Appender.AdoNetAppender.SendBuffer(LoggingEvent[])" /> for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender, log4net.Core.LoggingEvent[]> SendBufferLoggingEventArray {
-                [ShimMethodAttribute("SendBuffer", 36)]
+                [ShimMethodAttribute("SendBuffer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // Selects the single-array SendBuffer overload. If this array were made the
                     // same as the two-parameter one, both properties would register against the
@@ -1179,7 +1179,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.UseTransactions" /> getter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AdoNetAppender, bool> UseTransactionsGet {
-                [ShimMethodAttribute("get_UseTransactions", 20)]
+                [ShimMethodAttribute("get_UseTransactions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Every appender's UseTransactions getter returns the delegate's result for
                     // that appender.
@@ -1192,7 +1192,7 @@ namespace log4net.Appender.Fakes
             /// Stubs property <see cref="log4net.Appender.AdoNetAppender.UseTransactions" /> setter for all instances of <see cref="log4net.Appender.AdoNetAppender" />.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AdoNetAppender, bool> UseTransactionsSetBoolean {
-                [ShimMethodAttribute("set_UseTransactions", 20)]
+                [ShimMethodAttribute("set_UseTransactions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The delegate receives the appender and the bool being assigned to
                     // UseTransactions.

@@ -43,7 +43,7 @@ namespace log4net.Appender.Fakes
         {
             // Hooks take effect only while a ShimsContext is open, and they end when that context
             // is disposed.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Constructor is static and registers with a null target, so the hook runs for
@@ -58,7 +58,7 @@ namespace log4net.Appender.Fakes
         {
             // Getters are bound through the CLR accessor name get_DbType. The registered return
             // type typeof(DbType) has to match what the delegate returns.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DbType", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DbType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The test supplies a delegate with no receiver, but the detour for an instance
@@ -72,7 +72,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Hook for DbType</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Data.DbType> DbTypeSetDbType
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DbType", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DbType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A setter returns nothing, so the return type is typeof(void). The single entry
@@ -85,7 +85,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Hook for FormatValue</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Data.IDbCommand, global::log4net.Core.LoggingEvent> FormatValueIDbCommandLoggingEvent
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FormatValue", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FormatValue", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The method name together with the type array identifies the target, so the array
@@ -101,7 +101,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Hook for Layout</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.IRawLayout> LayoutGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Layout", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Layout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Layout is typed as the IRawLayout interface, so the hook may return any
@@ -112,7 +112,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Hook for Layout</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.IRawLayout> LayoutSetIRawLayout
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Layout", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Layout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Replacing set_Layout means an assigned layout never reaches the object. Later
@@ -126,7 +126,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Hook for ParameterName</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ParameterNameGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParameterName", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParameterName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // ParameterName is matched by the accessor name get_ParameterName with no
@@ -137,7 +137,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Hook for ParameterName</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ParameterNameSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ParameterName", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ParameterName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The string passed to the hook is exactly the value assigned, including null if
@@ -150,7 +150,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Hook for Precision</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte> PrecisionGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Precision", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Precision", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Precision is a byte, so the hook must return a value from 0 to 255. A wider
@@ -161,7 +161,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Hook for Precision</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<byte> PrecisionSetByte
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Precision", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Precision", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // While this hook is set, the real setter body does not run. The property
@@ -175,7 +175,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Hook for Prepare</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Data.IDbCommand> PrepareIDbCommand
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Prepare", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Prepare", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The uncurried delegate sees only the IDbCommand. The parameter object is reached
@@ -188,7 +188,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Hook for Scale</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte> ScaleGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Scale", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Scale", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Scale, like Precision, is a byte. A test that needs a larger value cannot
@@ -199,7 +199,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Hook for Scale</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<byte> ScaleSetByte
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Scale", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Scale", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<global::log4net.Appender.AdoNetAppenderParameter, byte>(), typeof(global::log4net.Appender.AdoNetAppenderParameter), (object)this.Instance, "set_Scale", typeof(void), new global::System.Type[]{
@@ -210,7 +210,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Hook for Size</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> SizeGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Size", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Size", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Size is an int, unlike Precision and Scale, so this hook takes a Func<int>.
@@ -220,7 +220,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Hook for Size</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> SizeSetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Size", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Size", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This hook receives the int being assigned. Replacing the setter leaves the
@@ -236,7 +236,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Hook for DbType</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.AdoNetAppenderParameter, global::System.Data.DbType> DbTypeGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DbType", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DbType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Unlike the hooks on the outer class, these pass null as the target, so one
@@ -249,7 +249,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Hook for DbType</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.AdoNetAppenderParameter, global::System.Data.DbType> DbTypeSetDbType
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DbType", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DbType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate gets the instance first, then the DbType being assigned. This
@@ -262,7 +262,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Hook for FormatValue</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.AdoNetAppenderParameter, global::System.Data.IDbCommand, global::log4net.Core.LoggingEvent> FormatValueIDbCommandLoggingEvent
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FormatValue", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FormatValue", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The arguments arrive as the instance, then the command, then the logging
@@ -277,7 +277,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Hook for Layout</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.AdoNetAppenderParameter, global::log4net.Layout.IRawLayout> LayoutGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Layout", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Layout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Every instance that reads Layout goes through this delegate, which can
@@ -288,7 +288,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Hook for Layout</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.AdoNetAppenderParameter, global::log4net.Layout.IRawLayout> LayoutSetIRawLayout
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Layout", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Layout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.AdoNetAppenderParameter), (object)null, "set_Layout", typeof(void), new global::System.Type[]{
@@ -299,7 +299,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Hook for ParameterName</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.AdoNetAppenderParameter, string> ParameterNameGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParameterName", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParameterName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.AdoNetAppenderParameter), (object)null, "get_ParameterName", typeof(string), new global::System.Type[0]);
@@ -308,7 +308,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Hook for ParameterName</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.AdoNetAppenderParameter, string> ParameterNameSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ParameterName", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ParameterName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The instance comes first, then the assigned string. Any value the hook does
@@ -321,7 +321,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Hook for Precision</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.AdoNetAppenderParameter, byte> PrecisionGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Precision", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Precision", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.AdoNetAppenderParameter), (object)null, "get_Precision", typeof(byte), new global::System.Type[0]);
@@ -330,7 +330,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Hook for Precision</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.AdoNetAppenderParameter, byte> PrecisionSetByte
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Precision", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Precision", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.AdoNetAppenderParameter), (object)null, "set_Precision", typeof(void), new global::System.Type[]{
@@ -341,7 +341,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Hook for Prepare</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.AdoNetAppenderParameter, global::System.Data.IDbCommand> PrepareIDbCommand
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Prepare", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Prepare", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate receives the instance and then the command, so one hook can
@@ -354,7 +354,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Hook for Scale</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.AdoNetAppenderParameter, byte> ScaleGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Scale", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Scale", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.AdoNetAppenderParameter), (object)null, "get_Scale", typeof(byte), new global::System.Type[0]);
@@ -363,7 +363,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Hook for Scale</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.AdoNetAppenderParameter, byte> ScaleSetByte
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Scale", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Scale", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.AdoNetAppenderParameter), (object)null, "set_Scale", typeof(void), new global::System.Type[]{
@@ -374,7 +374,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Hook for Size</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.AdoNetAppenderParameter, int> SizeGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Size", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Size", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate receives the instance and must return an int, the same as the
@@ -385,7 +385,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Hook for Size</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.AdoNetAppenderParameter, int> SizeSetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Size", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Size", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.AdoNetAppenderParameter), (object)null, "set_Size", typeof(void), new global::System.Type[]{

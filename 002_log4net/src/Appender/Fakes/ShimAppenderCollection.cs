@@ -25,12 +25,12 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims constructor AppenderCollection(System.Collections.ICollection)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, global::System.Collections.ICollection> ConstructorICollection
         {
-            // The number in each ShimMethodAttribute stays in step with the registration call
-            // below it. Members registered with SetShimPublicInstance carry 20, the public static
-            // ReadOnly carries 24, the non-public instance members carry 36, and the type
-            // initializer carries 40. A member that changes from one call to another needs its
-            // number changed to match.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            // The flags in each ShimMethodAttribute stay in step with the registration call
+            // below it. Members registered with SetShimPublicInstance carry Instance | Public, the public static
+            // ReadOnly carries Static | Public, the non-public instance members carry Instance | NonPublic, and the type
+            // initializer carries Static | NonPublic. A member that changes from one call to another needs its
+            // flags changed to match.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A constructor is registered as an instance method named .ctor that returns void,
@@ -45,7 +45,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims constructor AppenderCollection(log4net.Appender.IAppender[])</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, log4net.Appender.IAppender[]> ConstructorIAppenderArray
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Four constructors take one argument each, and only the parameter type in this
@@ -59,7 +59,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims constructor AppenderCollection(log4net.Appender.AppenderCollection)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, log4net.Appender.AppenderCollection> ConstructorAppenderCollection
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The parameter type is AppenderCollection itself, which sets this overload apart
@@ -73,7 +73,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims constructor AppenderCollection(System.Int32)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, int> ConstructorInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The int overload is matched by its parameter type alone, and the registration
@@ -86,7 +86,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims constructor AppenderCollection()</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // An empty Type array selects the constructor with no parameters, so replacing it
@@ -98,7 +98,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.Add(log4net.Appender.IAppender)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender, int> AddIAppender
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The delegate assigned here has no receiver parameter, unlike its counterpart in
@@ -114,7 +114,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.AddRange(System.Collections.ICollection)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection, int> AddRangeICollection
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Three AddRange overloads share this name and differ only by the parameter type
@@ -128,7 +128,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.AddRange(log4net.Appender.IAppender[])</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender[], int> AddRangeIAppenderArray
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is the array overload of AddRange, picked by IAppender[] in the signature
@@ -141,7 +141,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.AddRange(log4net.Appender.AppenderCollection)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, int> AddRangeAppenderCollection
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // AddRange taking an AppenderCollection is registered apart from the ICollection
@@ -154,7 +154,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.get_Capacity()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CapacityGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Capacity", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Capacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A property getter is registered by its accessor name, get_Capacity. The setter
@@ -166,7 +166,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.set_Capacity(System.Int32)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> CapacitySetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Capacity", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Capacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // set_Capacity returns void and takes the requested capacity as its only argument,
@@ -179,7 +179,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.Clear()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Clear
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(log4net.Appender.AppenderCollection), this.Instance, "Clear", typeof(void), new Type[0]);
@@ -189,7 +189,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.Clone()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The registration uses the declared return type object, so the replacement must
@@ -201,7 +201,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.Contains(log4net.Appender.IAppender)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender, bool> ContainsIAppender
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Contains", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(log4net.Appender.AppenderCollection), this.Instance, "Contains", typeof(bool), new Type[] {
@@ -212,7 +212,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.CopyTo(log4net.Appender.IAppender[])</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender[]> CopyToIAppenderArray
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Two public CopyTo overloads exist, one with a start index and one without.
@@ -226,7 +226,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.CopyTo(log4net.Appender.IAppender[], System.Int32)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender[], int> CopyToIAppenderArrayInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Parameter types are listed in declaration order, array then index, and the
@@ -240,7 +240,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.get_Count()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CountGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Count", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(log4net.Appender.AppenderCollection), this.Instance, "get_Count", typeof(int), new Type[0]);
@@ -250,7 +250,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.GetEnumerator()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection.IAppenderCollectionEnumerator> GetEnumerator
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEnumerator", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A foreach over a variable typed AppenderCollection binds to this typed
@@ -264,7 +264,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.IndexOf(log4net.Appender.IAppender)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender, int> IndexOfIAppender
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IndexOf", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IndexOf", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(log4net.Appender.AppenderCollection), this.Instance, "IndexOf", typeof(int), new Type[] {
@@ -275,7 +275,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.Insert(System.Int32, log4net.Appender.IAppender)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, log4net.Appender.IAppender> InsertInt32IAppender
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Insert takes the index before the appender. The order in this array must match
@@ -289,7 +289,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.get_IsFixedSize()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsFixedSizeGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFixedSize", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFixedSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(log4net.Appender.AppenderCollection), this.Instance, "get_IsFixedSize", typeof(bool), new Type[0]);
@@ -299,7 +299,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.get_IsReadOnly()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsReadOnlyGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsReadOnly", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsReadOnly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(log4net.Appender.AppenderCollection), this.Instance, "get_IsReadOnly", typeof(bool), new Type[0]);
@@ -309,7 +309,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.get_IsSynchronized()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsSynchronizedGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsSynchronized", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsSynchronized", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(log4net.Appender.AppenderCollection), this.Instance, "get_IsSynchronized", typeof(bool), new Type[0]);
@@ -319,7 +319,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.get_Item(System.Int32)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, log4net.Appender.IAppender> ItemGetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The indexer getter is registered as get_Item with an int parameter. The IList
@@ -332,7 +332,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.set_Item(System.Int32, log4net.Appender.IAppender)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, log4net.Appender.IAppender> ItemSetInt32IAppender
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Item", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // get_Item and set_Item are separate registrations, so a test that reads and
@@ -346,7 +346,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.ReadOnly(log4net.Appender.AppenderCollection)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, log4net.Appender.AppenderCollection> ReadOnlyAppenderCollection
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReadOnly", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReadOnly", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // ReadOnly is static, so it uses the public static registration. It takes no
@@ -360,7 +360,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.RemoveAt(System.Int32)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> RemoveAtInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAt", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // RemoveAt works by position and Remove by value. Each is registered on its own,
@@ -373,7 +373,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.Remove(log4net.Appender.IAppender)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender> RemoveIAppender
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Remove returns void here, so a replacement cannot report whether anything was
@@ -386,7 +386,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection..cctor()</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The type initializer is non-public and static. Its delegate takes no arguments
@@ -399,7 +399,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.get_SyncRoot()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> SyncRootGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SyncRoot", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SyncRoot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(log4net.Appender.AppenderCollection), this.Instance, "get_SyncRoot", typeof(object), new Type[0]);
@@ -409,7 +409,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.EnsureCapacity(System.Int32)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> EnsureCapacityInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EnsureCapacity", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EnsureCapacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // EnsureCapacity is non-public, so it uses the non-public registration. Its name
@@ -423,7 +423,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.System.Collections.IList.Add(System.Object)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> SystemCollectionsIListAddObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Add", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Explicit interface members are non-public and are found under their full
@@ -438,7 +438,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.System.Collections.IList.Contains(System.Object)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> SystemCollectionsIListContainsObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Contains", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Contains through IList takes object rather than IAppender. It is separate from
@@ -451,7 +451,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.System.Collections.IList.IndexOf(System.Object)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> SystemCollectionsIListIndexOfObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.IndexOf", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.IndexOf", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // IndexOf through IList is non-public and matched by its qualified name and its
@@ -464,7 +464,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.System.Collections.IList.Insert(System.Int32, System.Object)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> SystemCollectionsIListInsertInt32Object
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Insert", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Insert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The index comes first and the object second, as in the typed Insert. This member
@@ -478,7 +478,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.System.Collections.IList.get_Item(System.Int32)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> ItemSystemCollectionsIListgetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.get_Item", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The IList indexer getter returns object. Its accessor name is qualified with the
@@ -491,7 +491,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.System.Collections.IList.set_Item(System.Int32, System.Object)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> ItemSystemCollectionsIListsetInt32Object
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.set_Item", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The IList indexer setter takes the index and then an object. Callers that go
@@ -505,7 +505,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.System.Collections.IList.Remove(System.Object)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> SystemCollectionsIListRemoveObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Remove", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // IList.Remove takes object and is registered apart from the typed Remove.
@@ -517,7 +517,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.System.Collections.IList.RemoveAt(System.Int32)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> SystemCollectionsIListRemoveAtInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.RemoveAt", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.RemoveAt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // IList.RemoveAt shares its int parameter with the public RemoveAt, and only the
@@ -530,7 +530,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.System.Collections.ICollection.CopyTo(System.Array, System.Int32)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Array, int> SystemCollectionsICollectionCopyToArrayInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.ICollection.CopyTo", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.ICollection.CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // ICollection.CopyTo takes System.Array, not IAppender[], and is reached by code
@@ -544,7 +544,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.System.Collections.IEnumerable.GetEnumerator()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> SystemCollectionsIEnumerableGetEnumerator
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IEnumerable.GetEnumerator", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IEnumerable.GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The explicit enumerator returns the non-generic IEnumerator, not the typed
@@ -556,7 +556,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.ToArray()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender[]> ToArray
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToArray", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToArray", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // ToArray takes no arguments, and its return type IAppender[] must match for the
@@ -568,7 +568,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.TrimToSize()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action TrimToSize
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TrimToSize", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TrimToSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // TrimToSize and the Capacity accessors are separate registrations. Replacing one
@@ -580,7 +580,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.ValidateIndex(System.Int32)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> ValidateIndexInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // ValidateIndex is non-public and has two overloads. This one takes only the
@@ -593,7 +593,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Shims method AppenderCollection.ValidateIndex(System.Int32, System.Boolean)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, bool> ValidateIndexInt32Boolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The extra bool parameter alone tells this overload apart from the one-argument
@@ -691,7 +691,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.Add(log4net.Appender.IAppender)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, log4net.Appender.IAppender, int> AddIAppender
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null target makes this replacement apply to every AppenderCollection. For
@@ -705,7 +705,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.AddRange(System.Collections.ICollection)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, global::System.Collections.ICollection, int> AddRangeICollection
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "AddRange", typeof(int), new Type[] {
@@ -716,7 +716,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.AddRange(log4net.Appender.IAppender[])</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, log4net.Appender.IAppender[], int> AddRangeIAppenderArray
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "AddRange", typeof(int), new Type[] {
@@ -727,7 +727,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.AddRange(log4net.Appender.AppenderCollection)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, log4net.Appender.AppenderCollection, int> AddRangeAppenderCollection
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Every AddRange overload needs its own every-instance replacement. They share
@@ -740,7 +740,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.get_Capacity()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, int> CapacityGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Capacity", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Capacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "get_Capacity", typeof(int), new Type[0]);
@@ -750,7 +750,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.set_Capacity(System.Int32)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, int> CapacitySetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Capacity", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Capacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "set_Capacity", typeof(void), new Type[] {
@@ -761,7 +761,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.Clear()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection> Clear
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "Clear", typeof(void), new Type[0]);
@@ -771,7 +771,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.Clone()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, object> Clone
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "Clone", typeof(object), new Type[0]);
@@ -781,7 +781,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.Contains(log4net.Appender.IAppender)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, log4net.Appender.IAppender, bool> ContainsIAppender
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Contains", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "Contains", typeof(bool), new Type[] {
@@ -792,7 +792,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.CopyTo(log4net.Appender.IAppender[])</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, log4net.Appender.IAppender[]> CopyToIAppenderArray
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "CopyTo", typeof(void), new Type[] {
@@ -803,7 +803,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.CopyTo(log4net.Appender.IAppender[], System.Int32)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, log4net.Appender.IAppender[], int> CopyToIAppenderArrayInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "CopyTo", typeof(void), new Type[] {
@@ -815,7 +815,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.get_Count()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, int> CountGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Count", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "get_Count", typeof(int), new Type[0]);
@@ -825,7 +825,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.GetEnumerator()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, log4net.Appender.AppenderCollection.IAppenderCollectionEnumerator> GetEnumerator
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEnumerator", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Every-instance replacement of the typed enumerator. Non-generic callers use
@@ -837,7 +837,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.IndexOf(log4net.Appender.IAppender)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, log4net.Appender.IAppender, int> IndexOfIAppender
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IndexOf", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IndexOf", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "IndexOf", typeof(int), new Type[] {
@@ -848,7 +848,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.Insert(System.Int32, log4net.Appender.IAppender)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, int, log4net.Appender.IAppender> InsertInt32IAppender
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "Insert", typeof(void), new Type[] {
@@ -860,7 +860,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.get_IsFixedSize()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, bool> IsFixedSizeGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFixedSize", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFixedSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "get_IsFixedSize", typeof(bool), new Type[0]);
@@ -870,7 +870,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.get_IsReadOnly()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, bool> IsReadOnlyGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsReadOnly", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsReadOnly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "get_IsReadOnly", typeof(bool), new Type[0]);
@@ -880,7 +880,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.get_IsSynchronized()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, bool> IsSynchronizedGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsSynchronized", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsSynchronized", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "get_IsSynchronized", typeof(bool), new Type[0]);
@@ -890,7 +890,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.get_Item(System.Int32)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, int, log4net.Appender.IAppender> ItemGetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "get_Item", typeof(log4net.Appender.IAppender), new Type[] {
@@ -901,7 +901,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.set_Item(System.Int32, log4net.Appender.IAppender)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, int, log4net.Appender.IAppender> ItemSetInt32IAppender
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Item", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "set_Item", typeof(void), new Type[] {
@@ -913,7 +913,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.RemoveAt(System.Int32)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, int> RemoveAtInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAt", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "RemoveAt", typeof(void), new Type[] {
@@ -924,7 +924,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.Remove(log4net.Appender.IAppender)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, log4net.Appender.IAppender> RemoveIAppender
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "Remove", typeof(void), new Type[] {
@@ -935,7 +935,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.get_SyncRoot()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, object> SyncRootGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SyncRoot", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SyncRoot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "get_SyncRoot", typeof(object), new Type[0]);
@@ -945,7 +945,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.EnsureCapacity(System.Int32)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, int> EnsureCapacityInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EnsureCapacity", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EnsureCapacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // A non-public member with a null target applies to every instance. The
@@ -959,7 +959,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.System.Collections.IList.Add(System.Object)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, object, int> SystemCollectionsIListAddObject
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Add", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // This is the every-instance form of the IList.Add replacement. It stays
@@ -973,7 +973,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.System.Collections.IList.Contains(System.Object)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, object, bool> SystemCollectionsIListContainsObject
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Contains", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "System.Collections.IList.Contains", typeof(bool), new Type[] {
@@ -984,7 +984,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.System.Collections.IList.IndexOf(System.Object)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, object, int> SystemCollectionsIListIndexOfObject
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.IndexOf", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.IndexOf", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "System.Collections.IList.IndexOf", typeof(int), new Type[] {
@@ -995,7 +995,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.System.Collections.IList.Insert(System.Int32, System.Object)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, int, object> SystemCollectionsIListInsertInt32Object
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Insert", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Insert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "System.Collections.IList.Insert", typeof(void), new Type[] {
@@ -1007,7 +1007,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.System.Collections.IList.get_Item(System.Int32)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, int, object> ItemSystemCollectionsIListgetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.get_Item", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "System.Collections.IList.get_Item", typeof(object), new Type[] {
@@ -1018,7 +1018,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.System.Collections.IList.set_Item(System.Int32, System.Object)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, int, object> ItemSystemCollectionsIListsetInt32Object
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.set_Item", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "System.Collections.IList.set_Item", typeof(void), new Type[] {
@@ -1030,7 +1030,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.System.Collections.IList.Remove(System.Object)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, object> SystemCollectionsIListRemoveObject
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Remove", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "System.Collections.IList.Remove", typeof(void), new Type[] {
@@ -1041,7 +1041,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.System.Collections.IList.RemoveAt(System.Int32)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, int> SystemCollectionsIListRemoveAtInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.RemoveAt", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.RemoveAt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "System.Collections.IList.RemoveAt", typeof(void), new Type[] {
@@ -1052,7 +1052,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.System.Collections.ICollection.CopyTo(System.Array, System.Int32)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, global::System.Array, int> SystemCollectionsICollectionCopyToArrayInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.ICollection.CopyTo", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.ICollection.CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "System.Collections.ICollection.CopyTo", typeof(void), new Type[] {
@@ -1064,7 +1064,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.System.Collections.IEnumerable.GetEnumerator()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, global::System.Collections.IEnumerator> SystemCollectionsIEnumerableGetEnumerator
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IEnumerable.GetEnumerator", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IEnumerable.GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // The explicit enumerator for every instance is separate from
@@ -1077,7 +1077,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.ToArray()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection, log4net.Appender.IAppender[]> ToArray
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToArray", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToArray", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "ToArray", typeof(log4net.Appender.IAppender[]), new Type[0]);
@@ -1087,7 +1087,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.TrimToSize()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection> TrimToSize
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TrimToSize", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TrimToSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "TrimToSize", typeof(void), new Type[0]);
@@ -1097,7 +1097,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.ValidateIndex(System.Int32)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, int> ValidateIndexInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.AppenderCollection), null, "ValidateIndex", typeof(void), new Type[] {
@@ -1108,7 +1108,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Shims method AppenderCollection.ValidateIndex(System.Int32, System.Boolean)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.AppenderCollection, int, bool> ValidateIndexInt32Boolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // As in the single-instance form, only the bool parameter separates this

@@ -22,7 +22,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public FakesDelegates.Action ActivateOptions
         {
-            [ShimMethodAttribute("ActivateOptions", 20)]
+            [ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Passing this.Instance limits the detour to the wrapped object, and other
@@ -35,7 +35,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action<IFilter> AddFilterIFilter
         {
-            [ShimMethodAttribute("AddFilter", 20)]
+            [ShimMethodAttribute("AddFilter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<AppenderSkeleton, IFilter>(value), typeof(AppenderSkeleton), this.Instance, "AddFilter", typeof(void), new Type[] { typeof(IFilter) });
@@ -69,7 +69,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action ClearFilters
         {
-            [ShimMethodAttribute("ClearFilters", 20)]
+            [ShimMethodAttribute("ClearFilters", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<AppenderSkeleton>(value), typeof(AppenderSkeleton), this.Instance, "ClearFilters", typeof(void), new Type[0]);
@@ -78,7 +78,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action Close
         {
-            [ShimMethodAttribute("Close", 20)]
+            [ShimMethodAttribute("Close", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<AppenderSkeleton>(value), typeof(AppenderSkeleton), this.Instance, "Close", typeof(void), new Type[0]);
@@ -87,7 +87,7 @@ namespace log4net.Appender.Fakes
 
         public static FakesDelegates.Action<AppenderSkeleton> Constructor
         {
-            [ShimMethodAttribute(".ctor", 36)]
+            [ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The instance argument is null, so this detour applies to every AppenderSkeleton
@@ -100,7 +100,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action<LoggingEvent> DoAppendLoggingEvent
         {
-            [ShimMethodAttribute("DoAppend", 20)]
+            [ShimMethodAttribute("DoAppend", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // DoAppend has two overloads, so the name alone does not pick one. This parameter
@@ -112,7 +112,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action<LoggingEvent[]> DoAppendLoggingEventArray
         {
-            [ShimMethodAttribute("DoAppend", 20)]
+            [ShimMethodAttribute("DoAppend", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is the array overload of DoAppend. It differs from the single-event detour
@@ -124,7 +124,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action<LoggingEvent[]> AppendLoggingEventArray
         {
-            [ShimMethodAttribute("Append", 36)]
+            [ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<AppenderSkeleton, LoggingEvent[]>(value), typeof(AppenderSkeleton), this.Instance, "Append", typeof(void), new Type[] { typeof(LoggingEvent[]) });
@@ -133,7 +133,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Func<bool> PreAppendCheck
         {
-            [ShimMethodAttribute("PreAppendCheck", 36)]
+            [ShimMethodAttribute("PreAppendCheck", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The runtime call names the method, its return type and its parameter types. The
@@ -145,7 +145,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Func<LoggingEvent, bool> FilterEventLoggingEvent
         {
-            [ShimMethodAttribute("FilterEvent", 36)]
+            [ShimMethodAttribute("FilterEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<AppenderSkeleton, LoggingEvent, bool>(value), typeof(AppenderSkeleton), this.Instance, "FilterEvent", typeof(bool), new Type[] { typeof(LoggingEvent) });
@@ -154,7 +154,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Func<LoggingEvent, string> RenderLoggingEventLoggingEvent
         {
-            [ShimMethodAttribute("RenderLoggingEvent", 36)]
+            [ShimMethodAttribute("RenderLoggingEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // RenderLoggingEvent is overloaded. This form takes one LoggingEvent and returns a
@@ -166,7 +166,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action<TextWriter, LoggingEvent> RenderLoggingEventTextWriterLoggingEvent
         {
-            [ShimMethodAttribute("RenderLoggingEvent", 36)]
+            [ShimMethodAttribute("RenderLoggingEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // This is the writer form of RenderLoggingEvent. It returns nothing and takes the
@@ -178,7 +178,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Func<IErrorHandler> ErrorHandlerGet
         {
-            [ShimMethodAttribute("get_ErrorHandler", 20)]
+            [ShimMethodAttribute("get_ErrorHandler", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Property accessors are separate methods. Replacing get_ErrorHandler alone leaves
@@ -190,7 +190,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action<IErrorHandler> ErrorHandlerSetIErrorHandler
         {
-            [ShimMethodAttribute("set_ErrorHandler", 20)]
+            [ShimMethodAttribute("set_ErrorHandler", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This replaces only the setter. Unless ErrorHandlerGet is also replaced, reads
@@ -201,7 +201,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Func<IFilter> FilterHeadGet
         {
-            [ShimMethodAttribute("get_FilterHead", 20)]
+            [ShimMethodAttribute("get_FilterHead", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<AppenderSkeleton, IFilter>(value), typeof(AppenderSkeleton), this.Instance, "get_FilterHead", typeof(IFilter), new Type[0]);
@@ -210,7 +210,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Func<int, bool> FlushInt32
         {
-            [ShimMethodAttribute("Flush", 20)]
+            [ShimMethodAttribute("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Flush takes an int and returns bool, so the delegate must supply a result on
@@ -221,7 +221,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Func<Level, bool> IsAsSevereAsThresholdLevel
         {
-            [ShimMethodAttribute("IsAsSevereAsThreshold", 36)]
+            [ShimMethodAttribute("IsAsSevereAsThreshold", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // This replaces the threshold comparison itself. A test can admit or reject a
@@ -232,7 +232,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Func<ILayout> LayoutGet
         {
-            [ShimMethodAttribute("get_Layout", 20)]
+            [ShimMethodAttribute("get_Layout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Shimming get_Layout does not change set_Layout, so a layout assigned by the code
@@ -243,7 +243,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action<ILayout> LayoutSetILayout
         {
-            [ShimMethodAttribute("set_Layout", 20)]
+            [ShimMethodAttribute("set_Layout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<AppenderSkeleton, ILayout>(value), typeof(AppenderSkeleton), this.Instance, "set_Layout", typeof(void), new Type[] { typeof(ILayout) });
@@ -252,7 +252,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Func<string> NameGet
         {
-            [ShimMethodAttribute("get_Name", 20)]
+            [ShimMethodAttribute("get_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<AppenderSkeleton, string>(value), typeof(AppenderSkeleton), this.Instance, "get_Name", typeof(string), new Type[0]);
@@ -261,7 +261,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action<string> NameSetString
         {
-            [ShimMethodAttribute("set_Name", 20)]
+            [ShimMethodAttribute("set_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<AppenderSkeleton, string>(value), typeof(AppenderSkeleton), this.Instance, "set_Name", typeof(void), new Type[] { typeof(string) });
@@ -270,7 +270,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action OnClose
         {
-            [ShimMethodAttribute("OnClose", 36)]
+            [ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<AppenderSkeleton>(value), typeof(AppenderSkeleton), this.Instance, "OnClose", typeof(void), new Type[0]);
@@ -279,7 +279,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Func<bool> RequiresLayoutGet
         {
-            [ShimMethodAttribute("get_RequiresLayout", 36)]
+            [ShimMethodAttribute("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<AppenderSkeleton, bool>(value), typeof(AppenderSkeleton), this.Instance, "get_RequiresLayout", typeof(bool), new Type[0]);
@@ -291,7 +291,7 @@ namespace log4net.Appender.Fakes
         {
             public static FakesDelegates.Action<AppenderSkeleton> ActivateOptions
             {
-                [ShimMethodAttribute("ActivateOptions", 20)]
+                [ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Here the instance argument is null, so the detour covers every
@@ -303,7 +303,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Action<AppenderSkeleton, IFilter> AddFilterIFilter
             {
-                [ShimMethodAttribute("AddFilter", 20)]
+                [ShimMethodAttribute("AddFilter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "AddFilter", typeof(void), new Type[] { typeof(IFilter) });
@@ -312,7 +312,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Action<AppenderSkeleton> ClearFilters
             {
-                [ShimMethodAttribute("ClearFilters", 20)]
+                [ShimMethodAttribute("ClearFilters", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "ClearFilters", typeof(void), new Type[0]);
@@ -321,7 +321,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Action<AppenderSkeleton> Close
             {
-                [ShimMethodAttribute("Close", 20)]
+                [ShimMethodAttribute("Close", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "Close", typeof(void), new Type[0]);
@@ -330,7 +330,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Action<AppenderSkeleton, LoggingEvent> DoAppendLoggingEvent
             {
-                [ShimMethodAttribute("DoAppend", 20)]
+                [ShimMethodAttribute("DoAppend", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "DoAppend", typeof(void), new Type[] { typeof(LoggingEvent) });
@@ -339,7 +339,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Action<AppenderSkeleton, LoggingEvent[]> DoAppendLoggingEventArray
             {
-                [ShimMethodAttribute("DoAppend", 20)]
+                [ShimMethodAttribute("DoAppend", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "DoAppend", typeof(void), new Type[] { typeof(LoggingEvent[]) });
@@ -348,7 +348,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Action<AppenderSkeleton, LoggingEvent[]> AppendLoggingEventArray
             {
-                [ShimMethodAttribute("Append", 36)]
+                [ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(AppenderSkeleton), null, "Append", typeof(void), new Type[] { typeof(LoggingEvent[]) });
@@ -357,7 +357,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Func<AppenderSkeleton, bool> PreAppendCheck
             {
-                [ShimMethodAttribute("PreAppendCheck", 36)]
+                [ShimMethodAttribute("PreAppendCheck", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(AppenderSkeleton), null, "PreAppendCheck", typeof(bool), new Type[0]);
@@ -366,7 +366,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Func<AppenderSkeleton, LoggingEvent, bool> FilterEventLoggingEvent
             {
-                [ShimMethodAttribute("FilterEvent", 36)]
+                [ShimMethodAttribute("FilterEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(AppenderSkeleton), null, "FilterEvent", typeof(bool), new Type[] { typeof(LoggingEvent) });
@@ -375,7 +375,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Func<AppenderSkeleton, LoggingEvent, string> RenderLoggingEventLoggingEvent
             {
-                [ShimMethodAttribute("RenderLoggingEvent", 36)]
+                [ShimMethodAttribute("RenderLoggingEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(AppenderSkeleton), null, "RenderLoggingEvent", typeof(string), new Type[] { typeof(LoggingEvent) });
@@ -384,7 +384,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Action<AppenderSkeleton, TextWriter, LoggingEvent> RenderLoggingEventTextWriterLoggingEvent
             {
-                [ShimMethodAttribute("RenderLoggingEvent", 36)]
+                [ShimMethodAttribute("RenderLoggingEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(AppenderSkeleton), null, "RenderLoggingEvent", typeof(void), new Type[] { typeof(TextWriter), typeof(LoggingEvent) });
@@ -393,7 +393,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Func<AppenderSkeleton, IErrorHandler> ErrorHandlerGet
             {
-                [ShimMethodAttribute("get_ErrorHandler", 20)]
+                [ShimMethodAttribute("get_ErrorHandler", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "get_ErrorHandler", typeof(IErrorHandler), new Type[0]);
@@ -402,7 +402,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Action<AppenderSkeleton, IErrorHandler> ErrorHandlerSetIErrorHandler
             {
-                [ShimMethodAttribute("set_ErrorHandler", 20)]
+                [ShimMethodAttribute("set_ErrorHandler", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "set_ErrorHandler", typeof(void), new Type[] { typeof(IErrorHandler) });
@@ -411,7 +411,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Func<AppenderSkeleton, IFilter> FilterHeadGet
             {
-                [ShimMethodAttribute("get_FilterHead", 20)]
+                [ShimMethodAttribute("get_FilterHead", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "get_FilterHead", typeof(IFilter), new Type[0]);
@@ -420,7 +420,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Func<AppenderSkeleton, int, bool> FlushInt32
             {
-                [ShimMethodAttribute("Flush", 20)]
+                [ShimMethodAttribute("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "Flush", typeof(bool), new Type[] { typeof(int) });
@@ -429,7 +429,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Func<AppenderSkeleton, Level, bool> IsAsSevereAsThresholdLevel
             {
-                [ShimMethodAttribute("IsAsSevereAsThreshold", 36)]
+                [ShimMethodAttribute("IsAsSevereAsThreshold", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(AppenderSkeleton), null, "IsAsSevereAsThreshold", typeof(bool), new Type[] { typeof(Level) });
@@ -438,7 +438,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Func<AppenderSkeleton, ILayout> LayoutGet
             {
-                [ShimMethodAttribute("get_Layout", 20)]
+                [ShimMethodAttribute("get_Layout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "get_Layout", typeof(ILayout), new Type[0]);
@@ -447,7 +447,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Action<AppenderSkeleton, ILayout> LayoutSetILayout
             {
-                [ShimMethodAttribute("set_Layout", 20)]
+                [ShimMethodAttribute("set_Layout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "set_Layout", typeof(void), new Type[] { typeof(ILayout) });
@@ -456,7 +456,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Func<AppenderSkeleton, string> NameGet
             {
-                [ShimMethodAttribute("get_Name", 20)]
+                [ShimMethodAttribute("get_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "get_Name", typeof(string), new Type[0]);
@@ -465,7 +465,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Action<AppenderSkeleton, string> NameSetString
             {
-                [ShimMethodAttribute("set_Name", 20)]
+                [ShimMethodAttribute("set_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "set_Name", typeof(void), new Type[] { typeof(string) });
@@ -474,7 +474,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Action<AppenderSkeleton> OnClose
             {
-                [ShimMethodAttribute("OnClose", 36)]
+                [ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(AppenderSkeleton), null, "OnClose", typeof(void), new Type[0]);
@@ -483,7 +483,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Func<AppenderSkeleton, bool> RequiresLayoutGet
             {
-                [ShimMethodAttribute("get_RequiresLayout", 36)]
+                [ShimMethodAttribute("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(AppenderSkeleton), null, "get_RequiresLayout", typeof(bool), new Type[0]);
@@ -492,7 +492,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Func<AppenderSkeleton, Level> ThresholdGet
             {
-                [ShimMethodAttribute("get_Threshold", 20)]
+                [ShimMethodAttribute("get_Threshold", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "get_Threshold", typeof(Level), new Type[0]);
@@ -501,7 +501,7 @@ namespace log4net.Appender.Fakes
 
             public static FakesDelegates.Action<AppenderSkeleton, Level> ThresholdSetLevel
             {
-                [ShimMethodAttribute("set_Threshold", 20)]
+                [ShimMethodAttribute("set_Threshold", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(AppenderSkeleton), null, "set_Threshold", typeof(void), new Type[] { typeof(Level) });
@@ -547,7 +547,7 @@ namespace log4net.Appender.Fakes
 
         public static FakesDelegates.Action StaticConstructor
         {
-            [ShimMethodAttribute(".cctor", 40)]
+            [ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A type initializer runs at most once per application domain. This detour only
@@ -558,7 +558,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<Level> ThresholdGet
         {
-            [ShimMethodAttribute("get_Threshold", 20)]
+            [ShimMethodAttribute("get_Threshold", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The per-instance threshold accessors follow the same rule as the others: only
@@ -570,7 +570,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<Level> ThresholdSetLevel
         {
-            [ShimMethodAttribute("set_Threshold", 20)]
+            [ShimMethodAttribute("set_Threshold", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<AppenderSkeleton, Level>(value), typeof(AppenderSkeleton), this.Instance, "set_Threshold", typeof(void), new Type[] { typeof(Level) });

@@ -33,7 +33,7 @@ namespace log4net.Appender.Fakes {
         public static class AllInstances {
             
             public static FakesDelegates.Action<log4net.Appender.AspNetTraceAppender, log4net.Core.LoggingEvent> AppendLoggingEvent {
-                [ShimMethod("Append", 36)]
+                [ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // Append is not public, so it is registered through the non-public path. A
                     // null instance means the detour covers all instances.
@@ -43,14 +43,14 @@ namespace log4net.Appender.Fakes {
             }
             
             public static FakesDelegates.Func<log4net.Appender.AspNetTraceAppender, log4net.Layout.PatternLayout> CategoryGet {
-                [ShimMethod("get_Category", 20)]
+                [ShimMethod("get_Category", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AspNetTraceAppender), null, "get_Category", typeof(log4net.Layout.PatternLayout), new Type[0]);
                 }
             }
             
             public static FakesDelegates.Action<log4net.Appender.AspNetTraceAppender, log4net.Layout.PatternLayout> CategorySetPatternLayout {
-                [ShimMethod("set_Category", 20)]
+                [ShimMethod("set_Category", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AspNetTraceAppender), null, "set_Category", typeof(void), new Type[] {
                                 typeof(log4net.Layout.PatternLayout)});
@@ -58,7 +58,7 @@ namespace log4net.Appender.Fakes {
             }
             
             public static FakesDelegates.Func<log4net.Appender.AspNetTraceAppender, bool> RequiresLayoutGet {
-                [ShimMethod("get_RequiresLayout", 36)]
+                [ShimMethod("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.AspNetTraceAppender), null, "get_RequiresLayout", typeof(bool), new Type[0]);
                 }
@@ -66,7 +66,7 @@ namespace log4net.Appender.Fakes {
         }
         
         public FakesDelegates.Action<log4net.Core.LoggingEvent> AppendLoggingEvent {
-            [ShimMethod("Append", 36)]
+            [ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Uncurrify adapts the delegate, which has no instance argument, to the runtime's
                 // instance-first form. Registering it against this.Instance limits it to that one
@@ -77,14 +77,14 @@ namespace log4net.Appender.Fakes {
         }
         
         public FakesDelegates.Func<log4net.Layout.PatternLayout> CategoryGet {
-            [ShimMethod("get_Category", 20)]
+            [ShimMethod("get_Category", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<log4net.Appender.AspNetTraceAppender, log4net.Layout.PatternLayout>(), typeof(log4net.Appender.AspNetTraceAppender), this.Instance, "get_Category", typeof(log4net.Layout.PatternLayout), new Type[0]);
             }
         }
         
         public FakesDelegates.Action<log4net.Layout.PatternLayout> CategorySetPatternLayout {
-            [ShimMethod("set_Category", 20)]
+            [ShimMethod("set_Category", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<log4net.Appender.AspNetTraceAppender, log4net.Layout.PatternLayout>(), typeof(log4net.Appender.AspNetTraceAppender), this.Instance, "set_Category", typeof(void), new Type[] {
                             typeof(log4net.Layout.PatternLayout)});
@@ -96,14 +96,14 @@ namespace log4net.Appender.Fakes {
         /// being constructed.
         /// </summary>
         public static FakesDelegates.Action<log4net.Appender.AspNetTraceAppender> Constructor {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.AspNetTraceAppender), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         
         public FakesDelegates.Func<bool> RequiresLayoutGet {
-            [ShimMethod("get_RequiresLayout", 36)]
+            [ShimMethod("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<log4net.Appender.AspNetTraceAppender, bool>(), typeof(log4net.Appender.AspNetTraceAppender), this.Instance, "get_RequiresLayout", typeof(bool), new Type[0]);
             }

@@ -27,7 +27,7 @@ namespace log4net.Appender.Fakes
         {
             // The attribute names the member being replaced and must match the name string passed
             // below; a mismatch between the two would describe one method and detour another.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the parameterless delegate a test supplies into one that also
@@ -43,10 +43,10 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> AppendLoggingEvent
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                // Append is registered through the non-public variant, matching the 36 in its
+                // Append is registered through the non-public variant, matching the Instance | NonPublic in its
                 // attribute. The delegate takes only the event, and Uncurrify adds the instance.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.BufferingAppenderSkeleton, global::log4net.Core.LoggingEvent>(value), typeof(global::log4net.Appender.BufferingAppenderSkeleton), base.Instance, "Append", typeof(void), new global::System.Type[] { typeof(global::log4net.Core.LoggingEvent) });
             }
@@ -166,7 +166,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> BufferSizeGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BufferSize", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BufferSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Property getters are shimmed under their compiled accessor name. The string must
@@ -182,7 +182,7 @@ namespace log4net.Appender.Fakes
         {
             // The attribute names the accessor "set_BufferSize", not the property, in step with
             // the string below.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BufferSize", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BufferSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The setter accessor is a separate method from the getter. Stubbing one does not
@@ -196,10 +196,10 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.BufferingAppenderSkeleton> Constructor
         {
-            // The second attribute argument is 36 wherever the member is registered through
-            // SetShimNonPublicInstance, and 20 wherever SetShimPublicInstance is used. Keep the
+            // The second attribute argument is Instance | NonPublic wherever the member is registered through
+            // SetShimNonPublicInstance, and Instance | Public wherever SetShimPublicInstance is used. Keep the
             // two in step if a member moves from one call to the other.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Constructor stubs are static and pass null as the instance, because no object
@@ -215,7 +215,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.BufferingAppenderSkeleton, bool> ConstructorBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Both constructors are registered under ".ctor", so the single bool in the type
@@ -229,7 +229,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ITriggeringEventEvaluator> EvaluatorGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Evaluator", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Evaluator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // get_Evaluator and get_LossyEvaluator have identical signatures and return types.
@@ -243,7 +243,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.ITriggeringEventEvaluator> EvaluatorSetITriggeringEventEvaluator
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Evaluator", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Evaluator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is the setter for Evaluator. It has the same parameter type as
@@ -257,7 +257,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.FixFlags> FixGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Fix", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Fix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // FixFlags is both the return type here and the parameter type of set_Fix. The
@@ -271,7 +271,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.FixFlags> FixSetFixFlags
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Fix", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Fix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The single FixFlags entry in the array matches the setter's one parameter; the
@@ -285,7 +285,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Flush
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The empty type array is what ties this stub to the parameterless Flush and not
@@ -299,7 +299,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> FlushBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This overload shares the name "Flush" with the other two. Only the single bool
@@ -314,7 +314,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> FlushInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Flush has three overloads under one name, so the int entry in the type array and
@@ -330,7 +330,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ITriggeringEventEvaluator> LossyEvaluatorGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LossyEvaluator", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LossyEvaluator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This has the same signature as get_Evaluator, so a slip in the name string would
@@ -344,7 +344,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.ITriggeringEventEvaluator> LossyEvaluatorSetITriggeringEventEvaluator
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LossyEvaluator", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LossyEvaluator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only the name "set_LossyEvaluator" separates this from set_Evaluator, which
@@ -358,7 +358,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> LossyGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Lossy", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Lossy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // get_Lossy and get_OnlyFixPartialEventData both take no arguments and return
@@ -372,7 +372,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> LossySetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Lossy", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Lossy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This takes the same bool-in, void-out shape as set_OnlyFixPartialEventData and
@@ -386,10 +386,10 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnClose
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                // OnClose is registered through the non-public variant, in step with the 36 in its
+                // OnClose is registered through the non-public variant, in step with the Instance | NonPublic in its
                 // attribute.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.BufferingAppenderSkeleton>(value), typeof(global::log4net.Appender.BufferingAppenderSkeleton), base.Instance, "OnClose", typeof(void), new global::System.Type[0]);
             }
@@ -400,7 +400,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> OnlyFixPartialEventDataGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OnlyFixPartialEventData", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OnlyFixPartialEventData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This shares its delegate type with LossyGet. Check the name string when copying
@@ -414,7 +414,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> OnlyFixPartialEventDataSetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OnlyFixPartialEventData", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OnlyFixPartialEventData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.BufferingAppenderSkeleton, bool>(value), typeof(global::log4net.Appender.BufferingAppenderSkeleton), base.Instance, "set_OnlyFixPartialEventData", typeof(void), new global::System.Type[] { typeof(bool) });
@@ -426,9 +426,9 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Util.CyclicBuffer> SendFromBufferLoggingEventCyclicBuffer
         {
-            // SendFromBuffer is non-public, so it carries 36 like the other members registered
+            // SendFromBuffer is non-public, so it carries Instance | NonPublic like the other members registered
             // through SetShimNonPublicInstance.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SendFromBuffer", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SendFromBuffer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Both parameter types must appear in declaration order, LoggingEvent then
@@ -449,7 +449,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.BufferingAppenderSkeleton> ActivateOptions
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Unlike the per-instance setters, the value is passed as is, because this
@@ -465,7 +465,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.BufferingAppenderSkeleton, global::log4net.Core.LoggingEvent> AppendLoggingEvent
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // Append is non-public, so the all-instance stub also goes through
@@ -480,7 +480,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.BufferingAppenderSkeleton, int> BufferSizeGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BufferSize", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BufferSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate's single parameter is the appender whose BufferSize is read;
@@ -494,7 +494,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.BufferingAppenderSkeleton, int> BufferSizeSetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BufferSize", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BufferSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The first delegate parameter is the appender, and the second is the value
@@ -508,7 +508,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.BufferingAppenderSkeleton, global::log4net.Core.ITriggeringEventEvaluator> EvaluatorGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Evaluator", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Evaluator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The return type and the empty array match get_Evaluator; the same shape
@@ -522,7 +522,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.BufferingAppenderSkeleton, global::log4net.Core.ITriggeringEventEvaluator> EvaluatorSetITriggeringEventEvaluator
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Evaluator", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Evaluator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The appender is followed by the evaluator being assigned; only the name
@@ -536,7 +536,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.BufferingAppenderSkeleton, global::log4net.Core.FixFlags> FixGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Fix", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Fix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This applies to every instance; the FixFlags return type must match the real
@@ -550,7 +550,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.BufferingAppenderSkeleton, global::log4net.Core.FixFlags> FixSetFixFlags
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Fix", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Fix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The appender comes first, then the FixFlags value being set.
@@ -563,7 +563,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.BufferingAppenderSkeleton> Flush
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This is the parameterless Flush for every instance; the empty array keeps it
@@ -577,7 +577,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.BufferingAppenderSkeleton, bool> FlushBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The bool entry selects Flush(bool) across all instances; the delegate
@@ -591,7 +591,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.BufferingAppenderSkeleton, int, bool> FlushInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate receives the appender, then the timeout in milliseconds, and
@@ -605,7 +605,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.BufferingAppenderSkeleton, global::log4net.Core.ITriggeringEventEvaluator> LossyEvaluatorGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LossyEvaluator", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LossyEvaluator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This has the same shape as the all-instance EvaluatorGet; only the name
@@ -619,7 +619,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.BufferingAppenderSkeleton, global::log4net.Core.ITriggeringEventEvaluator> LossyEvaluatorSetITriggeringEventEvaluator
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LossyEvaluator", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LossyEvaluator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This mirrors the all-instance set_Evaluator stub; keep the name string
@@ -633,7 +633,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.BufferingAppenderSkeleton, bool> LossyGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Lossy", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Lossy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This shares the bool-returning getter shape with OnlyFixPartialEventDataGet;
@@ -647,7 +647,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.BufferingAppenderSkeleton, bool> LossySetBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Lossy", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Lossy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The appender comes first, then the new Lossy value; the bool type array
@@ -661,7 +661,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.BufferingAppenderSkeleton> OnClose
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // OnClose is non-public, so it is registered through SetShimNonPublicInstance,
@@ -675,7 +675,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.BufferingAppenderSkeleton, bool> OnlyFixPartialEventDataGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OnlyFixPartialEventData", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OnlyFixPartialEventData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The appender is the delegate's only parameter, and the bool it returns
@@ -689,7 +689,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.BufferingAppenderSkeleton, bool> OnlyFixPartialEventDataSetBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OnlyFixPartialEventData", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OnlyFixPartialEventData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The appender comes first and the assigned bool second, matching the setter's
@@ -703,7 +703,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.BufferingAppenderSkeleton, global::log4net.Core.LoggingEvent, global::log4net.Util.CyclicBuffer> SendFromBufferLoggingEventCyclicBuffer
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SendFromBuffer", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SendFromBuffer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // Parameter order in the type array, LoggingEvent then CyclicBuffer, must

@@ -158,7 +158,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public static FakesDelegates.Action<BufferingForwardingAppender> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The instance is null because a constructor shim covers every object built
@@ -170,7 +170,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action<IAppender> AddAppenderIAppender
         {
-            [ShimMethod("AddAppender", 20)]
+            [ShimMethod("AddAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The delegate has no receiver parameter. Uncurrify adapts it to the
@@ -182,7 +182,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Func<AppenderCollection> AppendersGet
         {
-            [ShimMethod("get_Appenders", 20)]
+            [ShimMethod("get_Appenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The runtime matches members by their compiled names, so the Appenders property
@@ -193,7 +193,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Func<string, IAppender> GetAppenderString
         {
-            [ShimMethod("GetAppender", 20)]
+            [ShimMethod("GetAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The Type array { typeof(string) } and the IAppender return type must both match
@@ -204,7 +204,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action OnClose
         {
-            [ShimMethod("OnClose", 36)]
+            [ShimMethod("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // OnClose is not public, so it goes through the non-public setter. The public
@@ -215,7 +215,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action RemoveAllAppenders
         {
-            [ShimMethod("RemoveAllAppenders", 20)]
+            [ShimMethod("RemoveAllAppenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Parameterless and void, so the empty Type array and typeof(void) are the whole
@@ -226,7 +226,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Func<IAppender, IAppender> RemoveAppenderIAppender
         {
-            [ShimMethod("RemoveAppender", 20)]
+            [ShimMethod("RemoveAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // RemoveAppender has two overloads, and only this Type array picks the IAppender
@@ -238,7 +238,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Func<string, IAppender> RemoveAppenderString
         {
-            [ShimMethod("RemoveAppender", 20)]
+            [ShimMethod("RemoveAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The { typeof(string) } array is what separates this from
@@ -249,7 +249,7 @@ namespace log4net.Appender.Fakes
 
         public FakesDelegates.Action<log4net.Core.LoggingEvent[]> SendBufferLoggingEventArray
         {
-            [ShimMethod("SendBuffer", 36)]
+            [ShimMethod("SendBuffer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The parameter types must match the real signature exactly, so the element type
@@ -272,7 +272,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static FakesDelegates.Action<BufferingForwardingAppender, log4net.Core.LoggingEvent[]> SendBufferLoggingEventArray
             {
-                [ShimMethod("SendBuffer", 36)]
+                [ShimMethod("SendBuffer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // A null instance applies the shim to every BufferingForwardingAppender,
@@ -287,7 +287,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static FakesDelegates.Action<BufferingForwardingAppender, IAppender> AddAppenderIAppender
             {
-                [ShimMethod("AddAppender", 20)]
+                [ShimMethod("AddAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // AddAppender has a single IAppender parameter and no return value. Any other
@@ -301,7 +301,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static FakesDelegates.Func<BufferingForwardingAppender, AppenderCollection> AppendersGet
             {
-                [ShimMethod("get_Appenders", 20)]
+                [ShimMethod("get_Appenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(BufferingForwardingAppender), null, "get_Appenders", typeof(AppenderCollection), new Type[0]);
@@ -313,7 +313,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static FakesDelegates.Func<BufferingForwardingAppender, IAppender, IAppender> RemoveAppenderIAppender
             {
-                [ShimMethod("RemoveAppender", 20)]
+                [ShimMethod("RemoveAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(BufferingForwardingAppender), null, "RemoveAppender", typeof(IAppender), new Type[] { typeof(IAppender) });
@@ -325,7 +325,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static FakesDelegates.Func<BufferingForwardingAppender, string, IAppender> GetAppenderString
             {
-                [ShimMethod("GetAppender", 20)]
+                [ShimMethod("GetAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(BufferingForwardingAppender), null, "GetAppender", typeof(IAppender), new Type[] { typeof(string) });
@@ -337,7 +337,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static FakesDelegates.Func<BufferingForwardingAppender, string, IAppender> RemoveAppenderString
             {
-                [ShimMethod("RemoveAppender", 20)]
+                [ShimMethod("RemoveAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(BufferingForwardingAppender), null, "RemoveAppender", typeof(IAppender), new Type[] { typeof(string) });
@@ -349,7 +349,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static FakesDelegates.Action<BufferingForwardingAppender> RemoveAllAppenders
             {
-                [ShimMethod("RemoveAllAppenders", 20)]
+                [ShimMethod("RemoveAllAppenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(BufferingForwardingAppender), null, "RemoveAllAppenders", typeof(void), new Type[0]);
@@ -361,7 +361,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static FakesDelegates.Action<BufferingForwardingAppender> OnClose
             {
-                [ShimMethod("OnClose", 36)]
+                [ShimMethod("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(BufferingForwardingAppender), null, "OnClose", typeof(void), new Type[0]);

@@ -75,7 +75,7 @@ namespace log4net.Appender.Fakes
 
             /// <summary>Constructs a shim for the <see cref="LevelColors" /> .ctor" /> with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ColoredConsoleAppender.LevelColors> Constructor { 
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set {
                         // This setter is static and registers with a null instance, so the
                         // delegate receives each LevelColors under construction as its only
@@ -87,7 +87,7 @@ namespace log4net.Appender.Fakes
 
             /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ColoredConsoleAppender.LevelColors.ActivateOptions" /> with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions { 
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ActivateOptions", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set {
                          // Uncurrify adapts this receiver-less Action to the instance-taking form
                          // the runtime stores. Passing this.Instance limits the detour to the one
@@ -100,7 +100,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ColoredConsoleAppender.LevelColors.BackColor" /> { get; set; } with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
             /// <summary>Intercept read operation on <code>global::log4net.Appender.ColoredConsoleAppender.LevelColors.BackColor</code> .</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.ColoredConsoleAppender.Colors> BackColorGet { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_BackColor", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_BackColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                      // The return type typeof(Colors) and the empty parameter array identify
                      // get_BackColor by signature. If either stops matching the real property, the
@@ -110,7 +110,7 @@ namespace log4net.Appender.Fakes
             }
             /// <summary>Intercept write operation on <code>global::log4net.Appender.ColoredConsoleAppender.LevelColors.BackColor</code>.</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ColoredConsoleAppender.Colors> BackColorSetColoredConsoleAppenderColors { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_BackColor", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_BackColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                      // The one-element Type array is what separates this setter from the getter of
                      // the same property. The suffix ColoredConsoleAppenderColors in the member
@@ -122,11 +122,11 @@ namespace log4net.Appender.Fakes
             /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ColoredConsoleAppender.LevelColors.CombinedColor" /> { get; } with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
             /// <summary>Intercept read operation on <code>global::log4net.Appender.ColoredConsoleAppender.LevelColors.CombinedColor</code> .</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ushort> CombinedColorGet { 
-                // The 36 here, instead of the 20 used on public members, goes with the
+                // The Instance | NonPublic here, instead of the Instance | Public used on public members, goes with the
                 // SetShimNonPublicInstance call below because get_CombinedColor is registered as
-                // non-public. The ShimMethod number and the SetShim variant must always be changed
+                // non-public. The ShimMethod flags and the SetShim variant must always be changed
                 // together.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_CombinedColor", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_CombinedColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                      // The return type must be exactly ushort. A Func with any other numeric type
                      // would not match the get_CombinedColor signature and would not attach.
@@ -137,14 +137,14 @@ namespace log4net.Appender.Fakes
             /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ColoredConsoleAppender.LevelColors.ForeColor" /> { get; set; } with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
             /// <summary>Intercept read operation on <code>global::log4net.Appender.ColoredConsoleAppender.LevelColors.ForeColor</code> .</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.ColoredConsoleAppender.Colors> ForeColorGet { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ForeColor", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ForeColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                      Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::log4net.Appender.ColoredConsoleAppender.LevelColors), this.Instance, "get_ForeColor", typeof(global::log4net.Appender.ColoredConsoleAppender.Colors), new global::System.Type[]{});
                 }
             }
             /// <summary>Intercept write operation on <code>global::log4net.Appender.ColoredConsoleAppender.LevelColors.ForeColor</code>.</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ColoredConsoleAppender.Colors> ForeColorSetColoredConsoleAppenderColors { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ForeColor", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ForeColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                      Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::log4net.Appender.ColoredConsoleAppender.LevelColors), this.Instance, "set_ForeColor", typeof(void), new global::System.Type[]{typeof(global::log4net.Appender.ColoredConsoleAppender.Colors)});
                 }
@@ -161,7 +161,7 @@ namespace log4net.Appender.Fakes
                 ///<param name="value">The shim code to apply.</param>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ColoredConsoleAppender.LevelColors> ActivateOptions 
 	            { 
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ActivateOptions", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set {
                         // The null in the instance position is what makes this detour type-wide.
                         // The per-instance ActivateOptions above passes this.Instance instead.
@@ -174,7 +174,7 @@ namespace log4net.Appender.Fakes
                 ///<param name="value">The shim code to apply.</param>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.ColoredConsoleAppender.LevelColors, global::log4net.Appender.ColoredConsoleAppender.Colors> BackColorGet 
 	            { 
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_BackColor", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_BackColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set {
                         Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.ColoredConsoleAppender.LevelColors), null, "get_BackColor", typeof(global::log4net.Appender.ColoredConsoleAppender.Colors), new global::System.Type[]{});
                     }
@@ -185,7 +185,7 @@ namespace log4net.Appender.Fakes
                 ///<param name="value">The shim code to apply.</param>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ColoredConsoleAppender.LevelColors, global::log4net.Appender.ColoredConsoleAppender.Colors> BackColorSetColoredConsoleAppenderColors 
 	            { 
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_BackColor", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_BackColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set {
                         // The Action takes the instance first and the new Colors value second. The
                         // Type array lists only Colors because the instance is implicit.
@@ -198,7 +198,7 @@ namespace log4net.Appender.Fakes
                 ///<param name="value">The shim code to apply.</param>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.ColoredConsoleAppender.LevelColors, ushort> CombinedColorGet 
 	            { 
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_CombinedColor", 36)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_CombinedColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                     set {
                         // This stays non-public, like the per-instance CombinedColorGet. The Func
                         // receives the LevelColors being read and returns the ushort.
@@ -211,7 +211,7 @@ namespace log4net.Appender.Fakes
                 ///<param name="value">The shim code to apply.</param>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.ColoredConsoleAppender.LevelColors, global::log4net.Appender.ColoredConsoleAppender.Colors> ForeColorGet 
 	            { 
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ForeColor", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ForeColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set {
                         Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.ColoredConsoleAppender.LevelColors), null, "get_ForeColor", typeof(global::log4net.Appender.ColoredConsoleAppender.Colors), new global::System.Type[]{});
                     }
@@ -222,7 +222,7 @@ namespace log4net.Appender.Fakes
                 ///<param name="value">The shim code to apply.</param>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ColoredConsoleAppender.LevelColors, global::log4net.Appender.ColoredConsoleAppender.Colors> ForeColorSetColoredConsoleAppenderColors 
 	            { 
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ForeColor", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ForeColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set {
                         Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.ColoredConsoleAppender.LevelColors), null, "set_ForeColor", typeof(void), new global::System.Type[]{typeof(global::log4net.Appender.ColoredConsoleAppender.Colors)});
                     }
@@ -332,7 +332,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ColoredConsoleAppender" /> .ctor" /> with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ColoredConsoleAppender> Constructor { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The three constructor shims all target ".ctor" and differ only in their Type
                     // array: empty, {ILayout}, and {ILayout, bool}. Assigning one of them leaves
@@ -343,7 +343,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ColoredConsoleAppender" /> .ctor" /> with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ColoredConsoleAppender, global::log4net.Layout.ILayout> ConstructorILayout { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The delegate receives the appender being constructed first and the ILayout
                     // argument second, in the same order as the Type array.
@@ -353,7 +353,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ColoredConsoleAppender" /> .ctor" /> with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ColoredConsoleAppender, global::log4net.Layout.ILayout, bool> ConstructorILayoutBoolean { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The parameter order is appender, ILayout, then bool, matching the
                     // two-element Type array. Swapping the array entries would select no
@@ -364,7 +364,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ColoredConsoleAppender.ActivateOptions" /> with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ActivateOptions", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                      Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::log4net.Appender.ColoredConsoleAppender), this.Instance, "ActivateOptions", typeof(void), new global::System.Type[]{});
                 }
@@ -372,7 +372,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ColoredConsoleAppender.AddMapping" /> with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ColoredConsoleAppender.LevelColors> AddMappingColoredConsoleAppenderLevelColors { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AddMapping", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AddMapping", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                      Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::log4net.Appender.ColoredConsoleAppender), this.Instance, "AddMapping", typeof(void), new global::System.Type[]{typeof(global::log4net.Appender.ColoredConsoleAppender.LevelColors)});
                 }
@@ -380,9 +380,9 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ColoredConsoleAppender.Append" /> with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> AppendLoggingEvent { 
-                // The 36 pairs with SetShimNonPublicInstance, as on every non-public member in
+                // Instance | NonPublic pairs with SetShimNonPublicInstance, as on every non-public member in
                 // this file.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Append", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                      // Append is registered as a non-public instance method. The delegate receives
                      // only the LoggingEvent, and the appender it applies to is this.Instance.
@@ -393,21 +393,21 @@ namespace log4net.Appender.Fakes
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ColoredConsoleAppender.RequiresLayout" /> { get; } with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         /// <summary>Intercept read operation on <code>global::log4net.Appender.ColoredConsoleAppender.RequiresLayout</code> .</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> RequiresLayoutGet { 
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_RequiresLayout", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
-                 // RequiresLayout is reached through the non-public path, so its ShimMethod number
-                 // is 36 and not 20.
+                 // RequiresLayout is reached through the non-public path, so its ShimMethod flags
+                 // are Instance | NonPublic and not Instance | Public.
                  Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::log4net.Appender.ColoredConsoleAppender), this.Instance, "get_RequiresLayout", typeof(bool), new global::System.Type[]{});
             }
         }
 
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ColoredConsoleAppender" /> .cctor" /> with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", 40)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The static constructor has no instance, so it uses SetShimNonPublicStatic
                     // with no instance argument, and the delegate takes no parameters. Its
-                    // ShimMethod number, 40, differs from the instance members.
+                    // ShimMethod flags, Static | NonPublic, differ from the instance members.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::log4net.Appender.ColoredConsoleAppender), ".cctor", typeof(void), new global::System.Type[]{});
                 }
         }
@@ -415,7 +415,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ColoredConsoleAppender.Target" /> { get; set; } with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         /// <summary>Intercept read operation on <code>global::log4net.Appender.ColoredConsoleAppender.Target</code> .</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TargetGet { 
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Target", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Target", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                  // The return type typeof(string) must match Target's getter for the detour to
                  // attach.
@@ -424,7 +424,7 @@ namespace log4net.Appender.Fakes
         }
         /// <summary>Intercept write operation on <code>global::log4net.Appender.ColoredConsoleAppender.Target</code>.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TargetSetString { 
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Target", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Target", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                  // The setter is identified by its single string parameter. The getter above is
                  // identified by its string return and empty parameter list.
@@ -442,7 +442,7 @@ namespace log4net.Appender.Fakes
             ///<param name="value">The shim code to apply.</param>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ColoredConsoleAppender> ActivateOptions 
 	        { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ActivateOptions", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.ColoredConsoleAppender), null, "ActivateOptions", typeof(void), new global::System.Type[]{});
                 }
@@ -452,7 +452,7 @@ namespace log4net.Appender.Fakes
             ///<param name="value">The shim code to apply.</param>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ColoredConsoleAppender, global::log4net.Appender.ColoredConsoleAppender.LevelColors> AddMappingColoredConsoleAppenderLevelColors 
 	        { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AddMapping", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AddMapping", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The delegate receives the appender and the LevelColors passed to AddMapping,
                     // in that order.
@@ -464,7 +464,7 @@ namespace log4net.Appender.Fakes
             ///<param name="value">The shim code to apply.</param>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ColoredConsoleAppender, global::log4net.Core.LoggingEvent> AppendLoggingEvent 
 	        { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Append", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // This keeps the non-public registration of the per-instance
                     // AppendLoggingEvent, with the appender added as the delegate's first
@@ -478,7 +478,7 @@ namespace log4net.Appender.Fakes
             ///<param name="value">The shim code to apply.</param>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.ColoredConsoleAppender, bool> RequiresLayoutGet 
 	        { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_RequiresLayout", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Appender.ColoredConsoleAppender), null, "get_RequiresLayout", typeof(bool), new global::System.Type[]{});
                 }
@@ -489,7 +489,7 @@ namespace log4net.Appender.Fakes
             ///<param name="value">The shim code to apply.</param>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.ColoredConsoleAppender, string> TargetGet 
 	        { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Target", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Target", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.ColoredConsoleAppender), null, "get_Target", typeof(string), new global::System.Type[]{});
                 }
@@ -500,7 +500,7 @@ namespace log4net.Appender.Fakes
             ///<param name="value">The shim code to apply.</param>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ColoredConsoleAppender, string> TargetSetString 
 	        { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Target", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Target", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.ColoredConsoleAppender), null, "set_Target", typeof(void), new global::System.Type[]{typeof(string)});
                 }

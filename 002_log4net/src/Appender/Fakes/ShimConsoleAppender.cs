@@ -115,7 +115,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ConsoleAppender" /> .ctor" /> with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ConsoleAppender> Constructor { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This is static with a null instance, so the delegate gets each
                     // ConsoleAppender being constructed instead of a single wrapped object. The
@@ -126,7 +126,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ConsoleAppender" /> .ctor" /> with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ConsoleAppender, global::log4net.Layout.ILayout> ConstructorILayout { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This overload is selected by the one-element Type array {ILayout}. Assigning
                     // it does not intercept the other two constructors.
@@ -136,7 +136,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ConsoleAppender" /> .ctor" /> with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ConsoleAppender, global::log4net.Layout.ILayout, bool> ConstructorILayoutBoolean { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The Type array {ILayout, bool} must list the parameters in the same order as
                     // the Action's trailing arguments.
@@ -146,9 +146,9 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ConsoleAppender.Append" /> with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> AppendLoggingEvent { 
-                // The 36 goes with SetShimNonPublicInstance below. The attribute number and the
+                // Instance | NonPublic goes with SetShimNonPublicInstance below. The attribute flags and the
                 // SetShim variant must stay in agreement.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Append", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                      // Append is registered as a non-public instance method. The delegate receives
                      // only the LoggingEvent, because the appender is fixed to this.Instance.
@@ -159,7 +159,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ConsoleAppender.RequiresLayout" /> { get; } with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         /// <summary>Intercept read operation on <code>global::log4net.Appender.ConsoleAppender.RequiresLayout</code> .</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> RequiresLayoutGet { 
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_RequiresLayout", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                  Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::log4net.Appender.ConsoleAppender), this.Instance, "get_RequiresLayout", typeof(bool), new global::System.Type[]{});
             }
@@ -168,7 +168,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Constructs a shim for the <see cref="global::log4net.Appender.ConsoleAppender.Target" /> { get; set; } with a fallback behavior which sets any unassigned shims to forward to the original code.</summary>
         /// <summary>Intercept read operation on <code>global::log4net.Appender.ConsoleAppender.Target</code> .</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TargetGet { 
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Target", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Target", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                  // typeof(string) as the return type and an empty parameter array identify
                  // get_Target.
@@ -177,7 +177,7 @@ namespace log4net.Appender.Fakes
         }
         /// <summary>Intercept write operation on <code>global::log4net.Appender.ConsoleAppender.Target</code>.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TargetSetString { 
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Target", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Target", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                  // The single string parameter separates this setter from the getter.
                  Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::log4net.Appender.ConsoleAppender), this.Instance, "set_Target", typeof(void), new global::System.Type[]{typeof(string)});
@@ -194,7 +194,7 @@ namespace log4net.Appender.Fakes
             ///<param name="value">The shim code to apply.</param>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ConsoleAppender, global::log4net.Core.LoggingEvent> AppendLoggingEvent 
 	        { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Append", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // This keeps the non-public registration used by the per-instance
                     // AppendLoggingEvent.
@@ -207,9 +207,9 @@ namespace log4net.Appender.Fakes
             ///<param name="value">The shim code to apply.</param>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.ConsoleAppender, bool> RequiresLayoutGet 
 	        { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_RequiresLayout", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
-                    // RequiresLayout remains on the non-public path here as well, paired with 36.
+                    // RequiresLayout remains on the non-public path here as well, paired with Instance | NonPublic.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Appender.ConsoleAppender), null, "get_RequiresLayout", typeof(bool), new global::System.Type[]{});
                 }
            }
@@ -219,7 +219,7 @@ namespace log4net.Appender.Fakes
             ///<param name="value">The shim code to apply.</param>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.ConsoleAppender, string> TargetGet 
 	        { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Target", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Target", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.ConsoleAppender), null, "get_Target", typeof(string), new global::System.Type[]{});
                 }
@@ -230,7 +230,7 @@ namespace log4net.Appender.Fakes
             ///<param name="value">The shim code to apply.</param>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.ConsoleAppender, string> TargetSetString 
 	        { 
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Target", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Target", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.ConsoleAppender), null, "set_Target", typeof(void), new global::System.Type[]{typeof(string)});
                 }

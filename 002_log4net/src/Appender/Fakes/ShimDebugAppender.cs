@@ -25,11 +25,11 @@ namespace log4net.Appender.Fakes {
         /// This allows overriding the shim body for method Append(log4net.Core.LoggingEvent) for a particular instance.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> AppendLoggingEvent {
-            // The 36 appears only on members registered with SetShimNonPublicInstance (Append,
-            // get_RequiresLayout), and the 20 only on those registered with SetShimPublicInstance.
+            // Instance | NonPublic appears only on members registered with SetShimNonPublicInstance (Append,
+            // get_RequiresLayout), and Instance | Public only on those registered with SetShimPublicInstance.
             // A member moved from one group to the other changes both this attribute value and the
             // call inside the setter.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Append", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Append is registered as non-public, unlike Flush or Category. Uncurrify turns
                 // the delegate, which takes only the LoggingEvent, into one that also takes the
@@ -135,9 +135,9 @@ namespace log4net.Appender.Fakes {
         /// This allows overriding the shim body for method get_Category() for a particular instance.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.PatternLayout> CategoryGet {
-            // This is public like the other Category and ImmediateFlush members, hence the 20 and
+            // This is public like the other Category and ImmediateFlush members, hence Instance | Public and
             // SetShimPublicInstance.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Category", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Category", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // get_Category and set_Category are registered separately, so this setter leaves
                 // the set_Category accessor as it was. The empty Type array marks the getter's
@@ -151,7 +151,7 @@ namespace log4net.Appender.Fakes {
         /// This allows overriding the shim body for method set_Category(log4net.Layout.PatternLayout) for a particular instance.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout> CategorySetPatternLayout {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Category", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Category", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The return type is void and the single PatternLayout parameter describes the
                 // setter. The name alone would not tell it apart from the getter's signature.
@@ -162,7 +162,7 @@ namespace log4net.Appender.Fakes {
         /// <summary>
         /// Gets or sets the shim body for constructor().
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.DebugAppender> Constructor { [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)] set {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.DebugAppender> Constructor { [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // No object exists yet when a constructor runs, so the target is null and the
                 // registration is type-wide. The DebugAppender argument of the delegate is the
                 // object being built. The empty Type array selects the parameterless constructor.
@@ -173,7 +173,7 @@ namespace log4net.Appender.Fakes {
         /// <summary>
         /// Gets or sets the shim body for constructor(log4net.Layout.ILayout).
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.DebugAppender, global::log4net.Layout.ILayout> ConstructorILayout { [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)] set {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.DebugAppender, global::log4net.Layout.ILayout> ConstructorILayout { [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // This has the same ".ctor" name as Constructor. Only the ILayout entry in the
                 // Type array keeps the two constructor shims apart.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.DebugAppender), (object)null, @".ctor", typeof(void), new Type[] { typeof(global::log4net.Layout.ILayout) });
@@ -185,7 +185,7 @@ namespace log4net.Appender.Fakes {
         /// This allows overriding the shim body for method Flush(System.Int32) for a particular instance.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Boolean> FlushInt32 {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Flush", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The Boolean return type and the Int32 entry together describe Flush(int)
                 // returning bool. The Int32 reaches the delegate as its only argument, and the
@@ -199,7 +199,7 @@ namespace log4net.Appender.Fakes {
         /// This allows overriding the shim body for method get_ImmediateFlush() for a particular instance.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> ImmediateFlushGet {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ImmediateFlush", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ImmediateFlush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // This shares the Boolean type with set_ImmediateFlush. The two registrations
                 // differ in name, return type and parameter list.
@@ -212,7 +212,7 @@ namespace log4net.Appender.Fakes {
         /// This allows overriding the shim body for method set_ImmediateFlush(System.Boolean) for a particular instance.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> ImmediateFlushSetBoolean {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ImmediateFlush", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ImmediateFlush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.DebugAppender, System.Boolean>(value), typeof(global::log4net.Appender.DebugAppender), (object)Instance, @"set_ImmediateFlush", typeof(void), new Type[] { typeof(System.Boolean) });
             }
@@ -223,7 +223,7 @@ namespace log4net.Appender.Fakes {
         /// This allows overriding the shim body for method get_RequiresLayout() for a particular instance.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> RequiresLayoutGet {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_RequiresLayout", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Like Append, this is registered as non-public, with the per-instance delegate
                 // widened by Uncurrify to take the DebugAppender.
@@ -241,7 +241,7 @@ namespace log4net.Appender.Fakes {
             /// </summary>
             /// <seealso cref="Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior"/>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.DebugAppender, global::log4net.Core.LoggingEvent> AppendLoggingEvent {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Append", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // A null target makes this apply to every DebugAppender. The first argument of
                     // the delegate is the instance being called, so it is passed without
@@ -257,7 +257,7 @@ namespace log4net.Appender.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.DebugAppender, global::log4net.Layout.PatternLayout> CategoryGet {
                 // This registers type-wide with a null target. A per-instance CategoryGet on a
                 // ShimDebugAppender is set separately, with Instance as its target.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Category", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Category", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.DebugAppender), (object)null, @"get_Category", typeof(global::log4net.Layout.PatternLayout), new Type[] {  });
                 }
@@ -270,7 +270,7 @@ namespace log4net.Appender.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.DebugAppender, global::log4net.Layout.PatternLayout> CategorySetPatternLayout {
                 // This is type-wide. The delegate receives both the DebugAppender and the
                 // PatternLayout being assigned.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Category", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Category", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.DebugAppender), (object)null, @"set_Category", typeof(void), new Type[] { typeof(global::log4net.Layout.PatternLayout) });
                 }
@@ -281,7 +281,7 @@ namespace log4net.Appender.Fakes {
             /// </summary>
             /// <seealso cref="Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior"/>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.DebugAppender, System.Int32, System.Boolean> FlushInt32 {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Flush", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This is the only setter that casts value to Delegate before registering. The
                     // target is still null, so every DebugAppender is affected.
@@ -294,7 +294,7 @@ namespace log4net.Appender.Fakes {
             /// </summary>
             /// <seealso cref="Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior"/>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.DebugAppender, System.Boolean> ImmediateFlushGet {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ImmediateFlush", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ImmediateFlush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This is type-wide. The Boolean return type and the empty Type array mark the
                     // getter.
@@ -307,7 +307,7 @@ namespace log4net.Appender.Fakes {
             /// </summary>
             /// <seealso cref="Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior"/>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.DebugAppender, System.Boolean> ImmediateFlushSetBoolean {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ImmediateFlush", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ImmediateFlush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This is type-wide. The void return type and the Boolean parameter mark the
                     // setter.
@@ -320,7 +320,7 @@ namespace log4net.Appender.Fakes {
             /// </summary>
             /// <seealso cref="Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior"/>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.DebugAppender, System.Boolean> RequiresLayoutGet {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_RequiresLayout", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // This is non-public and type-wide, so it uses SetShimNonPublicInstance with a
                     // null target.

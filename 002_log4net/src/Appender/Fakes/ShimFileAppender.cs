@@ -30,11 +30,11 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.ActivateOptions</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions
         {
-            // The number in ShimMethodAttribute always travels with the registration call below
-            // it. Throughout this file, 20 goes with SetShimPublicInstance, 36 with
-            // SetShimNonPublicInstance and 40 with SetShimNonPublicStatic. When changing one,
+            // The flags in ShimMethodAttribute always travel with the registration call below
+            // it. Throughout this file, Instance | Public goes with SetShimPublicInstance, Instance | NonPublic with
+            // SetShimNonPublicInstance and Static | NonPublic with SetShimNonPublicStatic. When changing one,
             // change the other to match.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns this parameterless delegate into one that takes the FileAppender
@@ -48,7 +48,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.Append</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent> AppendLoggingEvent
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Two Append overloads share one name, so only the Type array tells them apart. It
@@ -62,7 +62,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.Append</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent[]> AppendLoggingEventArray
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // This property and the one above register the same method name with different
@@ -75,7 +75,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.get_AppendToFile</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> AppendToFileGet
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AppendToFile", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AppendToFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The getter's return type, bool, is passed as well as its name. Both must match
@@ -87,7 +87,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.set_AppendToFile</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> AppendToFileSetBoolean
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AppendToFile", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AppendToFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The setter returns void and takes one bool, matching set_AppendToFile. The
@@ -185,12 +185,12 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.CloseFile</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action CloseFile
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                // CloseFile is non-public on FileAppender, hence 36 and the non-public
+                // CloseFile is non-public on FileAppender, hence Instance | NonPublic and the non-public
                 // registration. The lock classes below declare their own public CloseFile, which
-                // is registered separately with 20.
+                // is registered separately with Instance | Public.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<FileAppender>(), typeof(log4net.Appender.FileAppender), Instance, "CloseFile", typeof(void), new System.Type[0]);
             }
         }
@@ -198,7 +198,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.CloseWriter</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action CloseWriter
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseWriter", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseWriter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // An empty Type array matches only a parameterless CloseWriter. A fresh empty
@@ -210,7 +210,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.SetQWForFiles</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream> SetQWForFilesStream
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetQWForFiles", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetQWForFiles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // SetQWForFiles has a Stream overload and a TextWriter overload. This registration
@@ -222,7 +222,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.SetQWForFiles</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter> SetQWForFilesTextWriter
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetQWForFiles", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetQWForFiles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // This matches only the TextWriter overload of SetQWForFiles. The Stream overload
@@ -234,7 +234,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.WriteFooter</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action WriteFooter
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WriteFooter", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WriteFooter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // WriteFooter is detoured only for the bound object. Other appenders still write
@@ -246,7 +246,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.WriteHeader</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action WriteHeader
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WriteHeader", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WriteHeader", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Replacing WriteHeader affects only this object's header output. Opening and
@@ -258,7 +258,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.ConvertToFullPath</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> ConvertToFullPathString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConvertToFullPath", 40)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConvertToFullPath", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // ConvertToFullPath is static, so there is no Instance to scope it to and no
@@ -271,7 +271,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.OnClose</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnClose
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // OnClose is non-public on FileAppender, unlike the public OnClose of the lock
@@ -283,7 +283,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.OpenFile</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> OpenFileStringBoolean
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OpenFile", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OpenFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // OpenFile takes a string and a bool in that order. The delegate's type arguments
@@ -295,7 +295,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.PrepareWriter</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action PrepareWriter
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareWriter", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareWriter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // PrepareWriter has no parameters and no result, so Uncurrify needs only the
@@ -307,7 +307,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.get_File</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> FileGet
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_File", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_File", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A property is shimmed through its accessor method, here "get_File". Detouring
@@ -320,7 +320,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.set_File</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> FileSetString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_File", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_File", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This detours only the File setter. Reads through get_File still return the real
@@ -332,7 +332,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.get_LockingModel</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FileAppender.LockingModelBase> LockingModelGet
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LockingModel", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LockingModel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The delegate must return a FileAppender.LockingModelBase. Any of the lock types
@@ -344,7 +344,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.set_LockingModel</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.LockingModelBase> LockingModelSetFileAppenderLockingModelBase
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LockingModel", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LockingModel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Detouring set_LockingModel means the real setter does not store the value. A
@@ -356,10 +356,10 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.Reset</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Reset
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reset", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                // Reset is non-public and parameterless, so it takes 36 and an empty Type array.
+                // Reset is non-public and parameterless, so it takes Instance | NonPublic and an empty Type array.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<FileAppender>(), typeof(log4net.Appender.FileAppender), Instance, "Reset", typeof(void), new System.Type[0]);
             }
         }
@@ -367,7 +367,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.SafeOpenFile</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> SafeOpenFileStringBoolean
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SafeOpenFile", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SafeOpenFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // SafeOpenFile has the same parameter list as OpenFile, but it is a separate
@@ -379,7 +379,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.get_SecurityContext</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SecurityContext> SecurityContextGet
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SecurityContext", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The getter returns log4net.Core.SecurityContext. Both the delegate's result type
@@ -391,7 +391,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for method log4net.Appender.FileAppender.set_SecurityContext</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SecurityContext> SecurityContextSetSecurityContext
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SecurityContext", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Replacing this setter stops the real object from storing the context it is
@@ -403,7 +403,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for constructor log4net.Appender.FileAppender.FileAppender()</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender> Constructor
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Constructor detours pass null where other shims pass Instance, because no object
@@ -418,7 +418,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for constructor log4net.Appender.FileAppender.FileAppender(log4net.Layout.ILayout, System.String)</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender, ILayout, string> ConstructorILayoutString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Both this constructor and the next one are ".ctor". Only the Type array, ILayout
@@ -431,7 +431,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for constructor log4net.Appender.FileAppender.FileAppender(log4net.Layout.ILayout, System.String, System.Boolean)</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender, ILayout, string, bool> ConstructorILayoutStringBoolean
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This matches the three-argument constructor: ILayout, string, bool in that
@@ -444,7 +444,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Fake for static constructor log4net.Appender.FileAppender.FileAppender()</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The static constructor runs at most once per application domain, so this detour
@@ -452,8 +452,8 @@ namespace log4net.Appender.Fakes
                 // Once the type has been initialised, assigning a delegate here changes nothing
                 // for the rest of the run. The delegate takes no arguments because a static
                 // constructor has neither an instance nor parameters. It is registered as a
-                // non-public static member, which is why the attribute carries 40 rather than 20
-                // or 36.
+                // non-public static member, which is why the attribute carries Static | NonPublic rather than Instance | Public
+                // or Instance | NonPublic.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(log4net.Appender.FileAppender), ".cctor", typeof(void), new System.Type[0]);
             }
         }
@@ -468,7 +468,7 @@ namespace log4net.Appender.Fakes
                 // Every member in AllInstances is static and registers with a null instance. An
                 // assignment here applies to all FileAppender objects while shims are active, not
                 // just to one bound shim.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The AllInstances form passes null instead of Instance, so it applies to
@@ -481,7 +481,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.Append</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender, LoggingEvent> AppendLoggingEvent
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // As with the per-instance form, only the LoggingEvent Type array separates
@@ -493,7 +493,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.Append</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender, LoggingEvent[]> AppendLoggingEventArray
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // This registers the LoggingEvent[] overload of Append for every instance. The
@@ -505,7 +505,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.get_AppendToFile</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FileAppender, bool> AppendToFileGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AppendToFile", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AppendToFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate gets the FileAppender first and returns the bool the getter
@@ -517,7 +517,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.set_AppendToFile</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender, bool> AppendToFileSetBoolean
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AppendToFile", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AppendToFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The setter delegate receives the object and the new bool, and the real
@@ -529,7 +529,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.CloseFile</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender> CloseFile
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // This covers the non-public CloseFile of FileAppender only. The lock classes'
@@ -541,7 +541,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.CloseWriter</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender> CloseWriter
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseWriter", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseWriter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.FileAppender), null, "CloseWriter", typeof(void), new System.Type[0]);
@@ -551,7 +551,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.SetQWForFiles</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender, Stream> SetQWForFilesStream
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetQWForFiles", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetQWForFiles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // This covers only the Stream overload of SetQWForFiles, for all instances.
@@ -562,7 +562,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.SetQWForFiles</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender, TextWriter> SetQWForFilesTextWriter
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetQWForFiles", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetQWForFiles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // This covers only the TextWriter overload of SetQWForFiles, for all
@@ -574,7 +574,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.WriteFooter</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender> WriteFooter
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WriteFooter", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WriteFooter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.FileAppender), null, "WriteFooter", typeof(void), new System.Type[0]);
@@ -584,7 +584,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.WriteHeader</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender> WriteHeader
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WriteHeader", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WriteHeader", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.FileAppender), null, "WriteHeader", typeof(void), new System.Type[0]);
@@ -594,7 +594,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.OnClose</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender> OnClose
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.FileAppender), null, "OnClose", typeof(void), new System.Type[0]);
@@ -604,7 +604,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.OpenFile</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender, string, bool> OpenFileStringBoolean
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OpenFile", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OpenFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // The parameter order is FileAppender, string, bool. That order is the one
@@ -616,7 +616,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.PrepareWriter</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender> PrepareWriter
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareWriter", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareWriter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.FileAppender), null, "PrepareWriter", typeof(void), new System.Type[0]);
@@ -626,7 +626,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.get_File</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FileAppender, string> FileGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_File", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_File", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This is the getter only. set_File continues to run for every instance unless
@@ -638,7 +638,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.set_File</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender, string> FileSetString
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_File", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_File", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.FileAppender), null, "set_File", typeof(void), new System.Type[] { typeof(string) });
@@ -648,7 +648,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.get_LockingModel</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FileAppender, FileAppender.LockingModelBase> LockingModelGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LockingModel", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LockingModel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Every FileAppender then reports whatever locking model this delegate
@@ -660,7 +660,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.set_LockingModel</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender, FileAppender.LockingModelBase> LockingModelSetFileAppenderLockingModelBase
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LockingModel", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LockingModel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Each object's own stored locking model stays unchanged while this detour is
@@ -672,7 +672,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.Reset</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender> Reset
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reset", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.FileAppender), null, "Reset", typeof(void), new System.Type[0]);
@@ -682,7 +682,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.SafeOpenFile</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender, string, bool> SafeOpenFileStringBoolean
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SafeOpenFile", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SafeOpenFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // This is independent of OpenFile, even though the parameter list is the same.
@@ -693,7 +693,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.get_SecurityContext</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FileAppender, SecurityContext> SecurityContextGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SecurityContext", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The result type must be log4net.Core.SecurityContext, as given in the typeof
@@ -705,7 +705,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender.set_SecurityContext</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender, SecurityContext> SecurityContextSetSecurityContext
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SecurityContext", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.FileAppender), null, "set_SecurityContext", typeof(void), new System.Type[] { typeof(log4net.Core.SecurityContext) });
@@ -737,7 +737,7 @@ namespace log4net.Appender.Fakes
                 // Each lock class is registered against its own type. A detour on
                 // ExclusiveLock.AcquireLock does not reach MinimalLock or InterProcessLock
                 // objects.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AcquireLock", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AcquireLock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Uncurrify with two type arguments yields a delegate taking the lock and
@@ -749,10 +749,10 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+ExclusiveLock.ActivateOptions</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    // ActivateOptions is public here, so it takes 20 and SetShimPublicInstance.
+                    // ActivateOptions is public here, so it takes Instance | Public and SetShimPublicInstance.
                     // This differs from several FileAppender members above.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<FileAppender.ExclusiveLock>(), typeof(log4net.Appender.FileAppender.ExclusiveLock), Instance, "ActivateOptions", typeof(void), new System.Type[0]);
                 }
@@ -786,7 +786,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+ExclusiveLock.CloseFile</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action CloseFile
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // CloseFile is public on the lock classes, unlike the non-public CloseFile on
@@ -798,7 +798,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+ExclusiveLock.OnClose</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnClose
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<FileAppender.ExclusiveLock>(), typeof(log4net.Appender.FileAppender.ExclusiveLock), Instance, "OnClose", typeof(void), new System.Type[0]);
@@ -808,7 +808,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+ExclusiveLock.ReleaseLock</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ReleaseLock
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReleaseLock", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReleaseLock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Shimming AcquireLock without ReleaseLock leaves the real release running
@@ -821,7 +821,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for constructor log4net.Appender.FileAppender+ExclusiveLock.ExclusiveLock()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.ExclusiveLock> Constructor
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The constructor detour passes null because no lock object exists yet. The
@@ -837,7 +837,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+ExclusiveLock.AcquireLock</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FileAppender.ExclusiveLock, Stream> AcquireLock
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AcquireLock", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AcquireLock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         // This applies to every ExclusiveLock. The delegate's first argument
@@ -849,7 +849,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+ExclusiveLock.ActivateOptions</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.ExclusiveLock> ActivateOptions
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.FileAppender.ExclusiveLock), null, "ActivateOptions", typeof(void), new System.Type[0]);
@@ -859,7 +859,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+ExclusiveLock.CloseFile</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.ExclusiveLock> CloseFile
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.FileAppender.ExclusiveLock), null, "CloseFile", typeof(void), new System.Type[0]);
@@ -869,7 +869,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+ExclusiveLock.OnClose</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.ExclusiveLock> OnClose
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.FileAppender.ExclusiveLock), null, "OnClose", typeof(void), new System.Type[0]);
@@ -879,7 +879,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+ExclusiveLock.ReleaseLock</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.ExclusiveLock> ReleaseLock
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReleaseLock", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReleaseLock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         // This covers release for all ExclusiveLock objects. Pair it with the
@@ -911,7 +911,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+InterProcessLock.AcquireLock</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Stream> AcquireLock
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AcquireLock", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AcquireLock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This registration targets InterProcessLock only. The other lock classes are
@@ -923,7 +923,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+InterProcessLock.ActivateOptions</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<FileAppender.InterProcessLock>(), typeof(log4net.Appender.FileAppender.InterProcessLock), Instance, "ActivateOptions", typeof(void), new System.Type[0]);
@@ -955,7 +955,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+InterProcessLock.CloseFile</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action CloseFile
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<FileAppender.InterProcessLock>(), typeof(log4net.Appender.FileAppender.InterProcessLock), Instance, "CloseFile", typeof(void), new System.Type[0]);
@@ -965,7 +965,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+InterProcessLock.OnClose</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnClose
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<FileAppender.InterProcessLock>(), typeof(log4net.Appender.FileAppender.InterProcessLock), Instance, "OnClose", typeof(void), new System.Type[0]);
@@ -975,7 +975,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+InterProcessLock.ReleaseLock</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ReleaseLock
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReleaseLock", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReleaseLock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // ReleaseLock is detoured only for the bound InterProcessLock. Other instances
@@ -987,7 +987,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for constructor log4net.Appender.FileAppender+InterProcessLock.InterProcessLock()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.InterProcessLock> Constructor
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The constructor detour for InterProcessLock follows the same rule as the
@@ -1003,7 +1003,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+InterProcessLock.AcquireLock</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FileAppender.InterProcessLock, Stream> AcquireLock
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AcquireLock", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AcquireLock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         // For all InterProcessLock objects, the delegate supplies the Stream that
@@ -1015,7 +1015,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+InterProcessLock.ActivateOptions</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.InterProcessLock> ActivateOptions
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.FileAppender.InterProcessLock), null, "ActivateOptions", typeof(void), new System.Type[0]);
@@ -1025,7 +1025,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+InterProcessLock.CloseFile</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.InterProcessLock> CloseFile
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.FileAppender.InterProcessLock), null, "CloseFile", typeof(void), new System.Type[0]);
@@ -1035,7 +1035,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+InterProcessLock.OnClose</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.InterProcessLock> OnClose
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.FileAppender.InterProcessLock), null, "OnClose", typeof(void), new System.Type[0]);
@@ -1045,7 +1045,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+InterProcessLock.ReleaseLock</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.InterProcessLock> ReleaseLock
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReleaseLock", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReleaseLock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         // This pairs with the AcquireLock registration above when both sides of
@@ -1072,10 +1072,10 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+LockingModelBase.CloseStream</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream> CloseStreamStream
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseStream", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseStream", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
-                    // CloseStream is non-public on LockingModelBase, hence 36. Only the Stream
+                    // CloseStream is non-public on LockingModelBase, hence Instance | NonPublic. Only the Stream
                     // parameter is listed, after the implicit instance.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<FileAppender.LockingModelBase, System.IO.Stream>(), typeof(log4net.Appender.FileAppender.LockingModelBase), Instance, "CloseStream", typeof(void), new System.Type[] { typeof(Stream) });
                 }
@@ -1084,7 +1084,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+LockingModelBase.CreateStream</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool, FileShare, Stream> CreateStreamStringBooleanFileShare
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateStream", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateStream", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // Uncurrify takes five type arguments here: the instance type, the three
@@ -1097,7 +1097,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+LockingModelBase.get_CurrentAppender</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FileAppender> CurrentAppenderGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CurrentAppender", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CurrentAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The getter returns the owning FileAppender. A delegate here can report a
@@ -1109,7 +1109,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+LockingModelBase.set_CurrentAppender</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender> CurrentAppenderSetFileAppender
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CurrentAppender", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CurrentAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Detouring the setter means the real one does not store the appender, so a
@@ -1145,11 +1145,11 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for constructor log4net.Appender.FileAppender+LockingModelBase.LockingModelBase()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.LockingModelBase> Constructor
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // Unlike the other constructor shims in this file, this one goes through
-                    // SetShimNonPublicInstance with 36 because the LockingModelBase constructor is
+                    // SetShimNonPublicInstance with Instance | NonPublic because the LockingModelBase constructor is
                     // not public. A public-instance registration would not match it.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.FileAppender.LockingModelBase), null, ".ctor", typeof(void), new System.Type[0]);
                 }
@@ -1162,7 +1162,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+LockingModelBase.CloseStream</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.LockingModelBase, Stream> CloseStreamStream
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseStream", 36)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseStream", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                     set
                     {
                         // This applies to every LockingModelBase object. Its delegate takes the
@@ -1174,7 +1174,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+LockingModelBase.CreateStream</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FileAppender.LockingModelBase, string, bool, FileShare, Stream> CreateStreamStringBooleanFileShare
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateStream", 36)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateStream", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                     set
                     {
                         // For all instances, the delegate returns the Stream that CreateStream
@@ -1187,7 +1187,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+LockingModelBase.get_CurrentAppender</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FileAppender.LockingModelBase, FileAppender> CurrentAppenderGet
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CurrentAppender", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CurrentAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         // Every LockingModelBase then reports the appender this delegate returns.
@@ -1198,7 +1198,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+LockingModelBase.set_CurrentAppender</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.LockingModelBase, FileAppender> CurrentAppenderSetFileAppender
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CurrentAppender", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CurrentAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         // The setter detour for all instances leaves each object's stored appender
@@ -1230,7 +1230,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+MinimalLock.AcquireLock</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Stream> AcquireLock
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AcquireLock", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AcquireLock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This detour is scoped to the bound MinimalLock only.
@@ -1241,7 +1241,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+MinimalLock.ActivateOptions</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<FileAppender.MinimalLock>(), typeof(log4net.Appender.FileAppender.MinimalLock), Instance, "ActivateOptions", typeof(void), new System.Type[0]);
@@ -1274,7 +1274,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+MinimalLock.CloseFile</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action CloseFile
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<FileAppender.MinimalLock>(), typeof(log4net.Appender.FileAppender.MinimalLock), Instance, "CloseFile", typeof(void), new System.Type[0]);
@@ -1284,7 +1284,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+MinimalLock.OnClose</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnClose
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<FileAppender.MinimalLock>(), typeof(log4net.Appender.FileAppender.MinimalLock), Instance, "OnClose", typeof(void), new System.Type[0]);
@@ -1294,7 +1294,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for method log4net.Appender.FileAppender+MinimalLock.ReleaseLock</summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ReleaseLock
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReleaseLock", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReleaseLock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Replacing ReleaseLock without AcquireLock, or the other way round, lets the
@@ -1306,10 +1306,10 @@ namespace log4net.Appender.Fakes
             /// <summary>Fake for constructor log4net.Appender.FileAppender+MinimalLock.MinimalLock()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.MinimalLock> Constructor
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    // MinimalLock's constructor is public, so it takes 20, in contrast to
+                    // MinimalLock's constructor is public, so it takes Instance | Public, in contrast to
                     // LockingModelBase's non-public one.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.FileAppender.MinimalLock), null, ".ctor", typeof(void), new System.Type[0]);
                 }
@@ -1322,7 +1322,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+MinimalLock.AcquireLock</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FileAppender.MinimalLock, Stream> AcquireLock
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AcquireLock", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AcquireLock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         // For all MinimalLock objects, the delegate supplies the Stream the
@@ -1334,7 +1334,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+MinimalLock.ActivateOptions</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.MinimalLock> ActivateOptions
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.FileAppender.MinimalLock), null, "ActivateOptions", typeof(void), new System.Type[0]);
@@ -1344,7 +1344,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+MinimalLock.CloseFile</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.MinimalLock> CloseFile
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.FileAppender.MinimalLock), null, "CloseFile", typeof(void), new System.Type[0]);
@@ -1354,7 +1354,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+MinimalLock.OnClose</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.MinimalLock> OnClose
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.FileAppender.MinimalLock), null, "OnClose", typeof(void), new System.Type[0]);
@@ -1364,7 +1364,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Fake for method log4net.Appender.FileAppender+MinimalLock.ReleaseLock</summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FileAppender.MinimalLock> ReleaseLock
                 {
-                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReleaseLock", 20)]
+                    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReleaseLock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         // This pairs with the AcquireLock detour above when replacing the whole

@@ -59,7 +59,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the shim of the AddAppender method
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender> AddAppenderIAppender {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddAppender", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Uncurrify turns this receiver-less delegate into one that also takes the
                 // ForwardingAppender, and passing Instance limits the redirect to the object this
@@ -73,7 +73,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the shim of the GetAppender method
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IAppender> GetAppenderString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAppender", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The return type IAppender is part of the lookup along with the string parameter.
                 // A delegate whose result type differs would not match GetAppender.
@@ -86,7 +86,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the shim of the RemoveAppender method taking an appender
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender, IAppender> RemoveAppenderIAppender {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAppender", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Both RemoveAppender overloads share a name and a return type, so only the Type
                 // array (IAppender here, string for RemoveAppenderString) picks which overload is
@@ -100,7 +100,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the shim of the RemoveAppender method taking a name
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IAppender> RemoveAppenderString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAppender", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // This is the string overload of RemoveAppender. It must stay distinct from the
                 // IAppender Type array above, or both properties would target the same method.
@@ -113,7 +113,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the shim of the RemoveAllAppenders method
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action RemoveAllAppenders {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAllAppenders", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAllAppenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The empty Type array selects the parameterless RemoveAllAppenders. Uncurrify
                 // still adds the receiver so the per-instance delegate can take no arguments.
@@ -125,7 +125,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the shim of the Appenders property getter
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection> AppendersGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Appenders", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Appenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Appenders is a property, so its getter is redirected under the method name
                 // get_Appenders with no parameters.
@@ -140,7 +140,7 @@ namespace log4net.Appender.Fakes {
             // OnClose and Append are reached through the non-public setter below. Keep this
             // attribute value in step with the other members set that way rather than with the
             // public ones.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // SetShimNonPublicInstance is used because OnClose is not part of
                 // ForwardingAppender's public surface. Using the public setter here would not find
@@ -153,7 +153,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the shim of the Append method taking one logging event
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> AppendLoggingEvent {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Both Append overloads share a name and return void, so the single LoggingEvent
                 // Type array alone separates this overload from the array overload set by
@@ -167,7 +167,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the shim of the Append method taking an array of logging events
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> AppendLoggingEventArray {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This is the LoggingEvent[] overload. Redirecting it leaves the single-event
                 // Append untouched, so a test that must catch both has to set both properties.
@@ -180,7 +180,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the shim of the constructor
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.ForwardingAppender> Constructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The instance argument is null and the delegate already takes the new object, so
                 // no Uncurrify is needed. Every ForwardingAppender constructed afterwards runs
@@ -273,7 +273,7 @@ namespace log4net.Appender.Fakes {
             /// Sets the shim of the AddAppender method
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.ForwardingAppender, log4net.Appender.IAppender> AddAppenderIAppender {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddAppender", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Passing null instead of an instance redirects AddAppender on every
                     // ForwardingAppender. The delegate gets the receiving object as its first
@@ -287,7 +287,7 @@ namespace log4net.Appender.Fakes {
             /// Sets the shim of the GetAppender method
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ForwardingAppender, string, IAppender> GetAppenderString {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAppender", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.ForwardingAppender), null, "GetAppender", typeof(IAppender), new Type[] {
                                 typeof(string)});
@@ -298,7 +298,7 @@ namespace log4net.Appender.Fakes {
             /// Sets the shim of the RemoveAppender method taking an appender
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ForwardingAppender, IAppender, IAppender> RemoveAppenderIAppender {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAppender", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.ForwardingAppender), null, "RemoveAppender", typeof(IAppender), new Type[] {
                                 typeof(log4net.Appender.IAppender)});
@@ -309,7 +309,7 @@ namespace log4net.Appender.Fakes {
             /// Sets the shim of the RemoveAppender method taking a name
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ForwardingAppender, string, IAppender> RemoveAppenderString {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAppender", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // As with the per-instance properties, the string Type array keeps this
                     // distinct from RemoveAppenderIAppender, which applies to every object as
@@ -323,7 +323,7 @@ namespace log4net.Appender.Fakes {
             /// Sets the shim of the RemoveAllAppenders method
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.ForwardingAppender> RemoveAllAppenders {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAllAppenders", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAllAppenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Appender.ForwardingAppender), null, "RemoveAllAppenders", typeof(void), new Type[0]);
                 }
@@ -333,7 +333,7 @@ namespace log4net.Appender.Fakes {
             /// Sets the shim of the Appenders property getter
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ForwardingAppender, log4net.Appender.AppenderCollection> AppendersGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Appenders", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Appenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This targets the property getter get_Appenders for every object. The
                     // Appenders setter, if any, is not affected by this property.
@@ -345,7 +345,7 @@ namespace log4net.Appender.Fakes {
             /// Sets the shim of the OnClose method
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.ForwardingAppender> OnClose {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // Null instance plus the non-public setter redirects OnClose for every
                     // ForwardingAppender. The delegate receives the object being closed.
@@ -357,7 +357,7 @@ namespace log4net.Appender.Fakes {
             /// Sets the shim of the Append method taking one logging event
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.ForwardingAppender, log4net.Core.LoggingEvent> AppendLoggingEvent {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Appender.ForwardingAppender), null, "Append", typeof(void), new Type[] {
                                 typeof(log4net.Core.LoggingEvent)});
@@ -368,7 +368,7 @@ namespace log4net.Appender.Fakes {
             /// Sets the shim of the Append method taking an array of logging events
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.ForwardingAppender, log4net.Core.LoggingEvent[]> AppendLoggingEventArray {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // This redirects only the LoggingEvent[] overload across all objects. The
                     // single-event Append still needs AppendLoggingEvent.

@@ -47,7 +47,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions
         {
-            [ShimMethod("ActivateOptions", 20)]
+            [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The trailing type arguments give the return type first, then the parameter types
@@ -71,7 +71,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LocalSyslogAppender.LevelSeverity> AddMappingLocalSyslogAppenderLevelSeverity
         {
-            [ShimMethod("AddMapping", 20)]
+            [ShimMethod("AddMapping", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The type list is void followed by the one LevelSeverity parameter, matching the
@@ -95,7 +95,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent> AppendLoggingEvent
         {
-            [ShimMethod("Append", 36)]
+            [ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Appender.LocalSyslogAppender, global::log4net.Core.LoggingEvent>(), 
@@ -117,7 +117,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LocalSyslogAppender.SyslogFacility> FacilityGet
         {
-            [ShimMethod("get_Facility", 20)]
+            [ShimMethod("get_Facility", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Appender.LocalSyslogAppender, global::log4net.Appender.LocalSyslogAppender.SyslogFacility>(), 
@@ -134,7 +134,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LocalSyslogAppender.SyslogFacility> FacilitySetLocalSyslogAppenderSyslogFacility
         {
-            [ShimMethod("set_Facility", 20)]
+            [ShimMethod("set_Facility", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Appender.LocalSyslogAppender, global::log4net.Appender.LocalSyslogAppender.SyslogFacility>(), 
@@ -156,7 +156,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LocalSyslogAppender.SyslogFacility, LocalSyslogAppender.SyslogSeverity, int> GeneratePriorityLocalSyslogAppenderSyslogFacilityLocalSyslogAppenderSyslogSeverity
         {
-            [ShimMethod("GeneratePriority", 40)]
+            [ShimMethod("GeneratePriority", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // No Uncurrify and no instance argument, because a static member has no receiver
@@ -181,7 +181,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Level, LocalSyslogAppender.SyslogSeverity> GetSeverityLevel
         {
-            [ShimMethod("GetSeverity", 36)]
+            [ShimMethod("GetSeverity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Appender.LocalSyslogAppender, global::log4net.Core.Level, global::log4net.Appender.LocalSyslogAppender.SyslogSeverity>(), 
@@ -199,7 +199,7 @@ namespace log4net.Appender.Fakes
 
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> IdentityGet
         {
-            [ShimMethod("get_Identity", 20)]
+            [ShimMethod("get_Identity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Appender.LocalSyslogAppender, string>(), 
@@ -212,7 +212,7 @@ namespace log4net.Appender.Fakes
 
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> IdentitySetString
         {
-            [ShimMethod("set_Identity", 20)]
+            [ShimMethod("set_Identity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Appender.LocalSyslogAppender, string>(), 
@@ -233,7 +233,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnClose
         {
-            [ShimMethod("OnClose", 36)]
+            [ShimMethod("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Appender.LocalSyslogAppender>(), 
@@ -253,7 +253,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> RequiresLayoutGet
         {
-            [ShimMethod("get_RequiresLayout", 36)]
+            [ShimMethod("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Appender.LocalSyslogAppender, bool>(), 
@@ -374,7 +374,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LocalSyslogAppender> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value, 
@@ -423,7 +423,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LocalSyslogAppender.SyslogSeverity> SeverityGet
             {
-                [ShimMethod("get_Severity", 20)]
+                [ShimMethod("get_Severity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Appender.LocalSyslogAppender.LevelSeverity, global::log4net.Appender.LocalSyslogAppender.SyslogSeverity>(), 
@@ -436,7 +436,7 @@ namespace log4net.Appender.Fakes
 
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LocalSyslogAppender.SyslogSeverity> SeveritySetLocalSyslogAppenderSyslogSeverity
             {
-                [ShimMethod("set_Severity", 20)]
+                [ShimMethod("set_Severity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The setter's type list is void followed by the SyslogSeverity parameter.
@@ -508,7 +508,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LocalSyslogAppender.LevelSeverity> Constructor
             {
-                [ShimMethod(".ctor", 20)]
+                [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, 
@@ -540,7 +540,7 @@ namespace log4net.Appender.Fakes
                 /// </summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LocalSyslogAppender.LevelSeverity, LocalSyslogAppender.SyslogSeverity> SeverityGet
                 {
-                    [ShimMethod("get_Severity", 20)]
+                    [ShimMethod("get_Severity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         ShimRuntime.SetShimPublicInstance(value, 
@@ -557,7 +557,7 @@ namespace log4net.Appender.Fakes
                 /// </summary>
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LocalSyslogAppender.LevelSeverity, LocalSyslogAppender.SyslogSeverity> SeveritySetLocalSyslogAppenderSyslogSeverity
                 {
-                    [ShimMethod("set_Severity", 20)]
+                    [ShimMethod("set_Severity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         ShimRuntime.SetShimPublicInstance(value, 
@@ -594,7 +594,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LocalSyslogAppender> ActivateOptions
             {
-                [ShimMethod("ActivateOptions", 20)]
+                [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, 
@@ -614,7 +614,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LocalSyslogAppender, LocalSyslogAppender.LevelSeverity> AddMappingLocalSyslogAppenderLevelSeverity
             {
-                [ShimMethod("AddMapping", 20)]
+                [ShimMethod("AddMapping", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, 
@@ -635,7 +635,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LocalSyslogAppender, LoggingEvent> AppendLoggingEvent
             {
-                [ShimMethod("Append", 36)]
+                [ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, 
@@ -653,7 +653,7 @@ namespace log4net.Appender.Fakes
 
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LocalSyslogAppender, LocalSyslogAppender.SyslogFacility> FacilityGet
             {
-                [ShimMethod("get_Facility", 20)]
+                [ShimMethod("get_Facility", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, 
@@ -666,7 +666,7 @@ namespace log4net.Appender.Fakes
 
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LocalSyslogAppender, LocalSyslogAppender.SyslogFacility> FacilitySetLocalSyslogAppenderSyslogFacility
             {
-                [ShimMethod("set_Facility", 20)]
+                [ShimMethod("set_Facility", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, 
@@ -688,7 +688,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LocalSyslogAppender, Level, LocalSyslogAppender.SyslogSeverity> GetSeverityLevel
             {
-                [ShimMethod("GetSeverity", 36)]
+                [ShimMethod("GetSeverity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, 
@@ -706,7 +706,7 @@ namespace log4net.Appender.Fakes
 
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LocalSyslogAppender, string> IdentityGet
             {
-                [ShimMethod("get_Identity", 20)]
+                [ShimMethod("get_Identity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, 
@@ -719,7 +719,7 @@ namespace log4net.Appender.Fakes
 
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LocalSyslogAppender, string> IdentitySetString
             {
-                [ShimMethod("set_Identity", 20)]
+                [ShimMethod("set_Identity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, 
@@ -737,7 +737,7 @@ namespace log4net.Appender.Fakes
 
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LocalSyslogAppender> OnClose
             {
-                [ShimMethod("OnClose", 36)]
+                [ShimMethod("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, 
@@ -757,7 +757,7 @@ namespace log4net.Appender.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LocalSyslogAppender, bool> RequiresLayoutGet
             {
-                [ShimMethod("get_RequiresLayout", 36)]
+                [ShimMethod("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, 

@@ -96,10 +96,10 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the associated shim delegate to the shimmed instance of ManagedColoredConsoleAppender.ActivateOptions.</summary>
         public FakesDelegates.Action ActivateOptions {
             // The second attribute argument pairs with the registration call below. In this file
-            // 20 always goes with SetShimPublicInstance and 36 with SetShimNonPublicInstance, so
+            // Instance | Public always goes with SetShimPublicInstance and Instance | NonPublic with SetShimNonPublicInstance, so
             // moving a member between public and non-public registration means changing both
             // together.
-            [ShimMethod("ActivateOptions", 20)]
+            [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Uncurrify reshapes the delegate, which takes no instance argument, into the
                 // instance-first form that the AllInstances setters pass unchanged. Passing
@@ -109,7 +109,7 @@ namespace log4net.Appender.Fakes
         }
         /// <summary>Sets the associated shim delegate to all instances of ManagedColoredConsoleAppender..ctor.</summary>
         public static FakesDelegates.Action<global::log4net.Appender.ManagedColoredConsoleAppender> Constructor {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // A null instance registers the detour for every construction of the type. The
                 // value needs no reshaping, because the delegate already receives the object being
@@ -119,9 +119,9 @@ namespace log4net.Appender.Fakes
         }
         /// <summary>Sets the associated shim delegate to the shimmed instance of ManagedColoredConsoleAppender.get_RequiresLayout.</summary>
         public FakesDelegates.Func<bool> RequiresLayoutGet {
-            // This is 36 rather than 20 because get_RequiresLayout is registered as a non-public
+            // This is Instance | NonPublic rather than Instance | Public because get_RequiresLayout is registered as a non-public
             // member below, and the two must agree.
-            [ShimMethod("get_RequiresLayout", 36)]
+            [ShimMethod("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The member name string and the trailing types identify the method: return type
                 // first, then parameter types. They must match the shimmed member exactly, or the
@@ -131,16 +131,16 @@ namespace log4net.Appender.Fakes
         }
         /// <summary>Sets the associated shim delegate to the shimmed instance of ManagedColoredConsoleAppender.get_Target.</summary>
         public FakesDelegates.Func<string> TargetGet {
-            [ShimMethod("get_Target", 20)]
+            [ShimMethod("get_Target", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
-                // get_Target is public, hence 20 and SetShimPublicInstance. The delegate's string
+                // get_Target is public, hence Instance | Public and SetShimPublicInstance. The delegate's string
                 // result replaces what the getter returns for the bound object.
                 ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.ManagedColoredConsoleAppender, string>(value), typeof(global::log4net.Appender.ManagedColoredConsoleAppender), this.Instance, "get_Target", typeof(string));
             }
         }
         /// <summary>Sets the associated shim delegate to the shimmed instance of ManagedColoredConsoleAppender.set_Target.</summary>
         public FakesDelegates.Action<string> TargetSetString {
-            [ShimMethod("set_Target", 20)]
+            [ShimMethod("set_Target", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // typeof(void) is the return type and typeof(string) the single parameter. The
                 // property setter is matched as a method named set_Target.
@@ -149,16 +149,16 @@ namespace log4net.Appender.Fakes
         }
         /// <summary>Sets the associated shim delegate to the shimmed instance of ManagedColoredConsoleAppender.Append.</summary>
         public FakesDelegates.Action<global::log4net.Core.LoggingEvent> AppendLoggingEvent {
-            [ShimMethod("Append", 36)]
+            [ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
-                // Append is registered as non-public, matching the 36 on the attribute. Its
+                // Append is registered as non-public, matching the Instance | NonPublic on the attribute. Its
                 // LoggingEvent parameter type is part of the lookup.
                 ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.ManagedColoredConsoleAppender, global::log4net.Core.LoggingEvent>(value), typeof(global::log4net.Appender.ManagedColoredConsoleAppender), this.Instance, "Append", typeof(void), typeof(global::log4net.Core.LoggingEvent));
             }
         }
         /// <summary>Sets the associated shim delegate to the shimmed instance of ManagedColoredConsoleAppender.AddMapping.</summary>
         public FakesDelegates.Action<global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors> AddMappingManagedColoredConsoleAppenderLevelColors {
-            [ShimMethod("AddMapping", 20)]
+            [ShimMethod("AddMapping", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Both the setter name and the trailing typeof select the AddMapping that takes a
                 // LevelColors argument.
@@ -212,7 +212,7 @@ namespace log4net.Appender.Fakes
             }
             /// <summary>Sets the associated shim delegate to all instances of ManagedColoredConsoleAppender.LevelColors..ctor.</summary>
             public static FakesDelegates.Action<global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors> Constructor {
-                [ShimMethod(".ctor", 20)]
+                [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // As with the appender constructor, a null instance applies the detour to
                     // every LevelColors created while it is registered.
@@ -221,7 +221,7 @@ namespace log4net.Appender.Fakes
             }
             /// <summary>Sets the associated shim delegate to the shimmed instance of ManagedColoredConsoleAppender.LevelColors.get_BackColor.</summary>
             public FakesDelegates.Func<global::System.ConsoleColor> BackColorGet {
-                [ShimMethod("get_BackColor", 20)]
+                [ShimMethod("get_BackColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The detour's ConsoleColor result replaces the getter's value for the bound
                     // object only.
@@ -230,7 +230,7 @@ namespace log4net.Appender.Fakes
             }
             /// <summary>Sets the associated shim delegate to the shimmed instance of ManagedColoredConsoleAppender.LevelColors.set_BackColor.</summary>
             public FakesDelegates.Action<global::System.ConsoleColor> BackColorSetConsoleColor {
-                [ShimMethod("set_BackColor", 20)]
+                [ShimMethod("set_BackColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The ConsoleColor parameter type is part of the lookup and distinguishes the
                     // setter from the getter's signature.
@@ -239,29 +239,29 @@ namespace log4net.Appender.Fakes
             }
             /// <summary>Sets the associated shim delegate to the shimmed instance of ManagedColoredConsoleAppender.LevelColors.get_ForeColor.</summary>
             public FakesDelegates.Func<global::System.ConsoleColor> ForeColorGet {
-                [ShimMethod("get_ForeColor", 20)]
+                [ShimMethod("get_ForeColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors, global::System.ConsoleColor>(value), typeof(global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors), this.Instance, "get_ForeColor", typeof(global::System.ConsoleColor));
                 }
             }
             /// <summary>Sets the associated shim delegate to the shimmed instance of ManagedColoredConsoleAppender.LevelColors.set_ForeColor.</summary>
             public FakesDelegates.Action<global::System.ConsoleColor> ForeColorSetConsoleColor {
-                [ShimMethod("set_ForeColor", 20)]
+                [ShimMethod("set_ForeColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors, global::System.ConsoleColor>(value), typeof(global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors), this.Instance, "set_ForeColor", typeof(void), typeof(global::System.ConsoleColor));
                 }
             }
             /// <summary>Sets the associated shim delegate to the shimmed instance of ManagedColoredConsoleAppender.LevelColors.get_HasBackColor.</summary>
             public FakesDelegates.Func<bool> HasBackColorGet {
-                [ShimMethod("get_HasBackColor", 36)]
+                [ShimMethod("get_HasBackColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
-                    // HasBackColor is non-public, so it uses 36 and SetShimNonPublicInstance.
+                    // HasBackColor is non-public, so it uses Instance | NonPublic and SetShimNonPublicInstance.
                     ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors, bool>(value), typeof(global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors), this.Instance, "get_HasBackColor", typeof(bool));
                 }
             }
             /// <summary>Sets the associated shim delegate to the shimmed instance of ManagedColoredConsoleAppender.LevelColors.get_HasForeColor.</summary>
             public FakesDelegates.Func<bool> HasForeColorGet {
-                [ShimMethod("get_HasForeColor", 36)]
+                [ShimMethod("get_HasForeColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // HasForeColor is non-public like HasBackColor, and the attribute and
                     // registration call must agree on that.
@@ -272,7 +272,7 @@ namespace log4net.Appender.Fakes
             public static class AllInstances {
                 /// <summary>Sets the associated shim delegate to all instances of ManagedColoredConsoleAppender.LevelColors.get_BackColor.</summary>
                 public static FakesDelegates.Func<global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors, global::System.ConsoleColor> BackColorGet {
-                    [ShimMethod("get_BackColor", 20)]
+                    [ShimMethod("get_BackColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set {
                         // The delegate takes the LevelColors instance as its first argument, so a
                         // single detour registered for all instances can still tell objects apart.
@@ -282,7 +282,7 @@ namespace log4net.Appender.Fakes
                 }
                 /// <summary>Sets the associated shim delegate to all instances of ManagedColoredConsoleAppender.LevelColors.set_BackColor.</summary>
                 public static FakesDelegates.Action<global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors, global::System.ConsoleColor> BackColorSetConsoleColor {
-                    [ShimMethod("set_BackColor", 20)]
+                    [ShimMethod("set_BackColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set {
                         // The instance comes first and the new ConsoleColor second, in the same
                         // order as the trailing parameter typeof list.
@@ -291,21 +291,21 @@ namespace log4net.Appender.Fakes
                 }
                 /// <summary>Sets the associated shim delegate to all instances of ManagedColoredConsoleAppender.LevelColors.get_ForeColor.</summary>
                 public static FakesDelegates.Func<global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors, global::System.ConsoleColor> ForeColorGet {
-                    [ShimMethod("get_ForeColor", 20)]
+                    [ShimMethod("get_ForeColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set {
                         ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors), null, "get_ForeColor", typeof(global::System.ConsoleColor));
                     }
                 }
                 /// <summary>Sets the associated shim delegate to all instances of ManagedColoredConsoleAppender.LevelColors.set_ForeColor.</summary>
                 public static FakesDelegates.Action<global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors, global::System.ConsoleColor> ForeColorSetConsoleColor {
-                    [ShimMethod("set_ForeColor", 20)]
+                    [ShimMethod("set_ForeColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set {
                         ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors), null, "set_ForeColor", typeof(void), typeof(global::System.ConsoleColor));
                     }
                 }
                 /// <summary>Sets the associated shim delegate to all instances of ManagedColoredConsoleAppender.LevelColors.get_HasBackColor.</summary>
                 public static FakesDelegates.Func<global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors, bool> HasBackColorGet {
-                    [ShimMethod("get_HasBackColor", 36)]
+                    [ShimMethod("get_HasBackColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                     set {
                         // This is the non-public registration with a null instance, so it affects
                         // all LevelColors objects.
@@ -314,7 +314,7 @@ namespace log4net.Appender.Fakes
                 }
                 /// <summary>Sets the associated shim delegate to all instances of ManagedColoredConsoleAppender.LevelColors.get_HasForeColor.</summary>
                 public static FakesDelegates.Func<global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors, bool> HasForeColorGet {
-                    [ShimMethod("get_HasForeColor", 36)]
+                    [ShimMethod("get_HasForeColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                     set {
                         ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors), null, "get_HasForeColor", typeof(bool));
                     }
@@ -325,7 +325,7 @@ namespace log4net.Appender.Fakes
         public static class AllInstances {
             /// <summary>Sets the associated shim delegate to all instances of ManagedColoredConsoleAppender.ActivateOptions.</summary>
             public static FakesDelegates.Action<global::log4net.Appender.ManagedColoredConsoleAppender> ActivateOptions {
-                [ShimMethod("ActivateOptions", 20)]
+                [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The value is passed without Uncurrify because it already takes the appender
                     // as its first argument.
@@ -334,23 +334,23 @@ namespace log4net.Appender.Fakes
             }
             /// <summary>Sets the associated shim delegate to all instances of ManagedColoredConsoleAppender.get_RequiresLayout.</summary>
             public static FakesDelegates.Func<global::log4net.Appender.ManagedColoredConsoleAppender, bool> RequiresLayoutGet {
-                [ShimMethod("get_RequiresLayout", 36)]
+                [ShimMethod("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
-                    // RequiresLayout is non-public, so 36 and SetShimNonPublicInstance here as in
+                    // RequiresLayout is non-public, so Instance | NonPublic and SetShimNonPublicInstance here as in
                     // the per-instance setter.
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Appender.ManagedColoredConsoleAppender), null, "get_RequiresLayout", typeof(bool));
                 }
             }
             /// <summary>Sets the associated shim delegate to all instances of ManagedColoredConsoleAppender.get_Target.</summary>
             public static FakesDelegates.Func<global::log4net.Appender.ManagedColoredConsoleAppender, string> TargetGet {
-                [ShimMethod("get_Target", 20)]
+                [ShimMethod("get_Target", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.ManagedColoredConsoleAppender), null, "get_Target", typeof(string));
                 }
             }
             /// <summary>Sets the associated shim delegate to all instances of ManagedColoredConsoleAppender.set_Target.</summary>
             public static FakesDelegates.Action<global::log4net.Appender.ManagedColoredConsoleAppender, string> TargetSetString {
-                [ShimMethod("set_Target", 20)]
+                [ShimMethod("set_Target", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The instance comes first and the string value second, matching the single
                     // typeof(string) parameter.
@@ -359,7 +359,7 @@ namespace log4net.Appender.Fakes
             }
             /// <summary>Sets the associated shim delegate to all instances of ManagedColoredConsoleAppender.Append.</summary>
             public static FakesDelegates.Action<global::log4net.Appender.ManagedColoredConsoleAppender, global::log4net.Core.LoggingEvent> AppendLoggingEvent {
-                [ShimMethod("Append", 36)]
+                [ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The detour receives the appender and the LoggingEvent, so a test can observe
                     // every event any appender of this type would write.
@@ -368,7 +368,7 @@ namespace log4net.Appender.Fakes
             }
             /// <summary>Sets the associated shim delegate to all instances of ManagedColoredConsoleAppender.AddMapping.</summary>
             public static FakesDelegates.Action<global::log4net.Appender.ManagedColoredConsoleAppender, global::log4net.Appender.ManagedColoredConsoleAppender.LevelColors> AddMappingManagedColoredConsoleAppenderLevelColors {
-                [ShimMethod("AddMapping", 20)]
+                [ShimMethod("AddMapping", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This selects the AddMapping taking LevelColors for every appender, and the
                     // delegate receives the appender before the mapping.

@@ -106,7 +106,7 @@ namespace log4net.Appender.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> RequiresLayoutGet
         {
             // Keep this attribute's method name equal to the name string passed in the call below.
-            [ShimMethodAttribute(@"get_RequiresLayout", 36)]
+            [ShimMethodAttribute(@"get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The getter is non-public on the appender, so the non-public setter is needed.
@@ -119,7 +119,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the shim of Append(LoggingEvent) for this instance.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> AppendLoggingEvent
         {
-            [ShimMethodAttribute(@"Append", 36)]
+            [ShimMethodAttribute(@"Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The parameter type array picks Append by exact signature, so only the overload
@@ -134,7 +134,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the shim of the RequiresLayout getter for all instances.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.OutputDebugStringAppender, global::System.Boolean> RequiresLayoutGet
             {
-                [ShimMethodAttribute(@"get_RequiresLayout", 36)]
+                [ShimMethodAttribute(@"get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // A null instance applies the detour to every appender of this type. The
@@ -147,7 +147,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the shim of Append(LoggingEvent) for all instances.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.OutputDebugStringAppender, global::log4net.Core.LoggingEvent> AppendLoggingEvent
             {
-                [ShimMethodAttribute(@"Append", 36)]
+                [ShimMethodAttribute(@"Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::log4net.Appender.OutputDebugStringAppender), null, @"Append", typeof(void), new global::System.Type[] { typeof(global::log4net.Core.LoggingEvent) });
@@ -158,7 +158,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the shim of the constructor for all instances created.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.OutputDebugStringAppender> Constructor
         {
-            [ShimMethodAttribute(@".ctor", 20)]
+            [ShimMethodAttribute(@".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
             // The empty parameter type array means only the parameterless constructor is replaced.

@@ -106,7 +106,7 @@ namespace log4net.Appender.Fakes
         {
             // Keep this attribute's method name equal to the name string in the call below; the
             // two must name the same accessor.
-            [ShimMethodAttribute(@"get_Facility", 20)]
+            [ShimMethodAttribute(@"get_Facility", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify adds the instance parameter the runtime expects, and passing Instance
@@ -118,7 +118,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the shim of the Facility setter for this instance.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemoteSyslogAppender.SyslogFacility> FacilitySetRemoteSyslogAppenderSyslogFacility
         {
-            [ShimMethodAttribute(@"set_Facility", 20)]
+            [ShimMethodAttribute(@"set_Facility", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Once shimmed, an assignment to Facility runs the delegate instead of the
@@ -131,7 +131,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the shim of the Identity getter for this instance.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.PatternLayout> IdentityGet
         {
-            [ShimMethodAttribute(@"get_Identity", 20)]
+            [ShimMethodAttribute(@"get_Identity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Replacing this getter changes only what callers read. It does not change the
@@ -143,7 +143,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the shim of the Identity setter for this instance.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout> IdentitySetPatternLayout
         {
-            [ShimMethodAttribute(@"set_Identity", 20)]
+            [ShimMethodAttribute(@"set_Identity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.RemoteSyslogAppender, global::log4net.Layout.PatternLayout>(value), typeof(global::log4net.Appender.RemoteSyslogAppender), (this).Instance, @"set_Identity", typeof(void), new global::System.Type[] { typeof(global::log4net.Layout.PatternLayout) });
@@ -153,7 +153,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the shim of GetSeverity(Level) for this instance.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity> GetSeverityLevel
         {
-            [ShimMethodAttribute(@"GetSeverity", 36)]
+            [ShimMethodAttribute(@"GetSeverity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // GetSeverity is non-public, hence the non-public setter. The parameter type array
@@ -165,7 +165,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the shim of Append(LoggingEvent) for this instance.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> AppendLoggingEvent
         {
-            [ShimMethodAttribute(@"Append", 36)]
+            [ShimMethodAttribute(@"Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Only the single-event Append overload is matched, because the parameter type
@@ -177,7 +177,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the shim of ActivateOptions() for this instance.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions
         {
-            [ShimMethodAttribute(@"ActivateOptions", 20)]
+            [ShimMethodAttribute(@"ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The empty parameter type array selects the parameterless ActivateOptions. The
@@ -189,7 +189,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the shim of AddMapping(LevelSeverity) for this instance.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemoteSyslogAppender.LevelSeverity> AddMappingRemoteSyslogAppenderLevelSeverity
         {
-            [ShimMethodAttribute(@"AddMapping", 20)]
+            [ShimMethodAttribute(@"AddMapping", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The match is on a single LevelSeverity parameter. A replacement delegate takes
@@ -201,7 +201,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the shim of the static GeneratePriority(SyslogFacility, SyslogSeverity).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.RemoteSyslogAppender.SyslogFacility, global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity, global::System.Int32> GeneratePriorityRemoteSyslogAppenderSyslogFacilityRemoteSyslogAppenderSyslogSeverity
         {
-            [ShimMethodAttribute(@"GeneratePriority", 24)]
+            [ShimMethodAttribute(@"GeneratePriority", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A static method has no instance, so none is passed and no Uncurrify is applied.
@@ -214,7 +214,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the shim of the constructor for all instances created.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemoteSyslogAppender> Constructor
         {
-            [ShimMethodAttribute(@".ctor", 20)]
+            [ShimMethodAttribute(@".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only the parameterless constructor is replaced, as the parameter type array is
@@ -229,7 +229,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the shim of the Facility getter for all instances.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.RemoteSyslogAppender, global::log4net.Appender.RemoteSyslogAppender.SyslogFacility> FacilityGet
             {
-                [ShimMethodAttribute(@"get_Facility", 20)]
+                [ShimMethodAttribute(@"get_Facility", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null instance makes the detour apply to every appender. The delegate's
@@ -241,7 +241,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the shim of the Facility setter for all instances.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemoteSyslogAppender, global::log4net.Appender.RemoteSyslogAppender.SyslogFacility> FacilitySetRemoteSyslogAppenderSyslogFacility
             {
-                [ShimMethodAttribute(@"set_Facility", 20)]
+                [ShimMethodAttribute(@"set_Facility", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Applies to all appenders. The getter is not affected, so shim it too if
@@ -253,7 +253,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the shim of the Identity getter for all instances.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.RemoteSyslogAppender, global::log4net.Layout.PatternLayout> IdentityGet
             {
-                [ShimMethodAttribute(@"get_Identity", 20)]
+                [ShimMethodAttribute(@"get_Identity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::log4net.Appender.RemoteSyslogAppender), null, @"get_Identity", typeof(global::log4net.Layout.PatternLayout), new global::System.Type[0]);
@@ -263,7 +263,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the shim of the Identity setter for all instances.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemoteSyslogAppender, global::log4net.Layout.PatternLayout> IdentitySetPatternLayout
             {
-                [ShimMethodAttribute(@"set_Identity", 20)]
+                [ShimMethodAttribute(@"set_Identity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::log4net.Appender.RemoteSyslogAppender), null, @"set_Identity", typeof(void), new global::System.Type[] { typeof(global::log4net.Layout.PatternLayout) });
@@ -273,7 +273,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the shim of Append(LoggingEvent) for all instances.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemoteSyslogAppender, global::log4net.Core.LoggingEvent> AppendLoggingEvent
             {
-                [ShimMethodAttribute(@"Append", 36)]
+                [ShimMethodAttribute(@"Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // Append is non-public on the appender, so the non-public setter is used even
@@ -285,7 +285,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the shim of ActivateOptions() for all instances.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemoteSyslogAppender> ActivateOptions
             {
-                [ShimMethodAttribute(@"ActivateOptions", 20)]
+                [ShimMethodAttribute(@"ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Replaces ActivateOptions on every appender of this type, not just the bound
@@ -297,7 +297,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the shim of GetSeverity(Level) for all instances.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.RemoteSyslogAppender, global::log4net.Core.Level, global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity> GetSeverityLevel
             {
-                [ShimMethodAttribute(@"GetSeverity", 36)]
+                [ShimMethodAttribute(@"GetSeverity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // Matches the non-public GetSeverity taking one Level. The appender arrives as
@@ -309,7 +309,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the shim of AddMapping(LevelSeverity) for all instances.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemoteSyslogAppender, global::log4net.Appender.RemoteSyslogAppender.LevelSeverity> AddMappingRemoteSyslogAppenderLevelSeverity
             {
-                [ShimMethodAttribute(@"AddMapping", 20)]
+                [ShimMethodAttribute(@"AddMapping", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::log4net.Appender.RemoteSyslogAppender), null, @"AddMapping", typeof(void), new global::System.Type[] { typeof(global::log4net.Appender.RemoteSyslogAppender.LevelSeverity) });
@@ -375,7 +375,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the shim of the Severity getter for this instance.</summary>
             public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity> SeverityGet
             {
-                [ShimMethodAttribute(@"get_Severity", 20)]
+                [ShimMethodAttribute(@"get_Severity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Uncurrify adds the LevelSeverity instance as the first parameter, and
@@ -387,7 +387,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the shim of the Severity setter for this instance.</summary>
             public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity> SeveritySetRemoteSyslogAppenderSyslogSeverity
             {
-                [ShimMethodAttribute(@"set_Severity", 20)]
+                [ShimMethodAttribute(@"set_Severity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Shimming the setter leaves the getter unchanged, so an assigned Severity is
@@ -402,7 +402,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Sets the shim of the Severity getter for all instances.</summary>
                 public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.RemoteSyslogAppender.LevelSeverity, global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity> SeverityGet
                 {
-                    [ShimMethodAttribute(@"get_Severity", 20)]
+                    [ShimMethodAttribute(@"get_Severity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         // A null instance applies the detour to every LevelSeverity. The delegate
@@ -414,7 +414,7 @@ namespace log4net.Appender.Fakes
                 /// <summary>Sets the shim of the Severity setter for all instances.</summary>
                 public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemoteSyslogAppender.LevelSeverity, global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity> SeveritySetRemoteSyslogAppenderSyslogSeverity
                 {
-                    [ShimMethodAttribute(@"set_Severity", 20)]
+                    [ShimMethodAttribute(@"set_Severity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::log4net.Appender.RemoteSyslogAppender.LevelSeverity), null, @"set_Severity", typeof(void), new global::System.Type[] { typeof(global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity) });
@@ -425,7 +425,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the shim of the constructor for all instances created.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemoteSyslogAppender.LevelSeverity> Constructor
             {
-                [ShimMethodAttribute(@".ctor", 20)]
+                [ShimMethodAttribute(@".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The empty parameter type array means only the parameterless LevelSeverity

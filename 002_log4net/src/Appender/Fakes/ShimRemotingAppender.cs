@@ -28,12 +28,12 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the behavior for all instances of the <see cref="M:log4net.Appender.RemotingAppender.ActivateOptions" /> shimmed method.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemotingAppender> ActivateOptions
             {
-                // The 20 here pairs with the SetShimPublicInstance call below: as a BindingFlags
-                // value it is Instance (4) plus Public (16). Setters further down that use 36 pair
-                // with SetShimNonPublicInstance: Instance (4) plus NonPublic (32). If a flag value
+                // Instance | Public here pairs with the SetShimPublicInstance call below.
+                // Setters further down that use Instance | NonPublic pair
+                // with SetShimNonPublicInstance. If a flag value
                 // and the setter call disagree, they describe different visibilities of the same
                 // method.
-                [ShimMethod("ActivateOptions", 20)]
+                [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Passing null as the instance applies the detour to every RemotingAppender.
@@ -45,7 +45,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the behavior for all instances of the <see cref="M:log4net.Appender.RemotingAppender.BeginAsyncSend" /> shimmed method.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemotingAppender> BeginAsyncSend
             {
-                [ShimMethod("BeginAsyncSend", 36)]
+                [ShimMethod("BeginAsyncSend", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // BeginAsyncSend is not public, so it is found through the non-public lookup.
@@ -56,7 +56,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the behavior for all instances of the <see cref="M:log4net.Appender.RemotingAppender.EndAsyncSend" /> shimmed method.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemotingAppender> EndAsyncSend
             {
-                [ShimMethod("EndAsyncSend", 36)]
+                [ShimMethod("EndAsyncSend", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Appender.RemotingAppender), null, "EndAsyncSend", typeof(void));
@@ -65,7 +65,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the behavior for all instances of the <see cref="M:log4net.Appender.RemotingAppender.Flush(System.Int32)" /> shimmed method.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.RemotingAppender, int, bool> FlushInt32
             {
-                [ShimMethod("Flush", 20)]
+                [ShimMethod("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The trailing typeof(int) selects the Flush(int) overload. The return type
@@ -76,7 +76,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the behavior for all instances of the <see cref="M:log4net.Appender.RemotingAppender.OnClose" /> shimmed method.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemotingAppender> OnClose
             {
-                [ShimMethod("OnClose", 36)]
+                [ShimMethod("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Appender.RemotingAppender), null, "OnClose", typeof(void));
@@ -85,7 +85,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the behavior for all instances of the <see cref="M:log4net.Appender.RemotingAppender.SendBufferCallback(System.Object)" /> shimmed method.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemotingAppender, object> SendBufferCallbackObject
             {
-                [ShimMethod("SendBufferCallback", 36)]
+                [ShimMethod("SendBufferCallback", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // Both the void return and the single object parameter must match
@@ -96,7 +96,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the behavior for all instances of the <see cref="M:log4net.Appender.RemotingAppender.SendBuffer(log4net.Core.LoggingEvent[])" /> shimmed method.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemotingAppender, global::log4net.Core.LoggingEvent[]> SendBufferLoggingEventArray
             {
-                [ShimMethod("SendBuffer", 36)]
+                [ShimMethod("SendBuffer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // MakeArrayType yields LoggingEvent[], the same type as
@@ -108,7 +108,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the behavior for all instances of the <see cref="M:log4net.Appender.RemotingAppender.get_Sink" /> shimmed method.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.RemotingAppender, string> SinkGet
             {
-                [ShimMethod("get_Sink", 20)]
+                [ShimMethod("get_Sink", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Sink is a property, so its getter is shimmed through the accessor method
@@ -119,7 +119,7 @@ namespace log4net.Appender.Fakes
             /// <summary>Sets the behavior for all instances of the <see cref="M:log4net.Appender.RemotingAppender.set_Sink(System.String)" /> shimmed method.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemotingAppender, string> SinkSetString
             {
-                [ShimMethod("set_Sink", 20)]
+                [ShimMethod("set_Sink", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Appender.RemotingAppender), null, "set_Sink", typeof(void), typeof(string));
@@ -129,7 +129,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets an instance behavior for the <see cref="M:log4net.Appender.RemotingAppender.ActivateOptions" /> shimmed method.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions
         {
-            [ShimMethod("ActivateOptions", 20)]
+            [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the parameterless delegate into one that also accepts the
@@ -141,7 +141,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets an instance behavior for the <see cref="M:log4net.Appender.RemotingAppender.BeginAsyncSend" /> shimmed method.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action BeginAsyncSend
         {
-            [ShimMethod("BeginAsyncSend", 36)]
+            [ShimMethod("BeginAsyncSend", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Appender.RemotingAppender>(), typeof(global::log4net.Appender.RemotingAppender), base.Instance, "BeginAsyncSend", typeof(void));
@@ -150,7 +150,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets an instance behavior for the <see cref="M:log4net.Appender.RemotingAppender.EndAsyncSend" /> shimmed method.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action EndAsyncSend
         {
-            [ShimMethod("EndAsyncSend", 36)]
+            [ShimMethod("EndAsyncSend", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Appender.RemotingAppender>(), typeof(global::log4net.Appender.RemotingAppender), base.Instance, "EndAsyncSend", typeof(void));
@@ -159,7 +159,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets an instance behavior for the <see cref="M:log4net.Appender.RemotingAppender.Flush(System.Int32)" /> shimmed method.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> FlushInt32
         {
-            [ShimMethod("Flush", 20)]
+            [ShimMethod("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The int argument and bool result pass through unchanged. Only the receiver is
@@ -170,7 +170,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets an instance behavior for the <see cref="M:log4net.Appender.RemotingAppender.OnClose" /> shimmed method.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnClose
         {
-            [ShimMethod("OnClose", 36)]
+            [ShimMethod("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Appender.RemotingAppender>(), typeof(global::log4net.Appender.RemotingAppender), base.Instance, "OnClose", typeof(void));
@@ -179,7 +179,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets an instance behavior for the <see cref="M:log4net.Appender.RemotingAppender.SendBufferCallback(System.Object)" /> shimmed method.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> SendBufferCallbackObject
         {
-            [ShimMethod("SendBufferCallback", 36)]
+            [ShimMethod("SendBufferCallback", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Appender.RemotingAppender, object>(), typeof(global::log4net.Appender.RemotingAppender), base.Instance, "SendBufferCallback", typeof(void), typeof(object));
@@ -188,7 +188,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets an instance behavior for the <see cref="M:log4net.Appender.RemotingAppender.SendBuffer(log4net.Core.LoggingEvent[])" /> shimmed method.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent[]> SendBufferLoggingEventArray
         {
-            [ShimMethod("SendBuffer", 36)]
+            [ShimMethod("SendBuffer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The type arguments given to Uncurrify must line up with the parameter list
@@ -199,7 +199,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets an instance behavior for the <see cref="M:log4net.Appender.RemotingAppender.get_Sink" /> shimmed method.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> SinkGet
         {
-            [ShimMethod("get_Sink", 20)]
+            [ShimMethod("get_Sink", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Appender.RemotingAppender, string>(), typeof(global::log4net.Appender.RemotingAppender), base.Instance, "get_Sink", typeof(string));
@@ -208,7 +208,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets an instance behavior for the <see cref="M:log4net.Appender.RemotingAppender.set_Sink(System.String)" /> shimmed method.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> SinkSetString
         {
-            [ShimMethod("set_Sink", 20)]
+            [ShimMethod("set_Sink", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Appender.RemotingAppender, string>(), typeof(global::log4net.Appender.RemotingAppender), base.Instance, "set_Sink", typeof(void), typeof(string));
@@ -217,7 +217,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets an instance behavior for the <see cref="M:log4net.Appender.RemotingAppender.#ctor" /> shimmed method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.RemotingAppender> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is static with a null instance, so it replaces the parameterless

@@ -39,7 +39,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public FakesDelegates.Action ActivateOptions
         {
-            [ShimMethod("ActivateOptions", 20)]
+            [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify adapts the instance-free delegate to the shape that also receives the
@@ -51,7 +51,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action AdjustFileBeforeAppend
         {
-            [ShimMethod("AdjustFileBeforeAppend", 36)]
+            [ShimMethod("AdjustFileBeforeAppend", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // AdjustFileBeforeAppend is not public, so the non-public lookup is used. The
@@ -62,7 +62,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<log4net.Core.LoggingEvent> AppendLoggingEvent
         {
-            [ShimMethod("Append", 36)]
+            [ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Two methods are named Append, so the trailing type list picks this overload:
@@ -74,7 +74,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<log4net.Core.LoggingEvent[]> AppendLoggingEventArray
         {
-            [ShimMethod("Append", 36)]
+            [ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // This has the same method name as the single-event overload. Only the
@@ -174,7 +174,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<string, string, string> CombinePathStringString
         {
-            [ShimMethod("CombinePath", 36)]
+            [ShimMethod("CombinePath", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The type list gives the return type first, then each parameter in order. For
@@ -185,7 +185,7 @@ namespace log4net.Appender.Fakes
         
         public static FakesDelegates.Action<RollingFileAppender> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is static because the object does not exist yet when a test sets it. The
@@ -197,7 +197,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<int> CountDirectionGet
         {
-            [ShimMethod("get_CountDirection", 20)]
+            [ShimMethod("get_CountDirection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A property is reached through its accessor method, named get_ or set_ plus the
@@ -209,7 +209,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<int> CountDirectionSetInt32
         {
-            [ShimMethod("set_CountDirection", 20)]
+            [ShimMethod("set_CountDirection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Replacing only the setter means values written by the code under test go to the
@@ -220,7 +220,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<string> DatePatternGet
         {
-            [ShimMethod("get_DatePattern", 20)]
+            [ShimMethod("get_DatePattern", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<RollingFileAppender, string>(), typeof(RollingFileAppender), this.Instance, "get_DatePattern", typeof(string));
@@ -229,7 +229,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<string> DatePatternSetString
         {
-            [ShimMethod("set_DatePattern", 20)]
+            [ShimMethod("set_DatePattern", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<RollingFileAppender, string>(), typeof(RollingFileAppender), this.Instance, "set_DatePattern", typeof(void), typeof(string));
@@ -238,7 +238,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<RollingFileAppender.IDateTime> DateTimeStrategyGet
         {
-            [ShimMethod("get_DateTimeStrategy", 20)]
+            [ShimMethod("get_DateTimeStrategy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The return type is given as the nested RollingFileAppender.IDateTime, matching
@@ -249,7 +249,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<RollingFileAppender.IDateTime> DateTimeStrategySetRollingFileAppenderIDateTime
         {
-            [ShimMethod("set_DateTimeStrategy", 20)]
+            [ShimMethod("set_DateTimeStrategy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<RollingFileAppender, RollingFileAppender.IDateTime>(), typeof(RollingFileAppender), this.Instance, "set_DateTimeStrategy", typeof(void), typeof(RollingFileAppender.IDateTime));
@@ -258,7 +258,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<string> DeleteFileString
         {
-            [ShimMethod("DeleteFile", 36)]
+            [ShimMethod("DeleteFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The string parameter is the only argument. The detour runs instead of the real
@@ -269,7 +269,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action DetermineCurSizeRollBackups
         {
-            [ShimMethod("DetermineCurSizeRollBackups", 36)]
+            [ShimMethod("DetermineCurSizeRollBackups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A parameterless void method; the empty parameter list after typeof(void) is what
@@ -280,7 +280,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action ExistingInit
         {
-            [ShimMethod("ExistingInit", 36)]
+            [ShimMethod("ExistingInit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<RollingFileAppender>(), typeof(RollingFileAppender), this.Instance, "ExistingInit", typeof(void));
@@ -289,7 +289,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<string, bool> FileExistsString
         {
-            [ShimMethod("FileExists", 36)]
+            [ShimMethod("FileExists", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A Func detour returns its own result in place of the real member's. The bool
@@ -300,7 +300,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<string, int> GetBackUpIndexString
         {
-            [ShimMethod("GetBackUpIndex", 36)]
+            [ShimMethod("GetBackUpIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The int returned by the delegate is handed back in place of the real
@@ -311,7 +311,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<string, ArrayList> GetExistingFilesString
         {
-            [ShimMethod("GetExistingFiles", 36)]
+            [ShimMethod("GetExistingFiles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The ArrayList the delegate returns is handed back to the appender in place of
@@ -322,7 +322,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<string, string> GetNextOutputFileNameString
         {
-            [ShimMethod("GetNextOutputFileName", 36)]
+            [ShimMethod("GetNextOutputFileName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A string is returned and a string is taken. The result replaces the name the
@@ -333,7 +333,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<string, string> GetWildcardPatternForFileString
         {
-            [ShimMethod("GetWildcardPatternForFile", 36)]
+            [ShimMethod("GetWildcardPatternForFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<RollingFileAppender, string, string>(), typeof(RollingFileAppender), this.Instance, "GetWildcardPatternForFile", typeof(string), typeof(string));
@@ -342,7 +342,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<string, string> InitializeFromOneFileStringString
         {
-            [ShimMethod("InitializeFromOneFile", 36)]
+            [ShimMethod("InitializeFromOneFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Both parameters are strings. The order in the type list must match the real
@@ -353,7 +353,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<string, ArrayList> InitializeRollBackupsStringArrayList
         {
-            [ShimMethod("InitializeRollBackups", 36)]
+            [ShimMethod("InitializeRollBackups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The parameter types are string, then ArrayList, listed in the real signature's
@@ -364,7 +364,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<long> MaxFileSizeGet
         {
-            [ShimMethod("get_MaxFileSize", 20)]
+            [ShimMethod("get_MaxFileSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // MaxFileSize takes a long and MaximumFileSize takes a string. Their accessors are
@@ -375,7 +375,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<long> MaxFileSizeSetInt64
         {
-            [ShimMethod("set_MaxFileSize", 20)]
+            [ShimMethod("set_MaxFileSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<RollingFileAppender, long>(), typeof(RollingFileAppender), this.Instance, "set_MaxFileSize", typeof(void), typeof(long));
@@ -384,7 +384,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<int> MaxSizeRollBackupsGet
         {
-            [ShimMethod("get_MaxSizeRollBackups", 20)]
+            [ShimMethod("get_MaxSizeRollBackups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<RollingFileAppender, int>(), typeof(RollingFileAppender), this.Instance, "get_MaxSizeRollBackups", typeof(int));
@@ -393,7 +393,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<int> MaxSizeRollBackupsSetInt32
         {
-            [ShimMethod("set_MaxSizeRollBackups", 20)]
+            [ShimMethod("set_MaxSizeRollBackups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<RollingFileAppender, int>(), typeof(RollingFileAppender), this.Instance, "set_MaxSizeRollBackups", typeof(void), typeof(int));
@@ -402,7 +402,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<string> MaximumFileSizeGet
         {
-            [ShimMethod("get_MaximumFileSize", 20)]
+            [ShimMethod("get_MaximumFileSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<RollingFileAppender, string>(), typeof(RollingFileAppender), this.Instance, "get_MaximumFileSize", typeof(string));
@@ -411,7 +411,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<string> MaximumFileSizeSetString
         {
-            [ShimMethod("set_MaximumFileSize", 20)]
+            [ShimMethod("set_MaximumFileSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This replaces only the string setter. The long-valued MaxFileSize accessors
@@ -422,7 +422,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<string, bool> OpenFileStringBoolean
         {
-            [ShimMethod("OpenFile", 36)]
+            [ShimMethod("OpenFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The parameter types are string, then bool, after the void return. Reordering
@@ -433,7 +433,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<bool> PreserveLogFileNameExtensionGet
         {
-            [ShimMethod("get_PreserveLogFileNameExtension", 20)]
+            [ShimMethod("get_PreserveLogFileNameExtension", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<RollingFileAppender, bool>(), typeof(RollingFileAppender), this.Instance, "get_PreserveLogFileNameExtension", typeof(bool));
@@ -442,7 +442,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<bool> PreserveLogFileNameExtensionSetBoolean
         {
-            [ShimMethod("set_PreserveLogFileNameExtension", 20)]
+            [ShimMethod("set_PreserveLogFileNameExtension", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<RollingFileAppender, bool>(), typeof(RollingFileAppender), this.Instance, "set_PreserveLogFileNameExtension", typeof(void), typeof(bool));
@@ -451,7 +451,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<string, string> RollFileStringString
         {
-            [ShimMethod("RollFile", 36)]
+            [ShimMethod("RollFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // RollFile takes two strings. The order in the type list must match the real
@@ -462,7 +462,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action RollOverIfDateBoundaryCrossing
         {
-            [ShimMethod("RollOverIfDateBoundaryCrossing", 36)]
+            [ShimMethod("RollOverIfDateBoundaryCrossing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<RollingFileAppender>(), typeof(RollingFileAppender), this.Instance, "RollOverIfDateBoundaryCrossing", typeof(void));
@@ -471,7 +471,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<string> RollOverRenameFilesString
         {
-            [ShimMethod("RollOverRenameFiles", 36)]
+            [ShimMethod("RollOverRenameFiles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The single string parameter is passed straight to the delegate in place of the
@@ -482,7 +482,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action RollOverSize
         {
-            [ShimMethod("RollOverSize", 36)]
+            [ShimMethod("RollOverSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A parameterless void method, detoured only for the attached appender.
@@ -492,7 +492,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<bool> RollOverTimeBoolean
         {
-            [ShimMethod("RollOverTime", 36)]
+            [ShimMethod("RollOverTime", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // RollOverTime takes a single bool. The detour replaces the whole call, including
@@ -503,7 +503,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<RollingFileAppender.RollingMode> RollingStyleGet
         {
-            [ShimMethod("get_RollingStyle", 20)]
+            [ShimMethod("get_RollingStyle", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The nested RollingFileAppender.RollingMode is used as the return type, matching
@@ -514,7 +514,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<RollingFileAppender.RollingMode> RollingStyleSetRollingFileAppenderRollingMode
         {
-            [ShimMethod("set_RollingStyle", 20)]
+            [ShimMethod("set_RollingStyle", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The setter's single parameter is the nested RollingMode type, after the void
@@ -525,7 +525,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<TextWriter> SetQWForFilesTextWriter
         {
-            [ShimMethod("SetQWForFiles", 36)]
+            [ShimMethod("SetQWForFiles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // This takes a TextWriter. The delegate receives the writer object the appender
@@ -536,7 +536,7 @@ namespace log4net.Appender.Fakes
         
         public static FakesDelegates.Action StaticConstructor
         {
-            [ShimMethod(".cctor", 40)]
+            [ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // This replaces the type initializer of RollingFileAppender. There is no instance,
@@ -547,7 +547,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Func<bool> StaticLogFileNameGet
         {
-            [ShimMethod("get_StaticLogFileName", 20)]
+            [ShimMethod("get_StaticLogFileName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The getter returns a bool. Replacing it leaves the real setter and its stored
@@ -558,7 +558,7 @@ namespace log4net.Appender.Fakes
         
         public FakesDelegates.Action<bool> StaticLogFileNameSetBoolean
         {
-            [ShimMethod("set_StaticLogFileName", 20)]
+            [ShimMethod("set_StaticLogFileName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<RollingFileAppender, bool>(), typeof(RollingFileAppender), this.Instance, "set_StaticLogFileName", typeof(void), typeof(bool));
@@ -573,7 +573,7 @@ namespace log4net.Appender.Fakes
         {
             public static FakesDelegates.Action<RollingFileAppender> ActivateOptions
             {
-                [ShimMethod("ActivateOptions", 20)]
+                [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Passing null instead of an instance applies the detour to every
@@ -585,7 +585,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender> AdjustFileBeforeAppend
             {
-                [ShimMethod("AdjustFileBeforeAppend", 36)]
+                [ShimMethod("AdjustFileBeforeAppend", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "AdjustFileBeforeAppend", typeof(void));
@@ -594,7 +594,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, log4net.Core.LoggingEvent> AppendLoggingEvent
             {
-                [ShimMethod("Append", 36)]
+                [ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // For every appender, the single-event Append is chosen by its LoggingEvent
@@ -605,7 +605,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, log4net.Core.LoggingEvent[]> AppendLoggingEventArray
             {
-                [ShimMethod("Append", 36)]
+                [ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // For every appender, the LoggingEvent[] parameter type separates the batch
@@ -616,7 +616,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, string, string, string> CombinePathStringString
             {
-                [ShimMethod("CombinePath", 36)]
+                [ShimMethod("CombinePath", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "CombinePath", typeof(string), typeof(string), typeof(string));
@@ -625,7 +625,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, int> CountDirectionGet
             {
-                [ShimMethod("get_CountDirection", 20)]
+                [ShimMethod("get_CountDirection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // For every appender, the getter delegate receives the appender and returns
@@ -636,7 +636,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, int> CountDirectionSetInt32
             {
-                [ShimMethod("set_CountDirection", 20)]
+                [ShimMethod("set_CountDirection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "set_CountDirection", typeof(void), typeof(int));
@@ -645,7 +645,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, string> DatePatternGet
             {
-                [ShimMethod("get_DatePattern", 20)]
+                [ShimMethod("get_DatePattern", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "get_DatePattern", typeof(string));
@@ -654,7 +654,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, string> DatePatternSetString
             {
-                [ShimMethod("set_DatePattern", 20)]
+                [ShimMethod("set_DatePattern", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "set_DatePattern", typeof(void), typeof(string));
@@ -663,7 +663,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, RollingFileAppender.IDateTime> DateTimeStrategyGet
             {
-                [ShimMethod("get_DateTimeStrategy", 20)]
+                [ShimMethod("get_DateTimeStrategy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "get_DateTimeStrategy", typeof(RollingFileAppender.IDateTime));
@@ -672,7 +672,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, RollingFileAppender.IDateTime> DateTimeStrategySetRollingFileAppenderIDateTime
             {
-                [ShimMethod("set_DateTimeStrategy", 20)]
+                [ShimMethod("set_DateTimeStrategy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "set_DateTimeStrategy", typeof(void), typeof(RollingFileAppender.IDateTime));
@@ -681,7 +681,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, string> DeleteFileString
             {
-                [ShimMethod("DeleteFile", 36)]
+                [ShimMethod("DeleteFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // For every appender, the delegate gets the appender first, then the string
@@ -692,7 +692,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender> DetermineCurSizeRollBackups
             {
-                [ShimMethod("DetermineCurSizeRollBackups", 36)]
+                [ShimMethod("DetermineCurSizeRollBackups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "DetermineCurSizeRollBackups", typeof(void));
@@ -701,7 +701,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender> ExistingInit
             {
-                [ShimMethod("ExistingInit", 36)]
+                [ShimMethod("ExistingInit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "ExistingInit", typeof(void));
@@ -710,7 +710,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, string, bool> FileExistsString
             {
-                [ShimMethod("FileExists", 36)]
+                [ShimMethod("FileExists", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // For every appender, the delegate's bool result is handed back in place of
@@ -721,7 +721,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, string, int> GetBackUpIndexString
             {
-                [ShimMethod("GetBackUpIndex", 36)]
+                [ShimMethod("GetBackUpIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "GetBackUpIndex", typeof(int), typeof(string));
@@ -730,7 +730,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, string, ArrayList> GetExistingFilesString
             {
-                [ShimMethod("GetExistingFiles", 36)]
+                [ShimMethod("GetExistingFiles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "GetExistingFiles", typeof(ArrayList), typeof(string));
@@ -739,7 +739,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, string, string> GetNextOutputFileNameString
             {
-                [ShimMethod("GetNextOutputFileName", 36)]
+                [ShimMethod("GetNextOutputFileName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "GetNextOutputFileName", typeof(string), typeof(string));
@@ -748,7 +748,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, string, string> GetWildcardPatternForFileString
             {
-                [ShimMethod("GetWildcardPatternForFile", 36)]
+                [ShimMethod("GetWildcardPatternForFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "GetWildcardPatternForFile", typeof(string), typeof(string));
@@ -757,7 +757,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, string, string> InitializeFromOneFileStringString
             {
-                [ShimMethod("InitializeFromOneFile", 36)]
+                [ShimMethod("InitializeFromOneFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "InitializeFromOneFile", typeof(void), typeof(string), typeof(string));
@@ -766,7 +766,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, string, ArrayList> InitializeRollBackupsStringArrayList
             {
-                [ShimMethod("InitializeRollBackups", 36)]
+                [ShimMethod("InitializeRollBackups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "InitializeRollBackups", typeof(void), typeof(string), typeof(ArrayList));
@@ -775,7 +775,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, long> MaxFileSizeGet
             {
-                [ShimMethod("get_MaxFileSize", 20)]
+                [ShimMethod("get_MaxFileSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // For every appender, the delegate returns the long that callers read. The
@@ -786,7 +786,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, long> MaxFileSizeSetInt64
             {
-                [ShimMethod("set_MaxFileSize", 20)]
+                [ShimMethod("set_MaxFileSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "set_MaxFileSize", typeof(void), typeof(long));
@@ -795,7 +795,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, int> MaxSizeRollBackupsGet
             {
-                [ShimMethod("get_MaxSizeRollBackups", 20)]
+                [ShimMethod("get_MaxSizeRollBackups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "get_MaxSizeRollBackups", typeof(int));
@@ -804,7 +804,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, int> MaxSizeRollBackupsSetInt32
             {
-                [ShimMethod("set_MaxSizeRollBackups", 20)]
+                [ShimMethod("set_MaxSizeRollBackups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "set_MaxSizeRollBackups", typeof(void), typeof(int));
@@ -813,7 +813,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, string> MaximumFileSizeGet
             {
-                [ShimMethod("get_MaximumFileSize", 20)]
+                [ShimMethod("get_MaximumFileSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "get_MaximumFileSize", typeof(string));
@@ -822,7 +822,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, string> MaximumFileSizeSetString
             {
-                [ShimMethod("set_MaximumFileSize", 20)]
+                [ShimMethod("set_MaximumFileSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "set_MaximumFileSize", typeof(void), typeof(string));
@@ -831,7 +831,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, string, bool> OpenFileStringBoolean
             {
-                [ShimMethod("OpenFile", 36)]
+                [ShimMethod("OpenFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // For every appender, the delegate gets the appender, then the string and bool
@@ -842,7 +842,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, bool> PreserveLogFileNameExtensionGet
             {
-                [ShimMethod("get_PreserveLogFileNameExtension", 20)]
+                [ShimMethod("get_PreserveLogFileNameExtension", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "get_PreserveLogFileNameExtension", typeof(bool));
@@ -851,7 +851,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, bool> PreserveLogFileNameExtensionSetBoolean
             {
-                [ShimMethod("set_PreserveLogFileNameExtension", 20)]
+                [ShimMethod("set_PreserveLogFileNameExtension", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "set_PreserveLogFileNameExtension", typeof(void), typeof(bool));
@@ -860,7 +860,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, string, string> RollFileStringString
             {
-                [ShimMethod("RollFile", 36)]
+                [ShimMethod("RollFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "RollFile", typeof(void), typeof(string), typeof(string));
@@ -869,7 +869,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender> RollOverIfDateBoundaryCrossing
             {
-                [ShimMethod("RollOverIfDateBoundaryCrossing", 36)]
+                [ShimMethod("RollOverIfDateBoundaryCrossing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "RollOverIfDateBoundaryCrossing", typeof(void));
@@ -878,7 +878,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, string> RollOverRenameFilesString
             {
-                [ShimMethod("RollOverRenameFiles", 36)]
+                [ShimMethod("RollOverRenameFiles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "RollOverRenameFiles", typeof(void), typeof(string));
@@ -887,7 +887,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender> RollOverSize
             {
-                [ShimMethod("RollOverSize", 36)]
+                [ShimMethod("RollOverSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "RollOverSize", typeof(void));
@@ -896,7 +896,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, bool> RollOverTimeBoolean
             {
-                [ShimMethod("RollOverTime", 36)]
+                [ShimMethod("RollOverTime", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "RollOverTime", typeof(void), typeof(bool));
@@ -905,7 +905,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, RollingFileAppender.RollingMode> RollingStyleGet
             {
-                [ShimMethod("get_RollingStyle", 20)]
+                [ShimMethod("get_RollingStyle", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "get_RollingStyle", typeof(RollingFileAppender.RollingMode));
@@ -914,7 +914,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, RollingFileAppender.RollingMode> RollingStyleSetRollingFileAppenderRollingMode
             {
-                [ShimMethod("set_RollingStyle", 20)]
+                [ShimMethod("set_RollingStyle", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "set_RollingStyle", typeof(void), typeof(RollingFileAppender.RollingMode));
@@ -923,7 +923,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, TextWriter> SetQWForFilesTextWriter
             {
-                [ShimMethod("SetQWForFiles", 36)]
+                [ShimMethod("SetQWForFiles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(RollingFileAppender), null, "SetQWForFiles", typeof(void), typeof(TextWriter));
@@ -932,7 +932,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Func<RollingFileAppender, bool> StaticLogFileNameGet
             {
-                [ShimMethod("get_StaticLogFileName", 20)]
+                [ShimMethod("get_StaticLogFileName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "get_StaticLogFileName", typeof(bool));
@@ -941,7 +941,7 @@ namespace log4net.Appender.Fakes
             
             public static FakesDelegates.Action<RollingFileAppender, bool> StaticLogFileNameSetBoolean
             {
-                [ShimMethod("set_StaticLogFileName", 20)]
+                [ShimMethod("set_StaticLogFileName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(RollingFileAppender), null, "set_StaticLogFileName", typeof(void), typeof(bool));

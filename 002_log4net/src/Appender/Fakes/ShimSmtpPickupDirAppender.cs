@@ -44,7 +44,7 @@ namespace log4net.Appender.Fakes
 			// The method name in this attribute and the name passed to ShimRuntime below must
 			// match each other and the real member. If they differ, the detour lands on another
 			// method or on none.
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 			set
 			{
 				// Uncurrify turns the parameterless delegate into one that takes the appender as
@@ -56,7 +56,7 @@ namespace log4net.Appender.Fakes
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> FileExtensionGet
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FileExtension", 20)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FileExtension", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 			set
 			{
 				// typeof(string) is the return type and no parameter types follow, which matches a
@@ -67,7 +67,7 @@ namespace log4net.Appender.Fakes
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> FileExtensionSetString
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FileExtension", 20)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FileExtension", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 			set
 			{
 				// The trailing type list is the return type followed by the parameter types.
@@ -79,7 +79,7 @@ namespace log4net.Appender.Fakes
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> FromGet
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_From", 20)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_From", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 			set
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.SmtpPickupDirAppender, string>(value), typeof(global::log4net.Appender.SmtpPickupDirAppender), this.Instance, "get_From", typeof(string));
@@ -88,7 +88,7 @@ namespace log4net.Appender.Fakes
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> FromSetString
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_From", 20)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_From", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 			set
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.SmtpPickupDirAppender, string>(value), typeof(global::log4net.Appender.SmtpPickupDirAppender), this.Instance, "set_From", typeof(void), typeof(string));
@@ -97,7 +97,7 @@ namespace log4net.Appender.Fakes
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> PickupDirGet
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PickupDir", 20)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PickupDir", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 			set
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.SmtpPickupDirAppender, string>(value), typeof(global::log4net.Appender.SmtpPickupDirAppender), this.Instance, "get_PickupDir", typeof(string));
@@ -106,7 +106,7 @@ namespace log4net.Appender.Fakes
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> PickupDirSetString
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PickupDir", 20)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PickupDir", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 			set
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.SmtpPickupDirAppender, string>(value), typeof(global::log4net.Appender.SmtpPickupDirAppender), this.Instance, "set_PickupDir", typeof(void), typeof(string));
@@ -115,7 +115,7 @@ namespace log4net.Appender.Fakes
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> RequiresLayoutGet
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RequiresLayout", 36)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)] 
 			set
 			{
 				// RequiresLayout is not public, so it is registered through
@@ -127,7 +127,7 @@ namespace log4net.Appender.Fakes
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.SecurityContext> SecurityContextGet
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SecurityContext", 20)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 			set
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.SmtpPickupDirAppender, global::log4net.Core.SecurityContext>(value), typeof(global::log4net.Appender.SmtpPickupDirAppender), this.Instance, "get_SecurityContext", typeof(global::log4net.Core.SecurityContext));
@@ -136,7 +136,7 @@ namespace log4net.Appender.Fakes
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.SecurityContext> SecurityContextSetSecurityContext
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SecurityContext", 20)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 			set
 			{
 				// The parameter type given here must be SecurityContext, the same type as the
@@ -147,7 +147,7 @@ namespace log4net.Appender.Fakes
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> SendBufferLoggingEventArray
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SendBuffer", 36)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SendBuffer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)] 
 			set
 			{
 				// SendBuffer is non-public and receives the array of logging events in one call.
@@ -159,7 +159,7 @@ namespace log4net.Appender.Fakes
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> SubjectGet
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Subject", 20)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Subject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 			set
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.SmtpPickupDirAppender, string>(value), typeof(global::log4net.Appender.SmtpPickupDirAppender), this.Instance, "get_Subject", typeof(string));
@@ -168,7 +168,7 @@ namespace log4net.Appender.Fakes
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> SubjectSetString
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Subject", 20)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Subject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 			set
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.SmtpPickupDirAppender, string>(value), typeof(global::log4net.Appender.SmtpPickupDirAppender), this.Instance, "set_Subject", typeof(void), typeof(string));
@@ -177,7 +177,7 @@ namespace log4net.Appender.Fakes
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToGet
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_To", 20)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_To", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 			set
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.SmtpPickupDirAppender, string>(value), typeof(global::log4net.Appender.SmtpPickupDirAppender), this.Instance, "get_To", typeof(string));
@@ -186,7 +186,7 @@ namespace log4net.Appender.Fakes
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ToSetString
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_To", 20)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_To", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 			set
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Appender.SmtpPickupDirAppender, string>(value), typeof(global::log4net.Appender.SmtpPickupDirAppender), this.Instance, "set_To", typeof(void), typeof(string));
@@ -285,7 +285,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.SmtpPickupDirAppender> Constructor
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The instance argument is null and the delegate is passed without Uncurrify,
@@ -304,7 +304,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> ConvertToFullPathString
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConvertToFullPath", 40)] 
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConvertToFullPath", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)] 
 			set
 			{
 				// No instance is passed and no Uncurrify is applied, because a static method has
@@ -326,7 +326,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.SmtpPickupDirAppender> ActivateOptions
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 				set
 				{
 					// Passing null in place of an instance is what widens this detour to all
@@ -338,7 +338,7 @@ namespace log4net.Appender.Fakes
 
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.SmtpPickupDirAppender, string> FileExtensionGet
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FileExtension", 20)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FileExtension", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.SmtpPickupDirAppender), null, "get_FileExtension", typeof(string));
@@ -347,7 +347,7 @@ namespace log4net.Appender.Fakes
 
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.SmtpPickupDirAppender, string> FileExtensionSetString
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FileExtension", 20)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FileExtension", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.SmtpPickupDirAppender), null, "set_FileExtension", typeof(void), typeof(string));
@@ -356,7 +356,7 @@ namespace log4net.Appender.Fakes
 
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.SmtpPickupDirAppender, string> FromGet
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_From", 20)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_From", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.SmtpPickupDirAppender), null, "get_From", typeof(string));
@@ -365,7 +365,7 @@ namespace log4net.Appender.Fakes
 
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.SmtpPickupDirAppender, string> FromSetString
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_From", 20)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_From", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.SmtpPickupDirAppender), null, "set_From", typeof(void), typeof(string));
@@ -374,7 +374,7 @@ namespace log4net.Appender.Fakes
 
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.SmtpPickupDirAppender, string> PickupDirGet
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PickupDir", 20)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PickupDir", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.SmtpPickupDirAppender), null, "get_PickupDir", typeof(string));
@@ -383,7 +383,7 @@ namespace log4net.Appender.Fakes
 
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.SmtpPickupDirAppender, string> PickupDirSetString
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PickupDir", 20)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PickupDir", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.SmtpPickupDirAppender), null, "set_PickupDir", typeof(void), typeof(string));
@@ -392,7 +392,7 @@ namespace log4net.Appender.Fakes
 
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.SmtpPickupDirAppender, bool> RequiresLayoutGet
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RequiresLayout", 36)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)] 
 				set
 				{
 					// The getter is non-public, so it is registered with SetShimNonPublicInstance,
@@ -403,7 +403,7 @@ namespace log4net.Appender.Fakes
 
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.SmtpPickupDirAppender, global::log4net.Core.SecurityContext> SecurityContextGet
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SecurityContext", 20)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.SmtpPickupDirAppender), null, "get_SecurityContext", typeof(global::log4net.Core.SecurityContext));
@@ -412,7 +412,7 @@ namespace log4net.Appender.Fakes
 
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.SmtpPickupDirAppender, global::log4net.Core.SecurityContext> SecurityContextSetSecurityContext
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SecurityContext", 20)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.SmtpPickupDirAppender), null, "set_SecurityContext", typeof(void), typeof(global::log4net.Core.SecurityContext));
@@ -421,7 +421,7 @@ namespace log4net.Appender.Fakes
 
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.SmtpPickupDirAppender, global::log4net.Core.LoggingEvent[]> SendBufferLoggingEventArray
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SendBuffer", 36)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SendBuffer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)] 
 				set
 				{
 					// Replacing SendBuffer here stops the real method from running on every
@@ -432,7 +432,7 @@ namespace log4net.Appender.Fakes
 
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.SmtpPickupDirAppender, string> SubjectGet
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Subject", 20)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Subject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.SmtpPickupDirAppender), null, "get_Subject", typeof(string));
@@ -441,7 +441,7 @@ namespace log4net.Appender.Fakes
 
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.SmtpPickupDirAppender, string> SubjectSetString
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Subject", 20)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Subject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.SmtpPickupDirAppender), null, "set_Subject", typeof(void), typeof(string));
@@ -450,7 +450,7 @@ namespace log4net.Appender.Fakes
 
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.SmtpPickupDirAppender, string> ToGet
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_To", 20)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_To", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.SmtpPickupDirAppender), null, "get_To", typeof(string));
@@ -459,7 +459,7 @@ namespace log4net.Appender.Fakes
 
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.SmtpPickupDirAppender, string> ToSetString
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_To", 20)] 
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_To", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] 
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::log4net.Appender.SmtpPickupDirAppender), null, "set_To", typeof(void), typeof(string));

@@ -104,7 +104,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Gets or sets the OnClose method.</summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnClose
 		{
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", 36)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// Uncurrify turns the parameterless delegate into one that takes the target
@@ -116,7 +116,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Sets the static constructor.</summary>
 		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
 		{
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// Replacing the type initializer changes static setup for every TelnetAppender in
@@ -128,7 +128,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Gets or sets the ActivateOptions method.</summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions
 		{
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The public variant is used because ActivateOptions is public, and the lookup
@@ -140,7 +140,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Gets or sets the Port.Get method.</summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> PortGet
 		{
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Port", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Port", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// Returning a chosen port here affects only this object's getter; the stored port
@@ -152,7 +152,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Gets or sets the RequiresLayout.Get method.</summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> RequiresLayoutGet
 		{
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RequiresLayout", 36)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// RequiresLayout is looked up as a non-public member; the public variant of this
@@ -164,7 +164,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Gets or sets the Constructor method.</summary>
 		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.TelnetAppender> Constructor
 		{
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The setter is static and passes a null instance, so every TelnetAppender
@@ -176,7 +176,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Gets or sets the AppendLoggingEvent method.</summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> AppendLoggingEvent
 		{
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// The type list selects the Append overload that takes one LoggingEvent, so other
@@ -189,7 +189,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Gets or sets the Port.Set method.</summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> PortSetInt32
 		{
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Port", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Port", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// A detour on the setter means the real port assignment does not happen unless the
@@ -205,7 +205,7 @@ namespace log4net.Appender.Fakes
 			/// <summary>Gets or sets the OnClose method.</summary>
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.TelnetAppender> OnClose
 			{
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", 36)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					// A null instance applies this detour to every TelnetAppender, not just one
@@ -217,7 +217,7 @@ namespace log4net.Appender.Fakes
 			/// <summary>Gets or sets the ActivateOptions method.</summary>
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.TelnetAppender> ActivateOptions
 			{
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					// The delegate receives the appender, so one handler can tell apart the
@@ -229,7 +229,7 @@ namespace log4net.Appender.Fakes
 			/// <summary>Gets or sets the Port.Get method.</summary>
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.TelnetAppender, int> PortGet
 			{
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Port", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Port", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					// This applies to every instance; a test needing a different port per object
@@ -241,7 +241,7 @@ namespace log4net.Appender.Fakes
 			/// <summary>Gets or sets the RequiresLayout.Get method.</summary>
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.TelnetAppender, bool> RequiresLayoutGet
 			{
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RequiresLayout", 36)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Appender.TelnetAppender), null, "get_RequiresLayout", typeof(bool));
@@ -251,7 +251,7 @@ namespace log4net.Appender.Fakes
 			/// <summary>Gets or sets the AppendLoggingEvent method.</summary>
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.TelnetAppender, global::log4net.Core.LoggingEvent> AppendLoggingEvent
 			{
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					// The type list limits this detour to the single-event Append overload; other
@@ -264,7 +264,7 @@ namespace log4net.Appender.Fakes
 			/// <summary>Gets or sets the Port.Set method.</summary>
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Appender.TelnetAppender, int> PortSetInt32
 			{
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Port", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Port", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					// Every port assignment on any TelnetAppender goes to this delegate while it

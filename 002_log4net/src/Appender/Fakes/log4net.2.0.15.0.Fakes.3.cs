@@ -175,9 +175,9 @@ namespace log4net.Appender.Fakes
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> AppendLoggingEvent
 		{
 			// Keep the method name and second argument of this attribute in step with the
-			// registration call below. In this file the non-public registrations always carry 36
-			// and the public ones 20.
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+			// registration call below. In this file the non-public registrations always carry Instance | NonPublic
+			// and the public ones Instance | Public.
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// Append is the one MemoryAppender member here registered through the non-public
@@ -193,7 +193,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Clear
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// Uncurrify adapts the test's parameterless delegate to the shape the AllInstances
@@ -208,7 +208,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.MemoryAppender> Constructor
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The constructor setter is static and has no wrapped object, so the delegate is
@@ -223,7 +223,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.FixFlags> FixGet
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Fix", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Fix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// get_Fix and set_Fix are the compiled accessors of the Fix property and are
@@ -238,7 +238,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.FixFlags> FixSetFixFlags
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Fix", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Fix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The single FixFlags entry in the parameter array is what tells set_Fix apart
@@ -254,7 +254,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent[]> GetEvents
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEvents", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEvents", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// MakeArrayType() with no argument gives the same single-dimensional array type as
@@ -269,7 +269,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> OnlyFixPartialEventDataGet
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OnlyFixPartialEventData", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OnlyFixPartialEventData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// This is only the read accessor of OnlyFixPartialEventData. Its bool return type
@@ -284,7 +284,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> OnlyFixPartialEventDataSetBoolean
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OnlyFixPartialEventData", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OnlyFixPartialEventData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The write accessor takes a single bool, so the parameter array holds exactly one
@@ -299,7 +299,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent[]> PopAllEvents
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PopAllEvents", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PopAllEvents", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// PopAllEvents has the same signature shape as GetEvents, so the return type is
@@ -320,7 +320,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.MemoryAppender, log4net.Core.LoggingEvent> AppendLoggingEvent
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					// This is the type-wide form of the Append detour. It likewise uses the
@@ -335,7 +335,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.MemoryAppender> Clear
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					// A null instance, with the delegate taking the appender as its first
@@ -351,7 +351,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.MemoryAppender, log4net.Core.FixFlags> FixGet
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Fix", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Fix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					// Type-wide getter detour for Fix. It needs a null instance and a delegate
@@ -365,7 +365,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.MemoryAppender, log4net.Core.FixFlags> FixSetFixFlags
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Fix", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Fix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Appender.MemoryAppender), null, "set_Fix", typeof(void), new Type[] {
@@ -378,7 +378,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.MemoryAppender, log4net.Core.LoggingEvent[]> GetEvents
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEvents", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEvents", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					// As in the per-instance GetEvents setter, the return type must be the
@@ -392,7 +392,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.MemoryAppender, bool> OnlyFixPartialEventDataGet
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OnlyFixPartialEventData", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OnlyFixPartialEventData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Appender.MemoryAppender), null, "get_OnlyFixPartialEventData", typeof(bool), Type.EmptyTypes);
@@ -404,7 +404,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.MemoryAppender, bool> OnlyFixPartialEventDataSetBoolean
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OnlyFixPartialEventData", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OnlyFixPartialEventData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Appender.MemoryAppender), null, "set_OnlyFixPartialEventData", typeof(void), new Type[] {
@@ -417,7 +417,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.MemoryAppender, log4net.Core.LoggingEvent[]> PopAllEvents
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PopAllEvents", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PopAllEvents", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					// This must be set separately from GetEvents; the two members are registered
@@ -571,7 +571,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// Only the NetSendAppender shim exposes an ActivateOptions setter. Both shims
@@ -585,9 +585,9 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> AppendLoggingEvent
 		{
-			// The second argument stays 36 to match the non-public registration below, as with
+			// The second argument stays Instance | NonPublic to match the non-public registration below, as with
 			// MemoryAppender.
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// Append uses the non-public lookup here too. The name, void return and
@@ -602,7 +602,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.NetSendAppender> Constructor
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// Static with a null instance: the delegate receives each NetSendAppender as it is
@@ -616,7 +616,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> RecipientGet
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Recipient", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Recipient", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// Recipient, Sender and Server each have getter and setter detours registered
@@ -630,7 +630,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> RecipientSetString
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Recipient", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Recipient", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The single string parameter is what identifies set_Recipient.
@@ -644,8 +644,8 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> RequiresLayoutGet
 		{
-			// This is paired with the non-public call below, so it carries 36 rather than 20.
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RequiresLayout", 36)]
+			// This is paired with the non-public call below, so it carries Instance | NonPublic rather than Instance | Public.
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// get_RequiresLayout is registered through the non-public lookup, like Append.
@@ -659,7 +659,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.SecurityContext> SecurityContextGet
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SecurityContext", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The return type passed must be exactly log4net.Core.SecurityContext for
@@ -673,7 +673,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.SecurityContext> SecurityContextSetSecurityContext
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SecurityContext", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// This setter takes a single SecurityContext, so the parameter array has one entry
@@ -688,7 +688,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> SenderGet
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Sender", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Sender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// Only the read accessor of Sender is detoured here; writes still reach the real
@@ -702,7 +702,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> SenderSetString
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Sender", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Sender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The single string parameter is what identifies set_Sender.
@@ -716,7 +716,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ServerGet
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Server", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Server", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// Only the read accessor of Server is detoured here; writes still reach the real
@@ -730,7 +730,7 @@ namespace log4net.Appender.Fakes
 		/// </summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ServerSetString
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Server", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Server", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The single string parameter is what identifies set_Server.
@@ -750,7 +750,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.NetSendAppender> ActivateOptions
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					// With a null instance, this detours ActivateOptions on every NetSendAppender;
@@ -764,7 +764,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.NetSendAppender, log4net.Core.LoggingEvent> AppendLoggingEvent
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", 36)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					// This is the type-wide form of the Append detour. It takes the appender first
@@ -779,7 +779,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.NetSendAppender, string> RecipientGet
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Recipient", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Recipient", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Appender.NetSendAppender), null, "get_Recipient", typeof(string), Type.EmptyTypes);
@@ -791,7 +791,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.NetSendAppender, string> RecipientSetString
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Recipient", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Recipient", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Appender.NetSendAppender), null, "set_Recipient", typeof(void), new Type[] {
@@ -804,7 +804,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.NetSendAppender, bool> RequiresLayoutGet
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RequiresLayout", 36)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RequiresLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					// This is the type-wide form of the RequiresLayout getter, with the same
@@ -818,7 +818,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.NetSendAppender, log4net.Core.SecurityContext> SecurityContextGet
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SecurityContext", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					// The type-wide SecurityContext getter must match the same return type as the
@@ -832,7 +832,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.NetSendAppender, log4net.Core.SecurityContext> SecurityContextSetSecurityContext
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SecurityContext", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SecurityContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Appender.NetSendAppender), null, "set_SecurityContext", typeof(void), new Type[] {
@@ -845,7 +845,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.NetSendAppender, string> SenderGet
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Sender", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Sender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Appender.NetSendAppender), null, "get_Sender", typeof(string), Type.EmptyTypes);
@@ -857,7 +857,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.NetSendAppender, string> SenderSetString
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Sender", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Sender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Appender.NetSendAppender), null, "set_Sender", typeof(void), new Type[] {
@@ -870,7 +870,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.NetSendAppender, string> ServerGet
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Server", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Server", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Appender.NetSendAppender), null, "get_Server", typeof(string), Type.EmptyTypes);
@@ -882,7 +882,7 @@ namespace log4net.Appender.Fakes
 			/// </summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.NetSendAppender, string> ServerSetString
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Server", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Server", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Appender.NetSendAppender), null, "set_Server", typeof(void), new Type[] {

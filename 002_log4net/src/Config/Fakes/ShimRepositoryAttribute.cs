@@ -73,9 +73,9 @@ namespace log4net.Config.Fakes
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Config.RepositoryAttribute> Constructor
         {
             // The name given here must match the method name passed to the registration call
-            // below. In these files 20 always goes with SetShimPublicInstance, so keep the two in
+            // below. In these files Instance | Public always goes with SetShimPublicInstance, so keep the two in
             // step when editing.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The instance is null because no object exists before construction runs. The
@@ -94,7 +94,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Config.RepositoryAttribute, string> ConstructorString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This uses the same ".ctor" name as Constructor. The trailing typeof(string)
@@ -113,7 +113,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NameGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the receiver-less Func<string> into a delegate that takes the
@@ -133,7 +133,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> NameSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The void return plus one string parameter identify set_Name. The assigned Action
@@ -151,7 +151,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type> RepositoryTypeGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RepositoryType", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RepositoryType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is the same per-instance pattern as NameGet. The registered return type
@@ -169,7 +169,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Type> RepositoryTypeSetType
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RepositoryType", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RepositoryType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The setter is matched by the void return and one Type parameter.
@@ -192,7 +192,7 @@ namespace log4net.Config.Fakes
             /// </value>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Config.RepositoryAttribute, string> NameGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The instance is null here, unlike the per-instance NameGet, so one delegate
@@ -211,7 +211,7 @@ namespace log4net.Config.Fakes
             /// </value>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Config.RepositoryAttribute, string> NameSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Applies to all instances. The delegate receives the target object and then
@@ -229,7 +229,7 @@ namespace log4net.Config.Fakes
             /// </value>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Config.RepositoryAttribute, global::System.Type> RepositoryTypeGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RepositoryType", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RepositoryType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Applies to all instances. The Func maps the object to the Type it should
@@ -247,7 +247,7 @@ namespace log4net.Config.Fakes
             /// </value>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Config.RepositoryAttribute, global::System.Type> RepositoryTypeSetType
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RepositoryType", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RepositoryType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Applies to all instances. The Action receives the object and then the Type

@@ -95,9 +95,9 @@ namespace log4net.Config.Fakes
         /// </value>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> ConfigureAssemblyILoggerRepository
         {
-            // The name must equal the method name passed below. 20 pairs with
+            // The name must equal the method name passed below. Instance | Public pairs with
             // SetShimPublicInstance in these files.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The overload is selected by a void return and the parameters (Assembly,
@@ -117,7 +117,7 @@ namespace log4net.Config.Fakes
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Config.SecurityContextProviderAttribute, global::System.Type> ConstructorType
         {
             // Only the constructor taking a Type is registered for this type.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The instance is null because the object does not exist yet. The delegate gets
@@ -135,7 +135,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type> ProviderTypeGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ProviderType", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ProviderType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The detour applies only to this shim's object. The Func supplies the Type the
@@ -153,7 +153,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Type> ProviderTypeSetType
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ProviderType", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ProviderType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The detour applies only to this shim's object. The Action receives the Type
@@ -171,8 +171,8 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
         {
-            // 40 pairs with SetShimNonPublicStatic, the call used for the type initializer below.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+            // Static | NonPublic pairs with SetShimNonPublicStatic, the call used for the type initializer below.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A type initializer runs at most once per application domain. This detour has to
@@ -197,7 +197,7 @@ namespace log4net.Config.Fakes
             /// </value>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Config.SecurityContextProviderAttribute, global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> ConfigureAssemblyILoggerRepository
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The null instance makes this one delegate apply to every object. The object
@@ -215,7 +215,7 @@ namespace log4net.Config.Fakes
             /// </value>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Config.SecurityContextProviderAttribute, global::System.Type> ProviderTypeGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ProviderType", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ProviderType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Applies to all instances. The Func maps each object to the Type it should
@@ -233,7 +233,7 @@ namespace log4net.Config.Fakes
             /// </value>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Config.SecurityContextProviderAttribute, global::System.Type> ProviderTypeSetType
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ProviderType", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ProviderType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Applies to all instances. The Action receives the object and the new Type.

@@ -72,7 +72,7 @@ namespace log4net.Config.Fakes
         {
             // Ten properties in this class register the same name "Configure". Only the type lists
             // passed below tell them apart.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The call is static, so no instance is passed. ICollection is the return type and
@@ -90,7 +90,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.FileInfo, global::System.Collections.ICollection> ConfigureAndWatchFileInfo
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConfigureAndWatch", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConfigureAndWatch", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This one takes only FileInfo. It does not cover
@@ -109,7 +109,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.ILoggerRepository, global::System.IO.FileInfo, global::System.Collections.ICollection> ConfigureAndWatchILoggerRepositoryFileInfo
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConfigureAndWatch", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConfigureAndWatch", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is the same method name as ConfigureAndWatchFileInfo, with
@@ -128,7 +128,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.FileInfo, global::System.Collections.ICollection> ConfigureFileInfo
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // For example, this registers Configure(FileInfo) only. A call to
@@ -147,7 +147,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.ILoggerRepository, global::System.Collections.ICollection> ConfigureILoggerRepository
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The parameter list is only ILoggerRepository. The Func receives the repository
@@ -165,7 +165,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.ILoggerRepository, global::System.IO.FileInfo, global::System.Collections.ICollection> ConfigureILoggerRepositoryFileInfo
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Parameter order matters: (ILoggerRepository, FileInfo) here. Swapping the types
@@ -183,7 +183,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.ILoggerRepository, global::System.IO.Stream, global::System.Collections.ICollection> ConfigureILoggerRepositoryStream
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The repository comes first and the Stream second. This overload is separate from
@@ -201,7 +201,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.ILoggerRepository, global::System.Uri, global::System.Collections.ICollection> ConfigureILoggerRepositoryUri
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The repository comes first and the Uri second. This overload is separate from
@@ -219,7 +219,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.ILoggerRepository, global::System.Xml.XmlElement, global::System.Collections.ICollection> ConfigureILoggerRepositoryXmlElement
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The repository comes first and the XmlElement second. This overload is separate
@@ -237,7 +237,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.Stream, global::System.Collections.ICollection> ConfigureStream
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Covers only the overload that takes a single Stream.
@@ -254,7 +254,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Uri, global::System.Collections.ICollection> ConfigureUri
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Covers only the overload that takes a single Uri.
@@ -271,7 +271,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Xml.XmlElement, global::System.Collections.ICollection> ConfigureXmlElement
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Configure", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Covers only the overload that takes a single XmlElement.
@@ -288,8 +288,8 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Config.XmlConfigurator> Constructor
         {
-            // 36 pairs with SetShimNonPublicInstance in these files. Change both together.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            // Instance | NonPublic pairs with SetShimNonPublicInstance in these files. Change both together.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The constructor of XmlConfigurator is non-public, hence the non-public
@@ -310,7 +310,7 @@ namespace log4net.Config.Fakes
             // The Internal methods are non-public static and return void. That is why these
             // properties are Actions, while the public Configure methods return ICollection and
             // are Funcs. The delegate shape must match the return type registered below.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InternalConfigureAndWatch", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InternalConfigureAndWatch", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // This has the same parameter pair as ConfigureAndWatchILoggerRepositoryFileInfo
@@ -328,7 +328,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository, global::System.Xml.XmlElement> InternalConfigureFromXmlILoggerRepositoryXmlElement
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InternalConfigureFromXml", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InternalConfigureFromXml", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The overload is selected by the name "InternalConfigureFromXml" and the types
@@ -346,7 +346,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository> InternalConfigureILoggerRepository
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InternalConfigure", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InternalConfigure", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The repository alone is the parameter. The other InternalConfigure overloads
@@ -364,7 +364,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository, global::System.IO.FileInfo> InternalConfigureILoggerRepositoryFileInfo
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InternalConfigure", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InternalConfigure", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // InternalConfigure with (ILoggerRepository, FileInfo). The public
@@ -383,7 +383,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository, global::System.IO.Stream> InternalConfigureILoggerRepositoryStream
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InternalConfigure", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InternalConfigure", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // InternalConfigure with (ILoggerRepository, Stream), in that order.
@@ -400,7 +400,7 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository, global::System.Uri> InternalConfigureILoggerRepositoryUri
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InternalConfigure", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InternalConfigure", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // InternalConfigure with (ILoggerRepository, Uri), in that order.
@@ -417,8 +417,8 @@ namespace log4net.Config.Fakes
         /// </value>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
         {
-            // 40 pairs with SetShimNonPublicStatic, the call used below.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+            // Static | NonPublic pairs with SetShimNonPublicStatic, the call used below.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A type initializer runs at most once per application domain. Assign this before

@@ -64,9 +64,9 @@ namespace log4net.Core.Fakes
         /// <summary>Faked accessor for CompactRepositorySelector.CompactRepositorySelector(Type)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.CompactRepositorySelector, global::System.Type> ConstructorType
         {
-            // The value 20 is shared by every public instance accessor in this class. Keep it
+            // The value Instance | Public is shared by every public instance accessor in this class. Keep it
             // matched with SetShimPublicInstance in the setter.
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // No object exists before construction, so the constructor detour is static and
@@ -80,7 +80,7 @@ namespace log4net.Core.Fakes
         /// <summary>Faked accessor for CompactRepositorySelector.CreateRepository(Assembly, Type)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.Assembly, global::System.Type, global::log4net.Repository.ILoggerRepository> CreateRepositoryAssemblyType
         {
-            [ShimMethod("CreateRepository", 20)]
+            [ShimMethod("CreateRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify lists the selector type first, turning this delegate, which has no
@@ -94,7 +94,7 @@ namespace log4net.Core.Fakes
         /// <summary>Faked accessor for CompactRepositorySelector.CreateRepository(String, Type)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String, global::System.Type, global::log4net.Repository.ILoggerRepository> CreateRepositoryStringType
         {
-            [ShimMethod("CreateRepository", 20)]
+            [ShimMethod("CreateRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Both CreateRepository overloads share a name and return type, so only this Type
@@ -107,7 +107,7 @@ namespace log4net.Core.Fakes
         /// <summary>Faked accessor for CompactRepositorySelector.ExistsRepository(String)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String, global::System.Boolean> ExistsRepositoryString
         {
-            [ShimMethod("ExistsRepository", 20)]
+            [ShimMethod("ExistsRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The delegate's Boolean result is returned to callers of ExistsRepository as is.
@@ -119,7 +119,7 @@ namespace log4net.Core.Fakes
         /// <summary>Faked accessor for CompactRepositorySelector.GetAllRepositories()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.ILoggerRepository[]> GetAllRepositories
         {
-            [ShimMethod("GetAllRepositories", 20)]
+            [ShimMethod("GetAllRepositories", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The empty Type array selects the parameterless GetAllRepositories. Whatever
@@ -132,7 +132,7 @@ namespace log4net.Core.Fakes
         /// <summary>Faked accessor for CompactRepositorySelector.GetRepository(Assembly)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> GetRepositoryAssembly
         {
-            [ShimMethod("GetRepository", 20)]
+            [ShimMethod("GetRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // GetRepository is overloaded on Assembly and String. This single-element Type
@@ -144,7 +144,7 @@ namespace log4net.Core.Fakes
         /// <summary>Faked accessor for CompactRepositorySelector.GetRepository(String)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String, global::log4net.Repository.ILoggerRepository> GetRepositoryString
         {
-            [ShimMethod("GetRepository", 20)]
+            [ShimMethod("GetRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This single String entry is what separates this GetRepository overload from the
@@ -156,7 +156,7 @@ namespace log4net.Core.Fakes
         /// <summary>Faked accessor for CompactRepositorySelector.add_LoggerRepositoryCreatedEvent(LoggerRepositoryCreationEventHandler)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggerRepositoryCreationEventHandler> LoggerRepositoryCreatedEventAddLoggerRepositoryCreationEventHandler
         {
-            [ShimMethod("add_LoggerRepositoryCreatedEvent", 20)]
+            [ShimMethod("add_LoggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Adding and removing a handler are separate detours. Handlers passed through this
@@ -170,7 +170,7 @@ namespace log4net.Core.Fakes
         /// <summary>Faked accessor for CompactRepositorySelector.remove_LoggerRepositoryCreatedEvent(LoggerRepositoryCreationEventHandler)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggerRepositoryCreationEventHandler> LoggerRepositoryCreatedEventRemoveLoggerRepositoryCreationEventHandler
         {
-            [ShimMethod("remove_LoggerRepositoryCreatedEvent", 20)]
+            [ShimMethod("remove_LoggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The remove accessor is shimmed separately from add. Faking only removal leaves
@@ -182,11 +182,11 @@ namespace log4net.Core.Fakes
         /// <summary>Faked accessor for CompactRepositorySelector.OnLoggerRepositoryCreatedEvent(ILoggerRepository)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository> OnLoggerRepositoryCreatedEventILoggerRepository
         {
-            [ShimMethod("OnLoggerRepositoryCreatedEvent", 36)]
+            [ShimMethod("OnLoggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // OnLoggerRepositoryCreatedEvent is non-public, so it goes through
-                // SetShimNonPublicInstance. Its attribute value 36 differs from the 20 used on the
+                // SetShimNonPublicInstance. Its attribute value Instance | NonPublic differs from the Instance | Public used on the
                 // public accessors and must stay paired with the non-public call.
                 ShimRuntime.SetShimNonPublicInstance( FakesExtensions.Uncurrify<global::log4net.Core.CompactRepositorySelector, global::log4net.Repository.ILoggerRepository>(value), typeof(global::log4net.Core.CompactRepositorySelector), this.Instance, "OnLoggerRepositoryCreatedEvent", typeof(void), new Type[]{typeof(global::log4net.Repository.ILoggerRepository)});
             }
@@ -195,7 +195,7 @@ namespace log4net.Core.Fakes
         /// <summary>Faked static accessor for CompactRepositorySelector..cctor()</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
         {
-            [ShimMethod(".cctor", 40)]
+            [ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A type initializer runs at most once per application domain, so this detour
@@ -207,7 +207,7 @@ namespace log4net.Core.Fakes
         /// <summary>Faked accessor for CompactRepositorySelector.add_m_loggerRepositoryCreatedEvent(LoggerRepositoryCreationEventHandler)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggerRepositoryCreationEventHandler> m_loggerRepositoryCreatedEventAddLoggerRepositoryCreationEventHandler
         {
-            [ShimMethod("add_m_loggerRepositoryCreatedEvent", 36)]
+            [ShimMethod("add_m_loggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // These accessors belong to the non-public m_loggerRepositoryCreatedEvent, which
@@ -220,7 +220,7 @@ namespace log4net.Core.Fakes
         /// <summary>Faked accessor for CompactRepositorySelector.remove_m_loggerRepositoryCreatedEvent(LoggerRepositoryCreationEventHandler)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggerRepositoryCreationEventHandler> m_loggerRepositoryCreatedEventRemoveLoggerRepositoryCreationEventHandler
         {
-            [ShimMethod("remove_m_loggerRepositoryCreatedEvent", 36)]
+            [ShimMethod("remove_m_loggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance( FakesExtensions.Uncurrify<global::log4net.Core.CompactRepositorySelector, global::log4net.Core.LoggerRepositoryCreationEventHandler>(value), typeof(global::log4net.Core.CompactRepositorySelector), this.Instance, "remove_m_loggerRepositoryCreatedEvent", typeof(void), new Type[]{typeof(global::log4net.Core.LoggerRepositoryCreationEventHandler)});
@@ -233,7 +233,7 @@ namespace log4net.Core.Fakes
             /// <summary>Faked accessor for CompactRepositorySelector.CreateRepository(Assembly, Type)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.CompactRepositorySelector, global::System.Reflection.Assembly, global::System.Type, global::log4net.Repository.ILoggerRepository> CreateRepositoryAssemblyType
             {
-                [ShimMethod("CreateRepository", 20)]
+                [ShimMethod("CreateRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null instance applies the detour to every CompactRepositorySelector. That
@@ -246,7 +246,7 @@ namespace log4net.Core.Fakes
             /// <summary>Faked accessor for CompactRepositorySelector.CreateRepository(String, Type)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.CompactRepositorySelector, global::System.String, global::System.Type, global::log4net.Repository.ILoggerRepository> CreateRepositoryStringType
             {
-                [ShimMethod("CreateRepository", 20)]
+                [ShimMethod("CreateRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // As with the per-instance accessor, the String then Type array is all that
@@ -258,7 +258,7 @@ namespace log4net.Core.Fakes
             /// <summary>Faked accessor for CompactRepositorySelector.ExistsRepository(String)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.CompactRepositorySelector, global::System.String, global::System.Boolean> ExistsRepositoryString
             {
-                [ShimMethod("ExistsRepository", 20)]
+                [ShimMethod("ExistsRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance( value, typeof(global::log4net.Core.CompactRepositorySelector), null, "ExistsRepository", typeof(global::System.Boolean), new Type[]{typeof(global::System.String)});
@@ -268,7 +268,7 @@ namespace log4net.Core.Fakes
             /// <summary>Faked accessor for CompactRepositorySelector.GetAllRepositories()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.CompactRepositorySelector, global::log4net.Repository.ILoggerRepository[]> GetAllRepositories
             {
-                [ShimMethod("GetAllRepositories", 20)]
+                [ShimMethod("GetAllRepositories", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance( value, typeof(global::log4net.Core.CompactRepositorySelector), null, "GetAllRepositories", typeof(global::log4net.Repository.ILoggerRepository[]), new Type[]{});
@@ -278,7 +278,7 @@ namespace log4net.Core.Fakes
             /// <summary>Faked accessor for CompactRepositorySelector.GetRepository(Assembly)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.CompactRepositorySelector, global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> GetRepositoryAssembly
             {
-                [ShimMethod("GetRepository", 20)]
+                [ShimMethod("GetRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance( value, typeof(global::log4net.Core.CompactRepositorySelector), null, "GetRepository", typeof(global::log4net.Repository.ILoggerRepository), new Type[]{typeof(global::System.Reflection.Assembly)});
@@ -288,7 +288,7 @@ namespace log4net.Core.Fakes
             /// <summary>Faked accessor for CompactRepositorySelector.GetRepository(String)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.CompactRepositorySelector, global::System.String, global::log4net.Repository.ILoggerRepository> GetRepositoryString
             {
-                [ShimMethod("GetRepository", 20)]
+                [ShimMethod("GetRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance( value, typeof(global::log4net.Core.CompactRepositorySelector), null, "GetRepository", typeof(global::log4net.Repository.ILoggerRepository), new Type[]{typeof(global::System.String)});
@@ -298,7 +298,7 @@ namespace log4net.Core.Fakes
             /// <summary>Faked accessor for CompactRepositorySelector.add_LoggerRepositoryCreatedEvent(LoggerRepositoryCreationEventHandler)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.CompactRepositorySelector, global::log4net.Core.LoggerRepositoryCreationEventHandler> LoggerRepositoryCreatedEventAddLoggerRepositoryCreationEventHandler
             {
-                [ShimMethod("add_LoggerRepositoryCreatedEvent", 20)]
+                [ShimMethod("add_LoggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Only subscription is replaced here. Removal for every instance still runs
@@ -310,7 +310,7 @@ namespace log4net.Core.Fakes
             /// <summary>Faked accessor for CompactRepositorySelector.remove_LoggerRepositoryCreatedEvent(LoggerRepositoryCreationEventHandler)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.CompactRepositorySelector, global::log4net.Core.LoggerRepositoryCreationEventHandler> LoggerRepositoryCreatedEventRemoveLoggerRepositoryCreationEventHandler
             {
-                [ShimMethod("remove_LoggerRepositoryCreatedEvent", 20)]
+                [ShimMethod("remove_LoggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance( value, typeof(global::log4net.Core.CompactRepositorySelector), null, "remove_LoggerRepositoryCreatedEvent", typeof(void), new Type[]{typeof(global::log4net.Core.LoggerRepositoryCreationEventHandler)});
@@ -320,11 +320,11 @@ namespace log4net.Core.Fakes
             /// <summary>Faked accessor for CompactRepositorySelector.OnLoggerRepositoryCreatedEvent(ILoggerRepository)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.CompactRepositorySelector, global::log4net.Repository.ILoggerRepository> OnLoggerRepositoryCreatedEventILoggerRepository
             {
-                [ShimMethod("OnLoggerRepositoryCreatedEvent", 36)]
+                [ShimMethod("OnLoggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // The method is non-public, so even the all-instances form must use
-                    // SetShimNonPublicInstance with the matching attribute value 36.
+                    // SetShimNonPublicInstance with the matching attribute value Instance | NonPublic.
                     ShimRuntime.SetShimNonPublicInstance( value, typeof(global::log4net.Core.CompactRepositorySelector), null, "OnLoggerRepositoryCreatedEvent", typeof(void), new Type[]{typeof(global::log4net.Repository.ILoggerRepository)});
                 }
             }
@@ -332,7 +332,7 @@ namespace log4net.Core.Fakes
             /// <summary>Faked accessor for CompactRepositorySelector.add_m_loggerRepositoryCreatedEvent(LoggerRepositoryCreationEventHandler)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.CompactRepositorySelector, global::log4net.Core.LoggerRepositoryCreationEventHandler> m_loggerRepositoryCreatedEventAddLoggerRepositoryCreationEventHandler
             {
-                [ShimMethod("add_m_loggerRepositoryCreatedEvent", 36)]
+                [ShimMethod("add_m_loggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // This pair targets the non-public m_loggerRepositoryCreatedEvent for every
@@ -344,7 +344,7 @@ namespace log4net.Core.Fakes
             /// <summary>Faked accessor for CompactRepositorySelector.remove_m_loggerRepositoryCreatedEvent(LoggerRepositoryCreationEventHandler)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.CompactRepositorySelector, global::log4net.Core.LoggerRepositoryCreationEventHandler> m_loggerRepositoryCreatedEventRemoveLoggerRepositoryCreationEventHandler
             {
-                [ShimMethod("remove_m_loggerRepositoryCreatedEvent", 36)]
+                [ShimMethod("remove_m_loggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance( value, typeof(global::log4net.Core.CompactRepositorySelector), null, "remove_m_loggerRepositoryCreatedEvent", typeof(void), new Type[]{typeof(global::log4net.Core.LoggerRepositoryCreationEventHandler)});

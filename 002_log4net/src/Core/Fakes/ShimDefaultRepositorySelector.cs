@@ -110,11 +110,11 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.DefaultRepositorySelector, string, global::log4net.Repository.ILoggerRepository> AliasRepositoryStringILoggerRepository
             {
-                // This number must agree with the Set call below. Public instance detours in this
-                // file always carry 20 and non-public instance ones 36. Changing one without the
+                // These flags must agree with the Set call below. Public instance detours in this
+                // file always carry Instance | Public and non-public instance ones Instance | NonPublic. Changing one without the
                 // other leaves the attribute describing a different method from the one being
                 // detoured.
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AliasRepository", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AliasRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // A null instance makes the delegate apply to every DefaultRepositorySelector
@@ -142,13 +142,13 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.DefaultRepositorySelector, global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> ConfigureRepositoryAssemblyILoggerRepository
             {
-                // This number must stay 36 for as long as the Set call below is the non-public
+                // These flags must stay Instance | NonPublic for as long as the Set call below is the non-public
                 // variant.
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConfigureRepository", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConfigureRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // ConfigureRepository is not public, so it goes through
-                    // SetShimNonPublicInstance and carries 36. The public variant would search
+                    // SetShimNonPublicInstance and carries Instance | NonPublic. The public variant would search
                     // only public methods and would not match it.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Core.DefaultRepositorySelector), null, "ConfigureRepository", typeof(void), new global::System.Type[] {
                             typeof(global::System.Reflection.Assembly),
@@ -170,7 +170,7 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.DefaultRepositorySelector, global::System.Reflection.Assembly, global::System.Type, global::log4net.Repository.ILoggerRepository> CreateRepositoryAssemblyType
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateRepository", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // Three CreateRepository overloads are shimmed in this class, and only the
@@ -197,7 +197,7 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.DefaultRepositorySelector, global::System.Reflection.Assembly, global::System.Type, string, bool, global::log4net.Repository.ILoggerRepository> CreateRepositoryAssemblyTypeStringBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateRepository", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // This is the four-argument overload. The string and bool entries must follow
@@ -225,7 +225,7 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.DefaultRepositorySelector, string, global::System.Type, global::log4net.Repository.ILoggerRepository> CreateRepositoryStringType
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateRepository", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // This overload takes a repository name first instead of an assembly.
@@ -251,7 +251,7 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.DefaultRepositorySelector, string, bool> ExistsRepositoryString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ExistsRepository", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ExistsRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // The return type is bool, and whatever the delegate returns goes straight to
@@ -276,7 +276,7 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.DefaultRepositorySelector, global::log4net.Repository.ILoggerRepository[]> GetAllRepositories
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAllRepositories", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAllRepositories", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // The empty type array selects the parameterless method. The return type is
@@ -302,8 +302,8 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefRefAction<global::log4net.Core.DefaultRepositorySelector, global::System.Reflection.Assembly, string, global::System.Type> GetInfoForAssemblyAssemblyStringRefTypeRef
             {
-                // GetInfoForAssembly is non-public, hence 36 and the non-public Set call below.
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetInfoForAssembly", 36)]
+                // GetInfoForAssembly is non-public, hence Instance | NonPublic and the non-public Set call below.
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetInfoForAssembly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // GetInfoForAssembly takes both its string and its Type by reference. Their
@@ -333,7 +333,7 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.DefaultRepositorySelector, global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> GetRepositoryAssembly
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRepository", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // This picks the Assembly overload of GetRepository. The string overload is
@@ -357,7 +357,7 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.DefaultRepositorySelector, string, global::log4net.Repository.ILoggerRepository> GetRepositoryString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRepository", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // This picks the string overload of GetRepository. Lookups by Assembly go
@@ -381,7 +381,7 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.DefaultRepositorySelector, global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> LoadAliasesAssemblyILoggerRepository
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoadAliases", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoadAliases", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // LoadAliases is non-public. A delegate here replaces the method as a whole,
@@ -406,7 +406,7 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.DefaultRepositorySelector, global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> LoadPluginsAssemblyILoggerRepository
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoadPlugins", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoadPlugins", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // LoadPlugins is non-public and is replaced as a whole in the same way. The
@@ -431,7 +431,7 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.DefaultRepositorySelector, global::log4net.Core.LoggerRepositoryCreationEventHandler> LoggerRepositoryCreatedEventAddLoggerRepositoryCreationEventHandler
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_LoggerRepositoryCreatedEvent", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_LoggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // This name is the add accessor of the public LoggerRepositoryCreatedEvent
@@ -457,7 +457,7 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.DefaultRepositorySelector, global::log4net.Core.LoggerRepositoryCreationEventHandler> LoggerRepositoryCreatedEventRemoveLoggerRepositoryCreationEventHandler
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_LoggerRepositoryCreatedEvent", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_LoggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // This is the matching remove accessor. If only the add accessor is detoured,
@@ -482,7 +482,7 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.DefaultRepositorySelector, global::log4net.Repository.ILoggerRepository> OnLoggerRepositoryCreatedEventILoggerRepository
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnLoggerRepositoryCreatedEvent", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnLoggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // OnLoggerRepositoryCreatedEvent is non-public. Detouring it replaces the
@@ -507,7 +507,7 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.DefaultRepositorySelector, global::log4net.Core.LoggerRepositoryCreationEventHandler> m_loggerRepositoryCreatedEventAddLoggerRepositoryCreationEventHandler
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_loggerRepositoryCreatedEvent", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_loggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // These accessors belong to the non-public m_loggerRepositoryCreatedEvent
@@ -532,7 +532,7 @@ namespace log4net.Core.Fakes
             /// </remarks>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.DefaultRepositorySelector, global::log4net.Core.LoggerRepositoryCreationEventHandler> m_loggerRepositoryCreatedEventRemoveLoggerRepositoryCreationEventHandler
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_loggerRepositoryCreatedEvent", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_loggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // This is the remove accessor of the non-public member. It should be shimmed
@@ -556,10 +556,10 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.DefaultRepositorySelector, global::System.Type> ConstructorType
         {
-            // Unlike the other setters, the name here is ".ctor", and it is marked 20 like the
+            // Unlike the other setters, the name here is ".ctor", and it is marked Instance | Public like the
             // other public instance members. It is a public instance detour, not a static one,
             // even though the property holding it is static.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // The property is static, but it detours an instance constructor. The delegate
@@ -588,9 +588,9 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::log4net.Repository.ILoggerRepository> AliasRepositoryStringILoggerRepository
         {
-            // Keep this number equal to the one on the all-instances property of the same name,
+            // Keep these flags equal to the ones on the all-instances property of the same name,
             // and in step with the Set call below.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AliasRepository", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AliasRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Passing this.Instance limits the detour to the bound selector, while other
@@ -616,7 +616,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> ConfigureRepositoryAssemblyILoggerRepository
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConfigureRepository", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConfigureRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // This is non-public like its all-instances counterpart, but limited to
@@ -640,7 +640,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.Assembly, global::System.Type, global::log4net.Repository.ILoggerRepository> CreateRepositoryAssemblyType
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateRepository", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // This is the Assembly and Type overload for the bound selector only. The other
@@ -664,7 +664,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.Assembly, global::System.Type, string, bool, global::log4net.Repository.ILoggerRepository> CreateRepositoryAssemblyTypeStringBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateRepository", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // This is the four-argument overload on the bound selector. The parameter order
@@ -690,7 +690,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::System.Type, global::log4net.Repository.ILoggerRepository> CreateRepositoryStringType
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateRepository", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // This is the name and Type overload on the bound selector. Callers that create by
@@ -714,7 +714,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> ExistsRepositoryString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ExistsRepository", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ExistsRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Uncurrify adds the ignored selector argument in front of the string. The bool
@@ -737,7 +737,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.ILoggerRepository[]> GetAllRepositories
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAllRepositories", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAllRepositories", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // The per-instance delegate takes no arguments, yet Uncurrify still adds the
@@ -761,7 +761,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefRefAction<global::System.Reflection.Assembly, string, global::System.Type> GetInfoForAssemblyAssemblyStringRefTypeRef
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetInfoForAssembly", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetInfoForAssembly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // This uses the same by-reference signature as the all-instances setter. Uncurrify
@@ -788,7 +788,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> GetRepositoryAssembly
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRepository", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // This covers only the Assembly overload on the bound selector. GetRepository by
@@ -811,7 +811,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Repository.ILoggerRepository> GetRepositoryString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRepository", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // This covers only the string overload on the bound selector.
@@ -833,7 +833,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> LoadAliasesAssemblyILoggerRepository
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoadAliases", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoadAliases", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // This is non-public and limited to this.Instance. The real LoadAliases still runs
@@ -857,7 +857,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> LoadPluginsAssemblyILoggerRepository
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoadPlugins", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoadPlugins", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // This is non-public and limited to this.Instance, like LoadAliases above.
@@ -880,7 +880,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggerRepositoryCreationEventHandler> LoggerRepositoryCreatedEventAddLoggerRepositoryCreationEventHandler
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_LoggerRepositoryCreatedEvent", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_LoggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Subscriptions with += on the bound selector run this delegate instead of the
@@ -903,7 +903,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggerRepositoryCreationEventHandler> LoggerRepositoryCreatedEventRemoveLoggerRepositoryCreationEventHandler
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_LoggerRepositoryCreatedEvent", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_LoggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // This is the remove accessor for the bound selector. Pair it with the add
@@ -926,7 +926,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository> OnLoggerRepositoryCreatedEventILoggerRepository
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnLoggerRepositoryCreatedEvent", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnLoggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // This is non-public and limited to this.Instance. Other selectors still run the
@@ -949,10 +949,10 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
         {
-            // This is the only static, non-public member shimmed here. It is marked 40 and goes
-            // through SetShimNonPublicStatic with no instance argument at all, so the number and
+            // This is the only static, non-public member shimmed here. It is marked Static | NonPublic and goes
+            // through SetShimNonPublicStatic with no instance argument at all, so the flags and
             // the call must change together.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // The type initializer runs at most once per application domain, so this delegate
@@ -978,7 +978,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggerRepositoryCreationEventHandler> m_loggerRepositoryCreatedEventAddLoggerRepositoryCreationEventHandler
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_loggerRepositoryCreatedEvent", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_loggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // This is the non-public add accessor, limited to this.Instance. It is distinct
@@ -1001,7 +1001,7 @@ namespace log4net.Core.Fakes
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggerRepositoryCreationEventHandler> m_loggerRepositoryCreatedEventRemoveLoggerRepositoryCreationEventHandler
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_loggerRepositoryCreatedEvent", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_loggerRepositoryCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // This is the non-public remove accessor, limited to this.Instance. Shim it

@@ -81,7 +81,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the constructor has occurred.
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.ExceptionEvaluator> Constructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The null instance applies this delegate to every construction, and the empty
                 // Type array selects the parameterless overload. The new object arrives as the
@@ -96,7 +96,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the constructor has occurred.
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.ExceptionEvaluator, global::System.Type, bool> ConstructorTypeBoolean {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Both constructors are registered under the same name ".ctor". Only this Type
                 // array, in this order (Type, then bool), tells them apart, so editing it would
@@ -113,7 +113,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the get accessor has occurred.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type> ExceptionTypeGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ExceptionType", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ExceptionType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Uncurrify turns the receiver-less delegate into one that takes the
                 // ExceptionEvaluator first. base.Instance limits the shim to the object this shim
@@ -130,7 +130,7 @@ namespace log4net.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Type> ExceptionTypeSetType {
             // Faking only the setter leaves the real getter, so reads still return whatever the
             // object actually holds.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ExceptionType", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ExceptionType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Members are matched by name, return type and parameter types together. A
                 // property setter returns void, so typeof(void) is needed here rather than
@@ -146,7 +146,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the method has occurred.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> IsTriggeringEventLoggingEvent {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("IsTriggeringEvent", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("IsTriggeringEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Only this shim's object gets the replacement decision. Any other evaluator still
                 // runs its own IsTriggeringEvent unless an AllInstances delegate is set.
@@ -161,7 +161,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the get accessor has occurred.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> TriggerOnSubclassGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_TriggerOnSubclass", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_TriggerOnSubclass", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The getter and setter are separate members. Faking only this getter leaves the
                 // real setter in place, so values written through it will not show up in reads.
@@ -175,7 +175,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the setter has occurred.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> TriggerOnSubclassSetBoolean {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_TriggerOnSubclass", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_TriggerOnSubclass", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Faking only this setter means the real getter still reports the object's own
                 // value.
@@ -195,7 +195,7 @@ namespace log4net.Core.Fakes {
             /// Use HasBeenCalled to determine whether a call to the get accessor has occurred.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ExceptionEvaluator, global::System.Type> ExceptionTypeGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ExceptionType", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ExceptionType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Passing null as the instance makes this delegate cover every
                     // ExceptionEvaluator. It already takes the receiving object as its first
@@ -210,7 +210,7 @@ namespace log4net.Core.Fakes {
             /// Use HasBeenCalled to determine whether a call to the setter has occurred.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.ExceptionEvaluator, global::System.Type> ExceptionTypeSetType {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ExceptionType", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ExceptionType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The Type array names the setter's single parameter. typeof(void) is the
                     // setter's return type, not the property type.
@@ -225,7 +225,7 @@ namespace log4net.Core.Fakes {
             /// Use HasBeenCalled to determine whether a call to the method has occurred.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ExceptionEvaluator, global::log4net.Core.LoggingEvent, bool> IsTriggeringEventLoggingEvent {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("IsTriggeringEvent", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("IsTriggeringEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The delegate receives the evaluator and then the LoggingEvent. With a null
                     // instance, it makes the decision for every ExceptionEvaluator.
@@ -240,7 +240,7 @@ namespace log4net.Core.Fakes {
             /// Use HasBeenCalled to determine whether a call to the get accessor has occurred.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ExceptionEvaluator, bool> TriggerOnSubclassGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_TriggerOnSubclass", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_TriggerOnSubclass", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The same pairing rule applies as for the per-object form: a faked getter and
                     // a real setter no longer agree.
@@ -254,7 +254,7 @@ namespace log4net.Core.Fakes {
             /// Use HasBeenCalled to determine whether a call to the setter has occurred.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.ExceptionEvaluator, bool> TriggerOnSubclassSetBoolean {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_TriggerOnSubclass", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_TriggerOnSubclass", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The bool the setter receives is the delegate's second argument, after the
                     // evaluator.

@@ -81,7 +81,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the method have occurred.
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, global::log4net.Core.Level, int> CompareLevelLevel {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Compare", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Compare", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set {
                 // Compare is static, so there is no instance argument and no AllInstances form.
                 // The delegate receives both Levels directly and replaces Compare for every
@@ -98,7 +98,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the method has occurred.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> CompareToObject {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CompareTo", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CompareTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // CompareTo takes object, as IComparable declares it, so the Type array must stay
                 // typeof(object). The delegate receives the argument untyped.
@@ -113,7 +113,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the constructor has occurred.
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.Level, int, string> ConstructorInt32String {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The two constructors share the name ".ctor" and differ only by these arrays:
                 // (int, string) here and (int, string, string) below. Keep the order as declared,
@@ -130,7 +130,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the constructor has occurred.
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.Level, int, string, string> ConstructorInt32StringString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The new Level arrives first, followed by the three constructor arguments in
                 // declaration order.
@@ -147,7 +147,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the get accessor has occurred.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> DisplayNameGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_DisplayName", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_DisplayName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // DisplayName and Name are separate getters. Faking one leaves the other real, so
                 // the two can disagree.
@@ -161,7 +161,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the method have occurred.
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, global::log4net.Core.Level, bool> EqualityOpLevelLevel {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("op_Equality", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("op_Equality", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set {
                 // The string must be the compiled name of the == operator. Shimming it leaves !=
                 // (op_Inequality) real, so a test that changes equality should set both, or a == b
@@ -178,7 +178,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the method have occurred.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> EqualsObject {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Equals", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Equals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // If Equals is faked, GetHashCode should agree with it. Levels that compare equal
                 // need equal hash codes, or hash-based collections keyed by Level miss entries.
@@ -193,7 +193,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the method have occurred.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> GetHashCode {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetHashCode", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetHashCode", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // This setter-only property hides the inherited GetHashCode method on ShimLevel.
                 // The delegate takes no arguments because Uncurrify supplies the Level as the
@@ -208,7 +208,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the method have occurred.
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, global::log4net.Core.Level, bool> GreaterThanOpLevelLevel {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("op_GreaterThan", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("op_GreaterThan", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set {
                 // The four ordering operators are shimmed separately. Faking one alone can break
                 // symmetry, for example a > b coming out true while the real op_LessThan still
@@ -225,7 +225,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the method have occurred.
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, global::log4net.Core.Level, bool> GreaterThanOrEqualOpLevelLevel {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("op_GreaterThanOrEqual", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("op_GreaterThanOrEqual", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set {
                 // This should agree with op_GreaterThan and op_Equality: a >= b is expected to
                 // equal (a > b) || (a == b).
@@ -241,7 +241,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the method have occurred.
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, global::log4net.Core.Level, bool> InequalityOpLevelLevel {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("op_Inequality", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("op_Inequality", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set {
                 // This is the counterpart of op_Equality. Keep the two delegates negations of each
                 // other: if == returns true for a pair, != must return false for it.
@@ -257,7 +257,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the method have occurred.
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, global::log4net.Core.Level, bool> LessThanOpLevelLevel {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("op_LessThan", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("op_LessThan", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set {
                 // This mirrors op_GreaterThan with the arguments swapped, so LessThan(a, b) should
                 // equal GreaterThan(b, a).
@@ -273,7 +273,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the method have occurred.
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, global::log4net.Core.Level, bool> LessThanOrEqualOpLevelLevel {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("op_LessThanOrEqual", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("op_LessThanOrEqual", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set {
                 // This should agree with op_LessThan and op_Equality, just as
                 // op_GreaterThanOrEqual does with its pair.
@@ -289,7 +289,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the get accessor has occurred.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NameGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Name", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Name has its own shim, and faking it alone changes no other member.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Core.Level, string>(), typeof(global::log4net.Core.Level), base.Instance, "get_Name", typeof(string), new global::System.Type[0]);
@@ -302,7 +302,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the static constructor has occurred.
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Static constructors are never public, which is why a non-public lookup is used
                 // here. The runtime runs a static constructor at most once per application domain,
@@ -317,7 +317,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the method have occurred.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ToString", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // This setter-only property hides the inherited ToString method on ShimLevel. It
                 // changes only what the wrapped Level returns.
@@ -331,7 +331,7 @@ namespace log4net.Core.Fakes {
         /// Use HasBeenCalled to determine whether a call to the get accessor has occurred.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ValueGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Value", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Value", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Comparisons, equality and hashing have shims of their own. Set them too if a
                 // test needs them to agree with a faked Value.
@@ -350,7 +350,7 @@ namespace log4net.Core.Fakes {
             /// Use HasBeenCalled to determine whether a call to the method has occurred.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, object, int> CompareToObject {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CompareTo", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CompareTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The null instance applies this delegate to every Level. It receives the
                     // Level and then the object it is compared with.
@@ -365,7 +365,7 @@ namespace log4net.Core.Fakes {
             /// Use HasBeenCalled to determine whether a call to the get accessor has occurred.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, string> DisplayNameGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_DisplayName", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_DisplayName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This receives the Level whose display name is read, and it applies to every
                     // instance because the instance argument is null.
@@ -379,7 +379,7 @@ namespace log4net.Core.Fakes {
             /// Use HasBeenCalled to determine whether a call to the method have occurred.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, object, bool> EqualsObject {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Equals", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Equals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This covers every Level. Pair it with GetHashCode01 for the reason given on
                     // the per-object Equals shim.
@@ -394,7 +394,7 @@ namespace log4net.Core.Fakes {
             /// Use HasBeenCalled to determine whether a call to the method have occurred.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, int> GetHashCode01 {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetHashCode", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetHashCode", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This covers every Level. Keep it consistent with AllInstances.EqualsObject,
                     // since equal Levels must hash alike.
@@ -408,7 +408,7 @@ namespace log4net.Core.Fakes {
             /// Use HasBeenCalled to determine whether a call to the get accessor has occurred.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, string> NameGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Name", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This sets Name for every Level. DisplayName is unaffected and has its own
                     // AllInstances setter.
@@ -422,7 +422,7 @@ namespace log4net.Core.Fakes {
             /// Use HasBeenCalled to determine whether a call to the method have occurred.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, string> ToString01 {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ToString", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This applies to every Level, whereas the per-object ToString shim on a
                     // ShimLevel targets one wrapped instance only.
@@ -436,7 +436,7 @@ namespace log4net.Core.Fakes {
             /// Use HasBeenCalled to determine whether a call to the get accessor has occurred.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, int> ValueGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Value", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Value", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Static Compare and the operators are separate shims and are not changed by
                     // this.

@@ -158,7 +158,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Int32> CapacityGet
         {
-            [ShimMethod("get_Capacity", 20)]
+            [ShimMethod("get_Capacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Uncurrify turns the instance-free delegate into one that takes the
@@ -174,7 +174,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Int32> CapacitySetInt32
         {
-            [ShimMethod("set_Capacity", 20)]
+            [ShimMethod("set_Capacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Property setters return void, hence typeof(void). The Int32 is the value being
@@ -188,7 +188,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Int32> CountGet
         {
-            [ShimMethod("get_Count", 20)]
+            [ShimMethod("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Count for the bound Instance only. Other members of that object still report
@@ -202,7 +202,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<log4net.Core.LevelCollection.ILevelCollectionEnumerator> GetEnumerator
         {
-            [ShimMethod("GetEnumerator", 20)]
+            [ShimMethod("GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Public GetEnumerator returning ILevelCollectionEnumerator. Enumeration through
@@ -217,7 +217,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Boolean> IsFixedSizeGet
         {
-            [ShimMethod("get_IsFixedSize", 20)]
+            [ShimMethod("get_IsFixedSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // IsFixedSize for the bound Instance only, with no effect on whether Add or Insert
@@ -231,7 +231,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Boolean> IsReadOnlyGet
         {
-            [ShimMethod("get_IsReadOnly", 20)]
+            [ShimMethod("get_IsReadOnly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // IsReadOnly for the bound Instance only. Setting it does not stop writes; the
@@ -245,7 +245,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Boolean> IsSynchronizedGet
         {
-            [ShimMethod("get_IsSynchronized", 20)]
+            [ShimMethod("get_IsSynchronized", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // IsSynchronized for the bound Instance only. It changes the reported value, not
@@ -259,7 +259,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Int32, Core.Level> ItemGetInt32
         {
-            [ShimMethod("get_Item", 20)]
+            [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Public Level-typed indexer getter. Indexing through IList goes to
@@ -274,7 +274,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Int32, Core.Level> ItemSetInt32Level
         {
-            [ShimMethod("set_Item", 20)]
+            [ShimMethod("set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // The Type array orders index before value, matching the delegate's Int32 then
@@ -288,7 +288,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Int32, System.Object> ItemSystemCollectionsIListgetInt32
         {
-            [ShimMethod("System.Collections.IList.get_Item", 36)]
+            [ShimMethod("System.Collections.IList.get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // This is an explicit IList implementation, so its metadata name carries the
@@ -304,7 +304,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Int32, System.Object> ItemSystemCollectionsIListsetInt32Object
         {
-            [ShimMethod("System.Collections.IList.set_Item", 36)]
+            [ShimMethod("System.Collections.IList.set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // Only assignments made through an IList reference reach this delegate. The value
@@ -318,7 +318,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Object> SyncRootGet
         {
-            [ShimMethod("get_SyncRoot", 20)]
+            [ShimMethod("get_SyncRoot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // SyncRoot for the bound Instance only. Code that locks on SyncRoot will lock on
@@ -337,7 +337,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, System.Int32> CapacityGet
             {
-                [ShimMethod("get_Capacity", 20)]
+                [ShimMethod("get_Capacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // A null instance makes this delegate apply to every LevelCollection. Nothing
@@ -352,7 +352,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, System.Int32> CapacitySetInt32
             {
-                [ShimMethod("set_Capacity", 20)]
+                [ShimMethod("set_Capacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // Capacity setter for every LevelCollection. The delegate gets the object and
@@ -366,7 +366,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, System.Int32> CountGet
             {
-                [ShimMethod("get_Count", 20)]
+                [ShimMethod("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // Count getter for every LevelCollection. Code that reads Count to size loops
@@ -380,7 +380,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, log4net.Core.LevelCollection.ILevelCollectionEnumerator> GetEnumerator
             {
-                [ShimMethod("GetEnumerator", 20)]
+                [ShimMethod("GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // Same split as the instance version: this covers only the public, strongly
@@ -394,7 +394,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, System.Boolean> IsFixedSizeGet
             {
-                [ShimMethod("get_IsFixedSize", 20)]
+                [ShimMethod("get_IsFixedSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Core.LevelCollection), null, "get_IsFixedSize", typeof(System.Boolean), new Type[0]);
@@ -406,7 +406,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, System.Boolean> IsReadOnlyGet
             {
-                [ShimMethod("get_IsReadOnly", 20)]
+                [ShimMethod("get_IsReadOnly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Core.LevelCollection), null, "get_IsReadOnly", typeof(System.Boolean), new Type[0]);
@@ -418,7 +418,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, System.Boolean> IsSynchronizedGet
             {
-                [ShimMethod("get_IsSynchronized", 20)]
+                [ShimMethod("get_IsSynchronized", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Core.LevelCollection), null, "get_IsSynchronized", typeof(System.Boolean), new Type[0]);
@@ -430,7 +430,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, System.Int32, Core.Level> ItemGetInt32
             {
-                [ShimMethod("get_Item", 20)]
+                [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Core.LevelCollection), null, "get_Item", typeof(Core.Level), new Type[] { typeof(System.Int32) });
@@ -442,7 +442,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, System.Int32, Core.Level> ItemSetInt32Level
             {
-                [ShimMethod("set_Item", 20)]
+                [ShimMethod("set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Core.LevelCollection), null, "set_Item", typeof(void), new Type[] { typeof(System.Int32), typeof(Core.Level) });
@@ -454,7 +454,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, System.Int32, System.Object> ItemSystemCollectionsIListgetInt32
             {
-                [ShimMethod("System.Collections.IList.get_Item", 36)]
+                [ShimMethod("System.Collections.IList.get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Core.LevelCollection), null, "System.Collections.IList.get_Item", typeof(System.Object), new Type[] { typeof(System.Int32) });
@@ -466,7 +466,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, System.Int32, System.Object> ItemSystemCollectionsIListsetInt32Object
             {
-                [ShimMethod("System.Collections.IList.set_Item", 36)]
+                [ShimMethod("System.Collections.IList.set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Core.LevelCollection), null, "System.Collections.IList.set_Item", typeof(void), new Type[] { typeof(System.Int32), typeof(System.Object) });
@@ -478,7 +478,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, System.Object> SyncRootGet
             {
-                [ShimMethod("get_SyncRoot", 20)]
+                [ShimMethod("get_SyncRoot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Core.LevelCollection), null, "get_SyncRoot", typeof(System.Object), new Type[0]);
@@ -490,7 +490,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, Core.Level, System.Int32> AddLevel
             {
-                [ShimMethod("Add", 20)]
+                [ShimMethod("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // The delegate's Int32 result is what callers of Add receive, and so the index
@@ -504,7 +504,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, System.Collections.ICollection, System.Int32> AddRangeICollection
             {
-                [ShimMethod("AddRange", 20)]
+                [ShimMethod("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // Three public AddRange overloads share this name and return type. Only the
@@ -518,7 +518,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, Core.Level[], System.Int32> AddRangeLevelArray
             {
-                [ShimMethod("AddRange", 20)]
+                [ShimMethod("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // MakeArrayType builds Level[] so this entry matches the array overload and
@@ -532,7 +532,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, log4net.Core.LevelCollection, System.Int32> AddRangeLevelCollection
             {
-                [ShimMethod("AddRange", 20)]
+                [ShimMethod("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // First parameter is the object AddRange is called on, second is the
@@ -547,7 +547,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection> Clear
             {
-                [ShimMethod("Clear", 20)]
+                [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // Clear for every LevelCollection. The delegate receives the object being
@@ -561,7 +561,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, System.Object> Clone
             {
-                [ShimMethod("Clone", 20)]
+                [ShimMethod("Clone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // The object returned by the delegate is what Clone hands back, so its type is
@@ -575,7 +575,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, Core.Level, System.Boolean> ContainsLevel
             {
-                [ShimMethod("Contains", 20)]
+                [ShimMethod("Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // Public Contains(Level). Calls through IList use
@@ -589,7 +589,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, Core.Level[]> CopyToLevelArray
             {
-                [ShimMethod("CopyTo", 20)]
+                [ShimMethod("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // Two CopyTo overloads share the name. The one-element Type array picks the
@@ -603,7 +603,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, Core.Level[], System.Int32> CopyToLevelArrayInt32
             {
-                [ShimMethod("CopyTo", 20)]
+                [ShimMethod("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // Array first, start index second, in the same order as the delegate's type
@@ -617,7 +617,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, System.Int32> EnsureCapacityInt32
             {
-                [ShimMethod("EnsureCapacity", 36)]
+                [ShimMethod("EnsureCapacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // Registered through the non-public path, which the name, return type and Type
@@ -631,7 +631,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, Core.Level, System.Int32> IndexOfLevel
             {
-                [ShimMethod("IndexOf", 20)]
+                [ShimMethod("IndexOf", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // Public IndexOf(Level). The delegate's int is returned to callers as the
@@ -645,7 +645,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, System.Int32, Core.Level> InsertInt32Level
             {
-                [ShimMethod("Insert", 20)]
+                [ShimMethod("Insert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // Index first, Level second, for the public Insert overload.
@@ -658,7 +658,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, System.Int32> RemoveAtInt32
             {
-                [ShimMethod("RemoveAt", 20)]
+                [ShimMethod("RemoveAt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // Public RemoveAt for every LevelCollection.
@@ -671,7 +671,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, Core.Level> RemoveLevel
             {
-                [ShimMethod("Remove", 20)]
+                [ShimMethod("Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // Public Remove(Level) for every LevelCollection.
@@ -684,7 +684,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, System.Array, System.Int32> SystemCollectionsICollectionCopyToArrayInt32
             {
-                [ShimMethod("System.Collections.ICollection.CopyTo", 36)]
+                [ShimMethod("System.Collections.ICollection.CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // Explicit ICollection implementation taking a plain Array. It is registered
@@ -699,7 +699,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, System.Collections.IEnumerator> SystemCollectionsIEnumerableGetEnumerator
             {
-                [ShimMethod("System.Collections.IEnumerable.GetEnumerator", 36)]
+                [ShimMethod("System.Collections.IEnumerable.GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // Every LevelCollection enumerated through an IEnumerable reference is served
@@ -713,7 +713,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, System.Object, System.Int32> SystemCollectionsIListAddObject
             {
-                [ShimMethod("System.Collections.IList.Add", 36)]
+                [ShimMethod("System.Collections.IList.Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // Explicit IList.Add takes object. The public Add(Level) is AddLevel and is
@@ -727,7 +727,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, System.Object, System.Boolean> SystemCollectionsIListContainsObject
             {
-                [ShimMethod("System.Collections.IList.Contains", 36)]
+                [ShimMethod("System.Collections.IList.Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // Contains through an IList reference only. The typed Contains(Level) is
@@ -741,7 +741,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Core.LevelCollection, System.Object, System.Int32> SystemCollectionsIListIndexOfObject
             {
-                [ShimMethod("System.Collections.IList.IndexOf", 36)]
+                [ShimMethod("System.Collections.IList.IndexOf", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // IndexOf through an IList reference only. The typed IndexOf(Level) is
@@ -755,7 +755,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, System.Int32, System.Object> SystemCollectionsIListInsertInt32Object
             {
-                [ShimMethod("System.Collections.IList.Insert", 36)]
+                [ShimMethod("System.Collections.IList.Insert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // Index then object, matching the explicit IList.Insert signature in the Type
@@ -769,7 +769,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, System.Int32> SystemCollectionsIListRemoveAtInt32
             {
-                [ShimMethod("System.Collections.IList.RemoveAt", 36)]
+                [ShimMethod("System.Collections.IList.RemoveAt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // RemoveAt is reachable both publicly and through IList, and each path has its
@@ -783,7 +783,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, System.Object> SystemCollectionsIListRemoveObject
             {
-                [ShimMethod("System.Collections.IList.Remove", 36)]
+                [ShimMethod("System.Collections.IList.Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // Remove through an IList reference takes object. The public Remove(Level) is
@@ -797,7 +797,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection> TrimToSize
             {
-                [ShimMethod("TrimToSize", 20)]
+                [ShimMethod("TrimToSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set 
                 {
                     // TrimToSize takes no arguments, hence the empty Type array.
@@ -810,7 +810,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, System.Int32> ValidateIndexInt32
             {
-                [ShimMethod("ValidateIndex", 36)]
+                [ShimMethod("ValidateIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // Two ValidateIndex overloads exist. The single-Int32 Type array selects this
@@ -824,7 +824,7 @@ namespace log4net.Core.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Core.LevelCollection, System.Int32, System.Boolean> ValidateIndexInt32Boolean
             {
-                [ShimMethod("ValidateIndex", 36)]
+                [ShimMethod("ValidateIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set 
                 {
                     // The Boolean in the Type array is what separates this overload from the
@@ -839,7 +839,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<log4net.Core.Level, System.Int32> AddLevel
         {
-            [ShimMethod("Add", 20)]
+            [ShimMethod("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Add(Level) for the bound Instance. The delegate's return value stands in for the
@@ -853,7 +853,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Collections.ICollection, System.Int32> AddRangeICollection
         {
-            [ShimMethod("AddRange", 20)]
+            [ShimMethod("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Picks the ICollection overload of AddRange. A LevelCollection argument is
@@ -868,7 +868,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<Core.Level[], System.Int32> AddRangeLevelArray
         {
-            [ShimMethod("AddRange", 20)]
+            [ShimMethod("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Same overload choice as the AllInstances array entry, but limited to the bound
@@ -882,7 +882,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<log4net.Core.LevelCollection, System.Int32> AddRangeLevelCollection
         {
-            [ShimMethod("AddRange", 20)]
+            [ShimMethod("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // The delegate's single LevelCollection parameter is the collection being added.
@@ -897,7 +897,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action Clear
         {
-            [ShimMethod("Clear", 20)]
+            [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // A parameterless Action becomes Action<LevelCollection> after Uncurrify, so the
@@ -911,7 +911,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Object> Clone
         {
-            [ShimMethod("Clone", 20)]
+            [ShimMethod("Clone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Clone for the bound Instance only. Other LevelCollection objects clone with
@@ -925,7 +925,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public static FakesDelegates.Action<log4net.Core.LevelCollection> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Static and registered with a null instance: a constructor shim can't aim at an
@@ -941,7 +941,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public static FakesDelegates.Action<log4net.Core.LevelCollection, System.Collections.ICollection> ConstructorICollection
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Told apart from the other constructor shims only by this Type array. The
@@ -955,7 +955,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public static FakesDelegates.Action<log4net.Core.LevelCollection, System.Int32> ConstructorInt32
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // The Int32 in the Type array picks the capacity-style constructor overload. The
@@ -969,7 +969,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public static FakesDelegates.Action<log4net.Core.LevelCollection, Core.Level[]> ConstructorLevelArray
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // MakeArrayType yields Level[], which separates this constructor from the
@@ -983,7 +983,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public static FakesDelegates.Action<log4net.Core.LevelCollection, log4net.Core.LevelCollection> ConstructorLevelCollection
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Both delegate parameters are LevelCollection. The first is the object being
@@ -998,7 +998,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<log4net.Core.Level, System.Boolean> ContainsLevel
         {
-            [ShimMethod("Contains", 20)]
+            [ShimMethod("Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Per-instance Contains(Level). The delegate's bool is the answer callers see.
@@ -1011,7 +1011,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<Core.Level[]> CopyToLevelArray
         {
-            [ShimMethod("CopyTo", 20)]
+            [ShimMethod("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Per-instance CopyTo(Level[]) without a start index.
@@ -1024,7 +1024,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<Core.Level[], System.Int32> CopyToLevelArrayInt32
         {
-            [ShimMethod("CopyTo", 20)]
+            [ShimMethod("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Per-instance CopyTo with a start index, array before index.
@@ -1037,7 +1037,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Int32> EnsureCapacityInt32
         {
-            [ShimMethod("EnsureCapacity", 36)]
+            [ShimMethod("EnsureCapacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // Non-public member, shimmed only for the bound Instance. Public callers inside
@@ -1051,7 +1051,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<log4net.Core.Level, System.Int32> IndexOfLevel
         {
-            [ShimMethod("IndexOf", 20)]
+            [ShimMethod("IndexOf", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Per-instance IndexOf(Level).
@@ -1064,7 +1064,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Int32, Core.Level> InsertInt32Level
         {
-            [ShimMethod("Insert", 20)]
+            [ShimMethod("Insert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Per-instance Insert, index before the Level.
@@ -1077,7 +1077,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public static FakesDelegates.Func<log4net.Core.LevelCollection, log4net.Core.LevelCollection> ReadOnlyLevelCollection
         {
-            [ShimMethod("ReadOnly", 24)]
+            [ShimMethod("ReadOnly", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // ReadOnly is static, so SetShimPublicStatic takes no instance. The delegate's
@@ -1092,7 +1092,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Int32> RemoveAtInt32
         {
-            [ShimMethod("RemoveAt", 20)]
+            [ShimMethod("RemoveAt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Per-instance public RemoveAt. The IList path is
@@ -1106,7 +1106,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<log4net.Core.Level> RemoveLevel
         {
-            [ShimMethod("Remove", 20)]
+            [ShimMethod("Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Per-instance public Remove(Level).
@@ -1119,7 +1119,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Array, System.Int32> SystemCollectionsICollectionCopyToArrayInt32
         {
-            [ShimMethod("System.Collections.ICollection.CopyTo", 36)]
+            [ShimMethod("System.Collections.ICollection.CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // Affects only CopyTo called through ICollection on the bound object. The public
@@ -1133,7 +1133,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Collections.IEnumerator> SystemCollectionsIEnumerableGetEnumerator
         {
-            [ShimMethod("System.Collections.IEnumerable.GetEnumerator", 36)]
+            [ShimMethod("System.Collections.IEnumerable.GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // Non-generic explicit implementation. A foreach over a variable typed as
@@ -1147,7 +1147,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Object, System.Int32> SystemCollectionsIListAddObject
         {
-            [ShimMethod("System.Collections.IList.Add", 36)]
+            [ShimMethod("System.Collections.IList.Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // Adding through an IList reference on the bound object reaches this delegate. The
@@ -1161,7 +1161,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Object, System.Boolean> SystemCollectionsIListContainsObject
         {
-            [ShimMethod("System.Collections.IList.Contains", 36)]
+            [ShimMethod("System.Collections.IList.Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // The explicit IList.Contains for the bound Instance only.
@@ -1174,7 +1174,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Object, System.Int32> SystemCollectionsIListIndexOfObject
         {
-            [ShimMethod("System.Collections.IList.IndexOf", 36)]
+            [ShimMethod("System.Collections.IList.IndexOf", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // The explicit IList.IndexOf for the bound Instance only.
@@ -1187,7 +1187,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Int32, System.Object> SystemCollectionsIListInsertInt32Object
         {
-            [ShimMethod("System.Collections.IList.Insert", 36)]
+            [ShimMethod("System.Collections.IList.Insert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // The explicit IList.Insert for the bound Instance only, index before value.
@@ -1200,7 +1200,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Int32> SystemCollectionsIListRemoveAtInt32
         {
-            [ShimMethod("System.Collections.IList.RemoveAt", 36)]
+            [ShimMethod("System.Collections.IList.RemoveAt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // Separate from RemoveAtInt32. Shimming one leaves calls through the other path on
@@ -1214,7 +1214,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Object> SystemCollectionsIListRemoveObject
         {
-            [ShimMethod("System.Collections.IList.Remove", 36)]
+            [ShimMethod("System.Collections.IList.Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // The explicit IList.Remove for the bound Instance only.
@@ -1227,7 +1227,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action TrimToSize
         {
-            [ShimMethod("TrimToSize", 20)]
+            [ShimMethod("TrimToSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set 
             {
                 // Per-instance TrimToSize. The Action is widened by Uncurrify to take the target.
@@ -1240,7 +1240,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Int32> ValidateIndexInt32
         {
-            [ShimMethod("ValidateIndex", 36)]
+            [ShimMethod("ValidateIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // Non-public and per-instance. Only calls made on the bound object are redirected.
@@ -1253,7 +1253,7 @@ namespace log4net.Core.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Int32, System.Boolean> ValidateIndexInt32Boolean
         {
-            [ShimMethod("ValidateIndex", 36)]
+            [ShimMethod("ValidateIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set 
             {
                 // Overload with the extra Boolean; setting only ValidateIndexInt32 leaves this one

@@ -78,8 +78,8 @@ namespace log4net.Core.Fakes
 			// Static on purpose and passes a null instance. A constructor has no existing object
 			// to scope to, so this delegate runs in place of the constructor for every LogImpl
 			// built while it is set. It receives the object under construction and the ILogger
-			// argument. The 20 in the attribute is BindingFlags Instance (4) plus Public (16).
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+			// argument.
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::log4net.Core.ILogger) }); }
 		}
 		
@@ -91,7 +91,7 @@ namespace log4net.Core.Fakes
 			// Passing this.Instance confines the detour to the wrapped object. The Type array
 			// picks the (IFormatProvider, String, Object[]) overload out of the five DebugFormat
 			// forms, with MakeArrayType producing object[].
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, global::System.IFormatProvider, string, object[]>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "DebugFormat", typeof(void), new global::System.Type[] { typeof(global::System.IFormatProvider), typeof(global::System.String), typeof(object).MakeArrayType() }); }
 		}
 		
@@ -102,7 +102,7 @@ namespace log4net.Core.Fakes
 			// rules, a call with one format argument binds to this fixed form rather than the
 			// params form. The exception is an argument typed as object[], which binds to
 			// DebugFormatStringObjectArray instead.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "DebugFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object) }); }
 		}
 		
@@ -112,7 +112,7 @@ namespace log4net.Core.Fakes
 			// Covers DebugFormat(String, Object[]). C# routes calls here when there are no format
 			// arguments (an empty array), four or more, or a single argument already typed as
 			// object[]. MakeArrayType keeps this slot apart from the (String, Object) overload.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object[]>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "DebugFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(object).MakeArrayType() }); }
 		}
 		
@@ -122,7 +122,7 @@ namespace log4net.Core.Fakes
 			// Two separate object slots, not an array. A call with exactly two format arguments
 			// prefers this normal form over the expanded params form, so a test watching only the
 			// array overload misses such calls.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "DebugFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object) }); }
 		}
 		
@@ -131,7 +131,7 @@ namespace log4net.Core.Fakes
 		{
 			// The three-object form. Three format arguments bind here; a fourth moves the call to
 			// the params overload, DebugFormatStringObjectArray.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object, object, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "DebugFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object), typeof(global::System.Object) }); }
 		}
 		
@@ -140,7 +140,7 @@ namespace log4net.Core.Fakes
 		{
 			// Debug(Object) takes the message object as passed, not formatted. The single-entry
 			// Type array keeps it apart from Debug(Object, Exception) below.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Debug", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Debug", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "Debug", typeof(void), new global::System.Type[] { typeof(global::System.Object) }); }
 		}
 		
@@ -150,7 +150,7 @@ namespace log4net.Core.Fakes
 			// Debug(Object, Exception). The second Type entry is the exact Exception type; a
 			// caller passing a derived exception still lands here, since the signature, not the
 			// runtime argument type, is matched.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Debug", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Debug", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, object, global::System.Exception>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "Debug", typeof(void), new global::System.Type[] { typeof(global::System.Object), typeof(global::System.Exception) }); }
 		}
 		
@@ -159,7 +159,7 @@ namespace log4net.Core.Fakes
 		{
 			// Error counterpart of the IFormatProvider overload. It is the only ErrorFormat form
 			// that takes a provider, so no fixed-arity variants compete with it.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, global::System.IFormatProvider, string, object[]>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "ErrorFormat", typeof(void), new global::System.Type[] { typeof(global::System.IFormatProvider), typeof(global::System.String), typeof(object).MakeArrayType() }); }
 		}
 		
@@ -168,7 +168,7 @@ namespace log4net.Core.Fakes
 		{
 			// ErrorFormat(String, Object). One non-array format argument binds here under C#
 			// overload rules, while one object[] argument binds to the array overload instead.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "ErrorFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object) }); }
 		}
 		
@@ -177,7 +177,7 @@ namespace log4net.Core.Fakes
 		{
 			// ErrorFormat(String, Object[]) receives zero, four or more arguments, or a single
 			// object[]. The delegate receives the array itself, which may be empty.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object[]>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "ErrorFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(object).MakeArrayType() }); }
 		}
 		
@@ -186,7 +186,7 @@ namespace log4net.Core.Fakes
 		{
 			// Two-argument ErrorFormat. It is chosen over the params form for exactly two format
 			// arguments, so shim it too when a test must capture every error message.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "ErrorFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object) }); }
 		}
 		
@@ -195,7 +195,7 @@ namespace log4net.Core.Fakes
 		{
 			// Three-argument ErrorFormat. The Type array lists String then three Object entries;
 			// the order must match the real signature or no method is found.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object, object, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "ErrorFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object), typeof(global::System.Object) }); }
 		}
 		
@@ -204,7 +204,7 @@ namespace log4net.Core.Fakes
 		{
 			// Error(Object). The return type passed is void, which is part of the signature lookup
 			// alongside the name and parameter types.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Error", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Error", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "Error", typeof(void), new global::System.Type[] { typeof(global::System.Object) }); }
 		}
 		
@@ -213,7 +213,7 @@ namespace log4net.Core.Fakes
 		{
 			// Error(Object, Exception) is shimmed separately from Error(Object). Replacing one
 			// leaves calls to the other running as they would without this delegate.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Error", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Error", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, object, global::System.Exception>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "Error", typeof(void), new global::System.Type[] { typeof(global::System.Object), typeof(global::System.Exception) }); }
 		}
 		
@@ -222,7 +222,7 @@ namespace log4net.Core.Fakes
 		{
 			// FatalFormat with an IFormatProvider. The provider is the first entry in the Type
 			// array, matching its position in the real signature.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, global::System.IFormatProvider, string, object[]>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "FatalFormat", typeof(void), new global::System.Type[] { typeof(global::System.IFormatProvider), typeof(global::System.String), typeof(object).MakeArrayType() }); }
 		}
 		
@@ -231,7 +231,7 @@ namespace log4net.Core.Fakes
 		{
 			// FatalFormat(String, Object). A single non-array argument binds here, not to the
 			// params overload.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "FatalFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object) }); }
 		}
 		
@@ -240,7 +240,7 @@ namespace log4net.Core.Fakes
 		{
 			// FatalFormat(String, Object[]) receives calls with no format arguments, with four or
 			// more, or with one object[].
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object[]>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "FatalFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(object).MakeArrayType() }); }
 		}
 		
@@ -249,7 +249,7 @@ namespace log4net.Core.Fakes
 		{
 			// Two-argument FatalFormat; C# prefers it to the expanded params form when exactly two
 			// arguments are given.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "FatalFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object) }); }
 		}
 		
@@ -258,7 +258,7 @@ namespace log4net.Core.Fakes
 		{
 			// Three-argument FatalFormat. The Uncurrify type arguments must list the receiver
 			// followed by the same four parameter types as the delegate.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object, object, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "FatalFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object), typeof(global::System.Object) }); }
 		}
 		
@@ -267,7 +267,7 @@ namespace log4net.Core.Fakes
 		{
 			// Fatal(Object) alone. Fatal with an exception is a separate slot,
 			// FatalObjectException.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Fatal", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Fatal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "Fatal", typeof(void), new global::System.Type[] { typeof(global::System.Object) }); }
 		}
 		
@@ -276,7 +276,7 @@ namespace log4net.Core.Fakes
 		{
 			// Fatal(Object, Exception). The exception reaches the delegate unchanged, so a test
 			// can assert on it directly.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Fatal", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Fatal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, object, global::System.Exception>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "Fatal", typeof(void), new global::System.Type[] { typeof(global::System.Object), typeof(global::System.Exception) }); }
 		}
 		
@@ -285,7 +285,7 @@ namespace log4net.Core.Fakes
 		{
 			// InfoFormat with an IFormatProvider. Like the other provider overloads, only the
 			// array form exists, so every provider call lands here.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, global::System.IFormatProvider, string, object[]>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "InfoFormat", typeof(void), new global::System.Type[] { typeof(global::System.IFormatProvider), typeof(global::System.String), typeof(object).MakeArrayType() }); }
 		}
 		
@@ -293,7 +293,7 @@ namespace log4net.Core.Fakes
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> InfoFormatStringObject
 		{
 			// InfoFormat(String, Object). A single non-array argument selects this overload.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "InfoFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object) }); }
 		}
 		
@@ -302,7 +302,7 @@ namespace log4net.Core.Fakes
 		{
 			// InfoFormat(String, Object[]). This covers zero arguments, four or more, or a single
 			// argument already typed as object[].
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object[]>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "InfoFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(object).MakeArrayType() }); }
 		}
 		
@@ -311,7 +311,7 @@ namespace log4net.Core.Fakes
 		{
 			// Two-argument InfoFormat; two format arguments bind here rather than to the params
 			// form.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "InfoFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object) }); }
 		}
 		
@@ -319,7 +319,7 @@ namespace log4net.Core.Fakes
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object, object, object> InfoFormatStringObjectObjectObject
 		{
 			// Three-argument InfoFormat; a fourth argument moves the call to the array overload.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object, object, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "InfoFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object), typeof(global::System.Object) }); }
 		}
 		
@@ -328,7 +328,7 @@ namespace log4net.Core.Fakes
 		{
 			// Info(Object). The message object arrives as given, so a test sees the caller's value
 			// rather than any rendered text.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Info", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Info", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "Info", typeof(void), new global::System.Type[] { typeof(global::System.Object) }); }
 		}
 		
@@ -337,7 +337,7 @@ namespace log4net.Core.Fakes
 		{
 			// Info(Object, Exception), kept apart from Info(Object) by the second entry in the
 			// Type array.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Info", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Info", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, object, global::System.Exception>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "Info", typeof(void), new global::System.Type[] { typeof(global::System.Object), typeof(global::System.Exception) }); }
 		}
 		
@@ -349,7 +349,7 @@ namespace log4net.Core.Fakes
 			// typeof(bool) is the return type used in the lookup. The real getter does not run for
 			// this instance while the delegate is set, so a test can force the level check either
 			// way.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsDebugEnabled", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsDebugEnabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, bool>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "get_IsDebugEnabled", typeof(bool), new global::System.Type[] {  }); }
 		}
 		
@@ -358,7 +358,7 @@ namespace log4net.Core.Fakes
 		{
 			// Same getter pattern for IsErrorEnabled. Func<bool> becomes Func<LogImpl, bool>
 			// through Uncurrify, so the instance scope comes from this.Instance.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsErrorEnabled", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsErrorEnabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, bool>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "get_IsErrorEnabled", typeof(bool), new global::System.Type[] {  }); }
 		}
 		
@@ -367,7 +367,7 @@ namespace log4net.Core.Fakes
 		{
 			// IsFatalEnabled getter, looked up by its get_ accessor name and bool return type,
 			// with no parameters.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFatalEnabled", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFatalEnabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, bool>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "get_IsFatalEnabled", typeof(bool), new global::System.Type[] {  }); }
 		}
 		
@@ -376,7 +376,7 @@ namespace log4net.Core.Fakes
 		{
 			// IsInfoEnabled getter. The delegate's result is what callers of the property receive
 			// for this instance.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsInfoEnabled", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsInfoEnabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, bool>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "get_IsInfoEnabled", typeof(bool), new global::System.Type[] {  }); }
 		}
 		
@@ -385,29 +385,29 @@ namespace log4net.Core.Fakes
 		{
 			// IsWarnEnabled getter. This is the only per-instance member here whose return type is
 			// bool, apart from the other Is...Enabled getters.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsWarnEnabled", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsWarnEnabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, bool>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "get_IsWarnEnabled", typeof(bool), new global::System.Type[] {  }); }
 		}
 		
 		/// <summary>Attaches a <see cref="global::System.Action" /> to execute in place of the method LoggerRepositoryConfigurationChanged(object, EventArgs) of type <see cref="global::log4net.Core.LogImpl" /></summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.EventArgs> LoggerRepositoryConfigurationChangedObjectEventArgs
 		{
-			// The 36 in the attribute is BindingFlags Instance (4) plus NonPublic (32). The target
+			// The target
 			// is not public, so it is found only by this string name and the exact (Object,
 			// EventArgs) parameter list. If that method's name or signature changes, both the
 			// string and the Type array must change with it.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoggerRepositoryConfigurationChanged", 36)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoggerRepositoryConfigurationChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, object, global::System.EventArgs>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "LoggerRepositoryConfigurationChanged", typeof(void), new global::System.Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) }); }
 		}
 		
 		/// <summary>Attaches a <see cref="global::System.Action" /> to execute in place of the method ReloadLevels(ILoggerRepository) of type <see cref="global::log4net.Core.LogImpl" /></summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Repository.ILoggerRepository> ReloadLevelsILoggerRepository
 		{
-			// Also non-public, so again 36 = Instance (4) + NonPublic (32) and
+			// Also non-public, so again Instance | NonPublic and
 			// SetShimNonPublicInstance. The method is matched by name plus its single
 			// ILoggerRepository parameter. The delegate is handed the same repository argument the
 			// real call would have received.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReloadLevels", 36)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReloadLevels", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, global::log4net.Repository.ILoggerRepository>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "ReloadLevels", typeof(void), new global::System.Type[] { typeof(global::log4net.Repository.ILoggerRepository) }); }
 		}
 		
@@ -416,7 +416,7 @@ namespace log4net.Core.Fakes
 		{
 			// WarnFormat with an IFormatProvider, typed (IFormatProvider, String, Object[]) with
 			// MakeArrayType for the last entry.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, global::System.IFormatProvider, string, object[]>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "WarnFormat", typeof(void), new global::System.Type[] { typeof(global::System.IFormatProvider), typeof(global::System.String), typeof(object).MakeArrayType() }); }
 		}
 		
@@ -424,7 +424,7 @@ namespace log4net.Core.Fakes
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> WarnFormatStringObject
 		{
 			// WarnFormat(String, Object). One non-array format argument binds here.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "WarnFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object) }); }
 		}
 		
@@ -433,7 +433,7 @@ namespace log4net.Core.Fakes
 		{
 			// WarnFormat(String, Object[]). This covers zero arguments, four or more, or one
 			// object[].
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object[]>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "WarnFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(object).MakeArrayType() }); }
 		}
 		
@@ -442,7 +442,7 @@ namespace log4net.Core.Fakes
 		{
 			// Two-argument WarnFormat, preferred by C# over the params form for exactly two
 			// arguments.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "WarnFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object) }); }
 		}
 		
@@ -451,7 +451,7 @@ namespace log4net.Core.Fakes
 		{
 			// Three-argument WarnFormat, the widest fixed form; beyond three, calls use the array
 			// overload.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, string, object, object, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "WarnFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object), typeof(global::System.Object) }); }
 		}
 		
@@ -459,7 +459,7 @@ namespace log4net.Core.Fakes
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> WarnObject
 		{
 			// Warn(Object), distinguished from Warn(Object, Exception) only by parameter count.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Warn", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Warn", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, object>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "Warn", typeof(void), new global::System.Type[] { typeof(global::System.Object) }); }
 		}
 		
@@ -468,18 +468,18 @@ namespace log4net.Core.Fakes
 		{
 			// Warn(Object, Exception). This is the last per-instance delegate; its scope is still
 			// limited to this.Instance.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Warn", 20)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Warn", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Core.LogImpl, object, global::System.Exception>(value), typeof(global::log4net.Core.LogImpl), this.Instance, "Warn", typeof(void), new global::System.Type[] { typeof(global::System.Object), typeof(global::System.Exception) }); }
 		}
 		
 		/// <summary>Attaches a <see cref="global::System.Action" /> to execute in place of the static constructor of type <see cref="global::log4net.Core.LogImpl" /></summary>
 		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
 		{
-			// The 40 in the attribute is BindingFlags Static (8) plus NonPublic (32), matching
+			// The attribute's Static | NonPublic matches
 			// SetShimNonPublicStatic. A type initializer has no receiver and no parameters, so the
 			// delegate takes nothing and the Type array is empty. There is no per-instance or
 			// AllInstances form of this member.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
 			set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::log4net.Core.LogImpl), ".cctor", typeof(void), new global::System.Type[] {  }); }
 		}
 		
@@ -493,7 +493,7 @@ namespace log4net.Core.Fakes
 				// delegate applies to every LogImpl. The delegate already lists the LogImpl
 				// receiver as its first parameter, so no Uncurrify step is needed; the receiver
 				// tells a test which logger made the call.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "DebugFormat", typeof(void), new global::System.Type[] { typeof(global::System.IFormatProvider), typeof(global::System.String), typeof(object).MakeArrayType() }); }
 			}
 			
@@ -502,7 +502,7 @@ namespace log4net.Core.Fakes
 			{
 				// AllInstances form of DebugFormat(String, Object). The null instance makes it
 				// type-wide. The delegate's first parameter is the receiving logger.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "DebugFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object) }); }
 			}
 			
@@ -511,7 +511,7 @@ namespace log4net.Core.Fakes
 			{
 				// Type-wide DebugFormat(String, Object[]). The array parameter is still matched
 				// through MakeArrayType, so it stays distinct from the single-object form.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "DebugFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(object).MakeArrayType() }); }
 			}
 			
@@ -520,7 +520,7 @@ namespace log4net.Core.Fakes
 			{
 				// Type-wide two-argument DebugFormat. Calls with exactly two format arguments from
 				// any LogImpl reach this delegate.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "DebugFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object) }); }
 			}
 			
@@ -528,7 +528,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object, object, object> DebugFormatStringObjectObjectObject
 			{
 				// Type-wide three-argument DebugFormat.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DebugFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "DebugFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object), typeof(global::System.Object) }); }
 			}
 			
@@ -537,7 +537,7 @@ namespace log4net.Core.Fakes
 			{
 				// Type-wide Debug(Object). The delegate already takes the LogImpl, so it is passed
 				// to the runtime as is.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Debug", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Debug", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "Debug", typeof(void), new global::System.Type[] { typeof(global::System.Object) }); }
 			}
 			
@@ -545,7 +545,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, object, System.Exception> DebugObjectException
 			{
 				// Type-wide Debug(Object, Exception).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Debug", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Debug", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "Debug", typeof(void), new global::System.Type[] { typeof(global::System.Object), typeof(global::System.Exception) }); }
 			}
 			
@@ -554,7 +554,7 @@ namespace log4net.Core.Fakes
 			{
 				// Type-wide ErrorFormat with IFormatProvider, covering every provider call on
 				// every LogImpl.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "ErrorFormat", typeof(void), new global::System.Type[] { typeof(global::System.IFormatProvider), typeof(global::System.String), typeof(object).MakeArrayType() }); }
 			}
 			
@@ -562,7 +562,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object> ErrorFormatStringObject
 			{
 				// Type-wide ErrorFormat(String, Object).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "ErrorFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object) }); }
 			}
 			
@@ -571,7 +571,7 @@ namespace log4net.Core.Fakes
 			{
 				// Type-wide ErrorFormat(String, Object[]), including calls that pass no format
 				// arguments.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "ErrorFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(object).MakeArrayType() }); }
 			}
 			
@@ -579,7 +579,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object, object> ErrorFormatStringObjectObject
 			{
 				// Type-wide two-argument ErrorFormat.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "ErrorFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object) }); }
 			}
 			
@@ -587,7 +587,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object, object, object> ErrorFormatStringObjectObjectObject
 			{
 				// Type-wide three-argument ErrorFormat.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ErrorFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "ErrorFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object), typeof(global::System.Object) }); }
 			}
 			
@@ -595,7 +595,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, object> ErrorObject
 			{
 				// Type-wide Error(Object).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Error", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Error", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "Error", typeof(void), new global::System.Type[] { typeof(global::System.Object) }); }
 			}
 			
@@ -603,7 +603,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, object, System.Exception> ErrorObjectException
 			{
 				// Type-wide Error(Object, Exception).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Error", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Error", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "Error", typeof(void), new global::System.Type[] { typeof(global::System.Object), typeof(global::System.Exception) }); }
 			}
 			
@@ -611,7 +611,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, System.IFormatProvider, string, object[]> FatalFormatIFormatProviderStringObjectArray
 			{
 				// Type-wide FatalFormat with IFormatProvider.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "FatalFormat", typeof(void), new global::System.Type[] { typeof(global::System.IFormatProvider), typeof(global::System.String), typeof(object).MakeArrayType() }); }
 			}
 			
@@ -619,7 +619,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object> FatalFormatStringObject
 			{
 				// Type-wide FatalFormat(String, Object).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "FatalFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object) }); }
 			}
 			
@@ -627,7 +627,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object[]> FatalFormatStringObjectArray
 			{
 				// Type-wide FatalFormat(String, Object[]).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "FatalFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(object).MakeArrayType() }); }
 			}
 			
@@ -635,7 +635,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object, object> FatalFormatStringObjectObject
 			{
 				// Type-wide two-argument FatalFormat.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "FatalFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object) }); }
 			}
 			
@@ -643,7 +643,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object, object, object> FatalFormatStringObjectObjectObject
 			{
 				// Type-wide three-argument FatalFormat.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FatalFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "FatalFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object), typeof(global::System.Object) }); }
 			}
 			
@@ -651,7 +651,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, object> FatalObject
 			{
 				// Type-wide Fatal(Object).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Fatal", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Fatal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "Fatal", typeof(void), new global::System.Type[] { typeof(global::System.Object) }); }
 			}
 			
@@ -659,7 +659,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, object, System.Exception> FatalObjectException
 			{
 				// Type-wide Fatal(Object, Exception).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Fatal", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Fatal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "Fatal", typeof(void), new global::System.Type[] { typeof(global::System.Object), typeof(global::System.Exception) }); }
 			}
 			
@@ -667,7 +667,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, System.IFormatProvider, string, object[]> InfoFormatIFormatProviderStringObjectArray
 			{
 				// Type-wide InfoFormat with IFormatProvider.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "InfoFormat", typeof(void), new global::System.Type[] { typeof(global::System.IFormatProvider), typeof(global::System.String), typeof(object).MakeArrayType() }); }
 			}
 			
@@ -675,7 +675,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object> InfoFormatStringObject
 			{
 				// Type-wide InfoFormat(String, Object).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "InfoFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object) }); }
 			}
 			
@@ -683,7 +683,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object[]> InfoFormatStringObjectArray
 			{
 				// Type-wide InfoFormat(String, Object[]).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "InfoFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(object).MakeArrayType() }); }
 			}
 			
@@ -691,7 +691,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object, object> InfoFormatStringObjectObject
 			{
 				// Type-wide two-argument InfoFormat.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "InfoFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object) }); }
 			}
 			
@@ -699,7 +699,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object, object, object> InfoFormatStringObjectObjectObject
 			{
 				// Type-wide three-argument InfoFormat.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InfoFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "InfoFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object), typeof(global::System.Object) }); }
 			}
 			
@@ -707,7 +707,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, object> InfoObject
 			{
 				// Type-wide Info(Object).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Info", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Info", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "Info", typeof(void), new global::System.Type[] { typeof(global::System.Object) }); }
 			}
 			
@@ -715,7 +715,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, object, System.Exception> InfoObjectException
 			{
 				// Type-wide Info(Object, Exception).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Info", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Info", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "Info", typeof(void), new global::System.Type[] { typeof(global::System.Object), typeof(global::System.Exception) }); }
 			}
 			
@@ -724,7 +724,7 @@ namespace log4net.Core.Fakes
 			{
 				// Type-wide IsDebugEnabled getter. The Func takes the receiving LogImpl, so one
 				// delegate can answer differently per logger.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsDebugEnabled", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsDebugEnabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "get_IsDebugEnabled", typeof(bool), new global::System.Type[] {  }); }
 			}
 			
@@ -733,7 +733,7 @@ namespace log4net.Core.Fakes
 			{
 				// Type-wide IsErrorEnabled getter, looked up as get_IsErrorEnabled with no
 				// parameters.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsErrorEnabled", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsErrorEnabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "get_IsErrorEnabled", typeof(bool), new global::System.Type[] {  }); }
 			}
 			
@@ -741,7 +741,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LogImpl, bool> IsFatalEnabledGet
 			{
 				// Type-wide IsFatalEnabled getter.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFatalEnabled", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFatalEnabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "get_IsFatalEnabled", typeof(bool), new global::System.Type[] {  }); }
 			}
 			
@@ -749,7 +749,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LogImpl, bool> IsInfoEnabledGet
 			{
 				// Type-wide IsInfoEnabled getter.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsInfoEnabled", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsInfoEnabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "get_IsInfoEnabled", typeof(bool), new global::System.Type[] {  }); }
 			}
 			
@@ -757,7 +757,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LogImpl, bool> IsWarnEnabledGet
 			{
 				// Type-wide IsWarnEnabled getter.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsWarnEnabled", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsWarnEnabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "get_IsWarnEnabled", typeof(bool), new global::System.Type[] {  }); }
 			}
 			
@@ -765,8 +765,8 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, object, System.EventArgs> LoggerRepositoryConfigurationChangedObjectEventArgs
 			{
 				// Type-wide form of the non-public (Object, EventArgs) method. It uses
-				// SetShimNonPublicInstance, and 36 = Instance (4) + NonPublic (32).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoggerRepositoryConfigurationChanged", 36)]
+				// SetShimNonPublicInstance, and Instance | NonPublic.
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoggerRepositoryConfigurationChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "LoggerRepositoryConfigurationChanged", typeof(void), new global::System.Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) }); }
 			}
 			
@@ -775,7 +775,7 @@ namespace log4net.Core.Fakes
 			{
 				// Type-wide ReloadLevels. It is non-public like the per-instance form, so it is
 				// also found only by name and its ILoggerRepository parameter.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReloadLevels", 36)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReloadLevels", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "ReloadLevels", typeof(void), new global::System.Type[] { typeof(global::log4net.Repository.ILoggerRepository) }); }
 			}
 			
@@ -783,7 +783,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, System.IFormatProvider, string, object[]> WarnFormatIFormatProviderStringObjectArray
 			{
 				// Type-wide WarnFormat with IFormatProvider.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "WarnFormat", typeof(void), new global::System.Type[] { typeof(global::System.IFormatProvider), typeof(global::System.String), typeof(object).MakeArrayType() }); }
 			}
 			
@@ -791,7 +791,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object> WarnFormatStringObject
 			{
 				// Type-wide WarnFormat(String, Object).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "WarnFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object) }); }
 			}
 			
@@ -799,7 +799,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object[]> WarnFormatStringObjectArray
 			{
 				// Type-wide WarnFormat(String, Object[]).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "WarnFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(object).MakeArrayType() }); }
 			}
 			
@@ -807,7 +807,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object, object> WarnFormatStringObjectObject
 			{
 				// Type-wide two-argument WarnFormat.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "WarnFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object) }); }
 			}
 			
@@ -815,7 +815,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, string, object, object, object> WarnFormatStringObjectObjectObject
 			{
 				// Type-wide three-argument WarnFormat.
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "WarnFormat", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Object), typeof(global::System.Object) }); }
 			}
 			
@@ -823,7 +823,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, object> WarnObject
 			{
 				// Type-wide Warn(Object).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Warn", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Warn", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "Warn", typeof(void), new global::System.Type[] { typeof(global::System.Object) }); }
 			}
 			
@@ -831,7 +831,7 @@ namespace log4net.Core.Fakes
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LogImpl, object, System.Exception> WarnObjectException
 			{
 				// Type-wide Warn(Object, Exception).
-				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Warn", 20)]
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Warn", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LogImpl), null, "Warn", typeof(void), new global::System.Type[] { typeof(global::System.Object), typeof(global::System.Exception) }); }
 			}
 		}

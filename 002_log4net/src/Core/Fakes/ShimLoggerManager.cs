@@ -55,9 +55,8 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the implementation of the non-public LoggerManager constructor.</summary>
         public static FakesDelegates.Action<log4net.Core.LoggerManager> Constructor
         {
-            // 36 matches the non-public instance lookup in the setter: BindingFlags.NonPublic (32)
-            // | Instance (4).
-            [ShimMethodAttribute(".ctor", 36)]
+            // Instance | NonPublic matches the non-public instance lookup in the setter.
+            [ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The null instance argument makes the delegate replace construction of every
@@ -70,9 +69,9 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.CreateDomain(Assembly, Type).</summary>
         public static FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Repository.ILoggerRepository> CreateDomainAssemblyType
         {
-            // 24 is BindingFlags.Public (16) | Static (8), matching SetShimPublicStatic below.
+            // Static | Public matches SetShimPublicStatic below.
             // Every public static member in this file uses the same pair.
-            [ShimMethodAttribute("CreateDomain", 24)]
+            [ShimMethodAttribute("CreateDomain", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The type after the method name is the return type. The trailing parameter types
@@ -85,7 +84,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.CreateDomain(string).</summary>
         public static FakesDelegates.Func<string, log4net.Repository.ILoggerRepository> CreateDomainString
         {
-            [ShimMethodAttribute("CreateDomain", 24)]
+            [ShimMethodAttribute("CreateDomain", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // This shares its name with the neighbouring properties. Only the single string
@@ -97,7 +96,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.CreateDomain(string, Type).</summary>
         public static FakesDelegates.Func<string, System.Type, log4net.Repository.ILoggerRepository> CreateDomainStringType
         {
-            [ShimMethodAttribute("CreateDomain", 24)]
+            [ShimMethodAttribute("CreateDomain", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "CreateDomain", typeof(log4net.Repository.ILoggerRepository), typeof(string), typeof(System.Type));
@@ -107,7 +106,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.CreateRepository(Assembly, Type).</summary>
         public static FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Repository.ILoggerRepository> CreateRepositoryAssemblyType
         {
-            [ShimMethodAttribute("CreateRepository", 24)]
+            [ShimMethodAttribute("CreateRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The CreateRepository overloads mirror the CreateDomain ones. Each is identified
@@ -120,7 +119,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.CreateRepository(string).</summary>
         public static FakesDelegates.Func<string, log4net.Repository.ILoggerRepository> CreateRepositoryString
         {
-            [ShimMethodAttribute("CreateRepository", 24)]
+            [ShimMethodAttribute("CreateRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "CreateRepository", typeof(log4net.Repository.ILoggerRepository), typeof(string));
@@ -130,7 +129,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.CreateRepository(string, Type).</summary>
         public static FakesDelegates.Func<string, System.Type, log4net.Repository.ILoggerRepository> CreateRepositoryStringType
         {
-            [ShimMethodAttribute("CreateRepository", 24)]
+            [ShimMethodAttribute("CreateRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "CreateRepository", typeof(log4net.Repository.ILoggerRepository), typeof(string), typeof(System.Type));
@@ -140,7 +139,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.Exists(Assembly, string).</summary>
         public static FakesDelegates.Func<System.Reflection.Assembly, string, log4net.Core.ILogger> ExistsAssemblyString
         {
-            [ShimMethodAttribute("Exists", 24)]
+            [ShimMethodAttribute("Exists", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Exists(Assembly, string) and Exists(string, string) differ only in their first
@@ -152,7 +151,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.Exists(string, string).</summary>
         public static FakesDelegates.Func<string, string, log4net.Core.ILogger> ExistsStringString
         {
-            [ShimMethodAttribute("Exists", 24)]
+            [ShimMethodAttribute("Exists", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "Exists", typeof(log4net.Core.ILogger), typeof(string), typeof(string));
@@ -162,7 +161,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.GetAllRepositories().</summary>
         public static FakesDelegates.Func<log4net.Repository.ILoggerRepository[]> GetAllRepositories
         {
-            [ShimMethodAttribute("GetAllRepositories", 24)]
+            [ShimMethodAttribute("GetAllRepositories", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // No parameter types follow the return type, which selects the parameterless
@@ -174,7 +173,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.GetCurrentLoggers(Assembly).</summary>
         public static FakesDelegates.Func<System.Reflection.Assembly, log4net.Core.ILogger[]> GetCurrentLoggersAssembly
         {
-            [ShimMethodAttribute("GetCurrentLoggers", 24)]
+            [ShimMethodAttribute("GetCurrentLoggers", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "GetCurrentLoggers", typeof(log4net.Core.ILogger[]), typeof(System.Reflection.Assembly));
@@ -184,7 +183,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.GetCurrentLoggers(string).</summary>
         public static FakesDelegates.Func<string, log4net.Core.ILogger[]> GetCurrentLoggersString
         {
-            [ShimMethodAttribute("GetCurrentLoggers", 24)]
+            [ShimMethodAttribute("GetCurrentLoggers", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "GetCurrentLoggers", typeof(log4net.Core.ILogger[]), typeof(string));
@@ -194,7 +193,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.GetLogger(Assembly, string).</summary>
         public static FakesDelegates.Func<System.Reflection.Assembly, string, log4net.Core.ILogger> GetLoggerAssemblyString
         {
-            [ShimMethodAttribute("GetLogger", 24)]
+            [ShimMethodAttribute("GetLogger", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "GetLogger", typeof(log4net.Core.ILogger), typeof(System.Reflection.Assembly), typeof(string));
@@ -204,7 +203,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.GetLogger(Assembly, Type).</summary>
         public static FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Core.ILogger> GetLoggerAssemblyType
         {
-            [ShimMethodAttribute("GetLogger", 24)]
+            [ShimMethodAttribute("GetLogger", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "GetLogger", typeof(log4net.Core.ILogger), typeof(System.Reflection.Assembly), typeof(System.Type));
@@ -214,7 +213,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.GetLoggerRepository(Assembly).</summary>
         public static FakesDelegates.Func<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> GetLoggerRepositoryAssembly
         {
-            [ShimMethodAttribute("GetLoggerRepository", 24)]
+            [ShimMethodAttribute("GetLoggerRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "GetLoggerRepository", typeof(log4net.Repository.ILoggerRepository), typeof(System.Reflection.Assembly));
@@ -224,7 +223,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.GetLoggerRepository(string).</summary>
         public static FakesDelegates.Func<string, log4net.Repository.ILoggerRepository> GetLoggerRepositoryString
         {
-            [ShimMethodAttribute("GetLoggerRepository", 24)]
+            [ShimMethodAttribute("GetLoggerRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "GetLoggerRepository", typeof(log4net.Repository.ILoggerRepository), typeof(string));
@@ -234,7 +233,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.GetLogger(string, string).</summary>
         public static FakesDelegates.Func<string, string, log4net.Core.ILogger> GetLoggerStringString
         {
-            [ShimMethodAttribute("GetLogger", 24)]
+            [ShimMethodAttribute("GetLogger", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Four GetLogger properties target one name. The pairs (Assembly, string),
@@ -247,7 +246,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.GetLogger(string, Type).</summary>
         public static FakesDelegates.Func<string, System.Type, log4net.Core.ILogger> GetLoggerStringType
         {
-            [ShimMethodAttribute("GetLogger", 24)]
+            [ShimMethodAttribute("GetLogger", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "GetLogger", typeof(log4net.Core.ILogger), typeof(string), typeof(System.Type));
@@ -257,7 +256,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.GetRepository(Assembly).</summary>
         public static FakesDelegates.Func<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> GetRepositoryAssembly
         {
-            [ShimMethodAttribute("GetRepository", 24)]
+            [ShimMethodAttribute("GetRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "GetRepository", typeof(log4net.Repository.ILoggerRepository), typeof(System.Reflection.Assembly));
@@ -267,7 +266,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.GetRepository(string).</summary>
         public static FakesDelegates.Func<string, log4net.Repository.ILoggerRepository> GetRepositoryString
         {
-            [ShimMethodAttribute("GetRepository", 24)]
+            [ShimMethodAttribute("GetRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "GetRepository", typeof(log4net.Repository.ILoggerRepository), typeof(string));
@@ -277,9 +276,9 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of the non-public LoggerManager.GetVersionInfo().</summary>
         public static FakesDelegates.Func<string> GetVersionInfo
         {
-            // 40 is BindingFlags.NonPublic (32) | Static (8), matching SetShimNonPublicStatic
+            // Static | NonPublic matches SetShimNonPublicStatic
             // below.
-            [ShimMethodAttribute("GetVersionInfo", 40)]
+            [ShimMethodAttribute("GetVersionInfo", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicStatic(value, typeof(log4net.Core.LoggerManager), "GetVersionInfo", typeof(string));
@@ -289,7 +288,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of the non-public LoggerManager.OnDomainUnload(object, EventArgs).</summary>
         public static FakesDelegates.Action<object, System.EventArgs> OnDomainUnloadObjectEventArgs
         {
-            [ShimMethodAttribute("OnDomainUnload", 40)]
+            [ShimMethodAttribute("OnDomainUnload", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 // This is an Action because the target returns void, given here as typeof(void).
@@ -301,7 +300,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of the non-public LoggerManager.OnProcessExit(object, EventArgs).</summary>
         public static FakesDelegates.Action<object, System.EventArgs> OnProcessExitObjectEventArgs
         {
-            [ShimMethodAttribute("OnProcessExit", 40)]
+            [ShimMethodAttribute("OnProcessExit", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicStatic(value, typeof(log4net.Core.LoggerManager), "OnProcessExit", typeof(void), typeof(object), typeof(System.EventArgs));
@@ -311,7 +310,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of the non-public LoggerManager.RegisterAppDomainEvents().</summary>
         public static FakesDelegates.Action RegisterAppDomainEvents
         {
-            [ShimMethodAttribute("RegisterAppDomainEvents", 40)]
+            [ShimMethodAttribute("RegisterAppDomainEvents", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 // Assigning an empty delegate here means the real method body never runs while the
@@ -323,7 +322,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of the RepositorySelector getter.</summary>
         public static FakesDelegates.Func<log4net.Core.IRepositorySelector> RepositorySelectorGet
         {
-            [ShimMethodAttribute("get_RepositorySelector", 24)]
+            [ShimMethodAttribute("get_RepositorySelector", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Property accessors are shimmed through their compiled names get_ and set_, so
@@ -335,7 +334,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of the RepositorySelector setter.</summary>
         public static FakesDelegates.Action<log4net.Core.IRepositorySelector> RepositorySelectorSetIRepositorySelector
         {
-            [ShimMethodAttribute("set_RepositorySelector", 24)]
+            [ShimMethodAttribute("set_RepositorySelector", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The setter takes the new selector and returns void. Shimming only the getter
@@ -347,7 +346,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.ResetConfiguration(Assembly).</summary>
         public static FakesDelegates.Action<System.Reflection.Assembly> ResetConfigurationAssembly
         {
-            [ShimMethodAttribute("ResetConfiguration", 24)]
+            [ShimMethodAttribute("ResetConfiguration", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "ResetConfiguration", typeof(void), typeof(System.Reflection.Assembly));
@@ -357,7 +356,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.ResetConfiguration(string).</summary>
         public static FakesDelegates.Action<string> ResetConfigurationString
         {
-            [ShimMethodAttribute("ResetConfiguration", 24)]
+            [ShimMethodAttribute("ResetConfiguration", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "ResetConfiguration", typeof(void), typeof(string));
@@ -367,7 +366,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.Shutdown().</summary>
         public static FakesDelegates.Action Shutdown
         {
-            [ShimMethodAttribute("Shutdown", 24)]
+            [ShimMethodAttribute("Shutdown", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "Shutdown", typeof(void));
@@ -377,7 +376,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.ShutdownRepository(Assembly).</summary>
         public static FakesDelegates.Action<System.Reflection.Assembly> ShutdownRepositoryAssembly
         {
-            [ShimMethodAttribute("ShutdownRepository", 24)]
+            [ShimMethodAttribute("ShutdownRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "ShutdownRepository", typeof(void), typeof(System.Reflection.Assembly));
@@ -387,7 +386,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of LoggerManager.ShutdownRepository(string).</summary>
         public static FakesDelegates.Action<string> ShutdownRepositoryString
         {
-            [ShimMethodAttribute("ShutdownRepository", 24)]
+            [ShimMethodAttribute("ShutdownRepository", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(log4net.Core.LoggerManager), "ShutdownRepository", typeof(void), typeof(string));
@@ -397,7 +396,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the static implementation of the <see cref="T:log4net.Core.LoggerManager" /> static constructor.</summary>
         public static FakesDelegates.Action StaticConstructor
         {
-            [ShimMethodAttribute(".cctor", 40)]
+            [ShimMethodAttribute(".cctor", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 // ".cctor" is the runtime name of the static constructor. A delegate here replaces

@@ -51,9 +51,9 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the implementation of log4net.Core.LoggerRepositoryCreationEventArgs.#ctor(log4net.Repository.ILoggerRepository) to invoke a specific action for the shimmed class.</summary>
         public static FakesDelegates.Action<log4net.Core.LoggerRepositoryCreationEventArgs, log4net.Repository.ILoggerRepository> ConstructorILoggerRepository
         {
-            // 20 is BindingFlags.Public (16) | Instance (4). This constructor is public, unlike
+            // This constructor is public, unlike
             // the LoggerManager one.
-            [ShimMethodAttribute(".ctor", 20)]
+            [ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The first delegate argument is the object being built. The null instance makes
@@ -65,7 +65,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the implementation of log4net.Core.LoggerRepositoryCreationEventArgs.LoggerRepository.get() to invoke a specific function for the shimmed class.</summary>
         public FakesDelegates.Func<log4net.Repository.ILoggerRepository> LoggerRepositoryGet
         {
-            [ShimMethodAttribute("get_LoggerRepository", 20)]
+            [ShimMethodAttribute("get_LoggerRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the parameterless delegate into one that takes the instance as
@@ -80,7 +80,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the implementation of log4net.Core.LoggerRepositoryCreationEventArgs.LoggerRepository.get() to invoke a specific function for the shimmed class.</summary>
             public static FakesDelegates.Func<log4net.Core.LoggerRepositoryCreationEventArgs, log4net.Repository.ILoggerRepository> LoggerRepositoryGet
             {
-                [ShimMethodAttribute("get_LoggerRepository", 20)]
+                [ShimMethodAttribute("get_LoggerRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Passing null instead of an instance applies the delegate to every

@@ -59,10 +59,10 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the implementation of log4net.Core.LoggerWrapperImpl.#ctor(log4net.Core.ILogger) to invoke a specific action for the shimmed class.</summary>
         public static FakesDelegates.Action<log4net.Core.LoggerWrapperImpl, log4net.Core.ILogger> ConstructorILogger
         {
-            [ShimMethodAttribute(".ctor", 36)]
+            [ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                // 36 is BindingFlags.NonPublic (32) | Instance (4). The ILogger constructor of
+                // The ILogger constructor of
                 // LoggerWrapperImpl is not public, so it goes through SetShimNonPublicInstance.
                 ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Core.LoggerWrapperImpl), null, ".ctor", typeof(void), typeof(log4net.Core.ILogger));
             }
@@ -71,7 +71,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the implementation of log4net.Core.LoggerWrapperImpl.Logger.get() to invoke a specific function for the shimmed class.</summary>
         public FakesDelegates.Func<log4net.Core.ILogger> LoggerGet
         {
-            [ShimMethodAttribute("get_Logger", 20)]
+            [ShimMethodAttribute("get_Logger", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This affects only this.Instance. AllInstances.LoggerGet changes every wrapper.
@@ -85,7 +85,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the implementation of log4net.Core.LoggerWrapperImpl.Logger.get() to invoke a specific function for the shimmed class.</summary>
             public static FakesDelegates.Func<log4net.Core.LoggerWrapperImpl, log4net.Core.ILogger> LoggerGet
             {
-                [ShimMethodAttribute("get_Logger", 20)]
+                [ShimMethodAttribute("get_Logger", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The null instance applies this to all LoggerWrapperImpl objects, and the

@@ -64,10 +64,10 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method CacheProperties()</summary>
         public FakesDelegates.Action CacheProperties
         {
-            // Every member registered through SetShimNonPublicInstance in this class carries this
-            // same number, and every SetShimPublicInstance member carries 20. If a member moves
+            // Every member registered through SetShimNonPublicInstance in this class carries these
+            // same flags, and every SetShimPublicInstance member carries Instance | Public. If a member moves
             // between the two calls, change its attribute to match.
-            [ShimMethod("CacheProperties", 36)]
+            [ShimMethod("CacheProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Uncurrify turns a delegate that has no receiver parameter into one that takes
@@ -85,7 +85,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method LoggingEvent(LoggingEventData)</summary>
         public static FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Core.LoggingEventData> ConstructorLoggingEventData
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A constructor has no finished object to bind to, so the instance is null and the
@@ -105,7 +105,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method LoggingEvent(SerializationInfo, StreamingContext)</summary>
         public static FakesDelegates.Action<global::log4net.Core.LoggingEvent, SerializationInfo, StreamingContext> ConstructorSerializationInfoStreamingContext
         {
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The serialization constructor is non-public, so it goes through the non-public
@@ -124,7 +124,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method LoggingEvent(Type, ILoggerRepository, LoggingEventData)</summary>
         public static FakesDelegates.Action<global::log4net.Core.LoggingEvent, Type, ILoggerRepository, global::log4net.Core.LoggingEventData> ConstructorTypeILoggerRepositoryLoggingEventData
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The four public constructors share the name .ctor. Only the parameter-type array
@@ -143,7 +143,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method LoggingEvent(Type, ILoggerRepository, LoggingEventData, FixFlags)</summary>
         public static FakesDelegates.Action<global::log4net.Core.LoggingEvent, Type, ILoggerRepository, global::log4net.Core.LoggingEventData, global::log4net.Core.FixFlags> ConstructorTypeILoggerRepositoryLoggingEventDataFixFlags
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This differs from ConstructorTypeILoggerRepositoryLoggingEventData only by the
@@ -162,7 +162,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method LoggingEvent(Type, ILoggerRepository, String, Level, Object, Exception)</summary>
         public static FakesDelegates.Action<global::log4net.Core.LoggingEvent, Type, ILoggerRepository, string, global::log4net.Core.Level, object, Exception> ConstructorTypeILoggerRepositoryStringLevelObjectException
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // There are six parameter types here, in declaration order. A wrong order or type
@@ -180,7 +180,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method CreateCompositeProperties()</summary>
         public FakesDelegates.Action CreateCompositeProperties
         {
-            [ShimMethod("CreateCompositeProperties", 36)]
+            [ShimMethod("CreateCompositeProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // CreateCompositeProperties is non-public, so it is registered through the
@@ -197,7 +197,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_Domain()</summary>
         public FakesDelegates.Func<string> DomainGet
         {
-            [ShimMethod("get_Domain", 20)]
+            [ShimMethod("get_Domain", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The type passed after the method name is the declared return type. It must match
@@ -214,7 +214,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method EnsureRepository(ILoggerRepository)</summary>
         public FakesDelegates.Action<ILoggerRepository> EnsureRepositoryILoggerRepository
         {
-            [ShimMethod("EnsureRepository", 36)]
+            [ShimMethod("EnsureRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // EnsureRepository is non-public and takes an ILoggerRepository. The delegate gets
@@ -232,7 +232,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_ExceptionObject()</summary>
         public FakesDelegates.Func<Exception> ExceptionObjectGet
         {
-            [ShimMethod("get_ExceptionObject", 20)]
+            [ShimMethod("get_ExceptionObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(
@@ -247,7 +247,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_Fix()</summary>
         public FakesDelegates.Func<global::log4net.Core.FixFlags> FixGet
         {
-            [ShimMethod("get_Fix", 20)]
+            [ShimMethod("get_Fix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The getter and the setter of Fix are separate methods with separate shims. If
@@ -265,7 +265,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method set_Fix(FixFlags)</summary>
         public FakesDelegates.Action<global::log4net.Core.FixFlags> FixSetFixFlags
         {
-            [ShimMethod("set_Fix", 20)]
+            [ShimMethod("set_Fix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Replacing set_Fix on its own leaves get_Fix running real code. The getter then
@@ -283,7 +283,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method FixVolatileData()</summary>
         public FakesDelegates.Action FixVolatileData
         {
-            [ShimMethod("FixVolatileData", 20)]
+            [ShimMethod("FixVolatileData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The empty type array selects the overload of FixVolatileData with no parameters,
@@ -300,7 +300,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method FixVolatileData(Boolean)</summary>
         public FakesDelegates.Action<bool> FixVolatileDataBoolean
         {
-            [ShimMethod("FixVolatileData", 20)]
+            [ShimMethod("FixVolatileData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Three FixVolatileData overloads share one name. Only the parameter-type array
@@ -319,7 +319,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method FixVolatileData(FixFlags)</summary>
         public FakesDelegates.Action<global::log4net.Core.FixFlags> FixVolatileDataFixFlags
         {
-            [ShimMethod("FixVolatileData", 36)]
+            [ShimMethod("FixVolatileData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Unlike the other two FixVolatileData overloads, this one is non-public and goes
@@ -338,7 +338,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method GetExceptionStrRep()</summary>
         public FakesDelegates.Func<string> GetExceptionStrRep
         {
-            [ShimMethod("GetExceptionStrRep", 20)]
+            [ShimMethod("GetExceptionStrRep", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(
@@ -353,7 +353,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method GetExceptionString()</summary>
         public FakesDelegates.Func<string> GetExceptionString
         {
-            [ShimMethod("GetExceptionString", 20)]
+            [ShimMethod("GetExceptionString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(
@@ -368,7 +368,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method GetLoggingEventData()</summary>
         public FakesDelegates.Func<global::log4net.Core.LoggingEventData> GetLoggingEventData
         {
-            [ShimMethod("GetLoggingEventData", 20)]
+            [ShimMethod("GetLoggingEventData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This covers only the overload with no parameters. Calls with a FixFlags argument
@@ -385,7 +385,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method GetLoggingEventData(FixFlags)</summary>
         public FakesDelegates.Func<global::log4net.Core.FixFlags, global::log4net.Core.LoggingEventData> GetLoggingEventDataFixFlags
         {
-            [ShimMethod("GetLoggingEventData", 20)]
+            [ShimMethod("GetLoggingEventData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The FixFlags parameter is all that separates this overload from
@@ -403,7 +403,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method GetObjectData(SerializationInfo, StreamingContext)</summary>
         public FakesDelegates.Action<SerializationInfo, StreamingContext> GetObjectDataSerializationInfoStreamingContext
         {
-            [ShimMethod("GetObjectData", 20)]
+            [ShimMethod("GetObjectData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // GetObjectData writes the object into a SerializationInfo. If both this and
@@ -422,7 +422,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method GetProperties()</summary>
         public FakesDelegates.Func<PropertiesDictionary> GetProperties
         {
-            [ShimMethod("GetProperties", 20)]
+            [ShimMethod("GetProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // GetProperties and get_Properties are different methods. Replacing one leaves the
@@ -439,7 +439,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_Identity()</summary>
         public FakesDelegates.Func<string> IdentityGet
         {
-            [ShimMethod("get_Identity", 20)]
+            [ShimMethod("get_Identity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(
@@ -454,7 +454,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_Level()</summary>
         public FakesDelegates.Func<global::log4net.Core.Level> LevelGet
         {
-            [ShimMethod("get_Level", 20)]
+            [ShimMethod("get_Level", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(
@@ -469,7 +469,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_LocationInformation()</summary>
         public FakesDelegates.Func<global::log4net.Core.LocationInfo> LocationInformationGet
         {
-            [ShimMethod("get_LocationInformation", 20)]
+            [ShimMethod("get_LocationInformation", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(
@@ -484,7 +484,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_LoggerName()</summary>
         public FakesDelegates.Func<string> LoggerNameGet
         {
-            [ShimMethod("get_LoggerName", 20)]
+            [ShimMethod("get_LoggerName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(
@@ -499,7 +499,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method LookupProperty(String)</summary>
         public FakesDelegates.Func<string, object> LookupPropertyString
         {
-            [ShimMethod("LookupProperty", 20)]
+            [ShimMethod("LookupProperty", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The declared return type passed here must be object, as on the real method. That
@@ -517,7 +517,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_MessageObject()</summary>
         public FakesDelegates.Func<object> MessageObjectGet
         {
-            [ShimMethod("get_MessageObject", 20)]
+            [ShimMethod("get_MessageObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(
@@ -532,7 +532,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method set_MessageObject(Object)</summary>
         public FakesDelegates.Action<object> MessageObjectSetObject
         {
-            [ShimMethod("set_MessageObject", 36)]
+            [ShimMethod("set_MessageObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The getter of MessageObject is public but its setter is not. Each goes through
@@ -550,7 +550,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_Properties()</summary>
         public FakesDelegates.Func<PropertiesDictionary> PropertiesGet
         {
-            [ShimMethod("get_Properties", 20)]
+            [ShimMethod("get_Properties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is registered apart from GetProperties. A test that replaces the property
@@ -568,7 +568,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_RenderedMessage()</summary>
         public FakesDelegates.Func<string> RenderedMessageGet
         {
-            [ShimMethod("get_RenderedMessage", 20)]
+            [ShimMethod("get_RenderedMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is separate from WriteRenderedMessageTextWriter, so shimming one leaves the
@@ -585,7 +585,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_Repository()</summary>
         public FakesDelegates.Func<ILoggerRepository> RepositoryGet
         {
-            [ShimMethod("get_Repository", 20)]
+            [ShimMethod("get_Repository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(
@@ -600,9 +600,9 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_StartTime()</summary>
         public static FakesDelegates.Func<DateTime> StartTimeGet
         {
-            // This number appears only on the public static registrations. The non-public static
-            // ones carry 40. Keep the attribute and the registration call below in step.
-            [ShimMethod("get_StartTime", 24)]
+            // These flags appear only on the public static registrations. The non-public static
+            // ones carry Static | NonPublic. Keep the attribute and the registration call below in step.
+            [ShimMethod("get_StartTime", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Static members have no receiver, so the delegate is registered as given, with no
@@ -620,7 +620,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_StartTimeUtc()</summary>
         public static FakesDelegates.Func<DateTime> StartTimeUtcGet
         {
-            [ShimMethod("get_StartTimeUtc", 24)]
+            [ShimMethod("get_StartTimeUtc", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is registered apart from StartTimeGet. Replacing one leaves the other
@@ -637,7 +637,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method StaticConstructor()</summary>
         public static FakesDelegates.Action StaticConstructor
         {
-            [ShimMethod(".cctor", 40)]
+            [ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The runtime runs a type initializer at most once per application domain. Setting
@@ -655,7 +655,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_ThreadName()</summary>
         public FakesDelegates.Func<string> ThreadNameGet
         {
-            [ShimMethod("get_ThreadName", 20)]
+            [ShimMethod("get_ThreadName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(
@@ -670,7 +670,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_TimeStamp()</summary>
         public FakesDelegates.Func<DateTime> TimeStampGet
         {
-            [ShimMethod("get_TimeStamp", 20)]
+            [ShimMethod("get_TimeStamp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // TimeStamp and TimeStampUtc are registered separately. Fixing one leaves the
@@ -687,7 +687,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_TimeStampUtc()</summary>
         public FakesDelegates.Func<DateTime> TimeStampUtcGet
         {
-            [ShimMethod("get_TimeStampUtc", 20)]
+            [ShimMethod("get_TimeStampUtc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is shimmed independently of TimeStampGet. Set both if the code under test
@@ -704,7 +704,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method TryGetCurrentUserName()</summary>
         public FakesDelegates.Func<string> TryGetCurrentUserName
         {
-            [ShimMethod("TryGetCurrentUserName", 36)]
+            [ShimMethod("TryGetCurrentUserName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // TryGetCurrentUserName is a non-public instance method, so it is bound to
@@ -721,7 +721,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method TryReadWindowsIdentityUserName()</summary>
         public static FakesDelegates.Func<string> TryReadWindowsIdentityUserName
         {
-            [ShimMethod("TryReadWindowsIdentityUserName", 40)]
+            [ShimMethod("TryReadWindowsIdentityUserName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // TryReadWindowsIdentityUserName is static and non-public. It has no receiver and
@@ -738,7 +738,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method get_UserName()</summary>
         public FakesDelegates.Func<string> UserNameGet
         {
-            [ShimMethod("get_UserName", 20)]
+            [ShimMethod("get_UserName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only get_UserName is replaced here. The non-public user-name helpers are
@@ -755,7 +755,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the shim method WriteRenderedMessage(TextWriter)</summary>
         public FakesDelegates.Action<TextWriter> WriteRenderedMessageTextWriter
         {
-            [ShimMethod("WriteRenderedMessage", 20)]
+            [ShimMethod("WriteRenderedMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only WriteRenderedMessage(TextWriter) is replaced. get_RenderedMessage is
@@ -778,7 +778,7 @@ namespace log4net.Core.Fakes
             {
                 // AllInstances holds only instance members. Constructors, the type initializer and
                 // static members live on the outer class because they have no receiver.
-                [ShimMethod("CacheProperties", 36)]
+                [ShimMethod("CacheProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // A null instance makes this replacement apply to every LoggingEvent. The
@@ -796,7 +796,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method CreateCompositeProperties()</summary>
             public static FakesDelegates.Action<global::log4net.Core.LoggingEvent> CreateCompositeProperties
             {
-                [ShimMethod("CreateCompositeProperties", 36)]
+                [ShimMethod("CreateCompositeProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // This is the same non-public method as the per-object
@@ -814,7 +814,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_Domain()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, string> DomainGet
             {
-                [ShimMethod("get_Domain", 20)]
+                [ShimMethod("get_Domain", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -829,7 +829,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method EnsureRepository(ILoggerRepository)</summary>
             public static FakesDelegates.Action<global::log4net.Core.LoggingEvent, ILoggerRepository> EnsureRepositoryILoggerRepository
             {
-                [ShimMethod("EnsureRepository", 36)]
+                [ShimMethod("EnsureRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(
@@ -845,7 +845,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_ExceptionObject()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, Exception> ExceptionObjectGet
             {
-                [ShimMethod("get_ExceptionObject", 20)]
+                [ShimMethod("get_ExceptionObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -860,7 +860,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_Fix()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, global::log4net.Core.FixFlags> FixGet
             {
-                [ShimMethod("get_Fix", 20)]
+                [ShimMethod("get_Fix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -875,7 +875,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method set_Fix(FixFlags)</summary>
             public static FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Core.FixFlags> FixSetFixFlags
             {
-                [ShimMethod("set_Fix", 20)]
+                [ShimMethod("set_Fix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -891,7 +891,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method FixVolatileData()</summary>
             public static FakesDelegates.Action<global::log4net.Core.LoggingEvent> FixVolatileData
             {
-                [ShimMethod("FixVolatileData", 20)]
+                [ShimMethod("FixVolatileData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -906,7 +906,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method FixVolatileData(Boolean)</summary>
             public static FakesDelegates.Action<global::log4net.Core.LoggingEvent, bool> FixVolatileDataBoolean
             {
-                [ShimMethod("FixVolatileData", 20)]
+                [ShimMethod("FixVolatileData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The bool in the type array selects this overload, not the others named
@@ -924,7 +924,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method FixVolatileData(FixFlags)</summary>
             public static FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Core.FixFlags> FixVolatileDataFixFlags
             {
-                [ShimMethod("FixVolatileData", 36)]
+                [ShimMethod("FixVolatileData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // Registering this non-public FixFlags overload for all instances leaves the
@@ -942,7 +942,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method GetExceptionStrRep()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, string> GetExceptionStrRep
             {
-                [ShimMethod("GetExceptionStrRep", 20)]
+                [ShimMethod("GetExceptionStrRep", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -957,7 +957,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method GetExceptionString()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, string> GetExceptionString
             {
-                [ShimMethod("GetExceptionString", 20)]
+                [ShimMethod("GetExceptionString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -972,7 +972,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method GetLoggingEventData()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, global::log4net.Core.LoggingEventData> GetLoggingEventData
             {
-                [ShimMethod("GetLoggingEventData", 20)]
+                [ShimMethod("GetLoggingEventData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -987,7 +987,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method GetLoggingEventData(FixFlags)</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, global::log4net.Core.FixFlags, global::log4net.Core.LoggingEventData> GetLoggingEventDataFixFlags
             {
-                [ShimMethod("GetLoggingEventData", 20)]
+                [ShimMethod("GetLoggingEventData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The FixFlags argument selects this overload. The one with no parameters
@@ -1005,7 +1005,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method GetObjectData(SerializationInfo, StreamingContext)</summary>
             public static FakesDelegates.Action<global::log4net.Core.LoggingEvent, SerializationInfo, StreamingContext> GetObjectDataSerializationInfoStreamingContext
             {
-                [ShimMethod("GetObjectData", 20)]
+                [ShimMethod("GetObjectData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This replaces serialization output for every LoggingEvent. If objects are
@@ -1024,7 +1024,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method GetProperties()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, PropertiesDictionary> GetProperties
             {
-                [ShimMethod("GetProperties", 20)]
+                [ShimMethod("GetProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -1039,7 +1039,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_Identity()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, string> IdentityGet
             {
-                [ShimMethod("get_Identity", 20)]
+                [ShimMethod("get_Identity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -1054,7 +1054,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_Level()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, global::log4net.Core.Level> LevelGet
             {
-                [ShimMethod("get_Level", 20)]
+                [ShimMethod("get_Level", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -1069,7 +1069,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_LocationInformation()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, global::log4net.Core.LocationInfo> LocationInformationGet
             {
-                [ShimMethod("get_LocationInformation", 20)]
+                [ShimMethod("get_LocationInformation", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -1084,7 +1084,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_LoggerName()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, string> LoggerNameGet
             {
-                [ShimMethod("get_LoggerName", 20)]
+                [ShimMethod("get_LoggerName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -1099,7 +1099,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method LookupProperty(String)</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, string, object> LookupPropertyString
             {
-                [ShimMethod("LookupProperty", 20)]
+                [ShimMethod("LookupProperty", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The declared return type passed here must stay object, matching
@@ -1117,7 +1117,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_MessageObject()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, object> MessageObjectGet
             {
-                [ShimMethod("get_MessageObject", 20)]
+                [ShimMethod("get_MessageObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -1132,7 +1132,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method set_MessageObject(Object)</summary>
             public static FakesDelegates.Action<global::log4net.Core.LoggingEvent, object> MessageObjectSetObject
             {
-                [ShimMethod("set_MessageObject", 36)]
+                [ShimMethod("set_MessageObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // The setter of MessageObject is non-public, so it is registered through the
@@ -1150,7 +1150,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_Properties()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, PropertiesDictionary> PropertiesGet
             {
-                [ShimMethod("get_Properties", 20)]
+                [ShimMethod("get_Properties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -1165,7 +1165,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_RenderedMessage()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, string> RenderedMessageGet
             {
-                [ShimMethod("get_RenderedMessage", 20)]
+                [ShimMethod("get_RenderedMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -1180,7 +1180,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_Repository()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, ILoggerRepository> RepositoryGet
             {
-                [ShimMethod("get_Repository", 20)]
+                [ShimMethod("get_Repository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -1195,7 +1195,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_ThreadName()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, string> ThreadNameGet
             {
-                [ShimMethod("get_ThreadName", 20)]
+                [ShimMethod("get_ThreadName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -1210,7 +1210,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_TimeStamp()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, DateTime> TimeStampGet
             {
-                [ShimMethod("get_TimeStamp", 20)]
+                [ShimMethod("get_TimeStamp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // TimeStamp and TimeStampUtc are separate registrations, even for all
@@ -1227,7 +1227,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_TimeStampUtc()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, DateTime> TimeStampUtcGet
             {
-                [ShimMethod("get_TimeStampUtc", 20)]
+                [ShimMethod("get_TimeStampUtc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -1242,7 +1242,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method TryGetCurrentUserName()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, string> TryGetCurrentUserName
             {
-                [ShimMethod("TryGetCurrentUserName", 36)]
+                [ShimMethod("TryGetCurrentUserName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // TryGetCurrentUserName is a non-public instance method. The delegate gets the
@@ -1259,7 +1259,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method get_UserName()</summary>
             public static FakesDelegates.Func<global::log4net.Core.LoggingEvent, string> UserNameGet
             {
-                [ShimMethod("get_UserName", 20)]
+                [ShimMethod("get_UserName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
@@ -1274,7 +1274,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets the shim method WriteRenderedMessage(TextWriter)</summary>
             public static FakesDelegates.Action<global::log4net.Core.LoggingEvent, TextWriter> WriteRenderedMessageTextWriter
             {
-                [ShimMethod("WriteRenderedMessage", 20)]
+                [ShimMethod("WriteRenderedMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The TextWriter type selects the WriteRenderedMessage overload. Only calls

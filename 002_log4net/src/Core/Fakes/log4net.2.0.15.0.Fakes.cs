@@ -72,7 +72,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for shim instances for the specified method.</summary>
         public static FakesDelegates.Action<global::log4net.Core.LevelEvaluator> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Constructor detours are static and pass null as the target, because no shimmed
@@ -86,7 +86,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for shim instances for the specified method.</summary>
         public static FakesDelegates.Action<global::log4net.Core.LevelEvaluator, global::log4net.Core.Level> ConstructorLevel
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The single Level entry picks the one-argument constructor, so ConstructorLevel
@@ -99,7 +99,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> IsTriggeringEventLoggingEvent
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsTriggeringEvent", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsTriggeringEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The per-object delegate lacks the receiver parameter that the AllInstances form
@@ -113,7 +113,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Func<global::log4net.Core.Level> ThresholdGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Threshold", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Threshold", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The return type given here must match the getter's declared type, Level, for
@@ -126,7 +126,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Action<global::log4net.Core.Level> ThresholdSetLevel
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Threshold", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Threshold", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // set_Threshold returns void and takes one Level, which is why the delegate is
@@ -142,7 +142,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Func<global::log4net.Core.LevelEvaluator, global::log4net.Core.LoggingEvent, bool> IsTriggeringEventLoggingEvent
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsTriggeringEvent", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsTriggeringEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null target makes this delegate apply to every LevelEvaluator. The
@@ -157,7 +157,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Func<global::log4net.Core.LevelEvaluator, global::log4net.Core.Level> ThresholdGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Threshold", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Threshold", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The AllInstances getter delegate takes the receiving LevelEvaluator and
@@ -169,7 +169,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Action<global::log4net.Core.LevelEvaluator, global::log4net.Core.Level> ThresholdSetLevel
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Threshold", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Threshold", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Every LevelEvaluator's Threshold setter goes to this delegate, with the
@@ -205,7 +205,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Action<global::log4net.Core.Level> AddLevel
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The single Level entry selects the one-argument Add. The two-argument and
@@ -218,7 +218,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Action<string, int> AddStringInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // LevelMap has three Add overloads that share one name, and only this Type array
@@ -234,7 +234,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Action<string, int, string> AddStringInt32String
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Three entries select the (string, int, string) Add. The delegate's type
@@ -249,7 +249,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Func<global::log4net.Core.LevelCollection> AllLevelsGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AllLevels", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AllLevels", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // AllLevels is registered as a getter returning LevelCollection, with an empty
@@ -285,7 +285,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Action Clear
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Clear takes no arguments, so the non-generic FakesDelegates.Action is used and
@@ -297,7 +297,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for shim instances for the specified method.</summary>
         public static FakesDelegates.Action<global::log4net.Core.LevelMap> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // No object exists yet when the constructor runs, so the target is null and the
@@ -309,7 +309,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Func<string, global::log4net.Core.Level> ItemGetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The indexer is reached through its accessor name get_Item, with the string key
@@ -322,7 +322,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Func<global::log4net.Core.Level, global::log4net.Core.Level> LookupWithDefaultLevel
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LookupWithDefault", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LookupWithDefault", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // LookupWithDefault takes one Level and returns a Level, so the delegate is
@@ -338,7 +338,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Action<global::log4net.Core.LevelMap, global::log4net.Core.Level> AddLevel
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Applies to Add(Level) on every LevelMap. The two other Add overloads below
@@ -351,7 +351,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Action<global::log4net.Core.LevelMap, string, int> AddStringInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LevelMap), null, "Add", typeof(void), new global::System.Type[] {
@@ -363,7 +363,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Action<global::log4net.Core.LevelMap, string, int, string> AddStringInt32String
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LevelMap), null, "Add", typeof(void), new global::System.Type[] {
@@ -376,7 +376,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Func<global::log4net.Core.LevelMap, global::log4net.Core.LevelCollection> AllLevelsGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AllLevels", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AllLevels", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LevelMap), null, "get_AllLevels", typeof(global::log4net.Core.LevelCollection), new global::System.Type[0]);
@@ -386,7 +386,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Action<global::log4net.Core.LevelMap> Clear
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate receives the LevelMap being cleared, since the AllInstances
@@ -398,7 +398,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Func<global::log4net.Core.LevelMap, string, global::log4net.Core.Level> ItemGetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The string-keyed indexer is detoured on every LevelMap. The delegate gets
@@ -411,7 +411,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Func<global::log4net.Core.LevelMap, global::log4net.Core.Level, global::log4net.Core.Level> LookupWithDefaultLevel
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LookupWithDefault", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LookupWithDefault", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Every LevelMap's LookupWithDefault goes to this delegate, with the map first
@@ -471,7 +471,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Func<string> ClassNameGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ClassName", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ClassName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A per-object getter. It passes through Uncurrify and is tied to this.Instance,
@@ -483,7 +483,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for shim instances for the specified method.</summary>
         public static FakesDelegates.Action<global::log4net.Core.LocationInfo, string, string, string, string> ConstructorStringStringStringString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The four Type entries select the four-string constructor. The delegate takes the
@@ -499,7 +499,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for shim instances for the specified method.</summary>
         public static FakesDelegates.Action<global::log4net.Core.LocationInfo, global::System.Type> ConstructorType
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The Type overload is told apart from the four-string constructor only by this
@@ -512,7 +512,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Func<string> FileNameGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FileName", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FileName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only this shim's LocationInfo is affected. Other instances keep their own
@@ -524,7 +524,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Func<string> FullInfoGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FullInfo", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FullInfo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // FullInfo is detoured for the wrapped object alone, with a string return type and
@@ -536,7 +536,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Func<string> LineNumberGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LineNumber", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LineNumber", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // LineNumber is declared with a string type here, so the registered return type is
@@ -548,7 +548,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Func<string> MethodNameGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MethodName", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MethodName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The per-object MethodName getter is registered the same way as the other string
@@ -560,7 +560,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public FakesDelegates.Func<global::log4net.Core.StackFrameItem[]> StackFramesGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StackFrames", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StackFrames", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // StackFrames returns an array of StackFrameItem, so the registered return type
@@ -572,9 +572,9 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for the specified method.</summary>
         public static FakesDelegates.Action StaticConstructor
         {
-            // The 40 here goes with the non-public static registration below, unlike the 20
+            // The Static | NonPublic here goes with the non-public static registration below, unlike the Instance | Public
             // carried by every public instance member of this shim.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The static constructor has no receiver and no arguments, so it is registered by
@@ -590,7 +590,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Func<global::log4net.Core.LocationInfo, string> ClassNameGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ClassName", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ClassName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null target applies this ClassName delegate to every LocationInfo, with
@@ -602,7 +602,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Func<global::log4net.Core.LocationInfo, string> FileNameGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FileName", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FileName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Every LocationInfo's FileName getter is routed here, and the delegate is
@@ -614,7 +614,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Func<global::log4net.Core.LocationInfo, string> FullInfoGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FullInfo", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FullInfo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LocationInfo), null, "get_FullInfo", typeof(string), new global::System.Type[0]);
@@ -624,7 +624,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Func<global::log4net.Core.LocationInfo, string> LineNumberGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LineNumber", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LineNumber", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Applies to every LocationInfo. The delegate must return a string, matching
@@ -636,7 +636,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Func<global::log4net.Core.LocationInfo, string> MethodNameGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MethodName", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MethodName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Core.LocationInfo), null, "get_MethodName", typeof(string), new global::System.Type[0]);
@@ -646,7 +646,7 @@ namespace log4net.Core.Fakes
             /// <summary>Sets a delegate for the specified method.</summary>
             public static FakesDelegates.Func<global::log4net.Core.LocationInfo, global::log4net.Core.StackFrameItem[]> StackFramesGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StackFrames", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StackFrames", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Every LocationInfo's StackFrames getter is routed here. The delegate returns
@@ -724,7 +724,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for shim instances for the specified method.</summary>
         public static FakesDelegates.Action<global::log4net.Core.LogException> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The empty Type array selects the parameterless public constructor. The new
@@ -736,10 +736,10 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for shim instances for the specified method.</summary>
         public static FakesDelegates.Action<global::log4net.Core.LogException, global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext> ConstructorSerializationInfoStreamingContext
         {
-            // The 36 here goes with the non-public registration call below, whereas the public
-            // constructors carry 20. Keep the attribute and the call in step, or the delegate is
+            // The Instance | NonPublic here goes with the non-public registration call below, whereas the public
+            // constructors carry Instance | Public. Keep the attribute and the call in step, or the delegate is
             // looked up among the wrong kind of member.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // This constructor is not public, so it is registered through
@@ -754,7 +754,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for shim instances for the specified method.</summary>
         public static FakesDelegates.Action<global::log4net.Core.LogException, string> ConstructorString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // One string entry selects the message-only constructor. The delegate gets the new
@@ -767,7 +767,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets a delegate for shim instances for the specified method.</summary>
         public static FakesDelegates.Action<global::log4net.Core.LogException, string, global::System.Exception> ConstructorStringException
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The (string, Exception) entries select the two-argument constructor, told apart

@@ -77,7 +77,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Func<Boolean> AcceptOnMatchGet
         {
-            [ShimMethod("get_AcceptOnMatch", 20)]
+            [ShimMethod("get_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the instance-less delegate into one taking the LoggerMatchFilter
@@ -95,7 +95,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Action<Boolean> AcceptOnMatchSetBoolean
         {
-            [ShimMethod("set_AcceptOnMatch", 20)]
+            [ShimMethod("set_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Parameter types follow the return type, so a setter is void then Boolean. A
@@ -146,7 +146,7 @@ namespace log4net.Filter.Fakes
         /// </summary>
         public static FakesDelegates.Action<LoggerMatchFilter> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The instance is null because no object exists yet. The delegate runs in place of
@@ -164,7 +164,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Func<LoggingEvent, FilterDecision> DecideLoggingEvent
         {
-            [ShimMethod("Decide", 20)]
+            [ShimMethod("Decide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Whatever FilterDecision this delegate returns is what callers of Decide get from
@@ -181,7 +181,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Func<String> LoggerToMatchGet
         {
-            [ShimMethod("get_LoggerToMatch", 20)]
+            [ShimMethod("get_LoggerToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Replacing the getter alone leaves set_LoggerToMatch real, so values written to
@@ -198,7 +198,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Action<String> LoggerToMatchSetString
         {
-            [ShimMethod("set_LoggerToMatch", 20)]
+            [ShimMethod("set_LoggerToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<LoggerMatchFilter, String>(value), typeof(LoggerMatchFilter), Instance, "set_LoggerToMatch", typeof(void), typeof(String));
@@ -219,7 +219,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Func<LoggerMatchFilter, Boolean> AcceptOnMatchGet
             {
-                [ShimMethod("get_AcceptOnMatch", 20)]
+                [ShimMethod("get_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null instance applies the detour to every LoggerMatchFilter. The delegate
@@ -237,7 +237,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Action<LoggerMatchFilter, Boolean> AcceptOnMatchSetBoolean
             {
-                [ShimMethod("set_AcceptOnMatch", 20)]
+                [ShimMethod("set_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(LoggerMatchFilter), null, "set_AcceptOnMatch", typeof(void), typeof(Boolean));
@@ -252,7 +252,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Func<LoggerMatchFilter, LoggingEvent, FilterDecision> DecideLoggingEvent
             {
-                [ShimMethod("Decide", 20)]
+                [ShimMethod("Decide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Every LoggerMatchFilter's Decide goes through this delegate. The argument
@@ -269,7 +269,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Func<LoggerMatchFilter, String> LoggerToMatchGet
             {
-                [ShimMethod("get_LoggerToMatch", 20)]
+                [ShimMethod("get_LoggerToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(LoggerMatchFilter), null, "get_LoggerToMatch", typeof(String));
@@ -284,7 +284,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Action<LoggerMatchFilter, String> LoggerToMatchSetString
             {
-                [ShimMethod("set_LoggerToMatch", 20)]
+                [ShimMethod("set_LoggerToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate replaces the real setter for all instances, so no

@@ -107,7 +107,7 @@ namespace log4net.Filter.Fakes
         /// </summary>
         public static FakesDelegates.Action<MdcFilter> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A null instance, since no object exists before construction. The delegate runs

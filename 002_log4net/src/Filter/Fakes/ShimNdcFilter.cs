@@ -106,7 +106,7 @@ namespace log4net.Filter.Fakes
         /// </summary>
         public static FakesDelegates.Action<NdcFilter> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // No object exists yet, so the instance is null. The delegate replaces the real

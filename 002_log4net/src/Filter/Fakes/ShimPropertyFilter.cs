@@ -108,7 +108,7 @@ namespace log4net.Filter.Fakes
         /// </summary>
         public static FakesDelegates.Action<PropertyFilter> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The instance is null because the object does not exist yet. The delegate stands
@@ -125,7 +125,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Func<LoggingEvent, FilterDecision> DecideLoggingEvent
         {
-            [ShimMethod("Decide", 20)]
+            [ShimMethod("Decide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify adds an ignored PropertyFilter parameter to the delegate so it fits
@@ -143,7 +143,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Func<String> KeyGet
         {
-            [ShimMethod("get_Key", 20)]
+            [ShimMethod("get_Key", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Getter and setter are replaced independently. Shimming only get_Key means a
@@ -160,7 +160,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Action<String> KeySetString
         {
-            [ShimMethod("set_Key", 20)]
+            [ShimMethod("set_Key", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The signature is void then String. Once replaced, the real setter no longer
@@ -184,7 +184,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Func<PropertyFilter, LoggingEvent, FilterDecision> DecideLoggingEvent
             {
-                [ShimMethod("Decide", 20)]
+                [ShimMethod("Decide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null instance makes this apply to every PropertyFilter, so the delegate
@@ -201,7 +201,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Func<PropertyFilter, String> KeyGet
             {
-                [ShimMethod("get_Key", 20)]
+                [ShimMethod("get_Key", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Every PropertyFilter returns what this delegate gives for Key, regardless of
@@ -218,7 +218,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Action<PropertyFilter, String> KeySetString
             {
-                [ShimMethod("set_Key", 20)]
+                [ShimMethod("set_Key", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Replaces the Key setter on all instances; nothing is stored unless the

@@ -70,7 +70,7 @@ namespace log4net.Filter.Fakes
         /// </summary>
         public FakesDelegates.Action ActivateOptions
         {
-            [ShimMethod("ActivateOptions", 20)]
+            [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A parameterless Action becomes Action<StringMatchFilter> through Uncurrify,
@@ -88,7 +88,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Func<Boolean> AcceptOnMatchGet
         {
-            [ShimMethod("get_AcceptOnMatch", 20)]
+            [ShimMethod("get_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Replacing only the getter leaves the real setter writing a value that
@@ -105,7 +105,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Action<Boolean> AcceptOnMatchSetBoolean
         {
-            [ShimMethod("set_AcceptOnMatch", 20)]
+            [ShimMethod("set_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Parameter types follow the return type, here void then Boolean. The real setter
@@ -156,7 +156,7 @@ namespace log4net.Filter.Fakes
         /// </summary>
         public static FakesDelegates.Action<StringMatchFilter> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The instance is null because no object exists before construction. The delegate
@@ -174,7 +174,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Func<LoggingEvent, FilterDecision> DecideLoggingEvent
         {
-            [ShimMethod("Decide", 20)]
+            [ShimMethod("Decide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Whatever this delegate returns is what Decide gives for this instance, whatever
@@ -191,7 +191,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Func<String> RegexToMatchGet
         {
-            [ShimMethod("get_RegexToMatch", 20)]
+            [ShimMethod("get_RegexToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // RegexToMatch and StringToMatch are separate properties. Replacing this getter
@@ -208,7 +208,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Action<String> RegexToMatchSetString
         {
-            [ShimMethod("set_RegexToMatch", 20)]
+            [ShimMethod("set_RegexToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Once replaced, the real setter does not run, so the stored RegexToMatch is left
@@ -225,7 +225,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Func<String> StringToMatchGet
         {
-            [ShimMethod("get_StringToMatch", 20)]
+            [ShimMethod("get_StringToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Changes only what StringToMatch returns for this instance. Its setter and the
@@ -242,7 +242,7 @@ namespace log4net.Filter.Fakes
         /// </remarks>
         public FakesDelegates.Action<String> StringToMatchSetString
         {
-            [ShimMethod("set_StringToMatch", 20)]
+            [ShimMethod("set_StringToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The signature is void then String. A replaced setter stores nothing unless the
@@ -265,7 +265,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Func<StringMatchFilter, Boolean> AcceptOnMatchGet
             {
-                [ShimMethod("get_AcceptOnMatch", 20)]
+                [ShimMethod("get_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null instance applies this to every StringMatchFilter. The delegate
@@ -282,7 +282,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Action<StringMatchFilter, Boolean> AcceptOnMatchSetBoolean
             {
-                [ShimMethod("set_AcceptOnMatch", 20)]
+                [ShimMethod("set_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // No StringMatchFilter stores a new AcceptOnMatch value while this delegate is
@@ -296,7 +296,7 @@ namespace log4net.Filter.Fakes
             /// </summary>
             public static FakesDelegates.Action<StringMatchFilter> ActivateOptions
             {
-                [ShimMethod("ActivateOptions", 20)]
+                [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Replaces ActivateOptions on every instance. Any option handling that the
@@ -313,7 +313,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Func<StringMatchFilter, LoggingEvent, FilterDecision> DecideLoggingEvent
             {
-                [ShimMethod("Decide", 20)]
+                [ShimMethod("Decide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Every StringMatchFilter's Decide answers through this delegate. The types
@@ -330,7 +330,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Func<StringMatchFilter, String> RegexToMatchGet
             {
-                [ShimMethod("get_RegexToMatch", 20)]
+                [ShimMethod("get_RegexToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate supplies RegexToMatch for all instances; values written through
@@ -347,7 +347,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Action<StringMatchFilter, String> RegexToMatchSetString
             {
-                [ShimMethod("set_RegexToMatch", 20)]
+                [ShimMethod("set_RegexToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Replaces the RegexToMatch setter on every instance, leaving the stored value
@@ -364,7 +364,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Func<StringMatchFilter, String> StringToMatchGet
             {
-                [ShimMethod("get_StringToMatch", 20)]
+                [ShimMethod("get_StringToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate supplies StringToMatch for all instances; what the real setter
@@ -381,7 +381,7 @@ namespace log4net.Filter.Fakes
             /// </remarks>
             public static FakesDelegates.Action<StringMatchFilter, String> StringToMatchSetString
             {
-                [ShimMethod("set_StringToMatch", 20)]
+                [ShimMethod("set_StringToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Replaces the StringToMatch setter on every instance; nothing is stored

@@ -77,7 +77,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of DenyAllFilter.DenyAllFilter()</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DenyAllFilter> Constructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The setter is static and passes no target, so it affects every DenyAllFilter
                 // constructed while it is set. The delegate receives the object under
@@ -88,7 +88,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of DenyAllFilter.IFilter.Decide(LoggingEvent loggingEvent)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, FilterDecision> DecideLoggingEvent {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Decide", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Decide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Uncurrify turns the instance-free delegate into the instance-first form that the
                 // AllInstances setter takes directly. Passing this.Instance limits the replacement
@@ -103,7 +103,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of DenyAllFilter.IFilter.Decide(LoggingEvent loggingEvent)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DenyAllFilter, log4net.Core.LoggingEvent, FilterDecision> DecideLoggingEvent {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Decide", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Decide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // A null target makes the replacement cover every DenyAllFilter. The delegate
                     // receives the filter as its first argument, so one function can still treat
@@ -129,7 +129,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of FilterSkeleton.IFilter.ActivateOptions()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Only the wrapped object's ActivateOptions is replaced. The delegate takes no
                 // arguments because Uncurrify supplies the instance slot.
@@ -186,7 +186,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of FilterSkeleton.FilterSkeleton()</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FilterSkeleton> Constructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This constructor is registered through the non-public setter, and its attribute
                 // value differs from the one on the other filters' constructors. Both must stay
@@ -197,7 +197,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of FilterSkeleton.Next.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IFilter> NextGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Next", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Next", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces reads of Next on the wrapped object only. Other instances still return
                 // their real value.
@@ -207,7 +207,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of FilterSkeleton.Next.set(IFilter value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IFilter> NextSetIFilter {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Next", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Next", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // A replaced setter takes over every assignment to Next on this object, so the
                 // real property keeps its earlier value unless the delegate stores the new one
@@ -222,7 +222,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of FilterSkeleton.IFilter.ActivateOptions()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FilterSkeleton> ActivateOptions {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The delegate receives the FilterSkeleton being activated, because it runs
                     // for every instance.
@@ -232,7 +232,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of FilterSkeleton.Next.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FilterSkeleton, IFilter> NextGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Next", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Next", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This covers every instance. A per-instance NextGet on a shim and this one
                     // both target get_Next, so a test should rely on only one of them at a time.
@@ -242,7 +242,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of FilterSkeleton.Next.set(IFilter value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FilterSkeleton, IFilter> NextSetIFilter {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Next", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Next", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Runtime lookup is by name, return type and parameter types. set_Next must be
                     // listed as returning void and taking one IFilter, or the registration does
@@ -272,7 +272,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of LevelMatchFilter.AcceptOnMatch.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> AcceptOnMatchGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AcceptOnMatch", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces the AcceptOnMatch getter for the wrapped object only. The real setter
                 // still runs unless it is shimmed too, so a value written later is ignored by
@@ -283,7 +283,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of LevelMatchFilter.AcceptOnMatch.set(bool value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> AcceptOnMatchSetBoolean {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AcceptOnMatch", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Once this is replaced, assignments to AcceptOnMatch on this object go to the
                 // delegate, and the real getter keeps returning the old value.
@@ -337,7 +337,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of LevelMatchFilter.LevelMatchFilter()</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LevelMatchFilter> Constructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Static with a null target, so it covers every LevelMatchFilter constructed while
                 // it is set. The empty type array selects the parameterless constructor.
@@ -347,7 +347,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of LevelMatchFilter.IFilter.Decide(LoggingEvent loggingEvent)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, FilterDecision> DecideLoggingEvent {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Decide", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Decide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Only the wrapped object's decision is replaced. The Level and AcceptOnMatch
                 // accessors are not consulted unless the delegate calls them.
@@ -358,7 +358,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of LevelMatchFilter.LevelToMatch.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level> LevelToMatchGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelToMatch", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The getter and setter of LevelToMatch are shimmed separately. Replacing only
                 // this one leaves writes going to the real property while reads come from the
@@ -369,7 +369,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of LevelMatchFilter.LevelToMatch.set(Level value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.Level> LevelToMatchSetLevel {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LevelToMatch", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LevelToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The type array must list exactly one Level and a void return to match the real
                 // property setter.
@@ -383,7 +383,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of LevelMatchFilter.AcceptOnMatch.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LevelMatchFilter, bool> AcceptOnMatchGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AcceptOnMatch", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This covers every LevelMatchFilter. The delegate gets the instance first so
                     // it can answer per object.
@@ -393,7 +393,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of LevelMatchFilter.AcceptOnMatch.set(bool value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LevelMatchFilter, bool> AcceptOnMatchSetBoolean {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AcceptOnMatch", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LevelMatchFilter), null, "set_AcceptOnMatch", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
@@ -402,7 +402,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of LevelMatchFilter.IFilter.Decide(LoggingEvent loggingEvent)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LevelMatchFilter, log4net.Core.LoggingEvent, FilterDecision> DecideLoggingEvent {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Decide", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Decide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // A type-wide Decide replacement affects every LevelMatchFilter, including
                     // ones the test did not create itself.
@@ -413,7 +413,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of LevelMatchFilter.LevelToMatch.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LevelMatchFilter, log4net.Core.Level> LevelToMatchGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelToMatch", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This applies to all instances. The instance argument lets the delegate
                     // return a different level per object.
@@ -423,7 +423,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of LevelMatchFilter.LevelToMatch.set(Level value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LevelMatchFilter, log4net.Core.Level> LevelToMatchSetLevel {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LevelToMatch", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LevelToMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LevelMatchFilter), null, "set_LevelToMatch", typeof(void), new global::System.Type[] {
                                 typeof(log4net.Core.Level)});
@@ -450,7 +450,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of LevelRangeFilter.AcceptOnMatch.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> AcceptOnMatchGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AcceptOnMatch", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Reads of AcceptOnMatch on the wrapped LevelRangeFilter only. The real setter
                 // stays active unless it is replaced as well.
@@ -460,7 +460,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of LevelRangeFilter.AcceptOnMatch.set(bool value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> AcceptOnMatchSetBoolean {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AcceptOnMatch", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // A replaced setter means assignments no longer reach the real property on this
                 // object.
@@ -514,7 +514,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of LevelRangeFilter.LevelRangeFilter()</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LevelRangeFilter> Constructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // This covers every LevelRangeFilter constructed while it is set. The delegate
                 // receives the new object.
@@ -524,7 +524,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of LevelRangeFilter.IFilter.Decide(LoggingEvent loggingEvent)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, FilterDecision> DecideLoggingEvent {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Decide", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Decide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The delegate's result replaces the real decision for this object alone.
                 // LevelMin, LevelMax and AcceptOnMatch matter only if the delegate reads them.
@@ -535,7 +535,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of LevelRangeFilter.LevelMax.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level> LevelMaxGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelMax", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelMax", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // LevelMax and LevelMin are shimmed independently. Replacing one getter leaves the
                 // other returning the real value, so a test that fixes the range needs both.
@@ -545,7 +545,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of LevelRangeFilter.LevelMax.set(Level value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.Level> LevelMaxSetLevel {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LevelMax", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LevelMax", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Once this is replaced, writes to LevelMax on this object reach only the
                 // delegate.
@@ -556,7 +556,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of LevelRangeFilter.LevelMin.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level> LevelMinGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelMin", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelMin", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // This is the lower bound's getter for the wrapped object only. Nothing here keeps
                 // it below LevelMax; the delegate decides.
@@ -566,7 +566,7 @@ namespace log4net.Filter.Fakes {
         
         /// <summary>Sets the shim of LevelRangeFilter.LevelMin.set(Level value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.Level> LevelMinSetLevel {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LevelMin", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LevelMin", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Lookup needs the name, a void return and one Level parameter to match the real
                 // setter.
@@ -580,7 +580,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of LevelRangeFilter.AcceptOnMatch.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LevelRangeFilter, bool> AcceptOnMatchGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AcceptOnMatch", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This covers every LevelRangeFilter. The instance comes first in the
                     // delegate.
@@ -590,7 +590,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of LevelRangeFilter.AcceptOnMatch.set(bool value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LevelRangeFilter, bool> AcceptOnMatchSetBoolean {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AcceptOnMatch", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AcceptOnMatch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LevelRangeFilter), null, "set_AcceptOnMatch", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
@@ -599,7 +599,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of LevelRangeFilter.IFilter.Decide(LoggingEvent loggingEvent)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LevelRangeFilter, log4net.Core.LoggingEvent, FilterDecision> DecideLoggingEvent {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Decide", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Decide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This replaces the decision for every LevelRangeFilter, regardless of each
                     // instance's bounds.
@@ -610,7 +610,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of LevelRangeFilter.LevelMax.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LevelRangeFilter, log4net.Core.Level> LevelMaxGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelMax", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelMax", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This is type-wide. Pair it with LevelMinGet when a test must control the
                     // whole range.
@@ -620,7 +620,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of LevelRangeFilter.LevelMax.set(Level value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LevelRangeFilter, log4net.Core.Level> LevelMaxSetLevel {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LevelMax", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LevelMax", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LevelRangeFilter), null, "set_LevelMax", typeof(void), new global::System.Type[] {
                                 typeof(log4net.Core.Level)});
@@ -629,7 +629,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of LevelRangeFilter.LevelMin.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LevelRangeFilter, log4net.Core.Level> LevelMinGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelMin", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelMin", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LevelRangeFilter), null, "get_LevelMin", typeof(log4net.Core.Level), new global::System.Type[0]);
                 }
@@ -637,7 +637,7 @@ namespace log4net.Filter.Fakes {
             
             /// <summary>Sets the shim of LevelRangeFilter.LevelMin.set(Level value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LevelRangeFilter, log4net.Core.Level> LevelMinSetLevel {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LevelMin", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LevelMin", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LevelRangeFilter), null, "set_LevelMin", typeof(void), new global::System.Type[] {
                                 typeof(log4net.Core.Level)});

@@ -31,7 +31,7 @@ namespace log4net.Layout.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DynamicPatternLayout> Constructor {
             // The null instance argument makes this constructor detour apply to every
             // DynamicPatternLayout constructed while shims are active.
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // typeof(void) is the return type. The constructor overload is selected only by
                 // the parameter types that follow, here none.
@@ -42,7 +42,7 @@ namespace log4net.Layout.Fakes {
         /// Sets the shim of the constructor DynamicPatternLayout(System.String pattern).
         /// </summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DynamicPatternLayout, System.String> ConstructorString {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // This differs from Constructor only by the String parameter type, which selects
                 // the one-argument overload.
@@ -77,7 +77,7 @@ namespace log4net.Layout.Fakes {
         /// Sets the behavior of the method DynamicPatternLayout.get_Footer() for the bound instance.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> FooterGet {
-            [ShimMethod("get_Footer", 20)]
+            [ShimMethod("get_Footer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Uncurrify turns the instance-free delegate into one that takes the instance
                 // first. base.Instance limits the detour to the bound object only.
@@ -88,7 +88,7 @@ namespace log4net.Layout.Fakes {
         /// Sets the behavior of the method DynamicPatternLayout.set_Footer(System.String value) for the bound instance.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> FooterSetString {
-            [ShimMethod("set_Footer", 20)]
+            [ShimMethod("set_Footer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The setter detour has a void return and one String parameter, matching
                 // set_Footer.
@@ -99,7 +99,7 @@ namespace log4net.Layout.Fakes {
         /// Sets the behavior of the method DynamicPatternLayout.get_Header() for the bound instance.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> HeaderGet {
-            [ShimMethod("get_Header", 20)]
+            [ShimMethod("get_Header", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<DynamicPatternLayout, System.String>(), typeof(DynamicPatternLayout), base.Instance, "get_Header", typeof(System.String));
             }
@@ -108,7 +108,7 @@ namespace log4net.Layout.Fakes {
         /// Sets the behavior of the method DynamicPatternLayout.set_Header(System.String value) for the bound instance.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> HeaderSetString {
-            [ShimMethod("set_Header", 20)]
+            [ShimMethod("set_Header", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<DynamicPatternLayout, System.String>(), typeof(DynamicPatternLayout), base.Instance, "set_Header", typeof(void), typeof(System.String));
             }
@@ -149,7 +149,7 @@ namespace log4net.Layout.Fakes {
             /// Sets the shim of DynamicPatternLayout.get_Footer() for all instances.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DynamicPatternLayout, System.String> FooterGet {
-                [ShimMethod("get_Footer", 20)]
+                [ShimMethod("get_Footer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // AllInstances delegates already take the instance as their first parameter,
                     // so no Uncurrify is needed, and a null instance targets every object.
@@ -160,7 +160,7 @@ namespace log4net.Layout.Fakes {
             /// Sets the shim of DynamicPatternLayout.set_Footer(System.String value) for all instances.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DynamicPatternLayout, System.String> FooterSetString {
-                [ShimMethod("set_Footer", 20)]
+                [ShimMethod("set_Footer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The void return plus the String parameter type select set_Footer.
                     ShimRuntime.SetShimPublicInstance(value, typeof(DynamicPatternLayout), null, "set_Footer", typeof(void), typeof(System.String));
@@ -170,7 +170,7 @@ namespace log4net.Layout.Fakes {
             /// Sets the shim of DynamicPatternLayout.get_Header() for all instances.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DynamicPatternLayout, System.String> HeaderGet {
-                [ShimMethod("get_Header", 20)]
+                [ShimMethod("get_Header", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Applies to every instance, unlike the bound HeaderGet above.
                     ShimRuntime.SetShimPublicInstance(value, typeof(DynamicPatternLayout), null, "get_Header", typeof(System.String));
@@ -180,7 +180,7 @@ namespace log4net.Layout.Fakes {
             /// Sets the shim of DynamicPatternLayout.set_Header(System.String value) for all instances.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DynamicPatternLayout, System.String> HeaderSetString {
-                [ShimMethod("set_Header", 20)]
+                [ShimMethod("set_Header", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(DynamicPatternLayout), null, "set_Header", typeof(void), typeof(System.String));
                 }

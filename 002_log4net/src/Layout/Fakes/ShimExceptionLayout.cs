@@ -30,7 +30,7 @@ namespace log4net.Layout.Fakes {
         /// Sets the shim of the constructor ExceptionLayout().
         /// </summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ExceptionLayout> Constructor {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Only the parameterless constructor can be shimmed, so ExceptionLayout has no
                 // other constructor detour here.
@@ -66,7 +66,7 @@ namespace log4net.Layout.Fakes {
         /// Sets the behavior of the method ExceptionLayout.ActivateOptions() for the bound instance.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions {
-            [ShimMethod("ActivateOptions", 20)]
+            [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The parameterless Action is uncurried into one taking the ExceptionLayout, and
                 // the detour is limited to base.Instance.
@@ -77,7 +77,7 @@ namespace log4net.Layout.Fakes {
         /// Sets the behavior of the method ExceptionLayout.Format(System.IO.TextWriter writer, log4net.Core.LoggingEvent loggingEvent) for the bound instance.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent> FormatTextWriterLoggingEvent {
-            [ShimMethod("Format", 20)]
+            [ShimMethod("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The two parameter types select the Format(TextWriter, LoggingEvent) overload.
                 // The detour applies only to the bound instance.
@@ -120,7 +120,7 @@ namespace log4net.Layout.Fakes {
             /// Sets the shim of ExceptionLayout.ActivateOptions() for all instances.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ExceptionLayout> ActivateOptions {
-                [ShimMethod("ActivateOptions", 20)]
+                [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The null instance applies this detour to every ExceptionLayout, and the
                     // delegate receives the instance explicitly.
@@ -131,7 +131,7 @@ namespace log4net.Layout.Fakes {
             /// Sets the shim of ExceptionLayout.Format(System.IO.TextWriter writer, log4net.Core.LoggingEvent loggingEvent) for all instances.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ExceptionLayout, System.IO.TextWriter, log4net.Core.LoggingEvent> FormatTextWriterLoggingEvent {
-                [ShimMethod("Format", 20)]
+                [ShimMethod("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The instance comes first, then the writer and the event, matching the
                     // shimmed Format signature.

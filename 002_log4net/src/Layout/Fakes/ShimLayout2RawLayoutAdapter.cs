@@ -54,7 +54,7 @@ namespace log4net.Layout.Fakes {
         
         /// <summary>Sets the constructor delegate.</summary>
         /// <value>The constructor delegate.</value>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.Layout2RawLayoutAdapter, global::log4net.Layout.ILayout> ConstructorILayout { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.Layout2RawLayoutAdapter, global::log4net.Layout.ILayout> ConstructorILayout { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // The constructor shim is static because no object exists before construction
                 // starts. The delegate receives the adapter being built and the ILayout argument.
                 // The one-element type array picks the constructor that takes an ILayout. Null in
@@ -65,7 +65,7 @@ namespace log4net.Layout.Fakes {
         /// <summary>Sets the shim behavior for the <see cref="T:log4net.Layout.Layout2RawLayoutAdapter" />.<see cref="M:log4net.Layout.Layout2RawLayoutAdapter.Format(log4net.Core.LoggingEvent)" /> method.</summary>
         /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func(TArg0, TArg1, TResult)&lt;log4net.Layout.Layout2RawLayoutAdapter, log4net.Core.LoggingEvent, object&gt; delegate.</value>
         /// <returns>Returns a shimmed <see cref="System.Object" />.</returns>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, object> FormatLoggingEvent { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, object> FormatLoggingEvent { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // Uncurrify turns this instance-free delegate into one that also takes the
                 // Layout2RawLayoutAdapter. Passing this.Instance keeps the detour on the wrapped
                 // object alone. The target is found by the name Format, the object return type and
@@ -79,7 +79,7 @@ namespace log4net.Layout.Fakes {
             /// <summary>Sets the shim behavior for the <see cref="M:Layout2RawLayoutAdapter.Format(LoggingEvent)" /> method for all instances of <see cref="T:log4net.Layout.Layout2RawLayoutAdapter" />.</summary>
             /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func(TArg0, TArg1, TResult)&lt;Layout2RawLayoutAdapter, LoggingEvent, Object&gt; delegate.</value>
             /// <returns>Returns a shimmed <see cref="System.Object" />.</returns>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.Layout2RawLayoutAdapter, global::log4net.Core.LoggingEvent, object> FormatLoggingEvent { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.Layout2RawLayoutAdapter, global::log4net.Core.LoggingEvent, object> FormatLoggingEvent { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                     // Null in place of an instance applies the detour to every
                     // Layout2RawLayoutAdapter. That is why this delegate takes the adapter as its
                     // first argument and needs no Uncurrify.

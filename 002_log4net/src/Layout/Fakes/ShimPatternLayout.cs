@@ -16,7 +16,7 @@ namespace log4net.Layout.Fakes {
         
         /// <summary>Sets the shim behavior for the <see cref="T:log4net.Layout.PatternLayout" />.<see cref="M:log4net.Layout.PatternLayout.ActivateOptions" /> method.</summary>
         /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(TArg0)&lt;log4net.Layout.PatternLayout&gt; delegate.</value>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // ActivateOptions has no parameters, so the delegate is a plain Action. Uncurrify
                 // only adds the PatternLayout as its argument, and this.Instance keeps the detour
                 // on the wrapped object.
@@ -25,7 +25,7 @@ namespace log4net.Layout.Fakes {
         
         /// <summary>Sets the shim behavior for the <see cref="T:log4net.Layout.PatternLayout" />.<see cref="M:log4net.Layout.PatternLayout.AddConverter(log4net.Util.ConverterInfo)" /> method.</summary>
         /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(TArg0, TArg1)&lt;log4net.Layout.PatternLayout, log4net.Util.ConverterInfo&gt; delegate.</value>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.ConverterInfo> AddConverterConverterInfo { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddConverter", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.ConverterInfo> AddConverterConverterInfo { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddConverter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // The one-element ConverterInfo array selects that AddConverter overload. The
                 // string-and-Type overload is left to AddConverterStringType.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Layout.PatternLayout, global::log4net.Util.ConverterInfo>(value), typeof (global::log4net.Layout.PatternLayout), this.Instance, "AddConverter", typeof (void), new global::System.Type[] { typeof (global::log4net.Util.ConverterInfo) });
@@ -33,7 +33,7 @@ namespace log4net.Layout.Fakes {
         
         /// <summary>Sets the shim behavior for the <see cref="T:log4net.Layout.PatternLayout" />.<see cref="M:log4net.Layout.PatternLayout.AddConverter(System.String,System.Type)" /> method.</summary>
         /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(TArg0, TArg1, TArg2)&lt;log4net.Layout.PatternLayout, System.String, System.Type&gt; delegate.</value>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::System.Type> AddConverterStringType { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddConverter", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::System.Type> AddConverterStringType { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddConverter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // AddConverter has two overloads under the same name. Only this two-element array
                 // of string and Type separates this detour from the ConverterInfo one. The order
                 // of the types must follow the method's parameter order, or no overload matches.
@@ -96,7 +96,7 @@ namespace log4net.Layout.Fakes {
         
         /// <summary>Sets the constructor delegate.</summary>
         /// <value>The constructor delegate.</value>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout> Constructor { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout> Constructor { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // Static because the object does not exist before the constructor runs. The empty
                 // type array picks the parameterless constructor, and the string constructor is
                 // left to ConstructorString.
@@ -105,7 +105,7 @@ namespace log4net.Layout.Fakes {
         
         /// <summary>Sets the constructor delegate.</summary>
         /// <value>The constructor delegate.</value>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout, string> ConstructorString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout, string> ConstructorString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // The one-element string array selects the constructor taking a string. The
                 // delegate receives the new PatternLayout and that string.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Layout.PatternLayout), null, ".ctor", typeof (void), new global::System.Type[] { typeof (string) });
@@ -114,7 +114,7 @@ namespace log4net.Layout.Fakes {
         /// <summary>Sets the shim behavior for the <see cref="T:log4net.Layout.PatternLayout" />.<see cref="P:log4net.Layout.PatternLayout.ConversionPattern" /> getter.</summary>
         /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func(TArg0, TResult)&lt;log4net.Layout.PatternLayout, string&gt; delegate.</value>
         /// <returns>Returns a shimmed <see cref="System.String" />.</returns>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ConversionPatternGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ConversionPattern", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ConversionPatternGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ConversionPattern", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // Matches get_ConversionPattern by an empty parameter list and a string return.
                 // The setter is a separate detour.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Layout.PatternLayout, string>(value), typeof (global::log4net.Layout.PatternLayout), this.Instance, "get_ConversionPattern", typeof (string), new global::System.Type[0]);
@@ -122,7 +122,7 @@ namespace log4net.Layout.Fakes {
         
         /// <summary>Sets the shim behavior for the <see cref="T:log4net.Layout.PatternLayout" />.<see cref="P:log4net.Layout.PatternLayout.ConversionPattern" /> setter.</summary>
         /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(TArg0, TArg1)&lt;log4net.Layout.PatternLayout, string&gt; delegate.</value>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ConversionPatternSetString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ConversionPattern", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ConversionPatternSetString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ConversionPattern", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // set_ConversionPattern is selected by one string parameter. The delegate sees
                 // only the value being assigned, because Uncurrify supplies the instance.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Layout.PatternLayout, string>(value), typeof (global::log4net.Layout.PatternLayout), this.Instance, "set_ConversionPattern", typeof (void), new global::System.Type[] { typeof (string) });
@@ -131,7 +131,7 @@ namespace log4net.Layout.Fakes {
         /// <summary>Sets the shim behavior for the <see cref="T:log4net.Layout.PatternLayout" />.<see cref="M:log4net.Layout.PatternLayout.CreatePatternParser(System.String)" /> method.</summary>
         /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func(TArg0, TArg1, TResult)&lt;log4net.Layout.PatternLayout, System.String, log4net.Util.PatternParser&gt; delegate.</value>
         /// <returns>Returns a shimmed <see cref="log4net.Util.PatternParser" />.</returns>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Util.PatternParser> CreatePatternParserString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreatePatternParser", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x24)] set {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Util.PatternParser> CreatePatternParserString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreatePatternParser", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)] set {
                 // CreatePatternParser is not public, so it goes through the non-public
                 // registration path, where a public lookup would not find it. The delegate takes
                 // the string argument and returns the PatternParser used in place of the one the
@@ -141,7 +141,7 @@ namespace log4net.Layout.Fakes {
         
         /// <summary>Sets the shim behavior for the <see cref="T:log4net.Layout.PatternLayout" />.<see cref="M:log4net.Layout.PatternLayout.Format(System.IO.TextWriter,log4net.Core.LoggingEvent)" /> method.</summary>
         /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(TArg0, TArg1, TArg2)&lt;log4net.Layout.PatternLayout, System.IO.TextWriter, log4net.Core.LoggingEvent&gt; delegate.</value>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter, global::log4net.Core.LoggingEvent> FormatTextWriterLoggingEvent { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter, global::log4net.Core.LoggingEvent> FormatTextWriterLoggingEvent { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // This Format takes a TextWriter and then a LoggingEvent and returns void. Because
                 // nothing is returned, any output the delegate produces has to be written to the
                 // TextWriter it receives.
@@ -150,7 +150,7 @@ namespace log4net.Layout.Fakes {
         
         /// <summary>Sets the static constructor delegate.</summary>
         /// <value>The static constructor delegate.</value>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x28)] set {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)] set {
                 // The static constructor has no instance and no parameters, so it is registered
                 // through the non-public static path with a plain Action. A type initializer runs
                 // at most once per application domain, so this has effect only if set before
@@ -163,7 +163,7 @@ namespace log4net.Layout.Fakes {
             
             /// <summary>Sets the shim behavior for the <see cref="PatternLayout.ActivateOptions()" /> method for all instances of <see cref="T:log4net.Layout.PatternLayout" />.</summary>
             /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(TArg0)&lt;PatternLayout&gt; delegate.</value>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout> ActivateOptions { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout> ActivateOptions { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                     // Null as instance applies the detour to every PatternLayout, so the delegate
                     // takes the object as its only argument.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Layout.PatternLayout), null, "ActivateOptions", typeof (void), new global::System.Type[0]);
@@ -171,7 +171,7 @@ namespace log4net.Layout.Fakes {
             
             /// <summary>Sets the shim behavior for the <see cref="PatternLayout.AddConverter(ConverterInfo)" /> method for all instances of <see cref="T:log4net.Layout.PatternLayout" />.</summary>
             /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(TArg0, TArg1)&lt;PatternLayout, ConverterInfo&gt; delegate.</value>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout, global::log4net.Util.ConverterInfo> AddConverterConverterInfo { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddConverter", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout, global::log4net.Util.ConverterInfo> AddConverterConverterInfo { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddConverter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                     // The one-element ConverterInfo array picks that overload for every
                     // PatternLayout.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Layout.PatternLayout), null, "AddConverter", typeof (void), new global::System.Type[] { typeof (global::log4net.Util.ConverterInfo) });
@@ -179,7 +179,7 @@ namespace log4net.Layout.Fakes {
             
             /// <summary>Sets the shim behavior for the <see cref="PatternLayout.AddConverter(String,Type)" /> method for all instances of <see cref="T:log4net.Layout.PatternLayout" />.</summary>
             /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(TArg0, TArg1, TArg2)&lt;PatternLayout, String, Type&gt; delegate.</value>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout, string, global::System.Type> AddConverterStringType { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddConverter", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout, string, global::System.Type> AddConverterStringType { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddConverter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                     // Separated from the ConverterInfo overload only by the string-and-Type array.
                     // The delegate takes the object, the string and the Type in that order.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Layout.PatternLayout), null, "AddConverter", typeof (void), new global::System.Type[] { typeof (string), typeof (global::System.Type) });
@@ -188,7 +188,7 @@ namespace log4net.Layout.Fakes {
             /// <summary>Sets the shim behavior for the <see cref="PatternLayout.ConversionPattern" /> getter for all instances of <see cref="T:log4net.Layout.PatternLayout" /> type.</summary>
             /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func(TArg0, TResult)&lt;PatternLayout, String&gt; delegate.</value>
             /// <returns>Returns a shimmed <see cref="System.String" />.</returns>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.PatternLayout, string> ConversionPatternGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ConversionPattern", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.PatternLayout, string> ConversionPatternGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ConversionPattern", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                     // Every PatternLayout reports the string this delegate returns for
                     // ConversionPattern.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Layout.PatternLayout), null, "get_ConversionPattern", typeof (string), new global::System.Type[0]);
@@ -196,7 +196,7 @@ namespace log4net.Layout.Fakes {
             
             /// <summary>Sets the shim behavior for the <see cref="PatternLayout.ConversionPattern" /> setter for all instances of <see cref="T:log4net.Layout.PatternLayout" /> type.</summary>
             /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(TArg0, TArg1)&lt;PatternLayout, String&gt; delegate.</value>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout, string> ConversionPatternSetString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ConversionPattern", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout, string> ConversionPatternSetString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ConversionPattern", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                     // Receives the object and the new pattern value, for every instance.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Layout.PatternLayout), null, "set_ConversionPattern", typeof (void), new global::System.Type[] { typeof (string) });
                 } }
@@ -204,7 +204,7 @@ namespace log4net.Layout.Fakes {
             /// <summary>Sets the shim behavior for the <see cref="PatternLayout.CreatePatternParser(string)" /> method for all instances of <see cref="T:log4net.Layout.PatternLayout" />.</summary>
             /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func(TArg0, TArg1, TResult)&lt;PatternLayout, String, PatternParser&gt; delegate.</value>
             /// <returns>Returns a shimmed <see cref="log4net.Util.PatternParser" />.</returns>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.PatternLayout, string, global::log4net.Util.PatternParser> CreatePatternParserString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreatePatternParser", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x24)] set {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.PatternLayout, string, global::log4net.Util.PatternParser> CreatePatternParserString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreatePatternParser", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)] set {
                     // CreatePatternParser is not public, so the all-instance detour also uses the
                     // non-public path. The delegate gets the object first, then the string
                     // argument.
@@ -213,7 +213,7 @@ namespace log4net.Layout.Fakes {
             
             /// <summary>Sets the shim behavior for the <see cref="PatternLayout.Format(TextWriter,LoggingEvent)" /> method for all instances of <see cref="T:log4net.Layout.PatternLayout" />.</summary>
             /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(TArg0, TArg1, TArg2)&lt;PatternLayout, TextWriter, LoggingEvent&gt; delegate.</value>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout, global::System.IO.TextWriter, global::log4net.Core.LoggingEvent> FormatTextWriterLoggingEvent { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.PatternLayout, global::System.IO.TextWriter, global::log4net.Core.LoggingEvent> FormatTextWriterLoggingEvent { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                     // Replaces Format(TextWriter, LoggingEvent) on every instance. The object,
                     // writer and event arrive in that order.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Layout.PatternLayout), null, "Format", typeof (void), new global::System.Type[] { typeof (global::System.IO.TextWriter), typeof (global::log4net.Core.LoggingEvent) });

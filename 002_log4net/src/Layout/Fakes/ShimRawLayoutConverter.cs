@@ -55,7 +55,7 @@ namespace log4net.Layout.Fakes {
         /// <summary>Sets the shim behavior for the <see cref="T:log4net.Layout.RawLayoutConverter" />.<see cref="M:log4net.Layout.RawLayoutConverter.CanConvertFrom(System.Type)" /> method.</summary>
         /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func(TArg0, TArg1, TResult)&lt;log4net.Layout.RawLayoutConverter, System.Type, System.Boolean&gt; delegate.</value>
         /// <returns>Returns a shimmed <see cref="System.Boolean" />.</returns>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, bool> CanConvertFromType { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CanConvertFrom", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, bool> CanConvertFromType { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CanConvertFrom", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // CanConvertFrom is matched by one Type parameter and a bool return. Uncurrify
                 // adds the converter as leading argument, and this.Instance limits the detour to
                 // the wrapped object.
@@ -64,7 +64,7 @@ namespace log4net.Layout.Fakes {
         
         /// <summary>Sets the constructor delegate.</summary>
         /// <value>The constructor delegate.</value>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.RawLayoutConverter> Constructor { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.RawLayoutConverter> Constructor { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // Static because no object exists before construction. The empty type array picks
                 // the parameterless constructor, and the delegate receives the new converter.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Layout.RawLayoutConverter), null, ".ctor", typeof (void), new global::System.Type[0]);
@@ -73,7 +73,7 @@ namespace log4net.Layout.Fakes {
         /// <summary>Sets the shim behavior for the <see cref="T:log4net.Layout.RawLayoutConverter" />.<see cref="M:log4net.Layout.RawLayoutConverter.ConvertFrom(System.Object)" /> method.</summary>
         /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func(TArg0, TArg1, TResult)&lt;log4net.Layout.RawLayoutConverter, System.Object, System.Object&gt; delegate.</value>
         /// <returns>Returns a shimmed <see cref="System.Object" />.</returns>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> ConvertFromObject { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConvertFrom", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> ConvertFromObject { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConvertFrom", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                 // ConvertFrom takes and returns object, so the delegate may receive any value,
                 // null included. Whatever it returns replaces the converted result of the wrapped
                 // converter.
@@ -86,7 +86,7 @@ namespace log4net.Layout.Fakes {
             /// <summary>Sets the shim behavior for the <see cref="RawLayoutConverter.CanConvertFrom(Type)" /> method for all instances of <see cref="T:log4net.Layout.RawLayoutConverter" />.</summary>
             /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func(TArg0, TArg1, TResult)&lt;RawLayoutConverter, Type, Boolean&gt; delegate.</value>
             /// <returns>Returns a shimmed <see cref="System.Boolean" />.</returns>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.RawLayoutConverter, global::System.Type, bool> CanConvertFromType { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CanConvertFrom", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.RawLayoutConverter, global::System.Type, bool> CanConvertFromType { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CanConvertFrom", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                     // Null as instance applies the detour to every RawLayoutConverter. The
                     // delegate takes the converter first and the Type second, and is passed on
                     // without Uncurrify.
@@ -96,7 +96,7 @@ namespace log4net.Layout.Fakes {
             /// <summary>Sets the shim behavior for the <see cref="RawLayoutConverter.ConvertFrom(Object)" /> method for all instances of <see cref="T:log4net.Layout.RawLayoutConverter" />.</summary>
             /// <value>The shim behavior that is defined by the generic TDelegate type parameter in the Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func(TArg0, TArg1, TResult)&lt;RawLayoutConverter, Object, Object&gt; delegate.</value>
             /// <returns>Returns a shimmed <see cref="System.Object" />.</returns>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.RawLayoutConverter, object, object> ConvertFromObject { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConvertFrom", (global::Microsoft.QualityTools.Testing.Fakes.ShimTargetMethodFlags)0x14)] set {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.RawLayoutConverter, object, object> ConvertFromObject { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ConvertFrom", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)] set {
                     // Every RawLayoutConverter then returns what this delegate produces. It
                     // receives the converter and the source object, which may be null.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Layout.RawLayoutConverter), null, "ConvertFrom", typeof (object), new global::System.Type[] { typeof (object) });

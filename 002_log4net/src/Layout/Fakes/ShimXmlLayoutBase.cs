@@ -26,7 +26,7 @@ namespace log4net.Layout.Fakes
 		{
 			// Setter only, so a detour installed here cannot be read back through this property.
 			// Like every shim, it takes effect only inside a ShimsContext.
-			[ShimMethod("ActivateOptions", 20)]
+			[ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The stub has no instance parameter, so Uncurrify adapts it to the instance-first
@@ -103,7 +103,7 @@ namespace log4net.Layout.Fakes
 		public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayoutBase> Constructor
 		{
 			// A constructor detour is static, because no object exists when it is set.
-			[ShimMethod(".ctor", 36)]
+			[ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// The instance is null for the same reason, and the delegate receives the object
@@ -116,7 +116,7 @@ namespace log4net.Layout.Fakes
 		/// <summary>Gets or sets the stub that replaces <see cref="M:global::log4net.Layout.XmlLayoutBase.#ctor(System.Boolean)" />.</summary>
 		public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayoutBase, bool> ConstructorBoolean
 		{
-			[ShimMethod(".ctor", 36)]
+			[ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// The trailing typeof(bool) selects the one-argument constructor. The type list
@@ -130,7 +130,7 @@ namespace log4net.Layout.Fakes
 		/// <summary>Gets or sets the stub that replaces <see cref="P:global::log4net.Layout.XmlLayoutBase.ContentType" />.</summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ContentTypeGet
 		{
-			[ShimMethod("get_ContentType", 20)]
+			[ShimMethod("get_ContentType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The accessor name and return type together identify the getter, so the string
@@ -142,7 +142,7 @@ namespace log4net.Layout.Fakes
 		/// <summary>Gets or sets the stub that replaces <see cref="P:global::log4net.Layout.XmlLayoutBase.InvalidCharReplacement" />.</summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> InvalidCharReplacementGet
 		{
-			[ShimMethod("get_InvalidCharReplacement", 20)]
+			[ShimMethod("get_InvalidCharReplacement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::log4net.Layout.XmlLayoutBase, string>(), typeof(global::log4net.Layout.XmlLayoutBase), base.Instance, "get_InvalidCharReplacement", typeof(string));
@@ -152,7 +152,7 @@ namespace log4net.Layout.Fakes
 		/// <summary>Gets or sets the stub that replaces <see cref="P:global::log4net.Layout.XmlLayoutBase.InvalidCharReplacement" />.</summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> InvalidCharReplacementSetString
 		{
-			[ShimMethod("set_InvalidCharReplacement", 20)]
+			[ShimMethod("set_InvalidCharReplacement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// A setter detour replaces the assignment itself. Whatever the stub does not store
@@ -164,7 +164,7 @@ namespace log4net.Layout.Fakes
 		/// <summary>Gets or sets the stub that replaces <see cref="P:global::log4net.Layout.XmlLayoutBase.LocationInfo" />.</summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> LocationInfoGet
 		{
-			[ShimMethod("get_LocationInfo", 20)]
+			[ShimMethod("get_LocationInfo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::log4net.Layout.XmlLayoutBase, bool>(), typeof(global::log4net.Layout.XmlLayoutBase), base.Instance, "get_LocationInfo", typeof(bool));
@@ -174,7 +174,7 @@ namespace log4net.Layout.Fakes
 		/// <summary>Gets or sets the stub that replaces <see cref="P:global::log4net.Layout.XmlLayoutBase.LocationInfo" />.</summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> LocationInfoSetBoolean
 		{
-			[ShimMethod("set_LocationInfo", 20)]
+			[ShimMethod("set_LocationInfo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::log4net.Layout.XmlLayoutBase, bool>(), typeof(global::log4net.Layout.XmlLayoutBase), base.Instance, "set_LocationInfo", typeof(void), typeof(bool));
@@ -186,7 +186,7 @@ namespace log4net.Layout.Fakes
 		/// <summary>Sets a method to be called instead of <see cref="M:global::log4net.Layout.XmlLayoutBase.Format(System.IO.TextWriter,global::log4net.Core.LoggingEvent)" />.</summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter, LoggingEvent> FormatTextWriterLoggingEvent
 		{
-			[ShimMethod("Format", 20)]
+			[ShimMethod("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The parameter types after typeof(void) pick this Format overload. A stub here
@@ -204,7 +204,7 @@ namespace log4net.Layout.Fakes
 			/// <summary>Gets or sets the stub that replaces <see cref="M:global::log4net.Layout.XmlLayoutBase.ActivateOptions" />.</summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayoutBase> ActivateOptions
 			{
-				[ShimMethod("ActivateOptions", 20)]
+				[ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					// Null in place of an instance registers the detour for every XmlLayoutBase.
@@ -217,7 +217,7 @@ namespace log4net.Layout.Fakes
 			/// <summary>Gets or sets the stub that replaces <see cref="P:global::log4net.Layout.XmlLayoutBase.ContentType" />.</summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.XmlLayoutBase, string> ContentTypeGet
 			{
-				[ShimMethod("get_ContentType", 20)]
+				[ShimMethod("get_ContentType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::log4net.Layout.XmlLayoutBase), null, "get_ContentType", typeof(string));
@@ -227,7 +227,7 @@ namespace log4net.Layout.Fakes
 			/// <summary>Sets a method to be called instead of <see cref="M:global::log4net.Layout.XmlLayoutBase.Format(System.IO.TextWriter,global::log4net.Core.LoggingEvent)" />.</summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayoutBase, TextWriter, LoggingEvent> FormatTextWriterLoggingEvent
 			{
-				[ShimMethod("Format", 20)]
+				[ShimMethod("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::log4net.Layout.XmlLayoutBase), null, "Format", typeof(void), typeof(TextWriter), typeof(LoggingEvent));
@@ -237,7 +237,7 @@ namespace log4net.Layout.Fakes
 			/// <summary>Gets or sets the stub that replaces <see cref="P:global::log4net.Layout.XmlLayoutBase.InvalidCharReplacement" />.</summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.XmlLayoutBase, string> InvalidCharReplacementGet
 			{
-				[ShimMethod("get_InvalidCharReplacement", 20)]
+				[ShimMethod("get_InvalidCharReplacement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::log4net.Layout.XmlLayoutBase), null, "get_InvalidCharReplacement", typeof(string));
@@ -247,7 +247,7 @@ namespace log4net.Layout.Fakes
 			/// <summary>Gets or sets the stub that replaces <see cref="P:global::log4net.Layout.XmlLayoutBase.InvalidCharReplacement" />.</summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayoutBase, string> InvalidCharReplacementSetString
 			{
-				[ShimMethod("set_InvalidCharReplacement", 20)]
+				[ShimMethod("set_InvalidCharReplacement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::log4net.Layout.XmlLayoutBase), null, "set_InvalidCharReplacement", typeof(void), typeof(string));
@@ -257,7 +257,7 @@ namespace log4net.Layout.Fakes
 			/// <summary>Gets or sets the stub that replaces <see cref="P:global::log4net.Layout.XmlLayoutBase.LocationInfo" />.</summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.XmlLayoutBase, bool> LocationInfoGet
 			{
-				[ShimMethod("get_LocationInfo", 20)]
+				[ShimMethod("get_LocationInfo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::log4net.Layout.XmlLayoutBase), null, "get_LocationInfo", typeof(bool));
@@ -267,7 +267,7 @@ namespace log4net.Layout.Fakes
 			/// <summary>Gets or sets the stub that replaces <see cref="P:global::log4net.Layout.XmlLayoutBase.LocationInfo" />.</summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayoutBase, bool> LocationInfoSetBoolean
 			{
-				[ShimMethod("set_LocationInfo", 20)]
+				[ShimMethod("set_LocationInfo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::log4net.Layout.XmlLayoutBase), null, "set_LocationInfo", typeof(void), typeof(bool));

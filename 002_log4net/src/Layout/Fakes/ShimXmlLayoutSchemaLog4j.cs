@@ -87,7 +87,7 @@ namespace log4net.Layout.Fakes
 		/// <summary>Gets or sets the stub that replaces <see cref="M:global::log4net.Layout.XmlLayoutSchemaLog4j.#ctor" />.</summary>
 		public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayoutSchemaLog4j> Constructor
 		{
-			[ShimMethod(".ctor", 20)]
+			[ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// Unlike the base class, these constructors go through the public registration
@@ -99,7 +99,7 @@ namespace log4net.Layout.Fakes
 		/// <summary>Gets or sets the stub that replaces <see cref="M:global::log4net.Layout.XmlLayoutSchemaLog4j.#ctor(System.Boolean)" />.</summary>
 		public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayoutSchemaLog4j, bool> ConstructorBoolean
 		{
-			[ShimMethod(".ctor", 20)]
+			[ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The typeof(bool) after the return type selects the one-argument constructor
@@ -111,7 +111,7 @@ namespace log4net.Layout.Fakes
 		/// <summary>Gets or sets the stub that replaces <see cref="M:global::log4net.Layout.XmlLayoutSchemaLog4j.#cctor" />.</summary>
 		public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
 		{
-			[ShimMethod(".cctor", 40)]
+			[ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// A type initializer runs at most once per AppDomain. This detour only has an
@@ -126,7 +126,7 @@ namespace log4net.Layout.Fakes
 		/// <summary>Sets a method to be called instead of <see cref="M:global::log4net.Layout.XmlLayoutSchemaLog4j.FormatXml(System.Xml.XmlWriter,global::log4net.Core.LoggingEvent)" />.</summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Xml.XmlWriter, global::log4net.Core.LoggingEvent> FormatXmlXmlWriterLoggingEvent
 		{
-			[ShimMethod("FormatXml", 36)]
+			[ShimMethod("FormatXml", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// FormatXml is not public, hence the non-public registration. The XmlWriter and
@@ -141,7 +141,7 @@ namespace log4net.Layout.Fakes
 		/// <summary>Gets or sets the stub that replaces <see cref="P:global::log4net.Layout.XmlLayoutSchemaLog4j.Version" />.</summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> VersionGet
 		{
-			[ShimMethod("get_Version", 20)]
+			[ShimMethod("get_Version", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// Uncurrify turns the instance-less Func<string> into the instance-first shape the
@@ -153,7 +153,7 @@ namespace log4net.Layout.Fakes
 		/// <summary>Gets or sets the stub that replaces <see cref="P:global::log4net.Layout.XmlLayoutSchemaLog4j.Version" />.</summary>
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> VersionSetString
 		{
-			[ShimMethod("set_Version", 20)]
+			[ShimMethod("set_Version", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::log4net.Layout.XmlLayoutSchemaLog4j, string>(), typeof(global::log4net.Layout.XmlLayoutSchemaLog4j), base.Instance, "set_Version", typeof(void), typeof(string));
@@ -169,7 +169,7 @@ namespace log4net.Layout.Fakes
 			/// <summary>Sets a method to be called instead of <see cref="M:global::log4net.Layout.XmlLayoutSchemaLog4j.FormatXml(System.Xml.XmlWriter,global::log4net.Core.LoggingEvent)" />.</summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayoutSchemaLog4j, global::System.Xml.XmlWriter, global::log4net.Core.LoggingEvent> FormatXmlXmlWriterLoggingEvent
 			{
-				[ShimMethod("FormatXml", 36)]
+				[ShimMethod("FormatXml", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					// The null instance applies this detour to every XmlLayoutSchemaLog4j. The
@@ -181,7 +181,7 @@ namespace log4net.Layout.Fakes
 			/// <summary>Gets or sets the stub that replaces <see cref="P:global::log4net.Layout.XmlLayoutSchemaLog4j.Version" />.</summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.XmlLayoutSchemaLog4j, string> VersionGet
 			{
-				[ShimMethod("get_Version", 20)]
+				[ShimMethod("get_Version", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::log4net.Layout.XmlLayoutSchemaLog4j), null, "get_Version", typeof(string));
@@ -191,7 +191,7 @@ namespace log4net.Layout.Fakes
 			/// <summary>Gets or sets the stub that replaces <see cref="P:global::log4net.Layout.XmlLayoutSchemaLog4j.Version" />.</summary>
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayoutSchemaLog4j, string> VersionSetString
 			{
-				[ShimMethod("set_Version", 20)]
+				[ShimMethod("set_Version", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::log4net.Layout.XmlLayoutSchemaLog4j), null, "set_Version", typeof(void), typeof(string));

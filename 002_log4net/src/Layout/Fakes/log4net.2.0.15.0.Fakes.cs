@@ -25,7 +25,7 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.RawPropertyLayout, global::log4net.Core.LoggingEvent, object> FormatLoggingEvent
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null instance argument registers the delegate for every RawPropertyLayout,
@@ -40,7 +40,7 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.RawPropertyLayout, string> KeyGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A property is detoured through its accessor method, so the name here is
@@ -53,7 +53,7 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.RawPropertyLayout, string> KeySetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Key", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Key", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The set_Key accessor returns void and takes the new string as its only
@@ -67,7 +67,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Set constructor fake</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.RawPropertyLayout> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Constructor shims have no object to scope to, so the instance is always null.
@@ -126,7 +126,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, object> FormatLoggingEvent
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The per-instance delegate takes only the LoggingEvent. Uncurrify turns it into
@@ -140,7 +140,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> KeyGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The getter delegate has no parameters of its own. Uncurrify adds the
@@ -153,7 +153,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> KeySetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Key", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Key", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is the per-instance counterpart of KeySetString in AllInstances. It carries
@@ -191,7 +191,7 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.RawTimeStampLayout, global::log4net.Core.LoggingEvent, object> FormatLoggingEvent
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // RawTimeStampLayout exposes only Format for shimming apart from its
@@ -206,7 +206,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Set constructor fake</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.RawTimeStampLayout> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Every new RawTimeStampLayout built through the parameterless constructor runs
@@ -255,7 +255,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, object> FormatLoggingEvent
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The LoggingEvent-only delegate is widened by Uncurrify to take the
@@ -293,7 +293,7 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.RawUtcTimeStampLayout, global::log4net.Core.LoggingEvent, object> FormatLoggingEvent
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null instance makes every RawUtcTimeStampLayout use this Format delegate.
@@ -307,7 +307,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Set constructor fake</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.RawUtcTimeStampLayout> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The constructor shim is always type-wide, so the delegate runs for each
@@ -355,7 +355,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, object> FormatLoggingEvent
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is scoped to base.Instance. Uncurrify supplies the receiver that the
@@ -393,7 +393,7 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.SimpleLayout> ActivateOptions
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // ActivateOptions takes no arguments and returns void, so the type array is
@@ -405,7 +405,7 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.SimpleLayout, global::System.IO.TextWriter, global::log4net.Core.LoggingEvent> FormatTextWriterLoggingEvent
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // SimpleLayout's Format writes to a TextWriter and returns nothing. The lookup
@@ -421,7 +421,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Set constructor fake</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.SimpleLayout> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The null instance makes this delegate run for every SimpleLayout built through
@@ -481,7 +481,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify with the single SimpleLayout type argument adapts a parameterless
@@ -493,7 +493,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter, global::log4net.Core.LoggingEvent> FormatTextWriterLoggingEvent
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The two-argument action gains the SimpleLayout receiver through Uncurrify. The
@@ -533,7 +533,7 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayout> ActivateOptions
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // XmlLayout's ActivateOptions is registered the same way as SimpleLayout's.
@@ -545,7 +545,7 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.XmlLayout, bool> Base64EncodeMessageGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Base64EncodeMessage", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Base64EncodeMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The getter is named get_Base64EncodeMessage, with a bool return and no
@@ -557,7 +557,7 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayout, bool> Base64EncodeMessageSetBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Base64EncodeMessage", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Base64EncodeMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The setter pairs with the getter above. It returns void and takes the new
@@ -570,7 +570,7 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.XmlLayout, bool> Base64EncodePropertiesGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Base64EncodeProperties", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Base64EncodeProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This is detoured separately from the message flag. Overriding one Base64
@@ -582,7 +582,7 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayout, bool> Base64EncodePropertiesSetBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Base64EncodeProperties", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Base64EncodeProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This mirrors the message setter, but for the properties flag.
@@ -594,9 +594,9 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayout, global::System.Xml.XmlWriter, global::log4net.Core.LoggingEvent> FormatXmlXmlWriterLoggingEvent
             {
-                // This accessor's attribute carries 36 where every other member here carries 20.
+                // This accessor's attribute carries Instance | NonPublic where every other member here carries Instance | Public.
                 // Keep it matched with the non-public registration below.
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FormatXml", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FormatXml", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // FormatXml is the only member in this file registered through
@@ -612,7 +612,7 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.XmlLayout, string> PrefixGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Prefix", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Prefix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The empty type array states that the get_Prefix accessor takes no arguments,
@@ -624,7 +624,7 @@ namespace log4net.Layout.Fakes
             /// <summary>Set to fake all instances to behave as the current proxy</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayout, string> PrefixSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Prefix", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Prefix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The set_Prefix accessor takes the prefix string and returns void.
@@ -637,7 +637,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Set constructor fake</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.XmlLayout> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This covers only the parameterless XmlLayout constructor. The bool constructor
@@ -651,7 +651,7 @@ namespace log4net.Layout.Fakes
         {
             // Both constructor shims use the same ".ctor" name, so only the parameter types passed
             // below tell them apart.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // XmlLayout has two constructors, and each is shimmed separately. This one is
@@ -715,7 +715,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The parameterless action is adapted by Uncurrify<XmlLayout>, which adds the
@@ -727,7 +727,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> Base64EncodeMessageGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Base64EncodeMessage", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Base64EncodeMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The bool getter delegate is widened by Uncurrify to accept the wrapped XmlLayout
@@ -739,7 +739,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> Base64EncodeMessageSetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Base64EncodeMessage", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Base64EncodeMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Per-instance set_Base64EncodeMessage still names void and a single bool
@@ -752,7 +752,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> Base64EncodePropertiesGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Base64EncodeProperties", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Base64EncodeProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The properties getter is registered separately from the message getter, so each
@@ -764,7 +764,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> Base64EncodePropertiesSetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Base64EncodeProperties", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Base64EncodeProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is scoped to base.Instance. Other XmlLayout objects keep their current
@@ -777,7 +777,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Xml.XmlWriter, global::log4net.Core.LoggingEvent> FormatXmlXmlWriterLoggingEvent
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FormatXml", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FormatXml", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // This is the same non-public registration as the all-instances form, but scoped
@@ -792,7 +792,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> PrefixGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Prefix", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Prefix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The prefix getter delegate has no parameters. Uncurrify supplies the XmlLayout,
@@ -804,7 +804,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Gets or sets the fake method implementations</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> PrefixSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Prefix", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Prefix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Per-instance set_Prefix keeps the void return and single string parameter of the

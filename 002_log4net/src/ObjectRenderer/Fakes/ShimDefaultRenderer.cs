@@ -73,7 +73,7 @@ namespace log4net.ObjectRenderer.Fakes
         /// <summary>Sets the shim for the method at DefaultRenderer.DefaultRenderer().</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.ObjectRenderer.DefaultRenderer> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The constructor shim is static and is registered with a null instance, so it
@@ -90,7 +90,7 @@ namespace log4net.ObjectRenderer.Fakes
             // The method name in the attribute and the name string in the setter must match.
             // Otherwise the delegate is registered against a different member than the one
             // described.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderArray", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderArray", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // RenderArray is not public, so it is registered as a non-public instance method.
@@ -107,7 +107,7 @@ namespace log4net.ObjectRenderer.Fakes
         /// <summary>Sets the shim for the method at DefaultRenderer.RenderDictionaryEntry(RendererMap rendererMap, DictionaryEntry entry, TextWriter writer).</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.ObjectRenderer.RendererMap, global::System.Collections.DictionaryEntry, global::System.IO.TextWriter> RenderDictionaryEntryRendererMapDictionaryEntryTextWriter
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderDictionaryEntry", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderDictionaryEntry", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Same pattern as RenderArray. The DictionaryEntry parameter type in the array is
@@ -122,7 +122,7 @@ namespace log4net.ObjectRenderer.Fakes
         /// <summary>Sets the shim for the method at DefaultRenderer.RenderEnumerator(RendererMap rendererMap, IEnumerator enumerator, TextWriter writer).</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.ObjectRenderer.RendererMap, global::System.Collections.IEnumerator, global::System.IO.TextWriter> RenderEnumeratorRendererMapIEnumeratorTextWriter
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderEnumerator", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Same pattern. IEnumerator, not a concrete enumerator type, has to be listed for
@@ -137,7 +137,7 @@ namespace log4net.ObjectRenderer.Fakes
         /// <summary>Sets the shim for the method at DefaultRenderer.RenderObject(RendererMap rendererMap, Object obj, TextWriter writer).</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.ObjectRenderer.RendererMap, global::System.Object, global::System.IO.TextWriter> RenderObjectRendererMapObjectTextWriter
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderObject", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // RenderObject is public, so it goes through the public registration. It is still
@@ -155,7 +155,7 @@ namespace log4net.ObjectRenderer.Fakes
             /// <summary>Sets the shim for the method at DefaultRenderer.RenderArray(RendererMap rendererMap, Array array, TextWriter writer).</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.ObjectRenderer.DefaultRenderer, global::log4net.ObjectRenderer.RendererMap, global::System.Array, global::System.IO.TextWriter> RenderArrayRendererMapArrayTextWriter
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderArray", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderArray", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // The instance is null here, so the delegate applies to every DefaultRenderer.
@@ -171,7 +171,7 @@ namespace log4net.ObjectRenderer.Fakes
             /// <summary>Sets the shim for the method at DefaultRenderer.RenderDictionaryEntry(RendererMap rendererMap, DictionaryEntry entry, TextWriter writer).</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.ObjectRenderer.DefaultRenderer, global::log4net.ObjectRenderer.RendererMap, global::System.Collections.DictionaryEntry, global::System.IO.TextWriter> RenderDictionaryEntryRendererMapDictionaryEntryTextWriter
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderDictionaryEntry", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderDictionaryEntry", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // Type-wide counterpart of the per-instance RenderDictionaryEntry shim. It
@@ -186,7 +186,7 @@ namespace log4net.ObjectRenderer.Fakes
             /// <summary>Sets the shim for the method at DefaultRenderer.RenderEnumerator(RendererMap rendererMap, IEnumerator enumerator, TextWriter writer).</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.ObjectRenderer.DefaultRenderer, global::log4net.ObjectRenderer.RendererMap, global::System.Collections.IEnumerator, global::System.IO.TextWriter> RenderEnumeratorRendererMapIEnumeratorTextWriter
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderEnumerator", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // Type-wide counterpart of the per-instance RenderEnumerator shim.
@@ -200,7 +200,7 @@ namespace log4net.ObjectRenderer.Fakes
             /// <summary>Sets the shim for the method at DefaultRenderer.RenderObject(RendererMap rendererMap, Object obj, TextWriter writer).</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.ObjectRenderer.DefaultRenderer, global::log4net.ObjectRenderer.RendererMap, global::System.Object, global::System.IO.TextWriter> RenderObjectRendererMapObjectTextWriter
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderObject", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenderObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Type-wide RenderObject shim. A RendererMap, the object and the writer follow

@@ -54,7 +54,7 @@ namespace log4net.ObjectRenderer.Fakes
         /// <summary>Sets the shim for the method at RendererMap.Clear().</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Clear
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Clear takes no arguments. Uncurrify only adds the RendererMap receiver, and the
@@ -66,7 +66,7 @@ namespace log4net.ObjectRenderer.Fakes
         /// <summary>Sets the shim for the method at RendererMap.RendererMap().</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.ObjectRenderer.RendererMap> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A null instance makes this apply to every RendererMap built while the shim is
@@ -78,7 +78,7 @@ namespace log4net.ObjectRenderer.Fakes
         /// <summary>Sets the shim for the method at RendererMap.get_DefaultRenderer().</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.ObjectRenderer.IObjectRenderer> DefaultRendererGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DefaultRenderer", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DefaultRenderer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The DefaultRenderer property is shimmed through its getter accessor,
@@ -91,7 +91,7 @@ namespace log4net.ObjectRenderer.Fakes
         /// <summary>Sets the shim for the method at RendererMap.FindAndRender(Object obj).</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, string> FindAndRenderObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindAndRender", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindAndRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is the one-argument FindAndRender overload, which returns a string. It is
@@ -104,7 +104,7 @@ namespace log4net.ObjectRenderer.Fakes
         /// <summary>Sets the shim for the method at RendererMap.FindAndRender(Object obj, TextWriter writer).</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::System.IO.TextWriter> FindAndRenderObjectTextWriter
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindAndRender", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindAndRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is the two-argument FindAndRender overload, which writes to a TextWriter
@@ -119,7 +119,7 @@ namespace log4net.ObjectRenderer.Fakes
         /// <summary>Sets the shim for the method at RendererMap.Get(Object obj).</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::log4net.ObjectRenderer.IObjectRenderer> GetObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Get", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Get", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Shims Get(object). Calls to Get(Type) are not affected; that overload has its
@@ -134,7 +134,7 @@ namespace log4net.ObjectRenderer.Fakes
         {
             // Shims Get(Type). On this class the name GetType hides the GetType method inherited
             // from object.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Get", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Get", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The single Type entry in the parameter list selects the Get(Type) overload
@@ -147,7 +147,7 @@ namespace log4net.ObjectRenderer.Fakes
         /// <summary>Sets the shim for the method at RendererMap.Put(Type type, IObjectRenderer renderer).</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Type, global::log4net.ObjectRenderer.IObjectRenderer> PutTypeIObjectRenderer
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Put", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Put", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Put is shimmed only for the instance this shim wraps. Both the Type and the
@@ -161,7 +161,7 @@ namespace log4net.ObjectRenderer.Fakes
         /// <summary>Sets the shim for the method at RendererMap.SearchTypeAndInterfaces(Type type).</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::log4net.ObjectRenderer.IObjectRenderer> SearchTypeAndInterfacesType
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SearchTypeAndInterfaces", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SearchTypeAndInterfaces", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // SearchTypeAndInterfaces is not public, so it needs the non-public registration.
@@ -174,7 +174,7 @@ namespace log4net.ObjectRenderer.Fakes
         /// <summary>Sets the shim for the method at RendererMap.RendererMap().</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A type initializer runs at most once. This shim only changes behavior if it is
@@ -190,7 +190,7 @@ namespace log4net.ObjectRenderer.Fakes
             /// <summary>Sets the shim for the method at RendererMap.Clear().</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.ObjectRenderer.RendererMap> Clear
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Type-wide Clear. The delegate receives the RendererMap being cleared.
@@ -201,7 +201,7 @@ namespace log4net.ObjectRenderer.Fakes
             /// <summary>Sets the shim for the method at RendererMap.get_DefaultRenderer().</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.ObjectRenderer.RendererMap, global::log4net.ObjectRenderer.IObjectRenderer> DefaultRendererGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DefaultRenderer", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DefaultRenderer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Type-wide DefaultRenderer getter. The delegate receives the RendererMap and
@@ -213,7 +213,7 @@ namespace log4net.ObjectRenderer.Fakes
             /// <summary>Sets the shim for the method at RendererMap.FindAndRender(Object obj).</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.ObjectRenderer.RendererMap, global::System.Object, string> FindAndRenderObject
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindAndRender", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindAndRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Type-wide form of the string-returning FindAndRender overload only.
@@ -225,7 +225,7 @@ namespace log4net.ObjectRenderer.Fakes
             /// <summary>Sets the shim for the method at RendererMap.FindAndRender(Object obj, TextWriter writer).</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.ObjectRenderer.RendererMap, global::System.Object, global::System.IO.TextWriter> FindAndRenderObjectTextWriter
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindAndRender", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindAndRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Type-wide form of the TextWriter FindAndRender overload only.
@@ -238,7 +238,7 @@ namespace log4net.ObjectRenderer.Fakes
             /// <summary>Sets the shim for the method at RendererMap.Get(Object obj).</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.ObjectRenderer.RendererMap, global::System.Object, global::log4net.ObjectRenderer.IObjectRenderer> GetObject
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Get", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Get", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Type-wide Get(object).
@@ -252,7 +252,7 @@ namespace log4net.ObjectRenderer.Fakes
             {
                 // Type-wide shim of Get(Type). It is named GetType01 while the instance property
                 // is named GetType.
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Get", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Get", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.ObjectRenderer.RendererMap), null, "Get", typeof(global::log4net.ObjectRenderer.IObjectRenderer), new global::System.Type[] {
@@ -263,7 +263,7 @@ namespace log4net.ObjectRenderer.Fakes
             /// <summary>Sets the shim for the method at RendererMap.Put(Type type, IObjectRenderer renderer).</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.ObjectRenderer.RendererMap, global::System.Type, global::log4net.ObjectRenderer.IObjectRenderer> PutTypeIObjectRenderer
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Put", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Put", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Type-wide Put. The arguments come in the order RendererMap, Type,
@@ -277,7 +277,7 @@ namespace log4net.ObjectRenderer.Fakes
             /// <summary>Sets the shim for the method at RendererMap.SearchTypeAndInterfaces(Type type).</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.ObjectRenderer.RendererMap, global::System.Type, global::log4net.ObjectRenderer.IObjectRenderer> SearchTypeAndInterfacesType
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SearchTypeAndInterfaces", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SearchTypeAndInterfaces", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // Type-wide form of the non-public SearchTypeAndInterfaces.

@@ -35,10 +35,10 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin, int> AddIPlugin
         {
-            // The name and the number must change together with the registration call below.
-            // Throughout this file, 20 is used with SetShimPublicInstance, 36 with
-            // SetShimNonPublicInstance, and 24 with SetShimPublicStatic.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
+            // The name and the flags must change together with the registration call below.
+            // Throughout this file, Instance | Public is used with SetShimPublicInstance, Instance | NonPublic with
+            // SetShimNonPublicInstance, and Static | Public with SetShimPublicStatic.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the delegate into one whose first parameter is the
@@ -57,7 +57,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection, int> AddRangeICollection
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The three AddRange registrations differ only in their delegate type arguments
@@ -74,7 +74,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin[], int> AddRangeIPluginArray
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.IPlugin[], int>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "AddRange", typeof(int), new global::System.Type[] {
@@ -88,7 +88,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, int> AddRangePluginCollection
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.PluginCollection, int>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "AddRange", typeof(int), new global::System.Type[] {
@@ -228,7 +228,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CapacityGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Capacity", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Capacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, int>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "get_Capacity", typeof(int), new global::System.Type[0]);
@@ -241,7 +241,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> CapacitySetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Capacity", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Capacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, int>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "set_Capacity", typeof(void), new global::System.Type[] {
@@ -255,7 +255,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Clear
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "Clear", typeof(void), new global::System.Type[0]);
@@ -268,7 +268,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, object>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "Clone", typeof(object), new global::System.Type[0]);
@@ -282,7 +282,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // value is registered as is, with a null instance, because the delegate already
@@ -297,7 +297,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, global::System.Collections.ICollection> ConstructorICollection
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, ".ctor", typeof(void), new global::System.Type[] {
@@ -311,7 +311,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.IPlugin[]> ConstructorIPluginArray
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, ".ctor", typeof(void), new global::System.Type[] {
@@ -325,7 +325,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, int> ConstructorInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, ".ctor", typeof(void), new global::System.Type[] {
@@ -339,7 +339,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.PluginCollection> ConstructorPluginCollection
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, ".ctor", typeof(void), new global::System.Type[] {
@@ -353,7 +353,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin, bool> ContainsIPlugin
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Contains", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.IPlugin, bool>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "Contains", typeof(bool), new global::System.Type[] {
@@ -367,7 +367,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.IPlugin[]> CopyToIPluginArray
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.IPlugin[]>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "CopyTo", typeof(void), new global::System.Type[] {
@@ -381,7 +381,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.IPlugin[], int> CopyToIPluginArrayInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.IPlugin[], int>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "CopyTo", typeof(void), new global::System.Type[] {
@@ -396,7 +396,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CountGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Count", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, int>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "get_Count", typeof(int), new global::System.Type[0]);
@@ -405,11 +405,11 @@ namespace log4net.Plugin.Fakes
         
         /// <summary>
         /// EnsureCapacity is not public on the target, so it is registered through
-        /// SetShimNonPublicInstance with 36. The public form would not match it.
+        /// SetShimNonPublicInstance with Instance | NonPublic. The public form would not match it.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> EnsureCapacityInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EnsureCapacity", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EnsureCapacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, int>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "EnsureCapacity", typeof(void), new global::System.Type[] {
@@ -425,7 +425,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection.IPluginCollectionEnumerator> GetEnumerator
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEnumerator", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.PluginCollection.IPluginCollectionEnumerator>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "GetEnumerator", typeof(global::log4net.Plugin.PluginCollection.IPluginCollectionEnumerator), new global::System.Type[0]);
@@ -438,7 +438,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin, int> IndexOfIPlugin
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IndexOf", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IndexOf", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.IPlugin, int>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "IndexOf", typeof(int), new global::System.Type[] {
@@ -452,7 +452,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::log4net.Plugin.IPlugin> InsertInt32IPlugin
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, int, global::log4net.Plugin.IPlugin>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "Insert", typeof(void), new global::System.Type[] {
@@ -466,7 +466,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsFixedSizeGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFixedSize", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFixedSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, bool>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "get_IsFixedSize", typeof(bool), new global::System.Type[0]);
@@ -478,7 +478,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsReadOnlyGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsReadOnly", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsReadOnly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, bool>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "get_IsReadOnly", typeof(bool), new global::System.Type[0]);
@@ -490,7 +490,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsSynchronizedGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsSynchronized", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsSynchronized", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, bool>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "get_IsSynchronized", typeof(bool), new global::System.Type[0]);
@@ -503,7 +503,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::log4net.Plugin.IPlugin> ItemGetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, int, global::log4net.Plugin.IPlugin>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "get_Item", typeof(global::log4net.Plugin.IPlugin), new global::System.Type[] {
@@ -517,7 +517,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::log4net.Plugin.IPlugin> ItemSetInt32IPlugin
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Item", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, int, global::log4net.Plugin.IPlugin>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "set_Item", typeof(void), new global::System.Type[] {
@@ -533,7 +533,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> ItemSystemCollectionsIListgetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.get_Item", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, int, object>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "System.Collections.IList.get_Item", typeof(object), new global::System.Type[] {
@@ -547,7 +547,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> ItemSystemCollectionsIListsetInt32Object
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.set_Item", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, int, object>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "System.Collections.IList.set_Item", typeof(void), new global::System.Type[] {
@@ -562,10 +562,10 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.PluginCollection> ReadOnlyPluginCollection
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReadOnly", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReadOnly", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
-                // The static registration takes no instance argument. 24 is used only on this
+                // The static registration takes no instance argument. Static | Public is used only on this
                 // member, the one public static registration.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Plugin.PluginCollection), "ReadOnly", typeof(global::log4net.Plugin.PluginCollection), new global::System.Type[] {
                             typeof(global::log4net.Plugin.PluginCollection)});
@@ -577,7 +577,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> RemoveAtInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAt", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, int>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "RemoveAt", typeof(void), new global::System.Type[] {
@@ -591,7 +591,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.IPlugin> RemoveIPlugin
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.IPlugin>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "Remove", typeof(void), new global::System.Type[] {
@@ -604,7 +604,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> SyncRootGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SyncRoot", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SyncRoot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, object>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "get_SyncRoot", typeof(object), new global::System.Type[0]);
@@ -617,7 +617,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Array, int> SystemCollectionsICollectionCopyToArrayInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.ICollection.CopyTo", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.ICollection.CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, global::System.Array, int>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "System.Collections.ICollection.CopyTo", typeof(void), new global::System.Type[] {
@@ -632,7 +632,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> SystemCollectionsIEnumerableGetEnumerator
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IEnumerable.GetEnumerator", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IEnumerable.GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, global::System.Collections.IEnumerator>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "System.Collections.IEnumerable.GetEnumerator", typeof(global::System.Collections.IEnumerator), new global::System.Type[0]);
@@ -645,7 +645,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> SystemCollectionsIListAddObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Add", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, object, int>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "System.Collections.IList.Add", typeof(int), new global::System.Type[] {
@@ -658,7 +658,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> SystemCollectionsIListContainsObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Contains", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, object, bool>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "System.Collections.IList.Contains", typeof(bool), new global::System.Type[] {
@@ -671,7 +671,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> SystemCollectionsIListIndexOfObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.IndexOf", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.IndexOf", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, object, int>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "System.Collections.IList.IndexOf", typeof(int), new global::System.Type[] {
@@ -685,7 +685,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> SystemCollectionsIListInsertInt32Object
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Insert", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Insert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, int, object>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "System.Collections.IList.Insert", typeof(void), new global::System.Type[] {
@@ -700,7 +700,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> SystemCollectionsIListRemoveAtInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.RemoveAt", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.RemoveAt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, int>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "System.Collections.IList.RemoveAt", typeof(void), new global::System.Type[] {
@@ -713,7 +713,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> SystemCollectionsIListRemoveObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Remove", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, object>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "System.Collections.IList.Remove", typeof(void), new global::System.Type[] {
@@ -727,7 +727,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action TrimToSize
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TrimToSize", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TrimToSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "TrimToSize", typeof(void), new global::System.Type[0]);
@@ -735,12 +735,12 @@ namespace log4net.Plugin.Fakes
         }
         
         /// <summary>
-        /// The one-argument ValidateIndex is not public and is registered with 36. It is kept apart
+        /// The one-argument ValidateIndex is not public and is registered with Instance | NonPublic. It is kept apart
         /// from the two-argument overload by the Type array.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> ValidateIndexInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, int>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "ValidateIndex", typeof(void), new global::System.Type[] {
@@ -754,7 +754,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, bool> ValidateIndexInt32Boolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::log4net.Plugin.PluginCollection, int, bool>(), typeof(global::log4net.Plugin.PluginCollection), this.Instance, "ValidateIndex", typeof(void), new global::System.Type[] {
@@ -775,7 +775,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.IPlugin, int> AddIPlugin
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The null instance makes this registration apply to the whole type. value is
@@ -790,7 +790,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, global::System.Collections.ICollection, int> AddRangeICollection
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "AddRange", typeof(int), new global::System.Type[] {
@@ -803,7 +803,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.IPlugin[], int> AddRangeIPluginArray
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "AddRange", typeof(int), new global::System.Type[] {
@@ -817,7 +817,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.PluginCollection, int> AddRangePluginCollection
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "AddRange", typeof(int), new global::System.Type[] {
@@ -831,7 +831,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, int> CapacityGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Capacity", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Capacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "get_Capacity", typeof(int), new global::System.Type[0]);
@@ -843,7 +843,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, int> CapacitySetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Capacity", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Capacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "set_Capacity", typeof(void), new global::System.Type[] {
@@ -856,7 +856,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection> Clear
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "Clear", typeof(void), new global::System.Type[0]);
@@ -868,7 +868,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, object> Clone
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "Clone", typeof(object), new global::System.Type[0]);
@@ -880,7 +880,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.IPlugin, bool> ContainsIPlugin
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Contains", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "Contains", typeof(bool), new global::System.Type[] {
@@ -893,7 +893,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.IPlugin[]> CopyToIPluginArray
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "CopyTo", typeof(void), new global::System.Type[] {
@@ -906,7 +906,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.IPlugin[], int> CopyToIPluginArrayInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "CopyTo", typeof(void), new global::System.Type[] {
@@ -920,7 +920,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, int> CountGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Count", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "get_Count", typeof(int), new global::System.Type[0]);
@@ -928,12 +928,12 @@ namespace log4net.Plugin.Fakes
             }
             
             /// <summary>
-            /// Non-public, so it uses SetShimNonPublicInstance and 36, the same as the per-instance
+            /// Non-public, so it uses SetShimNonPublicInstance and Instance | NonPublic, the same as the per-instance
             /// form.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, int> EnsureCapacityInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EnsureCapacity", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EnsureCapacity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "EnsureCapacity", typeof(void), new global::System.Type[] {
@@ -947,7 +947,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.PluginCollection.IPluginCollectionEnumerator> GetEnumerator
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEnumerator", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "GetEnumerator", typeof(global::log4net.Plugin.PluginCollection.IPluginCollectionEnumerator), new global::System.Type[0]);
@@ -959,7 +959,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.IPlugin, int> IndexOfIPlugin
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IndexOf", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IndexOf", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "IndexOf", typeof(int), new global::System.Type[] {
@@ -972,7 +972,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, int, global::log4net.Plugin.IPlugin> InsertInt32IPlugin
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "Insert", typeof(void), new global::System.Type[] {
@@ -986,7 +986,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, bool> IsFixedSizeGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFixedSize", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFixedSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "get_IsFixedSize", typeof(bool), new global::System.Type[0]);
@@ -998,7 +998,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, bool> IsReadOnlyGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsReadOnly", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsReadOnly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "get_IsReadOnly", typeof(bool), new global::System.Type[0]);
@@ -1010,7 +1010,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, bool> IsSynchronizedGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsSynchronized", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsSynchronized", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "get_IsSynchronized", typeof(bool), new global::System.Type[0]);
@@ -1022,7 +1022,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, int, global::log4net.Plugin.IPlugin> ItemGetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "get_Item", typeof(global::log4net.Plugin.IPlugin), new global::System.Type[] {
@@ -1035,7 +1035,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, int, global::log4net.Plugin.IPlugin> ItemSetInt32IPlugin
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Item", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "set_Item", typeof(void), new global::System.Type[] {
@@ -1050,7 +1050,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, int, object> ItemSystemCollectionsIListgetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.get_Item", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "System.Collections.IList.get_Item", typeof(object), new global::System.Type[] {
@@ -1063,7 +1063,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, int, object> ItemSystemCollectionsIListsetInt32Object
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.set_Item", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "System.Collections.IList.set_Item", typeof(void), new global::System.Type[] {
@@ -1077,7 +1077,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, int> RemoveAtInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAt", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "RemoveAt", typeof(void), new global::System.Type[] {
@@ -1090,7 +1090,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, global::log4net.Plugin.IPlugin> RemoveIPlugin
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "Remove", typeof(void), new global::System.Type[] {
@@ -1103,7 +1103,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, object> SyncRootGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SyncRoot", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SyncRoot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "get_SyncRoot", typeof(object), new global::System.Type[0]);
@@ -1115,7 +1115,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, global::System.Array, int> SystemCollectionsICollectionCopyToArrayInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.ICollection.CopyTo", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.ICollection.CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "System.Collections.ICollection.CopyTo", typeof(void), new global::System.Type[] {
@@ -1129,7 +1129,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, global::System.Collections.IEnumerator> SystemCollectionsIEnumerableGetEnumerator
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IEnumerable.GetEnumerator", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IEnumerable.GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "System.Collections.IEnumerable.GetEnumerator", typeof(global::System.Collections.IEnumerator), new global::System.Type[0]);
@@ -1141,7 +1141,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, object, int> SystemCollectionsIListAddObject
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Add", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "System.Collections.IList.Add", typeof(int), new global::System.Type[] {
@@ -1154,7 +1154,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, object, bool> SystemCollectionsIListContainsObject
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Contains", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "System.Collections.IList.Contains", typeof(bool), new global::System.Type[] {
@@ -1167,7 +1167,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, object, int> SystemCollectionsIListIndexOfObject
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.IndexOf", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.IndexOf", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "System.Collections.IList.IndexOf", typeof(int), new global::System.Type[] {
@@ -1180,7 +1180,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, int, object> SystemCollectionsIListInsertInt32Object
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Insert", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Insert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "System.Collections.IList.Insert", typeof(void), new global::System.Type[] {
@@ -1194,7 +1194,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, int> SystemCollectionsIListRemoveAtInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.RemoveAt", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.RemoveAt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "System.Collections.IList.RemoveAt", typeof(void), new global::System.Type[] {
@@ -1207,7 +1207,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, object> SystemCollectionsIListRemoveObject
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Remove", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "System.Collections.IList.Remove", typeof(void), new global::System.Type[] {
@@ -1220,7 +1220,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection> TrimToSize
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TrimToSize", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TrimToSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "TrimToSize", typeof(void), new global::System.Type[0]);
@@ -1232,7 +1232,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, int> ValidateIndexInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "ValidateIndex", typeof(void), new global::System.Type[] {
@@ -1245,7 +1245,7 @@ namespace log4net.Plugin.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginCollection, int, bool> ValidateIndexInt32Boolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Plugin.PluginCollection), null, "ValidateIndex", typeof(void), new global::System.Type[] {

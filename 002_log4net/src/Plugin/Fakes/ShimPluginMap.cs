@@ -23,7 +23,7 @@ namespace log4net.Plugin.Fakes
             // The string is the CLR name of the member being replaced. A property is addressed
             // through its accessor name, so the indexer getter below is get_Item and the property
             // getter is get_AllPlugins.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurry turns the test's delegate, which has no receiver parameter, into one
@@ -39,7 +39,7 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of PluginMap.AllPlugins.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection> AllPluginsGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AllPlugins", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AllPlugins", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // An empty Type array selects the accessor that takes no arguments. The return
@@ -77,7 +77,7 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of PluginMap.PluginMap(ILoggerRepository repository)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginMap, global::log4net.Repository.ILoggerRepository> ConstructorILoggerRepository
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The constructor detour is registered with a null instance because no object
@@ -91,7 +91,7 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of PluginMap.Item(String name)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Plugin.IPlugin> ItemGetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The uncurried delegate takes the PluginMap, then the lookup name, and returns
@@ -105,7 +105,7 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of PluginMap.Remove(IPlugin plugin)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.IPlugin> RemoveIPlugin
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Plugin.PluginMap, global::log4net.Plugin.IPlugin>(value))), typeof(global::log4net.Plugin.PluginMap), ((object)(this.Instance)), "Remove", typeof(void), new global::System.Type[] {
@@ -119,7 +119,7 @@ namespace log4net.Plugin.Fakes
             /// <summary>Sets the stub of PluginMap.Add(IPlugin plugin)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginMap, global::log4net.Plugin.IPlugin> AddIPlugin
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null instance makes this delegate apply to every PluginMap, including ones
@@ -133,7 +133,7 @@ namespace log4net.Plugin.Fakes
             /// <summary>Sets the stub of PluginMap.AllPlugins.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginMap, global::log4net.Plugin.PluginCollection> AllPluginsGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AllPlugins", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AllPlugins", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Plugin.PluginMap), null, "get_AllPlugins", typeof(global::log4net.Plugin.PluginCollection), new global::System.Type[0]);
@@ -143,7 +143,7 @@ namespace log4net.Plugin.Fakes
             /// <summary>Sets the stub of PluginMap.Item(String name)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginMap, string, global::log4net.Plugin.IPlugin> ItemGetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Plugin.PluginMap), null, "get_Item", typeof(global::log4net.Plugin.IPlugin), new global::System.Type[] {
@@ -154,7 +154,7 @@ namespace log4net.Plugin.Fakes
             /// <summary>Sets the stub of PluginMap.Remove(IPlugin plugin)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginMap, global::log4net.Plugin.IPlugin> RemoveIPlugin
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Plugin.PluginMap), null, "Remove", typeof(void), new global::System.Type[] {

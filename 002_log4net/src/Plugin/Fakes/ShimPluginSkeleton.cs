@@ -19,7 +19,7 @@ namespace log4net.Plugin.Fakes
             // This class has only the wrapping constructor, so instance-level delegates apply to a
             // PluginSkeleton the test already holds. Objects created elsewhere can only be reached
             // through AllInstances.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Attach", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Attach", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurry adds the PluginSkeleton receiver in front of the repository argument.
@@ -73,10 +73,10 @@ namespace log4net.Plugin.Fakes
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginSkeleton, string> ConstructorString
         {
             // The constructor taking a name is not public, so it goes through the non-public
-            // setter. Every member registered that way in this file carries 36 in its attribute,
-            // and the public ones carry 20. Keep the attribute and the setter call in step when
+            // setter. Every member registered that way in this file carries Instance | NonPublic in its attribute,
+            // and the public ones carry Instance | Public. Keep the attribute and the setter call in step when
             // editing.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Plugin.PluginSkeleton), null, ".ctor", typeof(void), new global::System.Type[] {
@@ -89,7 +89,7 @@ namespace log4net.Plugin.Fakes
         {
             // The LoggerRepository accessors are also non-public, hence SetShimNonPublicInstance
             // even though the detour is still tied to this.Instance.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LoggerRepository", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LoggerRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Plugin.PluginSkeleton, global::log4net.Repository.ILoggerRepository>(value))), typeof(global::log4net.Plugin.PluginSkeleton), ((object)(this.Instance)), "get_LoggerRepository", typeof(global::log4net.Repository.ILoggerRepository), new global::System.Type[0]);
@@ -99,7 +99,7 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of PluginSkeleton.LoggerRepository.set(ILoggerRepository value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository> LoggerRepositorySetILoggerRepository
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LoggerRepository", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LoggerRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A void return and a single ILoggerRepository parameter identify
@@ -113,7 +113,7 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of PluginSkeleton.Name.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NameGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Plugin.PluginSkeleton, string>(value))), typeof(global::log4net.Plugin.PluginSkeleton), ((object)(this.Instance)), "get_Name", typeof(string), new global::System.Type[0]);
@@ -123,11 +123,11 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of PluginSkeleton.Name.set(String value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> NameSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Name is public, unlike LoggerRepository, so its accessors use the public setter
-                // and carry 20.
+                // and carry Instance | Public.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Plugin.PluginSkeleton, string>(value))), typeof(global::log4net.Plugin.PluginSkeleton), ((object)(this.Instance)), "set_Name", typeof(void), new global::System.Type[] {
                             typeof(string)});
             }
@@ -136,7 +136,7 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of PluginSkeleton.Shutdown()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Shutdown
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Shutdown takes and returns nothing, so Uncurrify has only the receiver type as a
@@ -151,7 +151,7 @@ namespace log4net.Plugin.Fakes
             /// <summary>Sets the stub of PluginSkeleton.Attach(ILoggerRepository repository)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginSkeleton, global::log4net.Repository.ILoggerRepository> AttachILoggerRepository
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Attach", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Attach", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Plugin.PluginSkeleton), null, "Attach", typeof(void), new global::System.Type[] {
@@ -162,7 +162,7 @@ namespace log4net.Plugin.Fakes
             /// <summary>Sets the stub of PluginSkeleton.LoggerRepository.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginSkeleton, global::log4net.Repository.ILoggerRepository> LoggerRepositoryGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LoggerRepository", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LoggerRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // A null instance with the non-public setter replaces the getter on every
@@ -174,7 +174,7 @@ namespace log4net.Plugin.Fakes
             /// <summary>Sets the stub of PluginSkeleton.LoggerRepository.set(ILoggerRepository value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginSkeleton, global::log4net.Repository.ILoggerRepository> LoggerRepositorySetILoggerRepository
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LoggerRepository", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LoggerRepository", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Plugin.PluginSkeleton), null, "set_LoggerRepository", typeof(void), new global::System.Type[] {
@@ -185,7 +185,7 @@ namespace log4net.Plugin.Fakes
             /// <summary>Sets the stub of PluginSkeleton.Name.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginSkeleton, string> NameGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Plugin.PluginSkeleton), null, "get_Name", typeof(string), new global::System.Type[0]);
@@ -195,7 +195,7 @@ namespace log4net.Plugin.Fakes
             /// <summary>Sets the stub of PluginSkeleton.Name.set(String value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginSkeleton, string> NameSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Plugin.PluginSkeleton), null, "set_Name", typeof(void), new global::System.Type[] {
@@ -206,7 +206,7 @@ namespace log4net.Plugin.Fakes
             /// <summary>Sets the stub of PluginSkeleton.Shutdown()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.PluginSkeleton> Shutdown
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Plugin.PluginSkeleton), null, "Shutdown", typeof(void), new global::System.Type[0]);

@@ -20,7 +20,7 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of RemoteLoggingServerPlugin.Attach(ILoggerRepository repository)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository> AttachILoggerRepository
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Attach", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Attach", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is scoped to the wrapped object through this.Instance. For plugins the test
@@ -71,7 +71,7 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of RemoteLoggingServerPlugin.RemoteLoggingServerPlugin()</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.RemoteLoggingServerPlugin> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Both constructor shims register under ".ctor", and only the Type array tells
@@ -85,7 +85,7 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of RemoteLoggingServerPlugin.RemoteLoggingServerPlugin(String name)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.RemoteLoggingServerPlugin, string> ConstructorString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This must list exactly one string parameter, or it would collide with the
@@ -98,7 +98,7 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of RemoteLoggingServerPlugin.Shutdown()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Shutdown
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Plugin.RemoteLoggingServerPlugin>(value))), typeof(global::log4net.Plugin.RemoteLoggingServerPlugin), ((object)(this.Instance)), "Shutdown", typeof(void), new global::System.Type[0]);
@@ -108,7 +108,7 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of RemoteLoggingServerPlugin.SinkUri.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> SinkUriGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SinkUri", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SinkUri", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The getter is found by its string return type and empty parameter list. The
@@ -120,7 +120,7 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of RemoteLoggingServerPlugin.SinkUri.set(String value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> SinkUriSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SinkUri", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SinkUri", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Plugin.RemoteLoggingServerPlugin, string>(value))), typeof(global::log4net.Plugin.RemoteLoggingServerPlugin), ((object)(this.Instance)), "set_SinkUri", typeof(void), new global::System.Type[] {
@@ -133,7 +133,7 @@ namespace log4net.Plugin.Fakes
         {
             // A type's static constructor runs at most once, so this delegate only has an effect
             // if it is set before RemoteLoggingServerPlugin is first used.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The static setter takes no instance argument at all, unlike the instance setters
@@ -149,7 +149,7 @@ namespace log4net.Plugin.Fakes
             /// <summary>Sets the stub of RemoteLoggingServerPlugin.Attach(ILoggerRepository repository)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.RemoteLoggingServerPlugin, global::log4net.Repository.ILoggerRepository> AttachILoggerRepository
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Attach", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Attach", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null instance applies this to every RemoteLoggingServerPlugin. The
@@ -162,7 +162,7 @@ namespace log4net.Plugin.Fakes
             /// <summary>Sets the stub of RemoteLoggingServerPlugin.Shutdown()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.RemoteLoggingServerPlugin> Shutdown
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Plugin.RemoteLoggingServerPlugin), null, "Shutdown", typeof(void), new global::System.Type[0]);
@@ -172,7 +172,7 @@ namespace log4net.Plugin.Fakes
             /// <summary>Sets the stub of RemoteLoggingServerPlugin.SinkUri.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.RemoteLoggingServerPlugin, string> SinkUriGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SinkUri", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SinkUri", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Plugin.RemoteLoggingServerPlugin), null, "get_SinkUri", typeof(string), new global::System.Type[0]);
@@ -182,7 +182,7 @@ namespace log4net.Plugin.Fakes
             /// <summary>Sets the stub of RemoteLoggingServerPlugin.SinkUri.set(String value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.RemoteLoggingServerPlugin, string> SinkUriSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SinkUri", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SinkUri", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Plugin.RemoteLoggingServerPlugin), null, "set_SinkUri", typeof(void), new global::System.Type[] {

@@ -20,7 +20,7 @@ namespace log4net.Repository.Fakes {
             // The event handler type is written without a namespace and resolves only because this
             // class sits inside log4net.Repository.Fakes, nested in log4net.Repository. Moving the
             // class to another namespace breaks every such unqualified handler type in the file.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ConfigurationChanged", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ConfigurationChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The stub takes no instance parameter, so Uncurrify turns it into a delegate
                 // whose first parameter is the LoggerRepositorySkeleton instance. That is the
@@ -34,7 +34,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method remove_ConfigurationChanged(LoggerRepositoryConfigurationChangedEventHandler value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggerRepositoryConfigurationChangedEventHandler> ConfigurationChangedRemoveLoggerRepositoryConfigurationChangedEventHandler {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ConfigurationChanged", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ConfigurationChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The remove accessor is registered separately from the add accessor. Replacing
                 // only one of them leaves the other running the original code.
@@ -45,7 +45,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method get_ConfigurationMessages()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.ICollection> ConfigurationMessagesGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ConfigurationMessages", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ConfigurationMessages", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // An empty Type array means the getter takes no parameters. The return type passed
                 // here must be ICollection exactly, not a derived type, or the getter is not
@@ -56,7 +56,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method set_ConfigurationMessages(ICollection value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.ICollection> ConfigurationMessagesSetICollection {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ConfigurationMessages", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ConfigurationMessages", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Property setters are matched as methods named "set_" plus the property name,
                 // returning void and taking one argument of the property type. Here that argument
@@ -68,7 +68,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method add_ConfigurationReset(LoggerRepositoryConfigurationResetEventHandler value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggerRepositoryConfigurationResetEventHandler> ConfigurationResetAddLoggerRepositoryConfigurationResetEventHandler {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ConfigurationReset", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ConfigurationReset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The ConfigurationReset add accessor is public, while
                 // add_m_configurationResetEvent is non-public, and the two are replaced
@@ -80,7 +80,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method remove_ConfigurationReset(LoggerRepositoryConfigurationResetEventHandler value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggerRepositoryConfigurationResetEventHandler> ConfigurationResetRemoveLoggerRepositoryConfigurationResetEventHandler {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ConfigurationReset", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ConfigurationReset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The remove accessor for ConfigurationReset works like the ConfigurationChanged
                 // pair. Add and remove need separate replacements.
@@ -91,7 +91,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method get_Configured()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ConfiguredGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Configured", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Configured", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The bool return type must match exactly. Any stub set here decides what the
                 // wrapped instance reports for Configured.
@@ -101,7 +101,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method set_Configured(Boolean value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ConfiguredSetBoolean {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Configured", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Configured", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The Configured setter takes a single bool parameter and returns void.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Repository.LoggerRepositorySkeleton, bool>(value))), typeof(global::log4net.Repository.LoggerRepositorySkeleton), ((object)(this.Instance)), "set_Configured", typeof(void), new System.Type[] {
@@ -111,7 +111,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method get_Name()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NameGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Property getters are matched as "get_" plus the property name, with no
                 // parameters and the property type as return type, here string.
@@ -121,7 +121,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method set_Name(String value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> NameSetString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The setter returns void and takes the property type. Without the one-element
                 // array the parameterless set overload would be searched for and not found.
@@ -132,9 +132,9 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the static constructor</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor {
-            // The number 40 pairs with SetShimNonPublicStatic below. The static constructor has no
+            // Static | NonPublic pairs with SetShimNonPublicStatic below. The static constructor has no
             // instance, so there is no per-instance or AllInstances form of it.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // A static constructor runs at most once per application domain. A replacement set
                 // after the type has already been initialised therefore has no run left to affect.
@@ -145,7 +145,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method get_Threshold()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level> ThresholdGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Threshold", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Threshold", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Threshold returns log4net.Core.Level. The return type passed here must be that
                 // class for the getter to be matched.
@@ -155,7 +155,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method set_Threshold(Level value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.Level> ThresholdSetLevel {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Threshold", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Threshold", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The Threshold setter takes one Level argument and returns void.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Repository.LoggerRepositorySkeleton, global::log4net.Core.Level>(value))), typeof(global::log4net.Repository.LoggerRepositorySkeleton), ((object)(this.Instance)), "set_Threshold", typeof(void), new System.Type[] {
@@ -166,8 +166,8 @@ namespace log4net.Repository.Fakes {
         /// <summary>Sets the test stub for the method add_m_configurationChangedEvent(LoggerRepositoryConfigurationChangedEventHandler value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggerRepositoryConfigurationChangedEventHandler> m_configurationChangedEventAddLoggerRepositoryConfigurationChangedEventHandler {
             // Paired with SetShimNonPublicInstance below. Because the target accessor is
-            // non-public, the number here differs from the public ConfigurationChanged accessors.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_configurationChangedEvent", 36)]
+            // non-public, the flags here differ from the public ConfigurationChanged accessors.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_configurationChangedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This targets the non-public add accessor of m_configurationChangedEvent, not the
                 // public ConfigurationChanged accessor. Replacing one therefore leaves the other
@@ -180,10 +180,10 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method remove_m_configurationChangedEvent(LoggerRepositoryConfigurationChangedEventHandler value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggerRepositoryConfigurationChangedEventHandler> m_configurationChangedEventRemoveLoggerRepositoryConfigurationChangedEventHandler {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_configurationChangedEvent", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_configurationChangedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This is the non-public remove accessor for the configuration-changed event. It
-                // uses the same 36 number and non-public registration as its add partner.
+                // uses the same Instance | NonPublic flags and non-public registration as its add partner.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Repository.LoggerRepositorySkeleton, LoggerRepositoryConfigurationChangedEventHandler>(value))), typeof(global::log4net.Repository.LoggerRepositorySkeleton), ((object)(this.Instance)), "remove_m_configurationChangedEvent", typeof(void), new System.Type[] {
                             typeof(global::log4net.Repository.LoggerRepositoryConfigurationChangedEventHandler)});
             }
@@ -191,7 +191,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method add_m_configurationResetEvent(LoggerRepositoryConfigurationResetEventHandler value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggerRepositoryConfigurationResetEventHandler> m_configurationResetEventAddLoggerRepositoryConfigurationResetEventHandler {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_configurationResetEvent", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_configurationResetEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This replaces the non-public reset-event add accessor for this instance. The
                 // public ConfigurationReset accessors are not affected.
@@ -202,7 +202,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method remove_m_configurationResetEvent(LoggerRepositoryConfigurationResetEventHandler value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggerRepositoryConfigurationResetEventHandler> m_configurationResetEventRemoveLoggerRepositoryConfigurationResetEventHandler {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_configurationResetEvent", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_configurationResetEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This is the non-public remove counterpart. It too is independent of the public
                 // ConfigurationReset accessors.
@@ -213,7 +213,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method add_m_shutdownEvent(LoggerRepositoryShutdownEventHandler value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggerRepositoryShutdownEventHandler> m_shutdownEventAddLoggerRepositoryShutdownEventHandler {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_shutdownEvent", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_shutdownEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This is the non-public m_shutdownEvent accessor. Replacing it leaves the public
                 // ShutdownEvent accessors as they are.
@@ -224,7 +224,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method remove_m_shutdownEvent(LoggerRepositoryShutdownEventHandler value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggerRepositoryShutdownEventHandler> m_shutdownEventRemoveLoggerRepositoryShutdownEventHandler {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_shutdownEvent", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_shutdownEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This is the non-public remove accessor for the shutdown event, paired with
                 // add_m_shutdownEvent above.
@@ -235,7 +235,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method add_ShutdownEvent(LoggerRepositoryShutdownEventHandler value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggerRepositoryShutdownEventHandler> ShutdownEventAddLoggerRepositoryShutdownEventHandler {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ShutdownEvent", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ShutdownEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // ShutdownEvent is the public event, and its accessors are replaced separately
                 // from add_m_shutdownEvent and remove_m_shutdownEvent.
@@ -246,7 +246,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method remove_ShutdownEvent(LoggerRepositoryShutdownEventHandler value)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggerRepositoryShutdownEventHandler> ShutdownEventRemoveLoggerRepositoryShutdownEventHandler {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ShutdownEvent", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ShutdownEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The public remove accessor for ShutdownEvent is registered per instance through
                 // this.Instance.
@@ -257,7 +257,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the constructor</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton> Constructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The constructor replacement is registered with a null instance because no
                 // instance exists before construction. The delegate receives the object being
@@ -269,9 +269,9 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the constructor</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, global::log4net.Util.PropertiesDictionary> ConstructorPropertiesDictionary {
-            // This shares the ".ctor" name and the 36 number with Constructor. The Type array in
+            // This shares the ".ctor" name and the Instance | NonPublic flags with Constructor. The Type array in
             // the setter, not the attribute, tells the two overloads apart.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This registers under the same ".ctor" name as Constructor. The single-element
                 // array holding PropertiesDictionary is the only thing that makes it target the
@@ -284,11 +284,11 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method Flush(Int32 millisecondsTimeout)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> FlushInt32 {
-            // Every setter in this file keeps the attribute number in step with the registration
-            // call it makes. Here 20 goes with SetShimPublicInstance, 36 with
-            // SetShimNonPublicInstance and 40 with SetShimNonPublicStatic. When a member's
+            // Every setter in this file keeps the attribute flags in step with the registration
+            // call it makes. Here Instance | Public goes with SetShimPublicInstance, Instance | NonPublic with
+            // SetShimNonPublicInstance and Static | NonPublic with SetShimNonPublicStatic. When a member's
             // visibility or kind changes, change both together.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Example of the Uncurrify type arguments: <LoggerRepositorySkeleton, int, bool>
                 // turns a Func<int, bool> stub into a delegate taking (instance, int) and
@@ -303,8 +303,8 @@ namespace log4net.Repository.Fakes {
         /// <summary>Sets the test stub for the method GetWaitTime(DateTime start, Int32 millisecondsTimeout)</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, int, int> GetWaitTimeDateTimeInt32 {
             // This is a static member, unlike the surrounding instance members. Its setter is
-            // static and uses the static registration call that the number 40 pairs with.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetWaitTime", 40)]
+            // static and uses the static registration call that Static | NonPublic pairs with.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetWaitTime", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // GetWaitTime is static, so no instance is passed and no Uncurrify step is
                 // applied. The replacement applies to every caller in the process. For the same
@@ -318,7 +318,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method get_LevelMap()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LevelMap> LevelMapGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelMap", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelMap", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // LevelMap is read-only in this shim's view, so only a getter replacement is
                 // offered.
@@ -328,7 +328,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method AddBuiltinLevels()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action AddBuiltinLevels {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddBuiltinLevels", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddBuiltinLevels", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The same Uncurrify step as the public setters applies, but with only the
                 // instance type argument, since the method has no parameters and returns void.
@@ -338,7 +338,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method AddRenderer(Type rendererType, IObjectRenderer renderer)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Type, global::log4net.ObjectRenderer.IObjectRenderer> AddRendererTypeIObjectRenderer {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRenderer", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRenderer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The per-instance AddRenderer stub is an Action<Type, IObjectRenderer>. Uncurrify
                 // puts the instance in front, giving (instance, Type, IObjectRenderer).
@@ -350,7 +350,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method OnConfigurationChanged(EventArgs e)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> OnConfigurationChangedEventArgs {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnConfigurationChanged", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnConfigurationChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // OnConfigurationChanged is non-public. A per-instance replacement still needs the
                 // non-public registration together with this.Instance.
@@ -361,7 +361,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method OnConfigurationReset(EventArgs e)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> OnConfigurationResetEventArgs {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnConfigurationReset", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnConfigurationReset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // OnConfigurationReset is non-public, so like OnConfigurationChanged it needs the
                 // non-public registration.
@@ -372,7 +372,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method OnShutdown(EventArgs e)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> OnShutdownEventArgs {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnShutdown", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnShutdown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This replaces OnShutdown only on the wrapped instance. Other instances still run
                 // their own shutdown notification.
@@ -383,7 +383,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method get_PluginMap()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginMap> PluginMapGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PluginMap", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PluginMap", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Only a getter is offered for PluginMap, so tests can substitute the map but not
                 // intercept assignments to it.
@@ -393,7 +393,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method get_Properties()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.PropertiesDictionary> PropertiesGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Properties", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Properties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Properties is also getter-only here. The replacement returns the
                 // PropertiesDictionary seen by every caller of this instance.
@@ -403,7 +403,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method RaiseConfigurationChanged(EventArgs e)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> RaiseConfigurationChangedEventArgs {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RaiseConfigurationChanged", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RaiseConfigurationChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // RaiseConfigurationChanged is public, while OnConfigurationChanged is registered
                 // as non-public. The two are replaced independently, and shimming one does not
@@ -415,7 +415,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method get_RendererMap()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.ObjectRenderer.RendererMap> RendererMapGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RendererMap", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RendererMap", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The RendererMap getter is replaced per instance, and RendererMapGet in
                 // AllInstances covers every instance.
@@ -425,7 +425,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method ResetConfiguration()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ResetConfiguration {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetConfiguration", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetConfiguration", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // A parameterless void method gives an Action with no type arguments for the stub.
                 // Uncurrify is given only the instance type.
@@ -435,7 +435,7 @@ namespace log4net.Repository.Fakes {
         
         /// <summary>Sets the test stub for the method Shutdown()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Shutdown {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // This replaces Shutdown on this instance only. Shutdown on other instances, and
                 // the ShutdownEvent accessors, keep their current behaviour.
@@ -509,7 +509,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method add_ConfigurationChanged(LoggerRepositoryConfigurationChangedEventHandler value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, LoggerRepositoryConfigurationChangedEventHandler> ConfigurationChangedAddLoggerRepositoryConfigurationChangedEventHandler {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ConfigurationChanged", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ConfigurationChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // AllInstances passes null as the instance, so the replacement applies to
                     // every LoggerRepositorySkeleton. The delegate already takes the instance as
@@ -522,7 +522,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method remove_ConfigurationChanged(LoggerRepositoryConfigurationChangedEventHandler value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, LoggerRepositoryConfigurationChangedEventHandler> ConfigurationChangedRemoveLoggerRepositoryConfigurationChangedEventHandler {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ConfigurationChanged", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ConfigurationChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "remove_ConfigurationChanged", typeof(void), new System.Type[] {
                                 typeof(global::log4net.Repository.LoggerRepositoryConfigurationChangedEventHandler)});
@@ -531,7 +531,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method get_ConfigurationMessages()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.LoggerRepositorySkeleton, System.Collections.ICollection> ConfigurationMessagesGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ConfigurationMessages", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ConfigurationMessages", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The delegate's first type argument is the instance and the last is the
                     // return value. For this getter that means (LoggerRepositorySkeleton)
@@ -542,7 +542,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method set_ConfigurationMessages(ICollection value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, System.Collections.ICollection> ConfigurationMessagesSetICollection {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ConfigurationMessages", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ConfigurationMessages", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "set_ConfigurationMessages", typeof(void), new System.Type[] {
                                 typeof(System.Collections.ICollection)});
@@ -551,7 +551,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method add_ConfigurationReset(LoggerRepositoryConfigurationResetEventHandler value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, LoggerRepositoryConfigurationResetEventHandler> ConfigurationResetAddLoggerRepositoryConfigurationResetEventHandler {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ConfigurationReset", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ConfigurationReset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "add_ConfigurationReset", typeof(void), new System.Type[] {
                                 typeof(global::log4net.Repository.LoggerRepositoryConfigurationResetEventHandler)});
@@ -560,7 +560,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method remove_ConfigurationReset(LoggerRepositoryConfigurationResetEventHandler value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, LoggerRepositoryConfigurationResetEventHandler> ConfigurationResetRemoveLoggerRepositoryConfigurationResetEventHandler {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ConfigurationReset", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ConfigurationReset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "remove_ConfigurationReset", typeof(void), new System.Type[] {
                                 typeof(global::log4net.Repository.LoggerRepositoryConfigurationResetEventHandler)});
@@ -569,7 +569,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method get_Configured()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.LoggerRepositorySkeleton, bool> ConfiguredGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Configured", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Configured", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "get_Configured", typeof(bool), new System.Type[0]);
                 }
@@ -577,7 +577,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method set_Configured(Boolean value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, bool> ConfiguredSetBoolean {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Configured", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Configured", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "set_Configured", typeof(void), new System.Type[] {
                                 typeof(bool)});
@@ -586,7 +586,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method Flush(Int32 millisecondsTimeout)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.LoggerRepositorySkeleton, int, bool> FlushInt32 {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // For Flush the delegate is (instance, int) returning bool. The registration
                     // lists only the int parameter, because the instance is supplied separately
@@ -598,7 +598,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method get_LevelMap()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.LoggerRepositorySkeleton, global::log4net.Core.LevelMap> LevelMapGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelMap", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LevelMap", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "get_LevelMap", typeof(global::log4net.Core.LevelMap), new System.Type[0]);
                 }
@@ -606,7 +606,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method add_m_configurationChangedEvent(LoggerRepositoryConfigurationChangedEventHandler value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, LoggerRepositoryConfigurationChangedEventHandler> m_configurationChangedEventAddLoggerRepositoryConfigurationChangedEventHandler {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_configurationChangedEvent", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_configurationChangedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // This is non-public and applies to all instances, so a null instance is
                     // paired with SetShimNonPublicInstance. The public ConfigurationChanged
@@ -618,7 +618,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method remove_m_configurationChangedEvent(LoggerRepositoryConfigurationChangedEventHandler value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, LoggerRepositoryConfigurationChangedEventHandler> m_configurationChangedEventRemoveLoggerRepositoryConfigurationChangedEventHandler {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_configurationChangedEvent", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_configurationChangedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "remove_m_configurationChangedEvent", typeof(void), new System.Type[] {
                                 typeof(global::log4net.Repository.LoggerRepositoryConfigurationChangedEventHandler)});
@@ -627,7 +627,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method add_m_configurationResetEvent(LoggerRepositoryConfigurationResetEventHandler value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, LoggerRepositoryConfigurationResetEventHandler> m_configurationResetEventAddLoggerRepositoryConfigurationResetEventHandler {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_configurationResetEvent", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_configurationResetEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "add_m_configurationResetEvent", typeof(void), new System.Type[] {
                                 typeof(global::log4net.Repository.LoggerRepositoryConfigurationResetEventHandler)});
@@ -636,7 +636,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method remove_m_configurationResetEvent(LoggerRepositoryConfigurationResetEventHandler value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, LoggerRepositoryConfigurationResetEventHandler> m_configurationResetEventRemoveLoggerRepositoryConfigurationResetEventHandler {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_configurationResetEvent", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_configurationResetEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "remove_m_configurationResetEvent", typeof(void), new System.Type[] {
                                 typeof(global::log4net.Repository.LoggerRepositoryConfigurationResetEventHandler)});
@@ -645,7 +645,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method add_m_shutdownEvent(LoggerRepositoryShutdownEventHandler value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, LoggerRepositoryShutdownEventHandler> m_shutdownEventAddLoggerRepositoryShutdownEventHandler {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_shutdownEvent", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_shutdownEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "add_m_shutdownEvent", typeof(void), new System.Type[] {
                                 typeof(global::log4net.Repository.LoggerRepositoryShutdownEventHandler)});
@@ -654,7 +654,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method remove_m_shutdownEvent(LoggerRepositoryShutdownEventHandler value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, LoggerRepositoryShutdownEventHandler> m_shutdownEventRemoveLoggerRepositoryShutdownEventHandler {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_shutdownEvent", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_shutdownEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "remove_m_shutdownEvent", typeof(void), new System.Type[] {
                                 typeof(global::log4net.Repository.LoggerRepositoryShutdownEventHandler)});
@@ -663,7 +663,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method AddBuiltinLevels()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton> AddBuiltinLevels {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddBuiltinLevels", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddBuiltinLevels", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // AddBuiltinLevels takes no arguments besides the instance, so the delegate is
                     // Action of the instance alone and the Type array is empty.
@@ -673,7 +673,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method AddRenderer(Type rendererType, IObjectRenderer renderer)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, System.Type, global::log4net.ObjectRenderer.IObjectRenderer> AddRendererTypeIObjectRenderer {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRenderer", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRenderer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The two parameter types must appear in declaration order, Type then
                     // IObjectRenderer. Reversing them targets an AddRenderer overload with swapped
@@ -686,7 +686,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method get_Name()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.LoggerRepositorySkeleton, string> NameGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The Name getter is replaced for all instances. The delegate receives the
                     // instance, so one stub can still return a different name per object.
@@ -696,7 +696,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method set_Name(String value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, string> NameSetString {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The Name setter for all instances takes (instance, string).
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "set_Name", typeof(void), new System.Type[] {
@@ -706,10 +706,10 @@ namespace log4net.Repository.Fakes {
 
             /// <summary>Sets the test stub for the method OnConfigurationChanged(EventArgs e)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, System.EventArgs> OnConfigurationChangedEventArgs {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnConfigurationChanged", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnConfigurationChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The On methods are non-public, so they use the non-public registration with
-                    // the number 36. Replacing one suppresses whatever the original does for every
+                    // the flags Instance | NonPublic. Replacing one suppresses whatever the original does for every
                     // instance.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "OnConfigurationChanged", typeof(void), new System.Type[] {
                                 typeof(System.EventArgs)});
@@ -718,7 +718,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method OnConfigurationReset(EventArgs e)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, System.EventArgs> OnConfigurationResetEventArgs {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnConfigurationReset", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnConfigurationReset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "OnConfigurationReset", typeof(void), new System.Type[] {
                                 typeof(System.EventArgs)});
@@ -727,7 +727,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method OnShutdown(EventArgs e)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, System.EventArgs> OnShutdownEventArgs {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnShutdown", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnShutdown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "OnShutdown", typeof(void), new System.Type[] {
                                 typeof(System.EventArgs)});
@@ -736,7 +736,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method get_PluginMap()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.LoggerRepositorySkeleton, global::log4net.Plugin.PluginMap> PluginMapGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PluginMap", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PluginMap", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "get_PluginMap", typeof(global::log4net.Plugin.PluginMap), new System.Type[0]);
                 }
@@ -744,7 +744,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method get_Properties()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.LoggerRepositorySkeleton, global::log4net.Util.PropertiesDictionary> PropertiesGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Properties", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Properties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The Properties replacement returns whatever dictionary the delegate picks
                     // for the given instance.
@@ -754,7 +754,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method RaiseConfigurationChanged(EventArgs e)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, System.EventArgs> RaiseConfigurationChangedEventArgs {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RaiseConfigurationChanged", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RaiseConfigurationChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "RaiseConfigurationChanged", typeof(void), new System.Type[] {
                                 typeof(System.EventArgs)});
@@ -763,7 +763,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method get_RendererMap()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.LoggerRepositorySkeleton, global::log4net.ObjectRenderer.RendererMap> RendererMapGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RendererMap", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RendererMap", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "get_RendererMap", typeof(global::log4net.ObjectRenderer.RendererMap), new System.Type[0]);
                 }
@@ -771,7 +771,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method ResetConfiguration()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton> ResetConfiguration {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetConfiguration", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetConfiguration", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This replaces ResetConfiguration on every instance. The delegate gets the
                     // instance that was called.
@@ -781,7 +781,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method Shutdown()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton> Shutdown {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This replaces Shutdown on every instance.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "Shutdown", typeof(void), new System.Type[0]);
@@ -790,7 +790,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method add_ShutdownEvent(LoggerRepositoryShutdownEventHandler value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, LoggerRepositoryShutdownEventHandler> ShutdownEventAddLoggerRepositoryShutdownEventHandler {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ShutdownEvent", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ShutdownEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "add_ShutdownEvent", typeof(void), new System.Type[] {
                                 typeof(global::log4net.Repository.LoggerRepositoryShutdownEventHandler)});
@@ -799,7 +799,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method remove_ShutdownEvent(LoggerRepositoryShutdownEventHandler value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, LoggerRepositoryShutdownEventHandler> ShutdownEventRemoveLoggerRepositoryShutdownEventHandler {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ShutdownEvent", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ShutdownEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "remove_ShutdownEvent", typeof(void), new System.Type[] {
                                 typeof(global::log4net.Repository.LoggerRepositoryShutdownEventHandler)});
@@ -808,7 +808,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method get_Threshold()</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.LoggerRepositorySkeleton, global::log4net.Core.Level> ThresholdGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Threshold", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Threshold", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Threshold is replaced for all instances. The delegate gets the instance and
                     // returns a Level.
@@ -818,7 +818,7 @@ namespace log4net.Repository.Fakes {
             
             /// <summary>Sets the test stub for the method set_Threshold(Level value)</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.LoggerRepositorySkeleton, global::log4net.Core.Level> ThresholdSetLevel {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Threshold", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Threshold", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::log4net.Repository.LoggerRepositorySkeleton), null, "set_Threshold", typeof(void), new System.Type[] {
                                 typeof(global::log4net.Core.Level)});

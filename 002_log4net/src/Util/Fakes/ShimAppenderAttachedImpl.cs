@@ -63,10 +63,10 @@ namespace log4net.Util.Fakes
         ///Value to be returned by the stub.
         ///</returns>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Util.AppenderAttachedImpl> Constructor {
-            // In these files the attribute number follows the kind of SetShim call below it: 20
-            // goes with public instance members, 36 with non-public instance members and 40 with
+            // In these files the attribute flags follow the kind of SetShim call below it: Instance | Public
+            // goes with public instance members, Instance | NonPublic with non-public instance members and Static | NonPublic with
             // non-public static ones. Change the attribute and the call together.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // A null instance makes the delegate apply to every construction of the type,
                 // which is why this setter is static. The empty Type array selects the
@@ -85,7 +85,7 @@ namespace log4net.Util.Fakes
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor {
             // The static constructor is matched as a non-public static member named ".cctor", with
             // a void return and no parameters.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", 40)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // A static member has no instance, so no instance argument is passed and the
                 // delegate is not uncurried.
@@ -121,7 +121,7 @@ namespace log4net.Util.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender> AddAppenderIAppender {
             // Instance-level setters pass this.Instance, so the delegate affects only the wrapped
             // object and not other instances.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AddAppender", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AddAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Uncurrify turns the instance-free delegate into one that takes the
                 // AppenderAttachedImpl as its first argument. The AllInstances setters already
@@ -141,7 +141,7 @@ namespace log4net.Util.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, int> AppendLoopOnAppendersLoggingEvent {
             // Two properties target the method name AppendLoopOnAppenders. Only the parameter Type
             // array below tells them apart.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AppendLoopOnAppenders", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AppendLoopOnAppenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The int return type given here must agree with the result type of the Func, or
                 // the signature will not match.
@@ -159,7 +159,7 @@ namespace log4net.Util.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent[], int> AppendLoopOnAppendersLoggingEventArray {
             // This property targets the same method name as the previous one, but the array
             // overload.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AppendLoopOnAppenders", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AppendLoopOnAppenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // MakeArrayType yields LoggingEvent[]. Passing typeof(LoggingEvent) instead would
                 // silently retarget the single-event overload.
@@ -177,7 +177,7 @@ namespace log4net.Util.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection> AppendersGet {
             // A property getter is shimmed through its accessor name, get_Appenders, not through
             // the property name.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Appenders", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Appenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<log4net.Util.AppenderAttachedImpl, log4net.Appender.AppenderCollection>(value), typeof(log4net.Util.AppenderAttachedImpl), this.Instance, "get_Appenders", typeof(log4net.Appender.AppenderCollection), new System.Type[] {
                             });
@@ -193,7 +193,7 @@ namespace log4net.Util.Fakes
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender, log4net.Core.LoggingEvent[]> CallAppendIAppenderLoggingEventArray {
             // CallAppend is static and non-public, so this setter is static and has no
             // AllInstances counterpart.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CallAppend", 40)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CallAppend", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // No Uncurrify is needed, because a static method has no instance argument to
                 // prepend.
@@ -212,7 +212,7 @@ namespace log4net.Util.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender> GetAppenderString {
             // The string parameter is listed in the Type array so that the one-argument
             // GetAppender is matched.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAppender", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<log4net.Util.AppenderAttachedImpl, string, log4net.Appender.IAppender>(value), typeof(log4net.Util.AppenderAttachedImpl), this.Instance, "GetAppender", typeof(log4net.Appender.IAppender), new System.Type[] {
                             typeof(string)});
@@ -228,7 +228,7 @@ namespace log4net.Util.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action RemoveAllAppenders {
             // RemoveAllAppenders takes no arguments. Uncurrify therefore gets only the instance
             // type, and the Type array is empty.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAllAppenders", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAllAppenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<log4net.Util.AppenderAttachedImpl>(value), typeof(log4net.Util.AppenderAttachedImpl), this.Instance, "RemoveAllAppenders", typeof(void), new System.Type[] {
                             });
@@ -244,7 +244,7 @@ namespace log4net.Util.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender, log4net.Appender.IAppender> RemoveAppenderIAppender {
             // RemoveAppender is overloaded on IAppender and on string. The two properties differ
             // only in their Type array and delegate parameter.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAppender", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<log4net.Util.AppenderAttachedImpl, log4net.Appender.IAppender, log4net.Appender.IAppender>(value), typeof(log4net.Util.AppenderAttachedImpl), this.Instance, "RemoveAppender", typeof(log4net.Appender.IAppender), new System.Type[] {
                             typeof(log4net.Appender.IAppender)});
@@ -260,7 +260,7 @@ namespace log4net.Util.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender> RemoveAppenderString {
             // Both overloads return IAppender, so the string parameter in the Type array is the
             // only thing that selects this one.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAppender", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<log4net.Util.AppenderAttachedImpl, string, log4net.Appender.IAppender>(value), typeof(log4net.Util.AppenderAttachedImpl), this.Instance, "RemoveAppender", typeof(log4net.Appender.IAppender), new System.Type[] {
                             typeof(string)});
@@ -279,7 +279,7 @@ namespace log4net.Util.Fakes
                 // AllInstances delegates take the AppenderAttachedImpl as their first parameter
                 // and pass a null instance. They therefore apply to every instance, including ones
                 // created after the delegate is set.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AddAppender", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AddAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Value is passed as is: it already carries the instance parameter that the
                     // instance-level setter adds through Uncurrify.
@@ -292,7 +292,7 @@ namespace log4net.Util.Fakes
             /// Sets the instance method stub behavior for all (future) instances of the type.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Util.AppenderAttachedImpl, log4net.Core.LoggingEvent, int> AppendLoopOnAppendersLoggingEvent {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AppendLoopOnAppenders", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AppendLoopOnAppenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The instance-free counterpart of this setter must use the same method name,
                     // return type and Type array.
@@ -305,7 +305,7 @@ namespace log4net.Util.Fakes
             /// Sets the instance method stub behavior for all (future) instances of the type.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Util.AppenderAttachedImpl, log4net.Core.LoggingEvent[], int> AppendLoopOnAppendersLoggingEventArray {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AppendLoopOnAppenders", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AppendLoopOnAppenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Keep MakeArrayType here. Without it, this would shim the single-event
                     // overload for all instances.
@@ -318,7 +318,7 @@ namespace log4net.Util.Fakes
             /// Sets the instance method stub behavior for all (future) instances of the type.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Util.AppenderAttachedImpl, log4net.Appender.AppenderCollection> AppendersGet {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Appenders", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Appenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // As with the instance-level setter, the getter is matched by its accessor
                     // name.
@@ -331,7 +331,7 @@ namespace log4net.Util.Fakes
             /// Sets the instance method stub behavior for all (future) instances of the type.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Util.AppenderAttachedImpl, string, log4net.Appender.IAppender> GetAppenderString {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAppender", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Util.AppenderAttachedImpl), null, "GetAppender", typeof(log4net.Appender.IAppender), new System.Type[] {
                                 typeof(string)});
@@ -342,7 +342,7 @@ namespace log4net.Util.Fakes
             /// Sets the instance method stub behavior for all (future) instances of the type.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Util.AppenderAttachedImpl> RemoveAllAppenders {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAllAppenders", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAllAppenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Util.AppenderAttachedImpl), null, "RemoveAllAppenders", typeof(void), new System.Type[] {
                                 });
@@ -353,7 +353,7 @@ namespace log4net.Util.Fakes
             /// Sets the instance method stub behavior for all (future) instances of the type.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Util.AppenderAttachedImpl, log4net.Appender.IAppender, log4net.Appender.IAppender> RemoveAppenderIAppender {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAppender", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This setter and the next one target the same name, so an edit to either Type
                     // array must keep the two different.
@@ -366,7 +366,7 @@ namespace log4net.Util.Fakes
             /// Sets the instance method stub behavior for all (future) instances of the type.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Util.AppenderAttachedImpl, string, log4net.Appender.IAppender> RemoveAppenderString {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAppender", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Util.AppenderAttachedImpl), null, "RemoveAppender", typeof(log4net.Appender.IAppender), new System.Type[] {
                                 typeof(string)});

@@ -61,9 +61,9 @@ namespace log4net.Util.Fakes
         ///Value to be returned by the stub.
         ///</returns>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Util.CompositeProperties> Constructor {
-            // This constructor is non-public, so it takes the 36 attribute value and
-            // SetShimNonPublicInstance. This differs from the public constructors shimmed with 20.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 36)]
+            // This constructor is non-public, so it takes the Instance | NonPublic attribute value and
+            // SetShimNonPublicInstance. This differs from the public constructors shimmed with Instance | Public.
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // A null instance applies the delegate to every construction. The empty Type array
                 // matches only the parameterless constructor.
@@ -81,7 +81,7 @@ namespace log4net.Util.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Util.ReadOnlyPropertiesDictionary> AddReadOnlyPropertiesDictionary {
             // The delegate receives only the ReadOnlyPropertiesDictionary. Uncurrify adds the
             // CompositeProperties instance in front of it.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Add", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<log4net.Util.CompositeProperties, log4net.Util.ReadOnlyPropertiesDictionary>(value), typeof(log4net.Util.CompositeProperties), this.Instance, "Add", typeof(void), new System.Type[] {
                             typeof(log4net.Util.ReadOnlyPropertiesDictionary)});
@@ -95,7 +95,7 @@ namespace log4net.Util.Fakes
         ///Value to be returned by the stub.
         ///</returns>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Util.PropertiesDictionary> Flatten {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Flatten", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Flatten", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The PropertiesDictionary return type must match the result of the Func for the
                 // lookup to find Flatten.
@@ -113,7 +113,7 @@ namespace log4net.Util.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object> ItemGetString {
             // The indexer getter is matched as get_Item with one string parameter, and returns
             // object.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Item", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<log4net.Util.CompositeProperties, string, object>(value), typeof(log4net.Util.CompositeProperties), this.Instance, "get_Item", typeof(object), new System.Type[] {
                             typeof(string)});
@@ -131,7 +131,7 @@ namespace log4net.Util.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Util.CompositeProperties, log4net.Util.ReadOnlyPropertiesDictionary> AddReadOnlyPropertiesDictionary {
                 // A null instance makes these delegates apply to all instances. Each delegate
                 // receives the instance explicitly as its first argument.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Add", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Util.CompositeProperties), null, "Add", typeof(void), new System.Type[] {
                                 typeof(log4net.Util.ReadOnlyPropertiesDictionary)});
@@ -142,7 +142,7 @@ namespace log4net.Util.Fakes
             /// Sets the instance method stub behavior for all (future) instances of the type.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Util.CompositeProperties, log4net.Util.PropertiesDictionary> Flatten {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Flatten", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Flatten", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(log4net.Util.CompositeProperties), null, "Flatten", typeof(log4net.Util.PropertiesDictionary), new System.Type[] {
                                 });
@@ -153,7 +153,7 @@ namespace log4net.Util.Fakes
             /// Sets the instance method stub behavior for all (future) instances of the type.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Util.CompositeProperties, string, object> ItemGetString {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Item", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This must mirror the instance-level ItemGetString in name, return type and
                     // parameter types.

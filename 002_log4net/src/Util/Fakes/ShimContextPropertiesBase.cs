@@ -53,9 +53,9 @@ namespace log4net.Util.Fakes
         ///Value to be returned by the stub.
         ///</returns>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Util.ContextPropertiesBase> Constructor {
-            // Only the constructor is exposed here. It is non-public, hence the 36 value and
+            // Only the constructor is exposed here. It is non-public, hence the Instance | NonPublic value and
             // SetShimNonPublicInstance.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // A null instance makes the delegate run for every construction that goes through
                 // this constructor, including construction through a derived type's constructor.

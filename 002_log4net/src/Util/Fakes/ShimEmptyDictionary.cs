@@ -109,7 +109,7 @@ namespace log4net.Util.Fakes
             // The static constructor runs at most once per application domain, on first use of the
             // type. This replacement must be set before anything touches EmptyDictionary; set
             // later, it cannot undo state the real one has already built.
-            [ShimMethod(".cctor", 40)]
+            [ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // static constructor stub
@@ -124,7 +124,7 @@ namespace log4net.Util.Fakes
             // The delegate receives the object being built and runs in place of the real
             // constructor body, so fields it would set keep their defaults unless the delegate
             // sets them.
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // constructor stub
@@ -140,7 +140,7 @@ namespace log4net.Util.Fakes
             // their own behavior. A delegate returning 3 here makes this object report three
             // entries to the code under test while its enumerator still yields none unless that is
             // shimmed too.
-            [ShimMethod("get_Count", 20)]
+            [ShimMethod("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // property get stub
@@ -151,7 +151,7 @@ namespace log4net.Util.Fakes
         /// <summary>Provides access to behavior of the Keys property.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection> KeysGet
         {
-            [ShimMethod("get_Keys", 20)]
+            [ShimMethod("get_Keys", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // property get stub
@@ -162,7 +162,7 @@ namespace log4net.Util.Fakes
         /// <summary>Provides access to behavior of the Values property.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection> ValuesGet
         {
-            [ShimMethod("get_Values", 20)]
+            [ShimMethod("get_Values", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // property get stub
@@ -176,7 +176,7 @@ namespace log4net.Util.Fakes
             // Static, so there is no receiver to add and no instance to pass: the delegate
             // replaces the getter for every caller. Code that reads the dictionary through
             // Instance then receives whatever the delegate returns, null included.
-            [ShimMethod("get_Instance", 24)]
+            [ShimMethod("get_Instance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // property get stub
@@ -187,7 +187,7 @@ namespace log4net.Util.Fakes
         /// <summary>Provides access to behavior of the IsFixedSize property.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> IsFixedSizeGet
         {
-            [ShimMethod("get_IsFixedSize", 20)]
+            [ShimMethod("get_IsFixedSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // property get stub
@@ -198,7 +198,7 @@ namespace log4net.Util.Fakes
         /// <summary>Provides access to behavior of the IsReadOnly property.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> IsReadOnlyGet
         {
-            [ShimMethod("get_IsReadOnly", 20)]
+            [ShimMethod("get_IsReadOnly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // property get stub
@@ -209,7 +209,7 @@ namespace log4net.Util.Fakes
         /// <summary>Provides access to behavior of the IsSynchronized property.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> IsSynchronizedGet
         {
-            [ShimMethod("get_IsSynchronized", 20)]
+            [ShimMethod("get_IsSynchronized", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // property get stub
@@ -224,7 +224,7 @@ namespace log4net.Util.Fakes
             // real. The type list after the method name is the return type followed by the
             // parameter types in declared order. It must match the real signature or the runtime
             // cannot find the method.
-            [ShimMethod("get_Item", 20)]
+            [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // property get stub
@@ -237,7 +237,7 @@ namespace log4net.Util.Fakes
         {
             // Argument order for the delegate is key, then value, matching the two parameter types
             // listed after typeof(void).
-            [ShimMethod("set_Item", 20)]
+            [ShimMethod("set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // property set stub
@@ -249,7 +249,7 @@ namespace log4net.Util.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IDictionaryEnumerator> GetEnumerator
         {
             // Covers only the public GetEnumerator, which returns an IDictionaryEnumerator.
-            [ShimMethod("GetEnumerator", 20)]
+            [ShimMethod("GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // public method stub
@@ -264,7 +264,7 @@ namespace log4net.Util.Fakes
             // not the public GetEnumerator. A test that wants to change every enumeration path
             // must set both delegates. The member is looked up by its full interface-qualified
             // name because that is how an explicit implementation is named.
-            [ShimMethod("System.Collections.IEnumerable.GetEnumerator", 36)]
+            [ShimMethod("System.Collections.IEnumerable.GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // nonpublic method stub
@@ -277,7 +277,7 @@ namespace log4net.Util.Fakes
         {
             // Replacing Add means the real Add body does not run for this object, so whatever it
             // would do on a write is skipped while the delegate is set.
-            [ShimMethod("Add", 20)]
+            [ShimMethod("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // public method stub
@@ -290,7 +290,7 @@ namespace log4net.Util.Fakes
         {
             // Clear takes no arguments and returns nothing, so Uncurrify only adds the receiver
             // and the type list holds just typeof(void).
-            [ShimMethod("Clear", 20)]
+            [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // public method stub
@@ -301,7 +301,7 @@ namespace log4net.Util.Fakes
         /// <summary>Provides access to behavior of the Contains method.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Boolean> ContainsObject
         {
-            [ShimMethod("Contains", 20)]
+            [ShimMethod("Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // public method stub
@@ -314,7 +314,7 @@ namespace log4net.Util.Fakes
         {
             // The array comes first and the Int32 start index second, in the same order as the
             // listed parameter types.
-            [ShimMethod("CopyTo", 20)]
+            [ShimMethod("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // public method stub
@@ -325,7 +325,7 @@ namespace log4net.Util.Fakes
         /// <summary>Provides access to behavior of the Remove method.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object> RemoveObject
         {
-            [ShimMethod("Remove", 20)]
+            [ShimMethod("Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // public method stub
@@ -336,7 +336,7 @@ namespace log4net.Util.Fakes
         /// <summary>Provides access to behavior of the SyncRoot property.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object> SyncRootGet
         {
-            [ShimMethod("get_SyncRoot", 20)]
+            [ShimMethod("get_SyncRoot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // property get stub
@@ -354,7 +354,7 @@ namespace log4net.Util.Fakes
                 // Passing null instead of an instance makes the detour apply to every
                 // EmptyDictionary. The delegate takes the called object as its first argument, so
                 // a test can still tell instances apart inside it.
-                [ShimMethod("get_Count", 20)]
+                [ShimMethod("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // property get stub
@@ -365,7 +365,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the Keys property for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EmptyDictionary, global::System.Collections.ICollection> KeysGet
             {
-                [ShimMethod("get_Keys", 20)]
+                [ShimMethod("get_Keys", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // property get stub
@@ -376,7 +376,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the Values property for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EmptyDictionary, global::System.Collections.ICollection> ValuesGet
             {
-                [ShimMethod("get_Values", 20)]
+                [ShimMethod("get_Values", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // property get stub
@@ -387,7 +387,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the IsFixedSize property for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EmptyDictionary, global::System.Boolean> IsFixedSizeGet
             {
-                [ShimMethod("get_IsFixedSize", 20)]
+                [ShimMethod("get_IsFixedSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // property get stub
@@ -398,7 +398,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the IsReadOnly property for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EmptyDictionary, global::System.Boolean> IsReadOnlyGet
             {
-                [ShimMethod("get_IsReadOnly", 20)]
+                [ShimMethod("get_IsReadOnly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // property get stub
@@ -409,7 +409,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the IsSynchronized property for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EmptyDictionary, global::System.Boolean> IsSynchronizedGet
             {
-                [ShimMethod("get_IsSynchronized", 20)]
+                [ShimMethod("get_IsSynchronized", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // property get stub
@@ -422,7 +422,7 @@ namespace log4net.Util.Fakes
             {
                 // Same signature rules as the per-object getter, but for every instance; the
                 // receiver comes first, then the key.
-                [ShimMethod("get_Item", 20)]
+                [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // property get stub
@@ -433,7 +433,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the Item property for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EmptyDictionary, global::System.Object, object> ItemSetObjectObject
             {
-                [ShimMethod("set_Item", 20)]
+                [ShimMethod("set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // property set stub
@@ -444,7 +444,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the GetEnumerator method for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EmptyDictionary, global::System.Collections.IDictionaryEnumerator> GetEnumerator
             {
-                [ShimMethod("GetEnumerator", 20)]
+                [ShimMethod("GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // public method stub
@@ -457,7 +457,7 @@ namespace log4net.Util.Fakes
             {
                 // Needed alongside AllInstances.GetEnumerator to cover enumeration made through an
                 // IEnumerable reference on any instance.
-                [ShimMethod("System.Collections.IEnumerable.GetEnumerator", 36)]
+                [ShimMethod("System.Collections.IEnumerable.GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // nonpublic method stub
@@ -468,7 +468,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the Add method for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EmptyDictionary, global::System.Object, object> AddObjectObject
             {
-                [ShimMethod("Add", 20)]
+                [ShimMethod("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // public method stub
@@ -479,7 +479,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the Clear method for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EmptyDictionary> Clear
             {
-                [ShimMethod("Clear", 20)]
+                [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // public method stub
@@ -490,7 +490,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the Contains method for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EmptyDictionary, global::System.Object, global::System.Boolean> ContainsObject
             {
-                [ShimMethod("Contains", 20)]
+                [ShimMethod("Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // public method stub
@@ -501,7 +501,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the CopyTo method for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EmptyDictionary, global::System.Array, global::System.Int32> CopyToArrayInt32
             {
-                [ShimMethod("CopyTo", 20)]
+                [ShimMethod("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // public method stub
@@ -512,7 +512,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the Remove method for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EmptyDictionary, global::System.Object> RemoveObject
             {
-                [ShimMethod("Remove", 20)]
+                [ShimMethod("Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // public method stub
@@ -523,7 +523,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the SyncRoot property for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EmptyDictionary, global::System.Object> SyncRootGet
             {
-                [ShimMethod("get_SyncRoot", 20)]
+                [ShimMethod("get_SyncRoot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // property get stub

@@ -58,7 +58,7 @@ namespace log4net.Util.Fakes
             // The parameterless and the three-argument constructors share the name .ctor. Only the
             // parameter type list passed to the runtime tells them apart, so each needs its own
             // delegate.
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // constructor stub
@@ -72,7 +72,7 @@ namespace log4net.Util.Fakes
             // The delegate gets the new object first, then the two Int32 values and the Boolean in
             // the order the constructor declares them. The real body does not run, so fields it
             // would set keep their defaults unless the delegate sets them.
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // constructor stub
@@ -85,7 +85,7 @@ namespace log4net.Util.Fakes
         {
             // Only this object is affected: this.Instance is passed along with a delegate that
             // Uncurrify has given the receiver parameter.
-            [ShimMethod("get_LeftAlign", 20)]
+            [ShimMethod("get_LeftAlign", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // public property get stub
@@ -96,7 +96,7 @@ namespace log4net.Util.Fakes
         /// <summary>Provides access to behavior of the LeftAlign property.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Boolean> LeftAlignSetBoolean
         {
-            [ShimMethod("set_LeftAlign", 20)]
+            [ShimMethod("set_LeftAlign", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // public property set stub
@@ -107,7 +107,7 @@ namespace log4net.Util.Fakes
         /// <summary>Provides access to behavior of the Max property.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> MaxGet
         {
-            [ShimMethod("get_Max", 20)]
+            [ShimMethod("get_Max", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // public property get stub
@@ -121,7 +121,7 @@ namespace log4net.Util.Fakes
             // Replacing the setter stops the real setter body from running. With MaxGet left real,
             // a test that sets Max to 10 still reads back the earlier value unless the delegate
             // stores the 10 itself.
-            [ShimMethod("set_Max", 20)]
+            [ShimMethod("set_Max", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // public property set stub
@@ -132,7 +132,7 @@ namespace log4net.Util.Fakes
         /// <summary>Provides access to behavior of the Min property.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> MinGet
         {
-            [ShimMethod("get_Min", 20)]
+            [ShimMethod("get_Min", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // public property get stub
@@ -145,7 +145,7 @@ namespace log4net.Util.Fakes
         {
             // The same holds for Min. Pair MinSetInt32 with MinGet when the code under test reads
             // back what it wrote.
-            [ShimMethod("set_Min", 20)]
+            [ShimMethod("set_Min", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // public property set stub
@@ -163,7 +163,7 @@ namespace log4net.Util.Fakes
                 // Passing null instead of an instance makes the detour apply to every
                 // FormattingInfo. The delegate gets the called object first so it can still tell
                 // instances apart.
-                [ShimMethod("get_LeftAlign", 20)]
+                [ShimMethod("get_LeftAlign", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // public property get stub
@@ -174,7 +174,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the LeftAlign property for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FormattingInfo, global::System.Boolean> LeftAlignSetBoolean
             {
-                [ShimMethod("set_LeftAlign", 20)]
+                [ShimMethod("set_LeftAlign", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // public property set stub
@@ -185,7 +185,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the Max property for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FormattingInfo, global::System.Int32> MaxGet
             {
-                [ShimMethod("get_Max", 20)]
+                [ShimMethod("get_Max", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // public property get stub
@@ -198,7 +198,7 @@ namespace log4net.Util.Fakes
             {
                 // Shimming the setter for all instances means no FormattingInfo stores a new Max
                 // through the real setter while this is set.
-                [ShimMethod("set_Max", 20)]
+                [ShimMethod("set_Max", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // public property set stub
@@ -209,7 +209,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the Min property for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FormattingInfo, global::System.Int32> MinGet
             {
-                [ShimMethod("get_Min", 20)]
+                [ShimMethod("get_Min", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // public property get stub
@@ -220,7 +220,7 @@ namespace log4net.Util.Fakes
             /// <summary>Provides access to behavior of the Min property for all instances.</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FormattingInfo, global::System.Int32> MinSetInt32
             {
-                [ShimMethod("set_Min", 20)]
+                [ShimMethod("set_Min", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // public property set stub

@@ -46,7 +46,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets a stub of <see cref="global::log4net.Util.GlobalContextProperties.Clear()" />.</summary>
         public FakesDelegates.Action Clear {
-            [ShimMethod("Clear", 20)]
+            [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Uncurrify adapts the parameterless delegate to the runtime's call shape, which
                 // passes the target object first. Passing base.Instance limits the replacement to
@@ -59,7 +59,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets a stub of <see cref="global::log4net.Util.GlobalContextProperties.GlobalContextProperties()" />.</summary>
         public static FakesDelegates.Action<GlobalContextProperties> Constructor {
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The delegate receives the object under construction. The null target makes it
                 // run for every new instance, so this property is static even though it replaces
@@ -71,7 +71,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets a stub of <see cref="global::log4net.Util.GlobalContextProperties.GetReadOnlyProperties()" />.</summary>
         public FakesDelegates.Func<ReadOnlyPropertiesDictionary> GetReadOnlyProperties {
-            [ShimMethod("GetReadOnlyProperties", 36)]
+            [ShimMethod("GetReadOnlyProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // GetReadOnlyProperties is not public on the target, so it goes through the
                 // non-public registration. Registering it as public would not match the member.
@@ -82,7 +82,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets a stub of <see cref="global::log4net.Util.GlobalContextProperties.this[string]" />.</summary>
         public FakesDelegates.Func<string, object> ItemGetString {
-            [ShimMethod("get_Item", 20)]
+            [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The trailing types are the return type followed by the parameter types. Together
                 // with "get_Item" they pick the indexer getter, so they must match its signature
@@ -94,7 +94,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets a stub of <see cref="global::log4net.Util.GlobalContextProperties.this[string]" />.</summary>
         public FakesDelegates.Action<string, object> ItemSetStringObject {
-            [ShimMethod("set_Item", 20)]
+            [ShimMethod("set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The setter returns void and takes the key before the value. The delegate's
                 // parameter order follows this, with the string first and the object second.
@@ -105,7 +105,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets a stub of <see cref="global::log4net.Util.GlobalContextProperties.Remove(string)" />.</summary>
         public FakesDelegates.Action<string> RemoveString {
-            [ShimMethod("Remove", 20)]
+            [ShimMethod("Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(
                         value.Uncurrify<GlobalContextProperties, string>(), typeof(GlobalContextProperties), base.Instance, "Remove", typeof(void), typeof(string));
@@ -116,7 +116,7 @@ namespace log4net.Util.Fakes {
         public static class AllInstances {
             /// <summary>Sets a stub of <see cref="global::log4net.Util.GlobalContextProperties.Clear()" />.</summary>
             public static FakesDelegates.Action<GlobalContextProperties> Clear {
-                [ShimMethod("Clear", 20)]
+                [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // A null target applies this to every instance. The delegate already takes the
                     // instance as its first parameter, so no Uncurrify is needed.
@@ -126,7 +126,7 @@ namespace log4net.Util.Fakes {
             
             /// <summary>Sets a stub of <see cref="global::log4net.Util.GlobalContextProperties.GetReadOnlyProperties()" />.</summary>
             public static FakesDelegates.Func<GlobalContextProperties, ReadOnlyPropertiesDictionary> GetReadOnlyProperties {
-                [ShimMethod("GetReadOnlyProperties", 36)]
+                [ShimMethod("GetReadOnlyProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(GlobalContextProperties),
                             null, "GetReadOnlyProperties", typeof(ReadOnlyPropertiesDictionary));
@@ -135,7 +135,7 @@ namespace log4net.Util.Fakes {
             
             /// <summary>Sets a stub of <see cref="global::log4net.Util.GlobalContextProperties.this[string]" />.</summary>
             public static FakesDelegates.Func<GlobalContextProperties, string, object> ItemGetString {
-                [ShimMethod("get_Item", 20)]
+                [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(GlobalContextProperties), null, "get_Item", typeof(object), typeof(string));
                 }
@@ -143,7 +143,7 @@ namespace log4net.Util.Fakes {
             
             /// <summary>Sets a stub of <see cref="global::log4net.Util.GlobalContextProperties.this[string]" />.</summary>
             public static FakesDelegates.Action<GlobalContextProperties, string, object> ItemSetStringObject {
-                [ShimMethod("set_Item", 20)]
+                [ShimMethod("set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(GlobalContextProperties), null, "set_Item", typeof(void), typeof(string), typeof(object));
                 }
@@ -151,7 +151,7 @@ namespace log4net.Util.Fakes {
             
             /// <summary>Sets a stub of <see cref="global::log4net.Util.GlobalContextProperties.Remove(string)" />.</summary>
             public static FakesDelegates.Action<GlobalContextProperties, string> RemoveString {
-                [ShimMethod("Remove", 20)]
+                [ShimMethod("Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(GlobalContextProperties), null, "Remove", typeof(void), typeof(string));
                 }

@@ -73,9 +73,9 @@ namespace log4net.Util.Fakes
         public static FakesDelegates.Action<log4net.ILog,System.Func<object>> DebugExtILogFuncOfObject
         {
             // The method name in this attribute must equal the string passed to ShimRuntime below.
-            // The flags are 24, from Static 8 | Public 16. Extension methods are static, which is
+            // The flags are Static | Public. Extension methods are static, which is
             // why every shim here goes through a static setter.
-            [ShimMethod("DebugExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("DebugExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The target overload is found by name, by void return type, and by the exact
@@ -99,7 +99,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Func<object>,System.Exception> DebugExtILogFuncOfObjectException
         {
-            [ShimMethod("DebugExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("DebugExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // This is a separate overload from the two-argument DebugExt. A shim on
@@ -118,7 +118,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Object> DebugExtILogObject
         {
-            [ShimMethod("DebugExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("DebugExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Only non-lambda messages reach this overload. A string or any other object
@@ -136,7 +136,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Object,System.Exception> DebugExtILogObjectException
         {
-            [ShimMethod("DebugExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("DebugExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The exception overload of the object form. It must be shimmed on its own to see
@@ -155,9 +155,9 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.IFormatProvider,string,object[]> DebugFormatExtILogIFormatProviderStringObjectArray
         {
-            // Same flags value 24 as the other public overloads. Only the parameter list in the
+            // Same flags as the other public overloads. Only the parameter list in the
             // call below tells the five DebugFormatExt overloads apart.
-            [ShimMethod("DebugFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("DebugFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The delegate receives the provider, format string and arguments before any
@@ -177,7 +177,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object> DebugFormatExtILogStringObject
         {
-            [ShimMethod("DebugFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("DebugFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // A call passing one argument whose static type is object can only bind to this
@@ -196,7 +196,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object[]> DebugFormatExtILogStringObjectArray
         {
-            [ShimMethod("DebugFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("DebugFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The arguments arrive as a single array. An object[] passed directly binds here
@@ -215,7 +215,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object,System.Object> DebugFormatExtILogStringObjectObject
         {
-            [ShimMethod("DebugFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("DebugFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // This is the fixed two-argument form. A call with exactly two format arguments
@@ -234,7 +234,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object,System.Object,System.Object> DebugFormatExtILogStringObjectObjectObject
         {
-            [ShimMethod("DebugFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("DebugFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // This is the fixed three-argument form. Calls with three format arguments reach
@@ -253,7 +253,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Func<object>> ErrorExtILogFuncOfObject
         {
-            [ShimMethod("ErrorExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("ErrorExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Same shape as DebugExtILogFuncOfObject. The Func<object> is passed through
@@ -272,7 +272,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Func<object>,System.Exception> ErrorExtILogFuncOfObjectException
         {
-            [ShimMethod("ErrorExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("ErrorExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Receives the exception as its third argument. Shimming only the two-argument
@@ -291,7 +291,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Object> ErrorExtILogObject
         {
-            [ShimMethod("ErrorExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("ErrorExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Receives any non-lambda message for ErrorExt. Calls written with a lambda never
@@ -309,7 +309,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Object,System.Exception> ErrorExtILogObjectException
         {
-            [ShimMethod("ErrorExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("ErrorExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // A separate overload from ErrorExt(ILog, object), distinguished only by the
@@ -327,7 +327,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.IFormatProvider,string,object[]> ErrorFormatExtILogIFormatProviderStringObjectArray
         {
-            [ShimMethod("ErrorFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("ErrorFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The provider, format and arguments arrive unformatted. A test formats them
@@ -345,7 +345,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object> ErrorFormatExtILogStringObject
         {
-            [ShimMethod("ErrorFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("ErrorFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Single-argument calls whose argument is typed object bind here and not to the
@@ -363,7 +363,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object[]> ErrorFormatExtILogStringObjectArray
         {
-            [ShimMethod("ErrorFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("ErrorFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The arguments arrive as one array. An object[] passed directly binds here
@@ -381,7 +381,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object,System.Object> ErrorFormatExtILogStringObjectObject
         {
-            [ShimMethod("ErrorFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("ErrorFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The two-argument fixed form. Calls with two format arguments reach only this
@@ -399,7 +399,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object,System.Object,System.Object> ErrorFormatExtILogStringObjectObjectObject
         {
-            [ShimMethod("ErrorFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("ErrorFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The three-argument fixed form. It has to be shimmed separately to capture calls
@@ -417,7 +417,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Func<object>> FatalExtILogFuncOfObject
         {
-            [ShimMethod("FatalExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("FatalExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The Func<object> is passed through uninvoked, so a delegate that ignores it
@@ -435,7 +435,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Func<object>,System.Exception> FatalExtILogFuncOfObjectException
         {
-            [ShimMethod("FatalExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("FatalExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Carries the exception as the third argument. It is not covered by a shim on the
@@ -453,7 +453,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Object> FatalExtILogObject
         {
-            [ShimMethod("FatalExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("FatalExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Receives non-lambda messages only. A lambda cannot convert to object, so those
@@ -471,7 +471,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Object,System.Exception> FatalExtILogObjectException
         {
-            [ShimMethod("FatalExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("FatalExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Distinguished from FatalExt(ILog, object) only by the trailing Exception
@@ -489,7 +489,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.IFormatProvider,string,object[]> FatalFormatExtILogIFormatProviderStringObjectArray
         {
-            [ShimMethod("FatalFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("FatalFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The delegate sees the raw provider, format and arguments. Any culture-dependent
@@ -507,7 +507,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object> FatalFormatExtILogStringObject
         {
-            [ShimMethod("FatalFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("FatalFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Single object-typed arguments bind here, not to the object[] overload.
@@ -524,7 +524,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object[]> FatalFormatExtILogStringObjectArray
         {
-            [ShimMethod("FatalFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("FatalFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The arguments arrive as one array. An object[] passed directly binds here.
@@ -541,7 +541,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object,System.Object> FatalFormatExtILogStringObjectObject
         {
-            [ShimMethod("FatalFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("FatalFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The fixed two-argument form, reached only by calls with exactly two format
@@ -559,7 +559,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object,System.Object,System.Object> FatalFormatExtILogStringObjectObjectObject
         {
-            [ShimMethod("FatalFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("FatalFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The fixed three-argument form. The parameter order in the typeof list must match
@@ -577,7 +577,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Func<object>> InfoExtILogFuncOfObject
         {
-            [ShimMethod("InfoExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("InfoExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The message factory is handed over uninvoked. Lambda arguments always bind to
@@ -595,7 +595,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Func<object>,System.Exception> InfoExtILogFuncOfObjectException
         {
-            [ShimMethod("InfoExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("InfoExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The exception overload of the Func form, and it must be shimmed on its own.
@@ -612,7 +612,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Object> InfoExtILogObject
         {
-            [ShimMethod("InfoExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("InfoExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Receives non-lambda messages only.
@@ -629,7 +629,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Object,System.Exception> InfoExtILogObjectException
         {
-            [ShimMethod("InfoExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("InfoExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Differs from InfoExt(ILog, object) only by the trailing Exception.
@@ -646,7 +646,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.IFormatProvider,string,object[]> InfoFormatExtILogIFormatProviderStringObjectArray
         {
-            [ShimMethod("InfoFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("InfoFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The provider, format and arguments arrive unformatted, so a test formats them
@@ -664,7 +664,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object> InfoFormatExtILogStringObject
         {
-            [ShimMethod("InfoFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("InfoFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Single object-typed arguments bind here and not to the array overload.
@@ -681,7 +681,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object[]> InfoFormatExtILogStringObjectArray
         {
-            [ShimMethod("InfoFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("InfoFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // An object[] passed directly binds here as the more specific parameter type.
@@ -698,7 +698,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object,System.Object> InfoFormatExtILogStringObjectObject
         {
-            [ShimMethod("InfoFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("InfoFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Reached only by calls with exactly two format arguments.
@@ -715,7 +715,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object,System.Object,System.Object> InfoFormatExtILogStringObjectObjectObject
         {
-            [ShimMethod("InfoFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("InfoFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Reached only by calls with exactly three format arguments.
@@ -736,10 +736,10 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1000:DoNotDeclareStaticMembersOnGenericTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action StaticConstructor
         {
-            // The type initializer is non-public, so this attribute uses Static | NonPublic, which
-            // is 8 | 32 = 40. Every public extension method in this class uses 24 instead, and the
+            // The type initializer is non-public, so this attribute uses Static | NonPublic.
+            // Every public extension method in this class uses Static | Public instead, and the
             // two must not be swapped.
-            [ShimMethod(".cctor", (int)(BindingFlags.Static | BindingFlags.NonPublic))]
+            [ShimMethod(".cctor", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 // Replaces the static constructor of ILogExtensions for the current shims context.
@@ -762,7 +762,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Func<object>> WarnExtILogFuncOfObject
         {
-            [ShimMethod("WarnExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("WarnExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The Func<object> is passed through uninvoked. Lambda arguments always bind here,
@@ -780,7 +780,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Func<object>,System.Exception> WarnExtILogFuncOfObjectException
         {
-            [ShimMethod("WarnExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("WarnExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Carries the exception as the third argument. It is not intercepted by a shim on
@@ -798,7 +798,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Object> WarnExtILogObject
         {
-            [ShimMethod("WarnExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("WarnExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Receives non-lambda messages only.
@@ -815,7 +815,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.Object,System.Exception> WarnExtILogObjectException
         {
-            [ShimMethod("WarnExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("WarnExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Distinguished from WarnExt(ILog, object) only by the trailing Exception
@@ -833,7 +833,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,System.IFormatProvider,string,object[]> WarnFormatExtILogIFormatProviderStringObjectArray
         {
-            [ShimMethod("WarnFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("WarnFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The raw provider, format and arguments arrive here, and the test formats them
@@ -851,7 +851,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object> WarnFormatExtILogStringObject
         {
-            [ShimMethod("WarnFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("WarnFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Single object-typed arguments bind here, not to the object[] overload.
@@ -868,7 +868,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object[]> WarnFormatExtILogStringObjectArray
         {
-            [ShimMethod("WarnFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("WarnFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The arguments arrive as one array. An object[] passed directly binds here.
@@ -885,7 +885,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object,System.Object> WarnFormatExtILogStringObjectObject
         {
-            [ShimMethod("WarnFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("WarnFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The fixed two-argument form, reached only by two-argument calls.
@@ -902,7 +902,7 @@ namespace log4net.Util.Fakes
         [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="Required by Microsoft Fakes."), SuppressMessage("Microsoft.Design", "CA1047:DoNotDeclareProtectedMembersInSealedTypes", Justification="Required by Microsoft Fakes.")]
         public static FakesDelegates.Action<log4net.ILog,string,System.Object,System.Object,System.Object> WarnFormatExtILogStringObjectObjectObject
         {
-            [ShimMethod("WarnFormatExt", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("WarnFormatExt", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The fixed three-argument form. All five WarnFormatExt overloads need shims to

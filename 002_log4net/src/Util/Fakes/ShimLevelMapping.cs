@@ -26,7 +26,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets a Microsoft.QualityTools.Testing.Fakes fake delegate.</summary>
         /// <returns>The fake delegate.</returns>
         public FakesDelegates.Action ActivateOptions {
-            [ShimMethod("ActivateOptions", 20)]
+            [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Uncurrify adapts this delegate, which has no receiver parameter, into one that
                 // takes the LevelMapping first. base.Instance limits the detour to this one
@@ -38,7 +38,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets a Microsoft.QualityTools.Testing.Fakes fake delegate.</summary>
         /// <returns>The fake delegate.</returns>
         public FakesDelegates.Action<LevelMappingEntry> AddLevelMappingEntry {
-            [ShimMethod("Add", 20)]
+            [ShimMethod("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The name "Add" and the return and parameter types after it must match the real
                 // method's signature. The property name plays no part in finding the method.
@@ -83,7 +83,7 @@ namespace log4net.Util.Fakes
         /// <summary>Allows the test method to invoke specific constructors.</summary>
         /// <returns>The constructor.</returns>
         public static FakesDelegates.Action<LevelMapping> Constructor {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // This setter is static and passes a null instance, so the detour covers every
                 // LevelMapping constructed. It receives the new object.
@@ -94,7 +94,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets a Microsoft.QualityTools.Testing.Fakes fake delegate.</summary>
         /// <returns>The fake delegate.</returns>
         public FakesDelegates.Func<Level, LevelMappingEntry> LookupLevel {
-            [ShimMethod("Lookup", 20)]
+            [ShimMethod("Lookup", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Types are listed return type first, then parameters: Lookup returns a
                 // LevelMappingEntry and takes one Level.
@@ -109,7 +109,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets a Microsoft.QualityTools.Testing.Fakes fake delegate.</summary>
             /// <returns>The fake delegate.</returns>
             public static FakesDelegates.Action<LevelMapping> ActivateOptions {
-                [ShimMethod("ActivateOptions", 20)]
+                [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // A null instance registers the detour for every LevelMapping. The delegate
                     // already takes the object as its first argument, so no Uncurrify is needed.
@@ -120,7 +120,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets a Microsoft.QualityTools.Testing.Fakes fake delegate.</summary>
             /// <returns>The fake delegate.</returns>
             public static FakesDelegates.Action<LevelMapping, LevelMappingEntry> AddLevelMappingEntry {
-                [ShimMethod("Add", 20)]
+                [ShimMethod("Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(LevelMapping), null, "Add", typeof(void), typeof(LevelMappingEntry));
                 }
@@ -129,7 +129,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets a Microsoft.QualityTools.Testing.Fakes fake delegate.</summary>
             /// <returns>The fake delegate.</returns>
             public static FakesDelegates.Func<LevelMapping, Level, LevelMappingEntry> LookupLevel {
-                [ShimMethod("Lookup", 20)]
+                [ShimMethod("Lookup", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(LevelMapping), null, "Lookup", typeof(LevelMappingEntry), typeof(Level));
                 }

@@ -22,7 +22,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets a Microsoft.QualityTools.Testing.Fakes fake delegate.</summary>
         /// <returns>The fake delegate.</returns>
         public FakesDelegates.Action ActivateOptions {
-            [ShimMethod("ActivateOptions", 20)]
+            [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // base.Instance confines this detour to the shimmed entry alone.
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<LevelMappingEntry>(), typeof(LevelMappingEntry), base.Instance, "ActivateOptions", typeof(void));
@@ -65,7 +65,7 @@ namespace log4net.Util.Fakes
         /// <summary>Allows the test method to invoke specific constructors.</summary>
         /// <returns>The constructor.</returns>
         public static FakesDelegates.Action<LevelMappingEntry> Constructor {
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Unlike the other setters, the constructor goes through the non-public route, so
                 // it is looked up as a non-public member.
@@ -76,7 +76,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets a Microsoft.QualityTools.Testing.Fakes fake delegate.</summary>
         /// <returns>The fake delegate.</returns>
         public FakesDelegates.Func<Level> LevelGet {
-            [ShimMethod("get_Level", 20)]
+            [ShimMethod("get_Level", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // "get_Level" names the Level property's getter, so the getter and setter are
                 // shimmed separately. Uncurrify adds the entry as the first argument.
@@ -87,7 +87,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets a Microsoft.QualityTools.Testing.Fakes fake delegate.</summary>
         /// <returns>The fake delegate.</returns>
         public FakesDelegates.Action<Level> LevelSetLevel {
-            [ShimMethod("set_Level", 20)]
+            [ShimMethod("set_Level", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // "set_Level" returns void and takes one Level. The string and the types must
                 // match the setter's signature exactly.
@@ -102,7 +102,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets a Microsoft.QualityTools.Testing.Fakes fake delegate.</summary>
             /// <returns>The fake delegate.</returns>
             public static FakesDelegates.Action<LevelMappingEntry> ActivateOptions {
-                [ShimMethod("ActivateOptions", 20)]
+                [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(LevelMappingEntry), null, "ActivateOptions", typeof(void));
                 }
@@ -111,7 +111,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets a Microsoft.QualityTools.Testing.Fakes fake delegate.</summary>
             /// <returns>The fake delegate.</returns>
             public static FakesDelegates.Func<LevelMappingEntry, Level> LevelGet {
-                [ShimMethod("get_Level", 20)]
+                [ShimMethod("get_Level", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // A null instance applies this getter to every LevelMappingEntry. The delegate
                     // gets the entry as its first argument.
@@ -122,7 +122,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets a Microsoft.QualityTools.Testing.Fakes fake delegate.</summary>
             /// <returns>The fake delegate.</returns>
             public static FakesDelegates.Action<LevelMappingEntry, Level> LevelSetLevel {
-                [ShimMethod("set_Level", 20)]
+                [ShimMethod("set_Level", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(LevelMappingEntry), null, "set_Level", typeof(void), typeof(Level));
                 }

@@ -63,7 +63,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{Type, String, Exception}"/>) for log4net.Util.LogLog.Error(System.Type,System.String,System.Exception).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Type, string, global::System.Exception> ErrorTypeStringException
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Error", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Error", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "Error", typeof(void), typeof(global::System.Type), typeof(string), typeof(global::System.Exception));
@@ -73,7 +73,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{Type, String}"/>) for log4net.Util.LogLog.Error(System.Type,System.String).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Type, string> ErrorTypeString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Error", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Error", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "Error", typeof(void), typeof(global::System.Type), typeof(string));
@@ -83,7 +83,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{Type, String}"/>) for log4net.Util.LogLog.Debug(System.Type,System.String).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Type, string> DebugTypeString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Debug", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Debug", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "Debug", typeof(void), typeof(global::System.Type), typeof(string));
@@ -93,7 +93,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{Type, String, Exception}"/>) for log4net.Util.LogLog.Debug(System.Type,System.String,System.Exception).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Type, string, global::System.Exception> DebugTypeStringException
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Debug", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Debug", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "Debug", typeof(void), typeof(global::System.Type), typeof(string), typeof(global::System.Exception));
@@ -103,7 +103,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{Type, String}"/>) for log4net.Util.LogLog.Warn(System.Type,System.String).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Type, string> WarnTypeString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Warn", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Warn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "Warn", typeof(void), typeof(global::System.Type), typeof(string));
@@ -113,7 +113,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{Type, String, Exception}"/>) for log4net.Util.LogLog.Warn(System.Type,System.String,System.Exception).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Type, string, global::System.Exception> WarnTypeStringException
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Warn", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Warn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "Warn", typeof(void), typeof(global::System.Type), typeof(string), typeof(global::System.Exception));
@@ -123,7 +123,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{String}"/>) for log4net.Util.LogLog.EmitOutLine(System.String).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> EmitOutLineString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EmitOutLine", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EmitOutLine", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::log4net.Util.LogLog), "EmitOutLine", typeof(void), typeof(string));
@@ -133,7 +133,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{Boolean}"/>) for log4net.Util.LogLog.get_InternalDebugging().</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> InternalDebuggingGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_InternalDebugging", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_InternalDebugging", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "get_InternalDebugging", typeof(bool));
@@ -143,7 +143,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{Boolean}"/>) for log4net.Util.LogLog.get_IsDebugEnabled().</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsDebugEnabledGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsDebugEnabled", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsDebugEnabled", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "get_IsDebugEnabled", typeof(bool));
@@ -153,7 +153,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{Boolean}"/>) for log4net.Util.LogLog.get_IsErrorEnabled().</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsErrorEnabledGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsErrorEnabled", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsErrorEnabled", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "get_IsErrorEnabled", typeof(bool));
@@ -163,7 +163,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{Boolean}"/>) for log4net.Util.LogLog.get_IsWarnEnabled().</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsWarnEnabledGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsWarnEnabled", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsWarnEnabled", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "get_IsWarnEnabled", typeof(bool));
@@ -173,7 +173,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{Boolean}"/>) for log4net.Util.LogLog.get_EmitInternalMessages().</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> EmitInternalMessagesGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EmitInternalMessages", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EmitInternalMessages", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "get_EmitInternalMessages", typeof(bool));
@@ -183,7 +183,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{Boolean}"/>) for log4net.Util.LogLog.set_EmitInternalMessages(System.Boolean).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EmitInternalMessagesSetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EmitInternalMessages", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EmitInternalMessages", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "set_EmitInternalMessages", typeof(void), typeof(bool));
@@ -193,7 +193,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{Boolean}"/>) for log4net.Util.LogLog.set_InternalDebugging(System.Boolean).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> InternalDebuggingSetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_InternalDebugging", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_InternalDebugging", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "set_InternalDebugging", typeof(void), typeof(bool));
@@ -203,7 +203,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{Boolean}"/>) for log4net.Util.LogLog.get_QuietMode().</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> QuietModeGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_QuietMode", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_QuietMode", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "get_QuietMode", typeof(bool));
@@ -213,7 +213,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{Boolean}"/>) for log4net.Util.LogLog.set_QuietMode(System.Boolean).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> QuietModeSetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_QuietMode", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_QuietMode", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "set_QuietMode", typeof(void), typeof(bool));
@@ -223,7 +223,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{String}"/>) for log4net.Util.LogLog.EmitErrorLine(System.String).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> EmitErrorLineString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EmitErrorLine", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EmitErrorLine", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::log4net.Util.LogLog), "EmitErrorLine", typeof(void), typeof(string));
@@ -233,7 +233,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{Type, String, String, Exception}"/>) for log4net.Util.LogLog.OnLogReceived(System.Type,System.String,System.String,System.Exception).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Type, string, string, global::System.Exception> OnLogReceivedTypeStringStringException
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnLogReceived", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnLogReceived", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "OnLogReceived", typeof(void), typeof(global::System.Type), typeof(string), typeof(string), typeof(global::System.Exception));
@@ -243,7 +243,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{LogReceivedEventHandler}"/>) for log4net.Util.LogLog.add_LogReceived(log4net.Util.LogReceivedEventHandler).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.LogReceivedEventHandler> LogReceivedAddLogReceivedEventHandler
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_LogReceived", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_LogReceived", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "add_LogReceived", typeof(void), typeof(global::log4net.Util.LogReceivedEventHandler));
@@ -253,7 +253,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{LogReceivedEventHandler}"/>) for log4net.Util.LogLog.remove_LogReceived(log4net.Util.LogReceivedEventHandler).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.LogReceivedEventHandler> LogReceivedRemoveLogReceivedEventHandler
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_LogReceived", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_LogReceived", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.LogLog), "remove_LogReceived", typeof(void), typeof(global::log4net.Util.LogReceivedEventHandler));
@@ -263,7 +263,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{DateTime}"/>) for log4net.Util.LogLog.get_TimeStamp().</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.DateTime> TimeStampGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TimeStamp", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TimeStamp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.LogLog, global::System.DateTime>(value), typeof(global::log4net.Util.LogLog), base.Instance, "get_TimeStamp", typeof(global::System.DateTime));
@@ -273,7 +273,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{DateTime}"/>) for log4net.Util.LogLog.get_TimeStampUtc().</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.DateTime> TimeStampUtcGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TimeStampUtc", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TimeStampUtc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.LogLog, global::System.DateTime>(value), typeof(global::log4net.Util.LogLog), base.Instance, "get_TimeStampUtc", typeof(global::System.DateTime));
@@ -283,7 +283,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{Type}"/>) for log4net.Util.LogLog.get_Source().</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type> SourceGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Source", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Source", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.LogLog, global::System.Type>(value), typeof(global::log4net.Util.LogLog), base.Instance, "get_Source", typeof(global::System.Type));
@@ -293,7 +293,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{String}"/>) for log4net.Util.LogLog.get_Prefix().</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> PrefixGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Prefix", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Prefix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.LogLog, string>(value), typeof(global::log4net.Util.LogLog), base.Instance, "get_Prefix", typeof(string));
@@ -303,7 +303,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{String}"/>) for log4net.Util.LogLog.get_Message().</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> MessageGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Message", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Message", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.LogLog, string>(value), typeof(global::log4net.Util.LogLog), base.Instance, "get_Message", typeof(string));
@@ -313,7 +313,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{Exception}"/>) for log4net.Util.LogLog.get_Exception().</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Exception> ExceptionGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Exception", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Exception", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.LogLog, global::System.Exception>(value), typeof(global::log4net.Util.LogLog), base.Instance, "get_Exception", typeof(global::System.Exception));
@@ -323,7 +323,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{String}"/>) for log4net.Util.LogLog.ToString().</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.LogLog, string>(value), typeof(global::log4net.Util.LogLog), base.Instance, "ToString", typeof(string));
@@ -333,7 +333,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{LogLog, Type, String, String, Exception}"/>) for log4net.Util.LogLog..ctor(System.Type,System.String,System.String,System.Exception).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.LogLog, global::System.Type, string, string, global::System.Exception> ConstructorTypeStringStringException
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.LogLog), null, ".ctor", typeof(void), typeof(global::System.Type), typeof(string), typeof(string), typeof(global::System.Exception));
@@ -343,7 +343,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action"/>) for log4net.Util.LogLog..cctor().</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::log4net.Util.LogLog), ".cctor", typeof(void));
@@ -356,7 +356,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{Exception}"/>) for log4net.Util.LogLog.get_Exception().</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.LogLog, global::System.Exception> ExceptionGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Exception", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Exception", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.LogLog), null, "get_Exception", typeof(global::System.Exception));
@@ -366,7 +366,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{String}"/>) for log4net.Util.LogLog.get_Message().</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.LogLog, string> MessageGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Message", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Message", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.LogLog), null, "get_Message", typeof(string));
@@ -376,7 +376,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{String}"/>) for log4net.Util.LogLog.get_Prefix().</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.LogLog, string> PrefixGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Prefix", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Prefix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.LogLog), null, "get_Prefix", typeof(string));
@@ -386,7 +386,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{Type}"/>) for log4net.Util.LogLog.get_Source().</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.LogLog, global::System.Type> SourceGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Source", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Source", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.LogLog), null, "get_Source", typeof(global::System.Type));
@@ -396,7 +396,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{DateTime}"/>) for log4net.Util.LogLog.get_TimeStamp().</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.LogLog, global::System.DateTime> TimeStampGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TimeStamp", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TimeStamp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.LogLog), null, "get_TimeStamp", typeof(global::System.DateTime));
@@ -406,7 +406,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{DateTime}"/>) for log4net.Util.LogLog.get_TimeStampUtc().</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.LogLog, global::System.DateTime> TimeStampUtcGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TimeStampUtc", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TimeStampUtc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.LogLog), null, "get_TimeStampUtc", typeof(global::System.DateTime));
@@ -416,7 +416,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{String}"/>) for log4net.Util.LogLog.ToString().</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.LogLog, string> ToString01
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.LogLog), null, "ToString", typeof(string));
@@ -478,7 +478,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{LogReceivedAdapter, IList}"/>) for log4net.Util.LogLog.LogReceivedAdapter..ctor(System.Collections.IList).</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.LogLog.LogReceivedAdapter, global::System.Collections.IList> ConstructorIList
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.LogLog.LogReceivedAdapter), null, ".ctor", typeof(void), typeof(global::System.Collections.IList));
@@ -488,7 +488,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{Object, LogReceivedEventArgs}"/>) for log4net.Util.LogLog.LogReceivedAdapter.LogLog_LogReceived(System.Object,log4net.Util.LogReceivedEventArgs).</summary>
             public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::log4net.Util.LogReceivedEventArgs> LogLog_LogReceivedObjectLogReceivedEventArgs
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LogLog_LogReceived", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LogLog_LogReceived", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.LogLog.LogReceivedAdapter, object, global::log4net.Util.LogReceivedEventArgs>(value), typeof(global::log4net.Util.LogLog.LogReceivedAdapter), base.Instance, "LogLog_LogReceived", typeof(void), typeof(object), typeof(global::log4net.Util.LogReceivedEventArgs));
@@ -498,7 +498,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{IList}"/>) for log4net.Util.LogLog.LogReceivedAdapter.get_Items().</summary>
             public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> ItemsGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Items", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Items", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.LogLog.LogReceivedAdapter, global::System.Collections.IList>(value), typeof(global::log4net.Util.LogLog.LogReceivedAdapter), base.Instance, "get_Items", typeof(global::System.Collections.IList));
@@ -508,7 +508,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action"/>) for log4net.Util.LogLog.LogReceivedAdapter.Dispose().</summary>
             public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Dispose
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.LogLog.LogReceivedAdapter>(value), typeof(global::log4net.Util.LogLog.LogReceivedAdapter), base.Instance, "Dispose", typeof(void));
@@ -521,7 +521,7 @@ namespace log4net.Util.Fakes
                 /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{LogReceivedAdapter, IList}"/>) for log4net.Util.LogLog.LogReceivedAdapter.get_Items().</summary>
                 public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.LogLog.LogReceivedAdapter, global::System.Collections.IList> ItemsGet
                 {
-                    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Items", 20)]
+                    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Items", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.LogLog.LogReceivedAdapter), null, "get_Items", typeof(global::System.Collections.IList));
@@ -531,7 +531,7 @@ namespace log4net.Util.Fakes
                 /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{LogReceivedAdapter, Object, LogReceivedEventArgs}"/>) for log4net.Util.LogLog.LogReceivedAdapter.LogLog_LogReceived(System.Object,log4net.Util.LogReceivedEventArgs).</summary>
                 public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.LogLog.LogReceivedAdapter, object, global::log4net.Util.LogReceivedEventArgs> LogLog_LogReceivedObjectLogReceivedEventArgs
                 {
-                    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LogLog_LogReceived", 36)]
+                    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LogLog_LogReceived", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                     set
                     {
                         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Util.LogLog.LogReceivedAdapter), null, "LogLog_LogReceived", typeof(void), typeof(object), typeof(global::log4net.Util.LogReceivedEventArgs));
@@ -541,7 +541,7 @@ namespace log4net.Util.Fakes
                 /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{LogReceivedAdapter}"/>) for log4net.Util.LogLog.LogReceivedAdapter.Dispose().</summary>
                 public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.LogLog.LogReceivedAdapter> Dispose
                 {
-                    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 20)]
+                    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                     set
                     {
                         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.LogLog.LogReceivedAdapter), null, "Dispose", typeof(void));

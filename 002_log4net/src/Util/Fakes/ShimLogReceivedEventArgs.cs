@@ -61,7 +61,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{LogLog}"/>) for log4net.Util.LogReceivedEventArgs.get_LogLog().</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.LogLog> LogLogGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LogLog", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LogLog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.LogReceivedEventArgs, global::log4net.Util.LogLog>(value), typeof(global::log4net.Util.LogReceivedEventArgs), base.Instance, "get_LogLog", typeof(global::log4net.Util.LogLog));
@@ -71,7 +71,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action{LogReceivedEventArgs, LogLog}"/>) for log4net.Util.LogReceivedEventArgs..ctor(log4net.Util.LogLog).</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.LogReceivedEventArgs, global::log4net.Util.LogLog> ConstructorLogLog
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.LogReceivedEventArgs), null, ".ctor", typeof(void), typeof(global::log4net.Util.LogLog));
@@ -84,7 +84,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the shim (see <see cref="Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{LogReceivedEventArgs, LogLog}"/>) for log4net.Util.LogReceivedEventArgs.get_LogLog().</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.LogReceivedEventArgs, global::log4net.Util.LogLog> LogLogGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LogLog", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LogLog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.LogReceivedEventArgs), null, "get_LogLog", typeof(global::log4net.Util.LogLog));

@@ -75,11 +75,11 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action Clear
         {
-            // Throughout these files the ShimMethod number and the SetShim call below it go in
-            // pairs: 20 with SetShimPublicInstance, 36 with SetShimNonPublicInstance, and 40 with
+            // Throughout these files the ShimMethod flags and the SetShim call below it go in
+            // pairs: Instance | Public with SetShimPublicInstance, Instance | NonPublic with SetShimNonPublicInstance, and Static | NonPublic with
             // SetShimNonPublicStatic. Changing one without the other makes them disagree about
             // which member is meant.
-            [ShimMethod("Clear", 20)]
+            [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the parameterless delegate into one that also takes the target
@@ -97,7 +97,7 @@ namespace log4net.Util.Fakes
             // This is static because no object exists yet. The delegate receives the object under
             // construction and runs in place of the constructor body, which is why the instance
             // argument is null.
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextProperties), null, ".ctor", typeof (void), new Type[0]);
@@ -112,7 +112,7 @@ namespace log4net.Util.Fakes
             // For a static member the delegate takes no object and no instance is passed. The
             // return type and the empty Type[] must match the real method's signature for the
             // lookup to find it.
-            [ShimMethod("GetLogicalProperties", 40)]
+            [ShimMethod("GetLogicalProperties", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicStatic(value, typeof (global::log4net.Util.LogicalThreadContextProperties), "GetLogicalProperties", typeof (global::log4net.Util.PropertiesDictionary), new Type[0]);
@@ -126,7 +126,7 @@ namespace log4net.Util.Fakes
         {
             // The Type[] holding bool selects the GetProperties(bool) overload. The bool the
             // caller passes goes straight to the delegate.
-            [ShimMethod("GetProperties", 36)]
+            [ShimMethod("GetProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::log4net.Util.LogicalThreadContextProperties, bool, global::log4net.Util.PropertiesDictionary>(value), typeof (global::log4net.Util.LogicalThreadContextProperties), Instance, "GetProperties", typeof (global::log4net.Util.PropertiesDictionary), new Type[] { typeof (bool) });
@@ -140,7 +140,7 @@ namespace log4net.Util.Fakes
         {
             // Indexers are shimmed through their accessor names get_Item and set_Item, the names
             // the compiler gives them.
-            [ShimMethod("get_Item", 20)]
+            [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::log4net.Util.LogicalThreadContextProperties, string, object>(value), typeof (global::log4net.Util.LogicalThreadContextProperties), Instance, "get_Item", typeof (object), new Type[] { typeof (string) });
@@ -152,7 +152,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action<string, object> ItemSetStringObject
         {
-            [ShimMethod("set_Item", 20)]
+            [ShimMethod("set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::log4net.Util.LogicalThreadContextProperties, string, object>(value), typeof (global::log4net.Util.LogicalThreadContextProperties), Instance, "set_Item", typeof (void), new Type[] { typeof (string), typeof (object) });
@@ -164,7 +164,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action<string> RemoveString
         {
-            [ShimMethod("Remove", 20)]
+            [ShimMethod("Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::log4net.Util.LogicalThreadContextProperties, string>(value), typeof (global::log4net.Util.LogicalThreadContextProperties), Instance, "Remove", typeof (void), new Type[] { typeof (string) });
@@ -176,7 +176,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Action<global::log4net.Util.PropertiesDictionary> SetLogicalPropertiesPropertiesDictionary
         {
-            [ShimMethod("SetLogicalProperties", 40)]
+            [ShimMethod("SetLogicalProperties", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicStatic(value, typeof (global::log4net.Util.LogicalThreadContextProperties), "SetLogicalProperties", typeof (void), new Type[] { typeof (global::log4net.Util.PropertiesDictionary) });
@@ -190,7 +190,7 @@ namespace log4net.Util.Fakes
         {
             // Replacing .cctor skips the type's own static initialisation. Static state it would
             // have set up stays at its default unless the delegate sets it.
-            [ShimMethod(".cctor", 40)]
+            [ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicStatic(value, typeof (global::log4net.Util.LogicalThreadContextProperties), ".cctor", typeof (void), new Type[0]);
@@ -213,7 +213,7 @@ namespace log4net.Util.Fakes
                 // Unlike the instance shims above, these delegates take the target object as their
                 // first parameter. Null is passed as the instance, so the replacement applies to
                 // every LogicalThreadContextProperties.
-                [ShimMethod("Clear", 20)]
+                [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextProperties), null, "Clear", typeof (void), new Type[0]);
@@ -227,7 +227,7 @@ namespace log4net.Util.Fakes
             {
                 // The same pattern applies to a non-public member: null instance, explicit object
                 // parameter, and the bool overload chosen by the Type[].
-                [ShimMethod("GetProperties", 36)]
+                [ShimMethod("GetProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextProperties), null, "GetProperties", typeof (global::log4net.Util.PropertiesDictionary), new Type[] { typeof (bool) });
@@ -239,7 +239,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.LogicalThreadContextProperties, string, object> ItemGetString
             {
-                [ShimMethod("get_Item", 20)]
+                [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextProperties), null, "get_Item", typeof (object), new Type[] { typeof (string) });
@@ -251,7 +251,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::log4net.Util.LogicalThreadContextProperties, string, object> ItemSetStringObject
             {
-                [ShimMethod("set_Item", 20)]
+                [ShimMethod("set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextProperties), null, "set_Item", typeof (void), new Type[] { typeof (string), typeof (object) });
@@ -263,7 +263,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::log4net.Util.LogicalThreadContextProperties, string> RemoveString
             {
-                [ShimMethod("Remove", 20)]
+                [ShimMethod("Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextProperties), null, "Remove", typeof (void), new Type[] { typeof (string) });

@@ -94,7 +94,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action Clear
         {
-            [ShimMethod("Clear", 20)]
+            [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify adds the instance parameter, and passing Instance keeps the
@@ -111,7 +111,7 @@ namespace log4net.Util.Fakes
             // The delegate receives the new stack first, then the constructor's string and
             // TwoArgAction arguments. The Type[] lists only the two constructor parameters, not
             // the instance.
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextStack), null, ".ctor", typeof (void), new Type[] { typeof (string), typeof (TwoArgAction<string, global::log4net.Util.LogicalThreadContextStack>) });
@@ -123,7 +123,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<int> CountGet
         {
-            [ShimMethod("get_Count", 20)]
+            [ShimMethod("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Whatever the delegate returns becomes the Count of the wrapped stack. No check
@@ -137,11 +137,11 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<string> GetFullMessage
         {
-            [ShimMethod("GetFullMessage", 36)]
+            [ShimMethod("GetFullMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // GetFullMessage is non-public, so it goes through SetShimNonPublicInstance and
-                // carries 36 on the attribute.
+                // carries Instance | NonPublic on the attribute.
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::log4net.Util.LogicalThreadContextStack, string>(value), typeof (global::log4net.Util.LogicalThreadContextStack), Instance, "GetFullMessage", typeof (string), new Type[0]);
             }
         }
@@ -153,7 +153,7 @@ namespace log4net.Util.Fakes
         {
             // The getter and setter of InternalStack are separate shims. Replacing only one leaves
             // the other working on the real value.
-            [ShimMethod("get_InternalStack", 36)]
+            [ShimMethod("get_InternalStack", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::log4net.Util.LogicalThreadContextStack, System.Collections.Stack>(value), typeof (global::log4net.Util.LogicalThreadContextStack), Instance, "get_InternalStack", typeof (System.Collections.Stack), new Type[0]);
@@ -167,7 +167,7 @@ namespace log4net.Util.Fakes
         {
             // The Type[] must name System.Collections.Stack, the setter's parameter type, for the
             // accessor to be found.
-            [ShimMethod("set_InternalStack", 36)]
+            [ShimMethod("set_InternalStack", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::log4net.Util.LogicalThreadContextStack, System.Collections.Stack>(value), typeof (global::log4net.Util.LogicalThreadContextStack), Instance, "set_InternalStack", typeof (void), new Type[] { typeof (System.Collections.Stack) });
@@ -179,7 +179,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<string> Pop
         {
-            [ShimMethod("Pop", 20)]
+            [ShimMethod("Pop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::log4net.Util.LogicalThreadContextStack, string>(value), typeof (global::log4net.Util.LogicalThreadContextStack), Instance, "Pop", typeof (string), new Type[0]);
@@ -191,7 +191,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<string, System.IDisposable> PushString
         {
-            [ShimMethod("Push", 20)]
+            [ShimMethod("Push", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A shim for Push has to supply the IDisposable that callers receive from Push.
@@ -204,7 +204,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<string> ToString
         {
-            [ShimMethod("ToString", 20)]
+            [ShimMethod("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Once this is set, ToString on the wrapped object returns whatever the delegate
@@ -221,7 +221,7 @@ namespace log4net.Util.Fakes
             // An explicit interface implementation is private in the compiled type and is named
             // with the interface's full name. It is therefore looked up as a non-public member
             // under that full name.
-            [ShimMethod("log4net.Core.IFixingRequired.GetFixedObject", 36)]
+            [ShimMethod("log4net.Core.IFixingRequired.GetFixedObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::log4net.Util.LogicalThreadContextStack, object>(value), typeof (global::log4net.Util.LogicalThreadContextStack), Instance, "log4net.Core.IFixingRequired.GetFixedObject", typeof (object), new Type[0]);
@@ -241,7 +241,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::log4net.Util.LogicalThreadContextStack> Clear
             {
-                [ShimMethod("Clear", 20)]
+                [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // In AllInstances the delegate's first parameter is the stack being called,
@@ -256,7 +256,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.LogicalThreadContextStack, int> CountGet
             {
-                [ShimMethod("get_Count", 20)]
+                [ShimMethod("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextStack), null, "get_Count", typeof (int), new Type[0]);
@@ -268,7 +268,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.LogicalThreadContextStack, string> GetFullMessage
             {
-                [ShimMethod("GetFullMessage", 36)]
+                [ShimMethod("GetFullMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextStack), null, "GetFullMessage", typeof (string), new Type[0]);
@@ -280,7 +280,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.LogicalThreadContextStack, System.Collections.Stack> InternalStackGet
             {
-                [ShimMethod("get_InternalStack", 36)]
+                [ShimMethod("get_InternalStack", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextStack), null, "get_InternalStack", typeof (System.Collections.Stack), new Type[0]);
@@ -292,7 +292,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::log4net.Util.LogicalThreadContextStack, System.Collections.Stack> InternalStackSetStack
             {
-                [ShimMethod("set_InternalStack", 36)]
+                [ShimMethod("set_InternalStack", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextStack), null, "set_InternalStack", typeof (void), new Type[] { typeof (System.Collections.Stack) });
@@ -304,7 +304,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.LogicalThreadContextStack, string> Pop
             {
-                [ShimMethod("Pop", 20)]
+                [ShimMethod("Pop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextStack), null, "Pop", typeof (string), new Type[0]);
@@ -316,7 +316,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.LogicalThreadContextStack, string, System.IDisposable> PushString
             {
-                [ShimMethod("Push", 20)]
+                [ShimMethod("Push", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextStack), null, "Push", typeof (System.IDisposable), new Type[] { typeof (string) });
@@ -330,7 +330,7 @@ namespace log4net.Util.Fakes
             {
                 // The delegate receives the stack being called and returns its string form. It
                 // applies to every LogicalThreadContextStack.
-                [ShimMethod("ToString", 20)]
+                [ShimMethod("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextStack), null, "ToString", typeof (string), new Type[0]);
@@ -344,7 +344,7 @@ namespace log4net.Util.Fakes
             {
                 // Uses the same fully qualified private name as the single-instance shim, here
                 // applied to all instances.
-                [ShimMethod("log4net.Core.IFixingRequired.GetFixedObject", 36)]
+                [ShimMethod("log4net.Core.IFixingRequired.GetFixedObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextStack), null, "log4net.Core.IFixingRequired.GetFixedObject", typeof (object), new Type[0]);

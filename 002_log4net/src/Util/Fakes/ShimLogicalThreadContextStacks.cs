@@ -75,7 +75,7 @@ namespace log4net.Util.Fakes
         {
             // The delegate gets the new object first, then the LogicalThreadContextProperties
             // passed to the constructor, and runs in place of the constructor body.
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value, typeof (global::log4net.Util.LogicalThreadContextStacks), null, ".ctor", typeof (void), new Type[] { typeof (global::log4net.Util.LogicalThreadContextProperties) });
@@ -87,7 +87,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<string, global::log4net.Util.LogicalThreadContextStack> ItemGetString
         {
-            [ShimMethod("get_Item", 20)]
+            [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only lookups on the wrapped instance return the delegate's
@@ -101,7 +101,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Action StaticConstructor
         {
-            [ShimMethod(".cctor", 40)]
+            [ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Replacing .cctor means the type's static initialisation does not run.
@@ -114,10 +114,10 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action<string, global::log4net.Util.LogicalThreadContextStack> registerNewStringLogicalThreadContextStack
         {
-            [ShimMethod("registerNew", 36)]
+            [ShimMethod("registerNew", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                // registerNew is non-public, so it uses SetShimNonPublicInstance with 36. The
+                // registerNew is non-public, so it uses SetShimNonPublicInstance with Instance | NonPublic. The
                 // Type[] must list both parameters in order to match the method.
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::log4net.Util.LogicalThreadContextStacks, string, global::log4net.Util.LogicalThreadContextStack>(value), typeof (global::log4net.Util.LogicalThreadContextStacks), Instance, "registerNew", typeof (void), new Type[] { typeof (string), typeof (global::log4net.Util.LogicalThreadContextStack) });
             }
@@ -136,7 +136,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.LogicalThreadContextStacks, string, global::log4net.Util.LogicalThreadContextStack> ItemGetString
             {
-                [ShimMethod("get_Item", 20)]
+                [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Null as the instance makes the indexer shim apply to every
@@ -150,7 +150,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::log4net.Util.LogicalThreadContextStacks, string, global::log4net.Util.LogicalThreadContextStack> registerNewStringLogicalThreadContextStack
             {
-                [ShimMethod("registerNew", 36)]
+                [ShimMethod("registerNew", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // Covers registerNew on all instances. The delegate's parameters are the

@@ -32,7 +32,7 @@ namespace log4net.Util.Fakes
             /// <summary>Set the IL stub for PatternString.ActivateOptions(): Void</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.PatternString> ActivateOptions
             {
-                [ShimMethod("ActivateOptions", 20)]
+                [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null instance makes this delegate apply to every PatternString. The
@@ -43,7 +43,7 @@ namespace log4net.Util.Fakes
             /// <summary>Set the IL stub for PatternString.AddConverter(String, Type): Void</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.PatternString, global::System.String, global::System.Type> AddConverterStringType
             {
-                [ShimMethod("AddConverter", 20)]
+                [ShimMethod("AddConverter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Both AddConverter overloads share one method name. Only this Type array of
@@ -55,7 +55,7 @@ namespace log4net.Util.Fakes
             /// <summary>Set the IL stub for PatternString.AddConverter(ConverterInfo): Void</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.PatternString, global::log4net.Util.ConverterInfo> AddConverterConverterInfo
             {
-                [ShimMethod("AddConverter", 20)]
+                [ShimMethod("AddConverter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This has the same name as the other AddConverter setter. The single
@@ -66,7 +66,7 @@ namespace log4net.Util.Fakes
             /// <summary>Set the IL stub for PatternString.ConversionPattern.get(): String</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.PatternString, global::System.String> ConversionPatternGet
             {
-                [ShimMethod("get_ConversionPattern", 20)]
+                [ShimMethod("get_ConversionPattern", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Property accessors are registered under their compiled names, such as
@@ -77,7 +77,7 @@ namespace log4net.Util.Fakes
             /// <summary>Set the IL stub for PatternString.ConversionPattern.set(String): Void</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.PatternString, global::System.String> ConversionPatternSetString
             {
-                [ShimMethod("set_ConversionPattern", 20)]
+                [ShimMethod("set_ConversionPattern", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.PatternString), null, "set_ConversionPattern", typeof(void), new Type[] { typeof(global::System.String) });
@@ -86,7 +86,7 @@ namespace log4net.Util.Fakes
             /// <summary>Set the IL stub for PatternString.CreatePatternParser(String): PatternParser</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.PatternString, global::System.String, global::log4net.Util.PatternParser> CreatePatternParserString
             {
-                [ShimMethod("CreatePatternParser", 36)]
+                [ShimMethod("CreatePatternParser", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // CreatePatternParser is registered through the non-public lookup. The public
@@ -97,7 +97,7 @@ namespace log4net.Util.Fakes
             /// <summary>Set the IL stub for PatternString.Format(): String</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.PatternString, global::System.String> Format
             {
-                [ShimMethod("Format", 20)]
+                [ShimMethod("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.PatternString), null, "Format", typeof(global::System.String), new Type[0]);
@@ -106,7 +106,7 @@ namespace log4net.Util.Fakes
             /// <summary>Set the IL stub for PatternString.Format(TextWriter): Void</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.PatternString, global::System.IO.TextWriter> FormatTextWriter
             {
-                [ShimMethod("Format", 20)]
+                [ShimMethod("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Both Format overloads are keyed by name, return type and parameter types.
@@ -163,7 +163,7 @@ namespace log4net.Util.Fakes
         /// <summary>Set the IL stub for PatternString.PatternString()</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.PatternString> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Constructor shims are static because no instance exists before construction. The
@@ -175,7 +175,7 @@ namespace log4net.Util.Fakes
         /// <summary>Set the IL stub for PatternString.PatternString(String)</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.PatternString, global::System.String> ConstructorString
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This shares the .ctor name with the parameterless constructor shim. The single
@@ -187,7 +187,7 @@ namespace log4net.Util.Fakes
         /// <summary>Set the IL stub for PatternString.ActivateOptions(): Void</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ActivateOptions
         {
-            [ShimMethod("ActivateOptions", 20)]
+            [ShimMethod("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify adapts a delegate that has no receiver into one that takes the
@@ -199,7 +199,7 @@ namespace log4net.Util.Fakes
         /// <summary>Set the IL stub for PatternString.AddConverter(String, Type): Void</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String, global::System.Type> AddConverterStringType
         {
-            [ShimMethod("AddConverter", 20)]
+            [ShimMethod("AddConverter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The receiver is added in front of the String and Type arguments. Their order has
@@ -211,7 +211,7 @@ namespace log4net.Util.Fakes
         /// <summary>Set the IL stub for PatternString.AddConverter(ConverterInfo): Void</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.ConverterInfo> AddConverterConverterInfo
         {
-            [ShimMethod("AddConverter", 20)]
+            [ShimMethod("AddConverter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::log4net.Util.PatternString, global::log4net.Util.ConverterInfo>(value), typeof(global::log4net.Util.PatternString), Instance, "AddConverter", typeof(void), new Type[] { typeof(global::log4net.Util.ConverterInfo) });
@@ -221,7 +221,7 @@ namespace log4net.Util.Fakes
         /// <summary>Set the IL stub for PatternString.ConversionPattern.get(): String</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> ConversionPatternGet
         {
-            [ShimMethod("get_ConversionPattern", 20)]
+            [ShimMethod("get_ConversionPattern", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The Func without arguments becomes a Func over PatternString, and Instance
@@ -233,7 +233,7 @@ namespace log4net.Util.Fakes
         /// <summary>Set the IL stub for PatternString.ConversionPattern.set(String): Void</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> ConversionPatternSetString
         {
-            [ShimMethod("set_ConversionPattern", 20)]
+            [ShimMethod("set_ConversionPattern", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::log4net.Util.PatternString, global::System.String>(value), typeof(global::log4net.Util.PatternString), Instance, "set_ConversionPattern", typeof(void), new Type[] { typeof(global::System.String) });
@@ -243,7 +243,7 @@ namespace log4net.Util.Fakes
         /// <summary>Set the IL stub for PatternString.CreatePatternParser(String): PatternParser</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String, global::log4net.Util.PatternParser> CreatePatternParserString
         {
-            [ShimMethod("CreatePatternParser", 36)]
+            [ShimMethod("CreatePatternParser", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // This instance-scoped form uses the non-public lookup, matching the setter in
@@ -255,7 +255,7 @@ namespace log4net.Util.Fakes
         /// <summary>Set the IL stub for PatternString.Format(): String</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> Format
         {
-            [ShimMethod("Format", 20)]
+            [ShimMethod("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::log4net.Util.PatternString, global::System.String>(value), typeof(global::log4net.Util.PatternString), Instance, "Format", typeof(global::System.String), new Type[0]);
@@ -265,7 +265,7 @@ namespace log4net.Util.Fakes
         /// <summary>Set the IL stub for PatternString.Format(TextWriter): Void</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> FormatTextWriter
         {
-            [ShimMethod("Format", 20)]
+            [ShimMethod("Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Registering for this instance only leaves Format(TextWriter) on other
@@ -277,7 +277,7 @@ namespace log4net.Util.Fakes
         /// <summary>Set the IL stub for PatternString..cctor(): Void</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
         {
-            [ShimMethod(".cctor", 40)]
+            [ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // No instance argument is passed because the type initializer is static. It runs

@@ -84,10 +84,10 @@ namespace log4net.Util.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Clear
         {
-            // The number is a BindingFlags mask used to find the real member. 20 is Instance (4)
-            // plus Public (16). Members marked 36 are Instance (4) plus NonPublic (32), and those
+            // The BindingFlags mask is used to find the real member.
+            // Members marked Instance | NonPublic
             // go through SetShimNonPublicInstance instead.
-            [ShimMethod("Clear", 20)]
+            [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the instance-free delegate the test supplies into one that also
@@ -104,7 +104,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ReadOnlyPropertiesDictionary> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The trailing type arguments are the return type followed by the parameter types.
@@ -120,7 +120,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ReadOnlyPropertiesDictionary, ReadOnlyPropertiesDictionary> ConstructorReadOnlyPropertiesDictionary
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, ".ctor", typeof(void), typeof(ReadOnlyPropertiesDictionary));
@@ -128,13 +128,13 @@ namespace log4net.Util.Fakes
         }
 
         /// <summary>
-        /// This constructor is non-public, hence mask 36 and SetShimNonPublicInstance. Its
+        /// This constructor is non-public, hence mask Instance | NonPublic and SetShimNonPublicInstance. Its
         /// SerializationInfo and StreamingContext signature is the one standard .NET serialization
         /// calls when rebuilding an ISerializable object.
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ReadOnlyPropertiesDictionary, SerializationInfo, StreamingContext> ConstructorSerializationInfoStreamingContext
         {
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, ".ctor", typeof(void), typeof(SerializationInfo), typeof(StreamingContext));
@@ -148,7 +148,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> ContainsString
         {
-            [ShimMethod("Contains", 20)]
+            [ShimMethod("Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, string, bool>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "Contains", typeof(bool), typeof(string));
@@ -157,7 +157,7 @@ namespace log4net.Util.Fakes
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[]> GetKeys
         {
-            [ShimMethod("GetKeys", 20)]
+            [ShimMethod("GetKeys", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, string[]>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "GetKeys", typeof(string[]));
@@ -170,7 +170,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SerializationInfo, StreamingContext> GetObjectDataSerializationInfoStreamingContext
         {
-            [ShimMethod("GetObjectData", 20)]
+            [ShimMethod("GetObjectData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, SerializationInfo, StreamingContext>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "GetObjectData", typeof(void), typeof(SerializationInfo), typeof(StreamingContext));
@@ -184,7 +184,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object> ItemGetString
         {
-            [ShimMethod("get_Item", 20)]
+            [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, string, object>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "get_Item", typeof(object), typeof(string));
@@ -197,7 +197,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> ItemSetStringObject
         {
-            [ShimMethod("set_Item", 20)]
+            [ShimMethod("set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, string, object>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "set_Item", typeof(void), typeof(string), typeof(object));
@@ -208,7 +208,7 @@ namespace log4net.Util.Fakes
         #region Public properties
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CountGet
         {
-            [ShimMethod("get_Count", 20)]
+            [ShimMethod("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, int>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "get_Count", typeof(int));
@@ -218,12 +218,12 @@ namespace log4net.Util.Fakes
 
         #region Non-public properties
         /// <summary>
-        /// InnerHashtable is a non-public getter, so it is found with mask 36 through
+        /// InnerHashtable is a non-public getter, so it is found with mask Instance | NonPublic through
         /// SetShimNonPublicInstance.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Hashtable> InnerHashtableGet
         {
-            [ShimMethod("get_InnerHashtable", 36)]
+            [ShimMethod("get_InnerHashtable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, Hashtable>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "get_InnerHashtable", typeof(Hashtable));
@@ -235,11 +235,11 @@ namespace log4net.Util.Fakes
         /// <summary>
         /// Explicit interface implementations are compiled as private methods named with the full
         /// interface prefix. That is why they are looked up by the qualified name with the
-        /// non-public mask 36.
+        /// mask Instance | NonPublic.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> SystemCollectionsIDictionaryAddObjectObject
         {
-            [ShimMethod("System.Collections.IDictionary.Add", 36)]
+            [ShimMethod("System.Collections.IDictionary.Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, object, object>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "System.Collections.IDictionary.Add", typeof(void), typeof(object), typeof(object));
@@ -248,7 +248,7 @@ namespace log4net.Util.Fakes
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> SystemCollectionsIDictionaryContainsObject
         {
-            [ShimMethod("System.Collections.IDictionary.Contains", 36)]
+            [ShimMethod("System.Collections.IDictionary.Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, object, bool>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "System.Collections.IDictionary.Contains", typeof(bool), typeof(object));
@@ -262,7 +262,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IDictionaryEnumerator> SystemCollectionsIDictionaryGetEnumerator
         {
-            [ShimMethod("System.Collections.IDictionary.GetEnumerator", 36)]
+            [ShimMethod("System.Collections.IDictionary.GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, IDictionaryEnumerator>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "System.Collections.IDictionary.GetEnumerator", typeof(IDictionaryEnumerator));
@@ -271,7 +271,7 @@ namespace log4net.Util.Fakes
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> SystemCollectionsIDictionaryRemoveObject
         {
-            [ShimMethod("System.Collections.IDictionary.Remove", 36)]
+            [ShimMethod("System.Collections.IDictionary.Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, object>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "System.Collections.IDictionary.Remove", typeof(void), typeof(object));
@@ -284,7 +284,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Array, int> SystemCollectionsICollectionCopyToArrayInt32
         {
-            [ShimMethod("System.Collections.ICollection.CopyTo", 36)]
+            [ShimMethod("System.Collections.ICollection.CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, Array, int>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "System.Collections.ICollection.CopyTo", typeof(void), typeof(Array), typeof(int));
@@ -293,7 +293,7 @@ namespace log4net.Util.Fakes
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator> SystemCollectionsIEnumerableGetEnumerator
         {
-            [ShimMethod("System.Collections.IEnumerable.GetEnumerator", 36)]
+            [ShimMethod("System.Collections.IEnumerable.GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, IEnumerator>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "System.Collections.IEnumerable.GetEnumerator", typeof(IEnumerator));
@@ -308,7 +308,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsFixedSizeSystemCollectionsIDictionaryget
         {
-            [ShimMethod("System.Collections.IDictionary.get_IsFixedSize", 36)]
+            [ShimMethod("System.Collections.IDictionary.get_IsFixedSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, bool>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "System.Collections.IDictionary.get_IsFixedSize", typeof(bool));
@@ -317,7 +317,7 @@ namespace log4net.Util.Fakes
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsReadOnlySystemCollectionsIDictionaryget
         {
-            [ShimMethod("System.Collections.IDictionary.get_IsReadOnly", 36)]
+            [ShimMethod("System.Collections.IDictionary.get_IsReadOnly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, bool>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "System.Collections.IDictionary.get_IsReadOnly", typeof(bool));
@@ -326,7 +326,7 @@ namespace log4net.Util.Fakes
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsSynchronizedSystemCollectionsICollectionget
         {
-            [ShimMethod("System.Collections.ICollection.get_IsSynchronized", 36)]
+            [ShimMethod("System.Collections.ICollection.get_IsSynchronized", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, bool>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "System.Collections.ICollection.get_IsSynchronized", typeof(bool));
@@ -339,7 +339,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> ItemSystemCollectionsIDictionarygetObject
         {
-            [ShimMethod("System.Collections.IDictionary.get_Item", 36)]
+            [ShimMethod("System.Collections.IDictionary.get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, object, object>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "System.Collections.IDictionary.get_Item", typeof(object), typeof(object));
@@ -352,7 +352,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> ItemSystemCollectionsIDictionarysetObjectObject
         {
-            [ShimMethod("System.Collections.IDictionary.set_Item", 36)]
+            [ShimMethod("System.Collections.IDictionary.set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, object, object>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "System.Collections.IDictionary.set_Item", typeof(void), typeof(object), typeof(object));
@@ -361,7 +361,7 @@ namespace log4net.Util.Fakes
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ICollection> KeysSystemCollectionsIDictionaryget
         {
-            [ShimMethod("System.Collections.IDictionary.get_Keys", 36)]
+            [ShimMethod("System.Collections.IDictionary.get_Keys", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, ICollection>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "System.Collections.IDictionary.get_Keys", typeof(ICollection));
@@ -370,7 +370,7 @@ namespace log4net.Util.Fakes
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> SyncRootSystemCollectionsICollectionget
         {
-            [ShimMethod("System.Collections.ICollection.get_SyncRoot", 36)]
+            [ShimMethod("System.Collections.ICollection.get_SyncRoot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, object>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "System.Collections.ICollection.get_SyncRoot", typeof(object));
@@ -379,7 +379,7 @@ namespace log4net.Util.Fakes
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ICollection> ValuesSystemCollectionsIDictionaryget
         {
-            [ShimMethod("System.Collections.IDictionary.get_Values", 36)]
+            [ShimMethod("System.Collections.IDictionary.get_Values", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ReadOnlyPropertiesDictionary, ICollection>(), typeof(ReadOnlyPropertiesDictionary), this.Instance, "System.Collections.IDictionary.get_Values", typeof(ICollection));
@@ -397,7 +397,7 @@ namespace log4net.Util.Fakes
             #region Public methods
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ReadOnlyPropertiesDictionary> Clear
             {
-                [ShimMethod("Clear", 20)]
+                [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null instance here is what makes the detour type-wide; passing an object
@@ -408,7 +408,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, string, bool> ContainsString
             {
-                [ShimMethod("Contains", 20)]
+                [ShimMethod("Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "Contains", typeof(bool), typeof(string));
@@ -417,7 +417,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, string[]> GetKeys
             {
-                [ShimMethod("GetKeys", 20)]
+                [ShimMethod("GetKeys", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "GetKeys", typeof(string[]));
@@ -426,7 +426,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ReadOnlyPropertiesDictionary, SerializationInfo, StreamingContext> GetObjectDataSerializationInfoStreamingContext
             {
-                [ShimMethod("GetObjectData", 20)]
+                [ShimMethod("GetObjectData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "GetObjectData", typeof(void), typeof(SerializationInfo), typeof(StreamingContext));
@@ -435,7 +435,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, string, object> ItemGetString
             {
-                [ShimMethod("get_Item", 20)]
+                [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "get_Item", typeof(object), typeof(string));
@@ -444,7 +444,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ReadOnlyPropertiesDictionary, string, object> ItemSetStringObject
             {
-                [ShimMethod("set_Item", 20)]
+                [ShimMethod("set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "set_Item", typeof(void), typeof(string), typeof(object));
@@ -455,7 +455,7 @@ namespace log4net.Util.Fakes
             #region Public properties
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, int> CountGet
             {
-                [ShimMethod("get_Count", 20)]
+                [ShimMethod("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "get_Count", typeof(int));
@@ -470,7 +470,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, Hashtable> InnerHashtableGet
             {
-                [ShimMethod("get_InnerHashtable", 36)]
+                [ShimMethod("get_InnerHashtable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "get_InnerHashtable", typeof(Hashtable));
@@ -480,13 +480,13 @@ namespace log4net.Util.Fakes
 
             #region Explicit interface methods
             /// <summary>
-            /// The type-wide explicit members use the same qualified names and mask 36 as the
+            /// The type-wide explicit members use the same qualified names and mask Instance | NonPublic as the
             /// per-instance ones. The only difference is that the null instance applies them to
             /// every object.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ReadOnlyPropertiesDictionary, object, object> SystemCollectionsIDictionaryAddObjectObject
             {
-                [ShimMethod("System.Collections.IDictionary.Add", 36)]
+                [ShimMethod("System.Collections.IDictionary.Add", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "System.Collections.IDictionary.Add", typeof(void), typeof(object), typeof(object));
@@ -495,7 +495,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, object, bool> SystemCollectionsIDictionaryContainsObject
             {
-                [ShimMethod("System.Collections.IDictionary.Contains", 36)]
+                [ShimMethod("System.Collections.IDictionary.Contains", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "System.Collections.IDictionary.Contains", typeof(bool), typeof(object));
@@ -508,7 +508,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, IDictionaryEnumerator> SystemCollectionsIDictionaryGetEnumerator
             {
-                [ShimMethod("System.Collections.IDictionary.GetEnumerator", 36)]
+                [ShimMethod("System.Collections.IDictionary.GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "System.Collections.IDictionary.GetEnumerator", typeof(IDictionaryEnumerator));
@@ -517,7 +517,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ReadOnlyPropertiesDictionary, object> SystemCollectionsIDictionaryRemoveObject
             {
-                [ShimMethod("System.Collections.IDictionary.Remove", 36)]
+                [ShimMethod("System.Collections.IDictionary.Remove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "System.Collections.IDictionary.Remove", typeof(void), typeof(object));
@@ -526,7 +526,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ReadOnlyPropertiesDictionary, Array, int> SystemCollectionsICollectionCopyToArrayInt32
             {
-                [ShimMethod("System.Collections.ICollection.CopyTo", 36)]
+                [ShimMethod("System.Collections.ICollection.CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "System.Collections.ICollection.CopyTo", typeof(void), typeof(Array), typeof(int));
@@ -535,7 +535,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, IEnumerator> SystemCollectionsIEnumerableGetEnumerator
             {
-                [ShimMethod("System.Collections.IEnumerable.GetEnumerator", 36)]
+                [ShimMethod("System.Collections.IEnumerable.GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "System.Collections.IEnumerable.GetEnumerator", typeof(IEnumerator));
@@ -546,7 +546,7 @@ namespace log4net.Util.Fakes
             #region Explicit interface properties
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, bool> IsFixedSizeSystemCollectionsIDictionaryget
             {
-                [ShimMethod("System.Collections.IDictionary.get_IsFixedSize", 36)]
+                [ShimMethod("System.Collections.IDictionary.get_IsFixedSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "System.Collections.IDictionary.get_IsFixedSize", typeof(bool));
@@ -555,7 +555,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, bool> IsReadOnlySystemCollectionsIDictionaryget
             {
-                [ShimMethod("System.Collections.IDictionary.get_IsReadOnly", 36)]
+                [ShimMethod("System.Collections.IDictionary.get_IsReadOnly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "System.Collections.IDictionary.get_IsReadOnly", typeof(bool));
@@ -564,7 +564,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, bool> IsSynchronizedSystemCollectionsICollectionget
             {
-                [ShimMethod("System.Collections.ICollection.get_IsSynchronized", 36)]
+                [ShimMethod("System.Collections.ICollection.get_IsSynchronized", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "System.Collections.ICollection.get_IsSynchronized", typeof(bool));
@@ -573,7 +573,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, object, object> ItemSystemCollectionsIDictionarygetObject
             {
-                [ShimMethod("System.Collections.IDictionary.get_Item", 36)]
+                [ShimMethod("System.Collections.IDictionary.get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "System.Collections.IDictionary.get_Item", typeof(object), typeof(object));
@@ -582,7 +582,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ReadOnlyPropertiesDictionary, object, object> ItemSystemCollectionsIDictionarysetObjectObject
             {
-                [ShimMethod("System.Collections.IDictionary.set_Item", 36)]
+                [ShimMethod("System.Collections.IDictionary.set_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "System.Collections.IDictionary.set_Item", typeof(void), typeof(object), typeof(object));
@@ -591,7 +591,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, ICollection> KeysSystemCollectionsIDictionaryget
             {
-                [ShimMethod("System.Collections.IDictionary.get_Keys", 36)]
+                [ShimMethod("System.Collections.IDictionary.get_Keys", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "System.Collections.IDictionary.get_Keys", typeof(ICollection));
@@ -600,7 +600,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, object> SyncRootSystemCollectionsICollectionget
             {
-                [ShimMethod("System.Collections.ICollection.get_SyncRoot", 36)]
+                [ShimMethod("System.Collections.ICollection.get_SyncRoot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "System.Collections.ICollection.get_SyncRoot", typeof(object));
@@ -609,7 +609,7 @@ namespace log4net.Util.Fakes
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReadOnlyPropertiesDictionary, ICollection> ValuesSystemCollectionsIDictionaryget
             {
-                [ShimMethod("System.Collections.IDictionary.get_Values", 36)]
+                [ShimMethod("System.Collections.IDictionary.get_Values", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(ReadOnlyPropertiesDictionary), null, "System.Collections.IDictionary.get_Values", typeof(ICollection));

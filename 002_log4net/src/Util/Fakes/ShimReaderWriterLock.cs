@@ -39,7 +39,7 @@ namespace log4net.Util.Fakes
         {
             // The name and binding flags in this attribute identify the method being shimmed: the
             // public instance AcquireReaderLock of ReaderWriterLock.
-            [ShimMethod("AcquireReaderLock", (int)(BindingFlags.Instance | BindingFlags.Public))]
+            [ShimMethod("AcquireReaderLock", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the parameterless delegate into one that takes the lock as its
@@ -54,7 +54,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action AcquireWriterLock
         {
-            [ShimMethod("AcquireWriterLock", (int)(BindingFlags.Instance | BindingFlags.Public))]
+            [ShimMethod("AcquireWriterLock", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Only the overload whose parameter list matches this Type array is replaced. The
@@ -101,7 +101,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Action<ReaderWriterLock> Constructor
         {
-            [ShimMethod(".ctor", (int)(BindingFlags.Instance | BindingFlags.Public))]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // No instance is passed because a constructor shim applies to every lock that is
@@ -116,7 +116,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action ReleaseReaderLock
         {
-            [ShimMethod("ReleaseReaderLock", (int)(BindingFlags.Instance | BindingFlags.Public))]
+            [ShimMethod("ReleaseReaderLock", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // If release is shimmed while acquire stays real, the lock can remain held. Shim
@@ -130,7 +130,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action ReleaseWriterLock
         {
-            [ShimMethod("ReleaseWriterLock", (int)(BindingFlags.Instance | BindingFlags.Public))]
+            [ShimMethod("ReleaseWriterLock", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<ReaderWriterLock>(value), typeof(ReaderWriterLock), base.Instance, "ReleaseWriterLock", typeof(void), new Type[0]);
@@ -147,7 +147,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<ReaderWriterLock> AcquireReaderLock
             {
-                [ShimMethod("AcquireReaderLock", (int)(BindingFlags.Instance | BindingFlags.Public))]
+                [ShimMethod("AcquireReaderLock", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // A null instance applies this replacement to every ReaderWriterLock. The
@@ -161,7 +161,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<ReaderWriterLock> AcquireWriterLock
             {
-                [ShimMethod("AcquireWriterLock", (int)(BindingFlags.Instance | BindingFlags.Public))]
+                [ShimMethod("AcquireWriterLock", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(ReaderWriterLock), null, "AcquireWriterLock", typeof(void), new Type[0]);
@@ -173,7 +173,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<ReaderWriterLock> ReleaseReaderLock
             {
-                [ShimMethod("ReleaseReaderLock", (int)(BindingFlags.Instance | BindingFlags.Public))]
+                [ShimMethod("ReleaseReaderLock", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // This affects every lock, including those created before it was set, for as
@@ -187,7 +187,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<ReaderWriterLock> ReleaseWriterLock
             {
-                [ShimMethod("ReleaseWriterLock", (int)(BindingFlags.Instance | BindingFlags.Public))]
+                [ShimMethod("ReleaseWriterLock", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(ReaderWriterLock), null, "ReleaseWriterLock", typeof(void), new Type[0]);

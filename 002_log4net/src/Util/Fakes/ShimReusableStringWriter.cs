@@ -85,7 +85,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Action<ReusableStringWriter, global::System.IFormatProvider> ConstructorIFormatProvider
         {
-            [ShimMethod(".ctor", (int)(BindingFlags.Instance | BindingFlags.Public))]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // No instance is passed, so every writer built through this overload is affected.
@@ -101,7 +101,7 @@ namespace log4net.Util.Fakes
         public FakesDelegates.Action<global::System.Boolean> DisposeBoolean
         {
             // Dispose(bool) is not public, so NonPublic is needed here to find it.
-            [ShimMethod("Dispose", (int)(BindingFlags.Instance | BindingFlags.NonPublic))]
+            [ShimMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // SetShimNonPublicInstance pairs with the NonPublic flags above. Uncurrify adds
@@ -115,7 +115,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action<global::System.Int32, global::System.Int32> ResetInt32Int32
         {
-            [ShimMethod("Reset", (int)(BindingFlags.Instance | BindingFlags.Public))]
+            [ShimMethod("Reset", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The two Int32 entries fix the overload. The delegate receives the arguments in
@@ -134,7 +134,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<ReusableStringWriter, global::System.Boolean> DisposeBoolean
             {
-                [ShimMethod("Dispose", (int)(BindingFlags.Instance | BindingFlags.NonPublic))]
+                [ShimMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // A null instance applies this to every writer. The delegate receives the
@@ -148,7 +148,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<ReusableStringWriter, global::System.Int32, global::System.Int32> ResetInt32Int32
             {
-                [ShimMethod("Reset", (int)(BindingFlags.Instance | BindingFlags.Public))]
+                [ShimMethod("Reset", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(ReusableStringWriter), null, "Reset", typeof(void), new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) });

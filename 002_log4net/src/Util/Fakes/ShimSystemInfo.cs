@@ -39,7 +39,7 @@ namespace log4net.Util.Fakes
         {
             // Property getters compile to methods named get_<Property>. The name here must be
             // spelled that way for the getter to be found.
-            [ShimMethod("get_ApplicationBaseDirectory", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("get_ApplicationBaseDirectory", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Static members need no instance, so there is no Uncurrify. The delegate's return
@@ -53,7 +53,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.String> ApplicationFriendlyNameGet
         {
-            [ShimMethod("get_ApplicationFriendlyName", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("get_ApplicationFriendlyName", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(SystemInfo), "get_ApplicationFriendlyName", typeof(global::System.String), new Type[0]);
@@ -65,7 +65,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.Reflection.Assembly, global::System.String> AssemblyFileNameAssembly
         {
-            [ShimMethod("AssemblyFileName", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("AssemblyFileName", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The name, the string return type and the single Assembly parameter together
@@ -79,7 +79,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.Reflection.Assembly, global::System.String> AssemblyLocationInfoAssembly
         {
-            [ShimMethod("AssemblyLocationInfo", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("AssemblyLocationInfo", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(SystemInfo), "AssemblyLocationInfo", typeof(global::System.String), new Type[] { typeof(global::System.Reflection.Assembly) });
@@ -91,7 +91,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.Type, global::System.String> AssemblyQualifiedNameType
         {
-            [ShimMethod("AssemblyQualifiedName", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("AssemblyQualifiedName", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(SystemInfo), "AssemblyQualifiedName", typeof(global::System.String), new Type[] { typeof(global::System.Type) });
@@ -103,7 +103,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.Reflection.Assembly, global::System.String> AssemblyShortNameAssembly
         {
-            [ShimMethod("AssemblyShortName", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("AssemblyShortName", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(SystemInfo), "AssemblyShortName", typeof(global::System.String), new Type[] { typeof(global::System.Reflection.Assembly) });
@@ -148,7 +148,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.String> ConfigurationFileLocationGet
         {
-            [ShimMethod("get_ConfigurationFileLocation", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("get_ConfigurationFileLocation", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(SystemInfo), "get_ConfigurationFileLocation", typeof(global::System.String), new Type[0]);
@@ -162,7 +162,7 @@ namespace log4net.Util.Fakes
         {
             // The SystemInfo constructor is non-public, so these flags are Instance and NonPublic,
             // unlike the static members in this class.
-            [ShimMethod(".ctor", (int)(BindingFlags.Instance | BindingFlags.NonPublic))]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // A null instance means every construction of SystemInfo runs the delegate in
@@ -176,7 +176,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.String, global::System.String> ConvertToFullPathString
         {
-            [ShimMethod("ConvertToFullPath", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("ConvertToFullPath", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(SystemInfo), "ConvertToFullPath", typeof(global::System.String), new Type[] { typeof(global::System.String) });
@@ -188,7 +188,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.String, global::System.Object, global::System.String, global::System.ArgumentOutOfRangeException> CreateArgumentOutOfRangeExceptionStringObjectString
         {
-            [ShimMethod("CreateArgumentOutOfRangeException", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("CreateArgumentOutOfRangeException", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The return type passed must be ArgumentOutOfRangeException to match the real
@@ -202,7 +202,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.Collections.Hashtable> CreateCaseInsensitiveHashtable
         {
-            [ShimMethod("CreateCaseInsensitiveHashtable", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("CreateCaseInsensitiveHashtable", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Callers receive whatever table the delegate builds. Case-insensitive lookup
@@ -216,7 +216,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.Int32> CurrentThreadIdGet
         {
-            [ShimMethod("get_CurrentThreadId", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("get_CurrentThreadId", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // A fixed value here gives log output a predictable thread id, regardless of which
@@ -230,7 +230,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.String> EntryAssemblyLocationGet
         {
-            [ShimMethod("get_EntryAssemblyLocation", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("get_EntryAssemblyLocation", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(SystemInfo), "get_EntryAssemblyLocation", typeof(global::System.String), new Type[0]);
@@ -242,7 +242,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.String, global::System.String, global::System.Boolean> EqualsIgnoringCaseStringString
         {
-            [ShimMethod("EqualsIgnoringCase", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("EqualsIgnoringCase", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(SystemInfo), "EqualsIgnoringCase", typeof(global::System.Boolean), new Type[] { typeof(global::System.String), typeof(global::System.String) });
@@ -254,7 +254,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.String, global::System.String> GetAppSettingString
         {
-            [ShimMethod("GetAppSetting", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("GetAppSetting", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(SystemInfo), "GetAppSetting", typeof(global::System.String), new Type[] { typeof(global::System.String) });
@@ -266,7 +266,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.Reflection.Assembly, global::System.String, global::System.Boolean, global::System.Boolean, global::System.Type> GetTypeFromStringAssemblyStringBooleanBoolean
         {
-            [ShimMethod("GetTypeFromString", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("GetTypeFromString", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Three GetTypeFromString overloads share one name. Only this Type array picks the
@@ -280,7 +280,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.String, global::System.Boolean, global::System.Boolean, global::System.Type> GetTypeFromStringStringBooleanBoolean
         {
-            [ShimMethod("GetTypeFromString", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("GetTypeFromString", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // This selects the three-parameter overload: a string and two bools. The other two
@@ -294,7 +294,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.Type, global::System.String, global::System.Boolean, global::System.Boolean, global::System.Type> GetTypeFromStringTypeStringBooleanBoolean
         {
-            [ShimMethod("GetTypeFromString", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("GetTypeFromString", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // This selects the overload whose first parameter is a Type rather than an
@@ -309,7 +309,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.String> HostNameGet
         {
-            [ShimMethod("get_HostName", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("get_HostName", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(SystemInfo), "get_HostName", typeof(global::System.String), new Type[0]);
@@ -321,7 +321,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.Guid> NewGuid
         {
-            [ShimMethod("NewGuid", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("NewGuid", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Returning a constant Guid makes output that includes SystemInfo.NewGuid
@@ -335,7 +335,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.String> NewLineGet
         {
-            [ShimMethod("get_NewLine", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("get_NewLine", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(SystemInfo), "get_NewLine", typeof(global::System.String), new Type[0]);
@@ -347,7 +347,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.String> NotAvailableTextGet
         {
-            [ShimMethod("get_NotAvailableText", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("get_NotAvailableText", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(SystemInfo), "get_NotAvailableText", typeof(global::System.String), new Type[0]);
@@ -359,7 +359,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Action<global::System.String> NotAvailableTextSetString
         {
-            [ShimMethod("set_NotAvailableText", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("set_NotAvailableText", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // This replaces the setter, not the stored value. Because the real setter does not
@@ -373,7 +373,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.String> NullTextGet
         {
-            [ShimMethod("get_NullText", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("get_NullText", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(SystemInfo), "get_NullText", typeof(global::System.String), new Type[0]);
@@ -385,7 +385,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Action<global::System.String> NullTextSetString
         {
-            [ShimMethod("set_NullText", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("set_NullText", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // This works like the NotAvailableText setter. Shim NullTextGet as well if the
@@ -399,7 +399,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.DateTime> ProcessStartTimeGet
         {
-            [ShimMethod("get_ProcessStartTime", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("get_ProcessStartTime", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Shimming ProcessStartTime does not change ProcessStartTimeUtc. Each getter needs
@@ -413,7 +413,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.DateTime> ProcessStartTimeUtcGet
         {
-            [ShimMethod("get_ProcessStartTimeUtc", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("get_ProcessStartTimeUtc", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicStatic(value, typeof(SystemInfo), "get_ProcessStartTimeUtc", typeof(global::System.DateTime), new Type[0]);
@@ -426,7 +426,7 @@ namespace log4net.Util.Fakes
         public static FakesDelegates.Action StaticConstructor
         {
             // .cctor is the type initializer, which is static and non-public, hence these flags.
-            [ShimMethod(".cctor", (int)(BindingFlags.Static | BindingFlags.NonPublic))]
+            [ShimMethod(".cctor", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 // The type initializer runs at most once. Replacing it has effect only if
@@ -441,7 +441,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.OutFunc<global::System.String, global::System.Int16, global::System.Boolean> TryParseStringInt16Out
         {
-            [ShimMethod("TryParse", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("TryParse", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // An out parameter is a by-ref type in reflection, so Int16 must go through
@@ -456,7 +456,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.OutFunc<global::System.String, global::System.Int32, global::System.Boolean> TryParseStringInt32Out
         {
-            [ShimMethod("TryParse", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("TryParse", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The overload is told apart from the Int16 and Int64 forms only by its by-ref
@@ -470,7 +470,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.OutFunc<global::System.String, global::System.Int64, global::System.Boolean> TryParseStringInt64Out
         {
-            [ShimMethod("TryParse", (int)(BindingFlags.Static | BindingFlags.Public))]
+            [ShimMethod("TryParse", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // The by-ref Int64 parameter selects this TryParse. A shim on one TryParse

@@ -76,7 +76,7 @@ namespace log4net.Util.Fakes
         /// Sets the stub of Object.ToString()
         /// </summary>
         public FakesDelegates.Func<System.String> ToString {
-            [ShimMethod("ToString", 20)]
+            [ShimMethod("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Uncurrify turns the receiver-less delegate into one that takes the instance as
                 // its first argument, and passing base.Instance limits the detour to the one
@@ -89,7 +89,7 @@ namespace log4net.Util.Fakes
         /// Sets the shim of SystemStringFormat.StringFormat(IFormatProvider, String, Object[])
         /// </summary>
         public static FakesDelegates.Func<System.IFormatProvider, System.String, System.Object[], System.String> StringFormatIFormatProviderStringObjectArray {
-            [ShimMethod("StringFormat", 40)]
+            [ShimMethod("StringFormat", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // StringFormat is not public, hence the non-public static lookup. The return type
                 // comes first, then the parameter types in declared order; a mismatch in either
@@ -102,7 +102,7 @@ namespace log4net.Util.Fakes
         /// Sets the shim of SystemStringFormat.RenderArray(Array, StringBuilder)
         /// </summary>
         public static FakesDelegates.Action<System.Array, System.Text.StringBuilder> RenderArrayArrayStringBuilder {
-            [ShimMethod("RenderArray", 40)]
+            [ShimMethod("RenderArray", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // RenderArray and RenderObject share the StringBuilder parameter; only the first
                 // parameter type, Array here, picks which method is detoured.
@@ -114,7 +114,7 @@ namespace log4net.Util.Fakes
         /// Sets the stub of SystemStringFormat.get_Args()
         /// </summary>
         public FakesDelegates.Func<System.Object[]> ArgsGet {
-            [ShimMethod("get_Args", 20)]
+            [ShimMethod("get_Args", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<log4net.Util.SystemStringFormat, System.Object[]>(), typeof(log4net.Util.SystemStringFormat), base.Instance, "get_Args", typeof(System.Object[]));
             }
@@ -124,7 +124,7 @@ namespace log4net.Util.Fakes
         /// Sets the stub of SystemStringFormat.set_Args(Object[] value)
         /// </summary>
         public FakesDelegates.Action<System.Object[]> ArgsSetObjectArray {
-            [ShimMethod("set_Args", 20)]
+            [ShimMethod("set_Args", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Setters return void, so typeof(void) must precede the parameter type for the
                 // signature to match.
@@ -136,7 +136,7 @@ namespace log4net.Util.Fakes
         /// Sets the stub of SystemStringFormat.get_Format()
         /// </summary>
         public FakesDelegates.Func<System.String> FormatGet {
-            [ShimMethod("get_Format", 20)]
+            [ShimMethod("get_Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<log4net.Util.SystemStringFormat, System.String>(), typeof(log4net.Util.SystemStringFormat), base.Instance, "get_Format", typeof(System.String));
             }
@@ -146,7 +146,7 @@ namespace log4net.Util.Fakes
         /// Sets the stub of SystemStringFormat.set_Format(String value)
         /// </summary>
         public FakesDelegates.Action<System.String> FormatSetString {
-            [ShimMethod("set_Format", 20)]
+            [ShimMethod("set_Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<log4net.Util.SystemStringFormat, System.String>(), typeof(log4net.Util.SystemStringFormat), base.Instance, "set_Format", typeof(void), typeof(System.String));
             }
@@ -156,7 +156,7 @@ namespace log4net.Util.Fakes
         /// Sets the shim of SystemStringFormat.RenderObject(Object, StringBuilder)
         /// </summary>
         public static FakesDelegates.Action<System.Object, System.Text.StringBuilder> RenderObjectObjectStringBuilder {
-            [ShimMethod("RenderObject", 40)]
+            [ShimMethod("RenderObject", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(value, typeof(log4net.Util.SystemStringFormat), "RenderObject", typeof(void), typeof(System.Object), typeof(System.Text.StringBuilder));
             }
@@ -166,7 +166,7 @@ namespace log4net.Util.Fakes
         /// Sets the shim of SystemStringFormat..ctor(IFormatProvider, String, Object[])
         /// </summary>
         public static FakesDelegates.Action<log4net.Util.SystemStringFormat, System.IFormatProvider, System.String, System.Object[]> ConstructorIFormatProviderStringObjectArray {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // A null instance applies this to every SystemStringFormat constructed while the
                 // shim is active. The delegate receives the object under construction first and
@@ -180,7 +180,7 @@ namespace log4net.Util.Fakes
         /// Sets the shim of SystemStringFormat..cctor()
         /// </summary>
         public static FakesDelegates.Action StaticConstructor {
-            [ShimMethod(".cctor", 40)]
+            [ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The static constructor runs at most once per application domain, so this detour
                 // only has an effect if it is set before SystemStringFormat is first used.
@@ -192,7 +192,7 @@ namespace log4net.Util.Fakes
         /// Sets the shim of SystemStringFormat.StringFormatError(Exception, String, Object[])
         /// </summary>
         public static FakesDelegates.Func<System.Exception, System.String, System.Object[], System.String> StringFormatErrorExceptionStringObjectArray {
-            [ShimMethod("StringFormatError", 40)]
+            [ShimMethod("StringFormatError", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Same lookup rule as StringFormat: non-public static, return type first, then
                 // Exception, String and Object[] in that order.
@@ -209,7 +209,7 @@ namespace log4net.Util.Fakes
             /// Sets the shim of Object.ToString()
             /// </summary>
             public static FakesDelegates.Func<log4net.Util.SystemStringFormat, System.String> ToString01 {
-                [ShimMethod("ToString", 20)]
+                [ShimMethod("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // A null instance makes the detour apply to every SystemStringFormat, so the
                     // delegate takes the instance as an explicit first argument and needs no
@@ -222,7 +222,7 @@ namespace log4net.Util.Fakes
             /// Sets the stub of SystemStringFormat.get_Args()
             /// </summary>
             public static FakesDelegates.Func<log4net.Util.SystemStringFormat, System.Object[]> ArgsGet {
-                [ShimMethod("get_Args", 20)]
+                [ShimMethod("get_Args", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.SystemStringFormat), null, "get_Args", typeof(System.Object[]));
                 }
@@ -232,7 +232,7 @@ namespace log4net.Util.Fakes
             /// Sets the stub of SystemStringFormat.set_Args(Object[] value)
             /// </summary>
             public static FakesDelegates.Action<log4net.Util.SystemStringFormat, System.Object[]> ArgsSetObjectArray {
-                [ShimMethod("set_Args", 20)]
+                [ShimMethod("set_Args", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.SystemStringFormat), null, "set_Args", typeof(void), typeof(System.Object[]));
                 }
@@ -242,7 +242,7 @@ namespace log4net.Util.Fakes
             /// Sets the stub of SystemStringFormat.get_Format()
             /// </summary>
             public static FakesDelegates.Func<log4net.Util.SystemStringFormat, System.String> FormatGet {
-                [ShimMethod("get_Format", 20)]
+                [ShimMethod("get_Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.SystemStringFormat), null, "get_Format", typeof(System.String));
                 }
@@ -252,7 +252,7 @@ namespace log4net.Util.Fakes
             /// Sets the stub of SystemStringFormat.set_Format(String value)
             /// </summary>
             public static FakesDelegates.Action<log4net.Util.SystemStringFormat, System.String> FormatSetString {
-                [ShimMethod("set_Format", 20)]
+                [ShimMethod("set_Format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.SystemStringFormat), null, "set_Format", typeof(void), typeof(System.String));
                 }

@@ -85,7 +85,7 @@ namespace log4net.Util.Fakes
         /// Sets the stub of TextWriterAdapter.get_FormatProvider()
         /// </summary>
         public FakesDelegates.Func<System.IFormatProvider> FormatProviderGet {
-            [ShimMethod("get_FormatProvider", 20)]
+            [ShimMethod("get_FormatProvider", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Reading FormatProvider then returns whatever the delegate returns, for this
                 // instance only.
@@ -97,7 +97,7 @@ namespace log4net.Util.Fakes
         /// Sets the shim of TextWriterAdapter..ctor(TextWriter)
         /// </summary>
         public static FakesDelegates.Action<log4net.Util.TextWriterAdapter, System.IO.TextWriter> ConstructorTextWriter {
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The constructor is not public, hence the non-public instance lookup. A null
                 // instance applies the detour to every TextWriterAdapter constructed while it is
@@ -112,7 +112,7 @@ namespace log4net.Util.Fakes
         /// Sets the stub of TextWriterAdapter.Write(Char)
         /// </summary>
         public FakesDelegates.Action<System.Char> WriteChar {
-            [ShimMethod("Write", 20)]
+            [ShimMethod("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Write has three overloads detoured here separately. Only the parameter type list
                 // tells them apart, so a delegate set for Write(Char) leaves Write(String) and
@@ -125,7 +125,7 @@ namespace log4net.Util.Fakes
         /// Sets the stub of TextWriterAdapter.Write(String)
         /// </summary>
         public FakesDelegates.Action<System.String> WriteString {
-            [ShimMethod("Write", 20)]
+            [ShimMethod("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<log4net.Util.TextWriterAdapter, System.String>(), typeof(log4net.Util.TextWriterAdapter), base.Instance, "Write", typeof(void), typeof(System.String));
             }
@@ -135,7 +135,7 @@ namespace log4net.Util.Fakes
         /// Sets the stub of TextWriterAdapter.set_NewLine(String value)
         /// </summary>
         public FakesDelegates.Action<System.String> NewLineSetString {
-            [ShimMethod("set_NewLine", 20)]
+            [ShimMethod("set_NewLine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Setting and reading NewLine are separate detours; detouring set_NewLine leaves
                 // get_NewLine on the real code or the type behavior.
@@ -147,7 +147,7 @@ namespace log4net.Util.Fakes
         /// Sets the shim of TextWriterAdapter.get_Writer()
         /// </summary>
         public FakesDelegates.Func<System.IO.TextWriter> WriterGet {
-            [ShimMethod("get_Writer", 36)]
+            [ShimMethod("get_Writer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // get_Writer is not public, so it needs the non-public instance lookup; the same
                 // holds for set_Writer and Dispose(Boolean).
@@ -159,7 +159,7 @@ namespace log4net.Util.Fakes
         /// Sets the stub of TextWriterAdapter.Write(Char[], Int32, Int32)
         /// </summary>
         public FakesDelegates.Action<System.Char[], System.Int32, System.Int32> WriteCharArrayInt32Int32 {
-            [ShimMethod("Write", 20)]
+            [ShimMethod("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Parameter types must stay in declared order, Char[] then the two Int32 values,
                 // or no overload matches.
@@ -171,7 +171,7 @@ namespace log4net.Util.Fakes
         /// Sets the stub of TextWriterAdapter.Flush()
         /// </summary>
         public FakesDelegates.Action Flush {
-            [ShimMethod("Flush", 20)]
+            [ShimMethod("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // With no type arguments, Uncurrify turns the parameterless Action into one taking
                 // only the instance, and base.Instance limits it to the wrapped object.
@@ -183,7 +183,7 @@ namespace log4net.Util.Fakes
         /// Sets the stub of TextWriterAdapter.get_NewLine()
         /// </summary>
         public FakesDelegates.Func<System.String> NewLineGet {
-            [ShimMethod("get_NewLine", 20)]
+            [ShimMethod("get_NewLine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<log4net.Util.TextWriterAdapter, System.String>(), typeof(log4net.Util.TextWriterAdapter), base.Instance, "get_NewLine", typeof(System.String));
             }
@@ -193,7 +193,7 @@ namespace log4net.Util.Fakes
         /// Sets the stub of TextWriterAdapter.set_Writer(TextWriter value)
         /// </summary>
         public FakesDelegates.Action<System.IO.TextWriter> WriterSetTextWriter {
-            [ShimMethod("set_Writer", 36)]
+            [ShimMethod("set_Writer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<log4net.Util.TextWriterAdapter, System.IO.TextWriter>(), typeof(log4net.Util.TextWriterAdapter), base.Instance, "set_Writer", typeof(void), typeof(System.IO.TextWriter));
             }
@@ -203,7 +203,7 @@ namespace log4net.Util.Fakes
         /// Sets the stub of TextWriterAdapter.Close()
         /// </summary>
         public FakesDelegates.Action Close {
-            [ShimMethod("Close", 20)]
+            [ShimMethod("Close", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Close and Dispose(Boolean) are detoured separately; setting a delegate for one
                 // does not replace the other.
@@ -215,7 +215,7 @@ namespace log4net.Util.Fakes
         /// Sets the shim of TextWriterAdapter.Dispose(Boolean)
         /// </summary>
         public FakesDelegates.Action<System.Boolean> DisposeBoolean {
-            [ShimMethod("Dispose", 36)]
+            [ShimMethod("Dispose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<log4net.Util.TextWriterAdapter, System.Boolean>(), typeof(log4net.Util.TextWriterAdapter), base.Instance, "Dispose", typeof(void), typeof(System.Boolean));
             }
@@ -230,7 +230,7 @@ namespace log4net.Util.Fakes
             /// Sets the stub of TextWriterAdapter.get_FormatProvider()
             /// </summary>
             public static FakesDelegates.Func<log4net.Util.TextWriterAdapter, System.IFormatProvider> FormatProviderGet {
-                [ShimMethod("get_FormatProvider", 20)]
+                [ShimMethod("get_FormatProvider", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // A null instance makes each detour in this class apply to every
                     // TextWriterAdapter; the delegate receives the instance as an explicit first
@@ -243,7 +243,7 @@ namespace log4net.Util.Fakes
             /// Sets the stub of TextWriterAdapter.Write(Char)
             /// </summary>
             public static FakesDelegates.Action<log4net.Util.TextWriterAdapter, System.Char> WriteChar {
-                [ShimMethod("Write", 20)]
+                [ShimMethod("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.TextWriterAdapter), null, "Write", typeof(void), typeof(System.Char));
                 }
@@ -253,7 +253,7 @@ namespace log4net.Util.Fakes
             /// Sets the stub of TextWriterAdapter.Write(String)
             /// </summary>
             public static FakesDelegates.Action<log4net.Util.TextWriterAdapter, System.String> WriteString {
-                [ShimMethod("Write", 20)]
+                [ShimMethod("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.TextWriterAdapter), null, "Write", typeof(void), typeof(System.String));
                 }
@@ -263,7 +263,7 @@ namespace log4net.Util.Fakes
             /// Sets the stub of TextWriterAdapter.set_NewLine(String value)
             /// </summary>
             public static FakesDelegates.Action<log4net.Util.TextWriterAdapter, System.String> NewLineSetString {
-                [ShimMethod("set_NewLine", 20)]
+                [ShimMethod("set_NewLine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.TextWriterAdapter), null, "set_NewLine", typeof(void), typeof(System.String));
                 }
@@ -273,7 +273,7 @@ namespace log4net.Util.Fakes
             /// Sets the shim of TextWriterAdapter.get_Writer()
             /// </summary>
             public static FakesDelegates.Func<log4net.Util.TextWriterAdapter, System.IO.TextWriter> WriterGet {
-                [ShimMethod("get_Writer", 36)]
+                [ShimMethod("get_Writer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // Non-public members use the non-public instance lookup here too, with a null
                     // instance meaning all objects.
@@ -285,7 +285,7 @@ namespace log4net.Util.Fakes
             /// Sets the stub of TextWriterAdapter.Write(Char[], Int32, Int32)
             /// </summary>
             public static FakesDelegates.Action<log4net.Util.TextWriterAdapter, System.Char[], System.Int32, System.Int32> WriteCharArrayInt32Int32 {
-                [ShimMethod("Write", 20)]
+                [ShimMethod("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.TextWriterAdapter), null, "Write", typeof(void), typeof(System.Char[]), typeof(System.Int32), typeof(System.Int32));
                 }
@@ -295,7 +295,7 @@ namespace log4net.Util.Fakes
             /// Sets the stub of TextWriterAdapter.Flush()
             /// </summary>
             public static FakesDelegates.Action<log4net.Util.TextWriterAdapter> Flush {
-                [ShimMethod("Flush", 20)]
+                [ShimMethod("Flush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The delegate takes only the instance, since Flush has no parameters and
                     // returns void.
@@ -307,7 +307,7 @@ namespace log4net.Util.Fakes
             /// Sets the stub of TextWriterAdapter.get_NewLine()
             /// </summary>
             public static FakesDelegates.Func<log4net.Util.TextWriterAdapter, System.String> NewLineGet {
-                [ShimMethod("get_NewLine", 20)]
+                [ShimMethod("get_NewLine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.TextWriterAdapter), null, "get_NewLine", typeof(System.String));
                 }
@@ -317,7 +317,7 @@ namespace log4net.Util.Fakes
             /// Sets the stub of TextWriterAdapter.set_Writer(TextWriter value)
             /// </summary>
             public static FakesDelegates.Action<log4net.Util.TextWriterAdapter, System.IO.TextWriter> WriterSetTextWriter {
-                [ShimMethod("set_Writer", 36)]
+                [ShimMethod("set_Writer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Util.TextWriterAdapter), null, "set_Writer", typeof(void), typeof(System.IO.TextWriter));
                 }
@@ -327,7 +327,7 @@ namespace log4net.Util.Fakes
             /// Sets the stub of TextWriterAdapter.Close()
             /// </summary>
             public static FakesDelegates.Action<log4net.Util.TextWriterAdapter> Close {
-                [ShimMethod("Close", 20)]
+                [ShimMethod("Close", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.TextWriterAdapter), null, "Close", typeof(void));
                 }
@@ -337,7 +337,7 @@ namespace log4net.Util.Fakes
             /// Sets the shim of TextWriterAdapter.Dispose(Boolean)
             /// </summary>
             public static FakesDelegates.Action<log4net.Util.TextWriterAdapter, System.Boolean> DisposeBoolean {
-                [ShimMethod("Dispose", 36)]
+                [ShimMethod("Dispose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Util.TextWriterAdapter), null, "Dispose", typeof(void), typeof(System.Boolean));
                 }

@@ -57,10 +57,10 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextProperties.Clear()" />.</summary>
         public FakesDelegates.Action Clear {
-            // 20 is BindingFlags.Public (16) plus Instance (4) and must agree with the
-            // SetShimPublicInstance call below. 36 elsewhere is NonPublic (32) plus Instance (4)
+            // Instance | Public must agree with the
+            // SetShimPublicInstance call below. Instance | NonPublic elsewhere
             // and goes with SetShimNonPublicInstance.
-            [ShimMethod("Clear", 20)]
+            [ShimMethod("Clear", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // Uncurrify turns the receiver-less delegate into one that takes the
                 // ThreadContextProperties object first. Passing this.Instance limits the
@@ -72,7 +72,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextProperties.#ctor()" />.</summary>
         public static FakesDelegates.Action<global::log4net.Util.ThreadContextProperties> Constructor {
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 // No object exists yet when a constructor runs, so the target is null and the
                 // delegate receives the new object as its argument. The replacement covers every
@@ -83,7 +83,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextProperties.GetKeys()" />.</summary>
         public FakesDelegates.Func<string[]> GetKeys {
-            [ShimMethod("GetKeys", 20)]
+            [ShimMethod("GetKeys", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<log4net.Util.ThreadContextProperties, string[]>(), typeof(log4net.Util.ThreadContextProperties), this.Instance, "GetKeys", typeof(string[]), new System.Type[0]);
             }
@@ -91,9 +91,9 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextProperties.GetProperties(bool)" />.</summary>
         public FakesDelegates.Func<bool, log4net.Util.PropertiesDictionary> GetPropertiesBoolean {
-            [ShimMethod("GetProperties", 36)]
+            [ShimMethod("GetProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                // GetProperties is not public, which is why the NonPublic setter and 36 are used
+                // GetProperties is not public, which is why the NonPublic setter and flags are used
                 // here. The single typeof(bool) selects the overload taking one bool.
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<log4net.Util.ThreadContextProperties, bool, log4net.Util.PropertiesDictionary>(), typeof(log4net.Util.ThreadContextProperties), this.Instance, "GetProperties", typeof(log4net.Util.PropertiesDictionary), new System.Type[] {
                             typeof(bool)});
@@ -103,7 +103,7 @@ namespace log4net.Util.Fakes {
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextProperties.Item(string)" />.</summary>
         public FakesDelegates.Func<string, object> ItemGetString {
             // get_Item is the getter behind the string indexer. set_Item below is its setter.
-            [ShimMethod("get_Item", 20)]
+            [ShimMethod("get_Item", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<log4net.Util.ThreadContextProperties, string, object>(), typeof(log4net.Util.ThreadContextProperties), this.Instance, "get_Item", typeof(object), new System.Type[] {
                             typeof(string)});
@@ -112,7 +112,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextProperties.Item(string,object)" />.</summary>
         public FakesDelegates.Action<string, object> ItemSetStringObject {
-            [ShimMethod("set_Item", 20)]
+            [ShimMethod("set_Item", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The parameter types are listed key first, then value, in the same order as the
                 // delegate's string and object arguments.
@@ -124,7 +124,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextProperties.Remove(string)" />.</summary>
         public FakesDelegates.Action<string> RemoveString {
-            [ShimMethod("Remove", 20)]
+            [ShimMethod("Remove", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<log4net.Util.ThreadContextProperties, string>(), typeof(log4net.Util.ThreadContextProperties), this.Instance, "Remove", typeof(void), new System.Type[] {
                             typeof(string)});
@@ -139,7 +139,7 @@ namespace log4net.Util.Fakes {
             
             /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextProperties.Clear()" />.</summary>
             public static FakesDelegates.Action<log4net.Util.ThreadContextProperties> Clear {
-                [ShimMethod("Clear", 20)]
+                [ShimMethod("Clear", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // A null target, in place of this.Instance, applies the delegate to every
                     // ThreadContextProperties object. The delegate already takes the object as its
@@ -150,7 +150,7 @@ namespace log4net.Util.Fakes {
             
             /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextProperties.GetKeys()" />.</summary>
             public static FakesDelegates.Func<log4net.Util.ThreadContextProperties, string[]> GetKeys {
-                [ShimMethod("GetKeys", 20)]
+                [ShimMethod("GetKeys", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.ThreadContextProperties), null, "GetKeys", typeof(string[]), new System.Type[0]);
                 }
@@ -158,7 +158,7 @@ namespace log4net.Util.Fakes {
             
             /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextProperties.GetProperties(bool)" />.</summary>
             public static FakesDelegates.Func<log4net.Util.ThreadContextProperties, bool, log4net.Util.PropertiesDictionary> GetPropertiesBoolean {
-                [ShimMethod("GetProperties", 36)]
+                [ShimMethod("GetProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Util.ThreadContextProperties), null, "GetProperties", typeof(log4net.Util.PropertiesDictionary), new System.Type[] {
                                 typeof(bool)});
@@ -167,7 +167,7 @@ namespace log4net.Util.Fakes {
             
             /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextProperties.Item(string)" />.</summary>
             public static FakesDelegates.Func<log4net.Util.ThreadContextProperties, string, object> ItemGetString {
-                [ShimMethod("get_Item", 20)]
+                [ShimMethod("get_Item", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.ThreadContextProperties), null, "get_Item", typeof(object), new System.Type[] {
                                 typeof(string)});
@@ -176,7 +176,7 @@ namespace log4net.Util.Fakes {
             
             /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextProperties.Item(string,object)" />.</summary>
             public static FakesDelegates.Action<log4net.Util.ThreadContextProperties, string, object> ItemSetStringObject {
-                [ShimMethod("set_Item", 20)]
+                [ShimMethod("set_Item", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.ThreadContextProperties), null, "set_Item", typeof(void), new System.Type[] {
                                 typeof(string),
@@ -186,7 +186,7 @@ namespace log4net.Util.Fakes {
             
             /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextProperties.Remove(string)" />.</summary>
             public static FakesDelegates.Action<log4net.Util.ThreadContextProperties, string> RemoveString {
-                [ShimMethod("Remove", 20)]
+                [ShimMethod("Remove", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.ThreadContextProperties), null, "Remove", typeof(void), new System.Type[] {
                                 typeof(string)});

@@ -102,10 +102,10 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action Clear
         {
-            // 20 is BindingFlags.Public (16) plus Instance (4), matching SetShimPublicInstance.
-            // Members tagged 36, NonPublic (32) plus Instance (4), use SetShimNonPublicInstance
+            // Instance | Public matches SetShimPublicInstance.
+            // Members tagged Instance | NonPublic use SetShimNonPublicInstance
             // instead.
-            [ShimMethod("Clear", 20)]
+            [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify adds the ThreadContextStack receiver as the first argument. Instance
@@ -122,7 +122,7 @@ namespace log4net.Util.Fakes
         {
             // The constructor runs before any object exists, so the target is null and the
             // delegate receives the new object. The replacement covers every construction.
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set { ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Util.ThreadContextStack), null, ".ctor", typeof(void), new System.Type[0]); }
         }
 
@@ -131,7 +131,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<int> CountGet
         {
-            [ShimMethod("get_Count", 20)]
+            [ShimMethod("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // get_Count is the getter of Count, hence no parameters and an int return type.
@@ -144,7 +144,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<string> GetFullMessage
         {
-            [ShimMethod("GetFullMessage", 36)]
+            [ShimMethod("GetFullMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // GetFullMessage is not public, so the NonPublic setter is needed. A public setter
@@ -158,7 +158,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Collections.Stack> InternalStackGet
         {
-            [ShimMethod("get_InternalStack", 36)]
+            [ShimMethod("get_InternalStack", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The InternalStack getter and setter are separate methods, and each needs its own
@@ -172,7 +172,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Collections.Stack> InternalStackSetStack
         {
-            [ShimMethod("set_InternalStack", 36)]
+            [ShimMethod("set_InternalStack", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // set_InternalStack takes the new Stack as its one parameter and returns void,
@@ -189,7 +189,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<string> Pop
         {
-            [ShimMethod("Pop", 20)]
+            [ShimMethod("Pop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<log4net.Util.ThreadContextStack, string>(), typeof(log4net.Util.ThreadContextStack), Instance, "Pop", typeof(string), new System.Type[0]);
@@ -201,7 +201,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<string, System.IDisposable> PushString
         {
-            [ShimMethod("Push", 20)]
+            [ShimMethod("Push", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Push takes a string and returns an IDisposable. Any replacement delegate has to
@@ -218,7 +218,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<string> ToString
         {
-            [ShimMethod("ToString", 20)]
+            [ShimMethod("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This replaces ToString on the shimmed ThreadContextStack object, not ToString on
@@ -232,7 +232,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<object> log4netCoreIFixingRequiredGetFixedObject
         {
-            [ShimMethod("log4net.Core.IFixingRequired.GetFixedObject", 36)]
+            [ShimMethod("log4net.Core.IFixingRequired.GetFixedObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // An explicit interface implementation carries the interface-qualified name, so
@@ -253,7 +253,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Util.ThreadContextStack> Clear
             {
-                [ShimMethod("Clear", 20)]
+                [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null target applies the delegate to every ThreadContextStack object. The
@@ -267,7 +267,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Util.ThreadContextStack, int> CountGet
             {
-                [ShimMethod("get_Count", 20)]
+                [ShimMethod("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.ThreadContextStack), null, "get_Count", typeof(int), new System.Type[0]);
@@ -279,7 +279,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Util.ThreadContextStack, string> GetFullMessage
             {
-                [ShimMethod("GetFullMessage", 36)]
+                [ShimMethod("GetFullMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Util.ThreadContextStack), null, "GetFullMessage", typeof(string), new System.Type[0]);
@@ -292,7 +292,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Util.ThreadContextStack, System.Collections.Stack> InternalStackGet
             {
-                [ShimMethod("get_InternalStack", 36)]
+                [ShimMethod("get_InternalStack", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Util.ThreadContextStack), null, "get_InternalStack", typeof(System.Collections.Stack), new System.Type[0]);
@@ -305,7 +305,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Util.ThreadContextStack, System.Collections.Stack> InternalStackSetStack
             {
-                [ShimMethod("set_InternalStack", 36)]
+                [ShimMethod("set_InternalStack", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(log4net.Util.ThreadContextStack), null, "set_InternalStack", typeof(void), new System.Type[]
@@ -320,7 +320,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Util.ThreadContextStack, string> Pop
             {
-                [ShimMethod("Pop", 20)]
+                [ShimMethod("Pop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.ThreadContextStack), null, "Pop", typeof(string), new System.Type[0]);
@@ -332,7 +332,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Util.ThreadContextStack, string, System.IDisposable> PushString
             {
-                [ShimMethod("Push", 20)]
+                [ShimMethod("Push", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.ThreadContextStack), null, "Push", typeof(System.IDisposable), new System.Type[]
@@ -349,7 +349,7 @@ namespace log4net.Util.Fakes
             {
                 // Despite the different property name, this targets the same ToString method as
                 // the per-object ToString setter.
-                [ShimMethod("ToString", 20)]
+                [ShimMethod("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(log4net.Util.ThreadContextStack), null, "ToString", typeof(string), new System.Type[0]);
@@ -362,7 +362,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Util.ThreadContextStack, object> log4netCoreIFixingRequiredGetFixedObject
             {
-                [ShimMethod("log4net.Core.IFixingRequired.GetFixedObject", 36)]
+                [ShimMethod("log4net.Core.IFixingRequired.GetFixedObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // This uses the interface-qualified name of the explicit implementation,

@@ -51,7 +51,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextStacks.#ctor(log4net.Util.ContextPropertiesBase)" />.</summary>
         public static FakesDelegates.Action<global::log4net.Util.ThreadContextStacks, global::log4net.Util.ContextPropertiesBase> ConstructorContextPropertiesBase {
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This constructor is not public and takes a ContextPropertiesBase. The delegate
                 // receives the new object followed by that argument, and the null target covers
@@ -63,7 +63,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextStacks.Item(string)" />.</summary>
         public FakesDelegates.Func<string, global::log4net.Util.ThreadContextStack> ItemGetString {
-            [ShimMethod("get_Item", 20)]
+            [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // This is the string indexer's getter, which returns a ThreadContextStack.
                 // Instance limits the replacement to this shim's object.
@@ -74,11 +74,10 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextStacks.#cctor()" />.</summary>
         public static FakesDelegates.Action StaticConstructor {
-            [ShimMethod(".cctor", 40)]
+            [ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // A static constructor runs at most once per AppDomain, so this must be set before
-                // ThreadContextStacks is first used. The static setter takes no target, and 40 is
-                // NonPublic (32) plus Static (8).
+                // ThreadContextStacks is first used. The static setter takes no target.
                 ShimRuntime.SetShimNonPublicStatic(value, typeof(global::log4net.Util.ThreadContextStacks), ".cctor", typeof(void), new System.Type[0]);
             }
         }
@@ -91,7 +90,7 @@ namespace log4net.Util.Fakes {
             
             /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.ThreadContextStacks.Item(string)" />.</summary>
             public static FakesDelegates.Func<log4net.Util.ThreadContextStacks, string, log4net.Util.ThreadContextStack> ItemGetString {
-                [ShimMethod("get_Item", 20)]
+                [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // A null target makes this indexer replacement apply to every
                     // ThreadContextStacks object.

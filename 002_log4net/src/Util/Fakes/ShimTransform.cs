@@ -49,7 +49,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.Transform.#ctor()" />.</summary>
         public static FakesDelegates.Action<global::log4net.Util.Transform> Constructor {
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // There is no object yet when the constructor runs, so the target is null and the
                 // delegate receives the new Transform.
@@ -59,9 +59,9 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.Transform.CountSubstrings(string,string)" />.</summary>
         public static FakesDelegates.Func<string, string, int> CountSubstringsStringString {
-            [ShimMethod("CountSubstrings", 40)]
+            [ShimMethod("CountSubstrings", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
-                // 40 is NonPublic (32) plus Static (8). A static method has no receiver, so there
+                // A static method has no receiver, so there
                 // is no Instance or Uncurrify, and the replacement applies to every caller.
                 ShimRuntime.SetShimNonPublicStatic(value, typeof(global::log4net.Util.Transform), "CountSubstrings", typeof(int), new System.Type[] {
                             typeof(string),
@@ -71,9 +71,9 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.Transform.MaskXmlInvalidCharacters(string,string)" />.</summary>
         public static FakesDelegates.Func<string, string, string> MaskXmlInvalidCharactersStringString {
-            [ShimMethod("MaskXmlInvalidCharacters", 24)]
+            [ShimMethod("MaskXmlInvalidCharacters", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set {
-                // 24 is Public (16) plus Static (8), matching SetShimPublicStatic. The two string
+                // Static | Public matches SetShimPublicStatic. The two string
                 // parameters pick this overload.
                 ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.Transform), "MaskXmlInvalidCharacters", typeof(string), new System.Type[] {
                             typeof(string),
@@ -83,7 +83,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.Transform.#cctor()" />.</summary>
         public static FakesDelegates.Action StaticConstructor {
-            [ShimMethod(".cctor", 40)]
+            [ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The static constructor runs at most once per AppDomain, so this replacement only
                 // has an effect if it is set before Transform is first touched.
@@ -93,7 +93,7 @@ namespace log4net.Util.Fakes {
         
         /// <summary>Sets the delegate that will be called instead of <see cref="log4net.Util.Transform.WriteEscapedXmlString(System.Xml.XmlWriter,string,string)" />.</summary>
         public static FakesDelegates.Action<System.Xml.XmlWriter, string, string> WriteEscapedXmlStringXmlWriterStringString {
-            [ShimMethod("WriteEscapedXmlString", 24)]
+            [ShimMethod("WriteEscapedXmlString", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set {
                 // The three parameter types, in order XmlWriter, string, string, must match the
                 // method's signature for this overload to be found.

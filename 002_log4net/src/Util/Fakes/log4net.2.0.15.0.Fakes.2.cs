@@ -42,9 +42,9 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>.ctor(Int32, System.String)</c> method.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.NativeError, int, string> ConstructorInt32String {
-            // The flag 36 appears in this file only together with SetShimNonPublicInstance. Keep
+            // The flags Instance | NonPublic appear in this file only together with SetShimNonPublicInstance. Keep
             // the two in step if the registration call changes.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The delegate gets the object under construction first, then the int and the
                 // string. It replaces the constructor body, so fields that body would set keep
@@ -56,8 +56,8 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>GetError(Int32)</c> method.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::log4net.Util.NativeError> GetErrorInt32 {
-            // The flag 24 appears only with SetShimPublicStatic. Change both together.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetError", 24)]
+            // The flags Static | Public appear only with SetShimPublicStatic. Change both together.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetError", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set {
                 // A static detour has no instance argument, so every caller of GetError(int) gets
                 // the delegate's result, whatever number is passed.
@@ -67,7 +67,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>GetErrorMessage(Int32)</c> method.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, string> GetErrorMessageInt32 {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetErrorMessage", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetErrorMessage", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set {
                 // This replaces the static message lookup for every error code, and the int goes
                 // to the delegate unchanged.
@@ -77,7 +77,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>GetLastError()</c> method.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.NativeError> GetLastError {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetLastError", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetLastError", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set {
                 // GetLastError takes no arguments, so only its return type follows the name in the
                 // lookup.
@@ -87,9 +87,9 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>get_Message()</c> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> MessageGet {
-            // The flag 20 appears only with SetShimPublicInstance, whether the registration is
+            // The flags Instance | Public appear only with SetShimPublicInstance, whether the registration is
             // scoped to one object or to all of them.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Message", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Message", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Uncurrify turns the receiver-less delegate into the receiver-first form that
                 // AllInstances.MessageGet passes directly. Passing base.Instance limits the detour
@@ -100,7 +100,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>get_Number()</c> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> NumberGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Number", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Number", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.NativeError, int>(value), typeof(global::log4net.Util.NativeError), base.Instance, "get_Number", typeof(int));
             }
@@ -108,7 +108,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>ToString()</c> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Only ToString calls on the wrapped object are redirected.
                 // AllInstances.ToString01 covers every object.
@@ -120,7 +120,7 @@ namespace log4net.Util.Fakes {
         public static class AllInstances {
             /// <summary>Sets the shim behaviors for the <c>get_Message()</c> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.NativeError, string> MessageGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Message", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Message", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // A null instance argument registers the detour for every NativeError, not
                     // just one. A per-instance detour set through MessageGet on a shim targets a
@@ -131,7 +131,7 @@ namespace log4net.Util.Fakes {
 
             /// <summary>Sets the shim behaviors for the <c>get_Number()</c> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.NativeError, int> NumberGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Number", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Number", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.NativeError), null, "get_Number", typeof(int));
                 }
@@ -139,7 +139,7 @@ namespace log4net.Util.Fakes {
 
             /// <summary>Sets the shim behaviors for the <c>ToString()</c> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.NativeError, string> ToString01 {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This applies to every NativeError. A per-instance ToString delegate set
                     // through a shim targets only its own object.
@@ -215,7 +215,7 @@ namespace log4net.Util.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.NullDictionaryEnumerator> Constructor {
             // The delegate receives the new object and replaces the parameterless constructor for
             // all instances, because the instance argument is null.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The type list is the return type first, then the parameter types. Here there are
                 // no parameters, so only typeof(void) follows the name. The list must match the
@@ -226,7 +226,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>get_Current()</c> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> CurrentGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Current", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Current", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.NullDictionaryEnumerator, object>(value), typeof(global::log4net.Util.NullDictionaryEnumerator), base.Instance, "get_Current", typeof(object));
             }
@@ -234,7 +234,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>get_Entry()</c> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.DictionaryEntry> EntryGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Entry", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Entry", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // DictionaryEntry is a value type, so the caller gets a copy of what the delegate
                 // returns. Changing it afterwards does not reach the delegate's copy.
@@ -246,7 +246,7 @@ namespace log4net.Util.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.NullDictionaryEnumerator> InstanceGet {
             // This replaces the static accessor. Code that reads the shared instance gets whatever
             // the delegate returns, null included.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Instance", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Instance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.NullDictionaryEnumerator), "get_Instance", typeof(global::log4net.Util.NullDictionaryEnumerator));
             }
@@ -254,7 +254,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>get_Key()</c> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> KeyGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.NullDictionaryEnumerator, object>(value), typeof(global::log4net.Util.NullDictionaryEnumerator), base.Instance, "get_Key", typeof(object));
             }
@@ -262,7 +262,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>MoveNext()</c> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> MoveNext {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoveNext", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoveNext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // A delegate that always returns true makes a foreach over this one object never
                 // finish.
@@ -272,7 +272,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>Reset()</c> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Reset {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reset", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The parameterless Uncurrify overload turns Action into
                 // Action<NullDictionaryEnumerator>, with void as the registered return type.
@@ -282,8 +282,8 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>.cctor()</c> method.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor {
-            // The flag 40 appears only with SetShimNonPublicStatic, which this setter uses.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+            // The flags Static | NonPublic appear only with SetShimNonPublicStatic, which this setter uses.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // A static constructor runs at most once per application domain, so this detour
                 // only has an effect if it is set before the type is first used. Once the real
@@ -294,7 +294,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>get_Value()</c> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ValueGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.NullDictionaryEnumerator, object>(value), typeof(global::log4net.Util.NullDictionaryEnumerator), base.Instance, "get_Value", typeof(object));
             }
@@ -304,7 +304,7 @@ namespace log4net.Util.Fakes {
         public static class AllInstances {
             /// <summary>Sets the shim behaviors for the <c>get_Current()</c> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.NullDictionaryEnumerator, object> CurrentGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Current", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Current", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.NullDictionaryEnumerator), null, "get_Current", typeof(object));
                 }
@@ -312,7 +312,7 @@ namespace log4net.Util.Fakes {
 
             /// <summary>Sets the shim behaviors for the <c>get_Entry()</c> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.NullDictionaryEnumerator, global::System.Collections.DictionaryEntry> EntryGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Entry", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Entry", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The delegate gets the receiver first and returns a DictionaryEntry by value
                     // to each caller.
@@ -322,7 +322,7 @@ namespace log4net.Util.Fakes {
 
             /// <summary>Sets the shim behaviors for the <c>get_Key()</c> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.NullDictionaryEnumerator, object> KeyGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.NullDictionaryEnumerator), null, "get_Key", typeof(object));
                 }
@@ -330,7 +330,7 @@ namespace log4net.Util.Fakes {
 
             /// <summary>Sets the shim behaviors for the <c>MoveNext()</c> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.NullDictionaryEnumerator, bool> MoveNext {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoveNext", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoveNext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This applies to every NullDictionaryEnumerator. A constant true makes any
                     // loop over any of them endless.
@@ -340,7 +340,7 @@ namespace log4net.Util.Fakes {
 
             /// <summary>Sets the shim behaviors for the <c>Reset()</c> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.NullDictionaryEnumerator> Reset {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reset", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.NullDictionaryEnumerator), null, "Reset", typeof(void));
                 }
@@ -348,7 +348,7 @@ namespace log4net.Util.Fakes {
 
             /// <summary>Sets the shim behaviors for the <c>get_Value()</c> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.NullDictionaryEnumerator, object> ValueGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.NullDictionaryEnumerator), null, "get_Value", typeof(object));
                 }
@@ -407,7 +407,7 @@ namespace log4net.Util.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.NullEnumerator> Constructor {
             // The instance argument is null, so this replaces the constructor for every
             // NullEnumerator created while it is set.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Util.NullEnumerator), null, ".ctor", typeof(void));
             }
@@ -415,7 +415,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>get_Current()</c> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> CurrentGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Current", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Current", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::log4net.Util.NullEnumerator, object>(value), typeof(global::log4net.Util.NullEnumerator), base.Instance, "get_Current", typeof(object));
             }
@@ -425,7 +425,7 @@ namespace log4net.Util.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.NullEnumerator> InstanceGet {
             // Every caller of the static Instance accessor gets the delegate's result, including
             // null if the delegate returns it.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Instance", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Instance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::log4net.Util.NullEnumerator), "get_Instance", typeof(global::log4net.Util.NullEnumerator));
             }
@@ -433,7 +433,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>MoveNext()</c> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> MoveNext {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoveNext", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoveNext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // If this always returns true, a loop over the wrapped enumerator never ends.
                 // Return false to end the loop.
@@ -443,7 +443,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>Reset()</c> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Reset {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reset", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // This is the same void adaptation as the other Reset setter. The receiver is
                 // added by Uncurrify.
@@ -453,7 +453,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>.cctor()</c> method.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // As with the other static constructor detour, set this before NullEnumerator is
                 // first used, because a static constructor never runs a second time.
@@ -465,7 +465,7 @@ namespace log4net.Util.Fakes {
         public static class AllInstances {
             /// <summary>Sets the shim behaviors for the <c>get_Current()</c> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.NullEnumerator, object> CurrentGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Current", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Current", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.NullEnumerator), null, "get_Current", typeof(object));
                 }
@@ -473,7 +473,7 @@ namespace log4net.Util.Fakes {
 
             /// <summary>Sets the shim behaviors for the <c>MoveNext()</c> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.NullEnumerator, bool> MoveNext {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoveNext", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoveNext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // This applies to every NullEnumerator, including the one the static Instance
                     // accessor hands out.
@@ -483,7 +483,7 @@ namespace log4net.Util.Fakes {
 
             /// <summary>Sets the shim behaviors for the <c>Reset()</c> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.NullEnumerator> Reset {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reset", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.NullEnumerator), null, "Reset", typeof(void));
                 }
@@ -529,7 +529,7 @@ namespace log4net.Util.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.NullSecurityContext> Constructor {
             // The null instance makes this cover every NullSecurityContext constructed, not one
             // object.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::log4net.Util.NullSecurityContext), null, ".ctor", typeof(void));
             }
@@ -537,7 +537,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>Impersonate(Object)</c> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.IDisposable> ImpersonateObject {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Impersonate", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Impersonate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The Uncurrify type arguments run receiver, then the object argument, then the
                 // IDisposable result. The registration lists IDisposable before typeof(object), in
@@ -548,7 +548,7 @@ namespace log4net.Util.Fakes {
 
         /// <summary>Sets the shim behaviors for the <c>.cctor()</c> method.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This detour must be set before NullSecurityContext is first used, since its
                 // static constructor runs only once.
@@ -560,7 +560,7 @@ namespace log4net.Util.Fakes {
         public static class AllInstances {
             /// <summary>Sets the shim behaviors for the <c>Impersonate(Object)</c> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.NullSecurityContext, object, global::System.IDisposable> ImpersonateObject {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Impersonate", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Impersonate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The delegate takes the receiver first, then the argument passed to
                     // Impersonate. Its return value is what every caller of Impersonate gets.

@@ -50,7 +50,7 @@ namespace log4net.Util.Fakes
         {
             // The name given to ShimMethodAttribute must stay equal to the member name passed to
             // SetShimPublicInstance below. ".ctor" is the runtime name of an instance constructor.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Constructor shims are static and take no instance, like AllInstances. The
@@ -64,7 +64,7 @@ namespace log4net.Util.Fakes
         {
             // Property accessors are shimmed by their runtime names, "get_Key" and "set_Key", not
             // by the property name.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the receiver-less Func<string> into a Func<PropertyEntry,
@@ -76,7 +76,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of PropertyEntry.Key.set(string value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> KeySetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Key", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Key", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A setter returns nothing, so the return type is typeof(void). The Type array
@@ -88,7 +88,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of PropertyEntry.ToString()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This delegate replaces PropertyEntry.ToString for this instance only. On the
@@ -99,7 +99,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of PropertyEntry.Value.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ValueGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The return type passed here, typeof(object), must equal the declared type of
@@ -110,7 +110,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of PropertyEntry.Value.set(object value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> ValueSetObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The parameter type must be exactly object, as declared by the setter, and not
@@ -125,7 +125,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the stub of PropertyEntry.Key.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.PropertyEntry, string> KeyGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Passing null instead of an instance attaches the delegate to every
@@ -137,7 +137,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the stub of PropertyEntry.Key.set(string value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.PropertyEntry, string> KeySetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Key", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Key", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.PropertyEntry), null, "set_Key", typeof(void), new global::System.Type[] {
@@ -149,7 +149,7 @@ namespace log4net.Util.Fakes
             {
                 // ToString01 targets the same "ToString" member as the instance property ToString,
                 // so both must keep the same name and empty Type array.
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.PropertyEntry), null, "ToString", typeof(string), new global::System.Type[0]);
@@ -158,7 +158,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the stub of PropertyEntry.Value.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.PropertyEntry, object> ValueGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Returned values reach every caller of Value on any PropertyEntry while this
@@ -169,7 +169,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the stub of PropertyEntry.Value.set(object value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.PropertyEntry, object> ValueSetObject
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate receives the entry and the value being assigned. The real
@@ -200,7 +200,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of ProtectCloseTextWriter.Attach(TextWriter textWriter)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> AttachTextWriter
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Attach", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Attach", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The Type array must name System.IO.TextWriter exactly as Attach declares it, not
@@ -212,7 +212,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of ProtectCloseTextWriter.Close()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Close
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Close", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Close", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Close takes no arguments and returns nothing. The receiver-less Action is
@@ -261,7 +261,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of ProtectCloseTextWriter.ProtectCloseTextWriter(TextWriter textWriter)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.ProtectCloseTextWriter, global::System.IO.TextWriter> ConstructorTextWriter
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The delegate receives the new writer and then the TextWriter argument. The
@@ -277,7 +277,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the stub of ProtectCloseTextWriter.Attach(TextWriter textWriter)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.ProtectCloseTextWriter, global::System.IO.TextWriter> AttachTextWriter
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Attach", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Attach", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.ProtectCloseTextWriter), null, "Attach", typeof(void), new global::System.Type[] {
@@ -287,7 +287,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the stub of ProtectCloseTextWriter.Close()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.ProtectCloseTextWriter> Close
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Close", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Close", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Registered against ProtectCloseTextWriter only. Close on QuietTextWriter
@@ -317,7 +317,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of QuietTextWriter.Close()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Close
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Close", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Close", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The per-instance Close detour applies only to the QuietTextWriter wrapped by
@@ -329,7 +329,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of QuietTextWriter.Closed.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ClosedGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Closed", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Closed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The return type typeof(bool) must match the declared type of Closed, or the
@@ -340,7 +340,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of QuietTextWriter.QuietTextWriter(TextWriter writer, IErrorHandler errorHandler)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.QuietTextWriter, global::System.IO.TextWriter, global::log4net.Core.IErrorHandler> ConstructorTextWriterIErrorHandler
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This delegate is already in receiver-first form, so it is only cast to Delegate
@@ -353,7 +353,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of QuietTextWriter.ErrorHandler.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> ErrorHandlerGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorHandler", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorHandler", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Return type and Uncurrify type argument both name IErrorHandler. They must stay
@@ -364,7 +364,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of QuietTextWriter.ErrorHandler.set(IErrorHandler value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> ErrorHandlerSetIErrorHandler
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ErrorHandler", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ErrorHandler", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The setter takes one IErrorHandler and returns void. The Type array and the
@@ -376,7 +376,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of QuietTextWriter.Write(char value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char> WriteChar
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Write", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only the single-character Write is replaced. Writes of strings or char ranges
@@ -388,7 +388,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of QuietTextWriter.Write(char[] buffer, int index, int count)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char[], int, int> WriteCharArrayInt32Int32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Write", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The Type array picks the overload. Three members share the name "Write", so only
@@ -402,7 +402,7 @@ namespace log4net.Util.Fakes
         /// <summary>Sets the stub of QuietTextWriter.Write(string value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> WriteString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Write", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Matches Write(string) only. A null string is passed to the delegate as given.
@@ -452,7 +452,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the stub of QuietTextWriter.Close()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.QuietTextWriter> Close
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Close", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Close", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null instance attaches the delegate to every QuietTextWriter. The delegate
@@ -463,7 +463,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the stub of QuietTextWriter.Closed.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.QuietTextWriter, bool> ClosedGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Closed", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Closed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Every QuietTextWriter reports the value this delegate returns for Closed,
@@ -474,7 +474,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the stub of QuietTextWriter.ErrorHandler.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.QuietTextWriter, global::log4net.Core.IErrorHandler> ErrorHandlerGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorHandler", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorHandler", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::log4net.Util.QuietTextWriter), null, "get_ErrorHandler", typeof(global::log4net.Core.IErrorHandler), new global::System.Type[0]);
@@ -483,7 +483,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the stub of QuietTextWriter.ErrorHandler.set(IErrorHandler value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.QuietTextWriter, global::log4net.Core.IErrorHandler> ErrorHandlerSetIErrorHandler
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ErrorHandler", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ErrorHandler", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate receives the writer and the new handler. The real setter does
@@ -495,7 +495,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the stub of QuietTextWriter.Write(char value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.QuietTextWriter, char> WriteChar
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Write", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The Type array here must match the per-instance WriteChar, so both forms
@@ -507,7 +507,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the stub of QuietTextWriter.Write(char[] buffer, int index, int count)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.QuietTextWriter, char[], int, int> WriteCharArrayInt32Int32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Write", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The AllInstances delegate gets the writer first, then the original arguments
@@ -520,7 +520,7 @@ namespace log4net.Util.Fakes
             /// <summary>Sets the stub of QuietTextWriter.Write(string value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.QuietTextWriter, string> WriteString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Write", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The (string) Type array keeps this apart from the char and char-range Write

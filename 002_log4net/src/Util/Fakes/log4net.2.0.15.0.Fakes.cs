@@ -89,7 +89,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Action<CountingQuietTextWriter, global::System.IO.TextWriter, global::log4net.Core.IErrorHandler> ConstructorTextWriterIErrorHandler
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Constructor detours are static and pass null, so the delegate runs in place of
@@ -110,7 +110,7 @@ namespace log4net.Util.Fakes
         {
             // The name in this attribute is the same one passed to the setter call below. Keep the
             // two identical when editing.
-            [ShimMethod("get_Count", 20)]
+            [ShimMethod("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Passing Instance limits this detour to the one writer this shim was created or
@@ -128,7 +128,7 @@ namespace log4net.Util.Fakes
         {
             // set_Count takes one long and returns void, so the delegate is an Action<long>. The
             // runtime adds the receiver through Uncurrify.
-            [ShimMethod("set_Count", 20)]
+            [ShimMethod("set_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The long in the type array is the value being assigned. The return type passed
@@ -143,7 +143,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action<char> WriteChar
         {
-            [ShimMethod("Write", 20)]
+            [ShimMethod("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Write has three overloads shimmed here, and only the parameter type array tells
@@ -159,7 +159,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action<char[], int, int> WriteCharArrayInt32Int32
         {
-            [ShimMethod("Write", 20)]
+            [ShimMethod("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // typeof(char).MakeArrayType() is the char[] type, which selects Write(char[],
@@ -177,7 +177,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action<string> WriteString
         {
-            [ShimMethod("Write", 20)]
+            [ShimMethod("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The single string entry picks Write(string). It must not be merged with the char
@@ -197,7 +197,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.CountingQuietTextWriter, long> CountGet
             {
-                [ShimMethod("get_Count", 20)]
+                [ShimMethod("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Null in the instance position makes this detour apply to every
@@ -212,7 +212,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::log4net.Util.CountingQuietTextWriter, long> CountSetInt64
             {
-                [ShimMethod("set_Count", 20)]
+                [ShimMethod("set_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The per-type setter detour receives the writer first and the new long count
@@ -227,7 +227,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::log4net.Util.CountingQuietTextWriter, char> WriteChar
             {
-                [ShimMethod("Write", 20)]
+                [ShimMethod("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The per-type char overload. Its type array is { char }, the same as the
@@ -242,7 +242,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::log4net.Util.CountingQuietTextWriter, char[], int, int> WriteCharArrayInt32Int32
             {
-                [ShimMethod("Write", 20)]
+                [ShimMethod("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Same overload selection as the per-instance WriteCharArrayInt32Int32. Here
@@ -260,7 +260,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::log4net.Util.CountingQuietTextWriter, string> WriteString
             {
-                [ShimMethod("Write", 20)]
+                [ShimMethod("Write", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The string overload for every writer. The delegate's first argument is the
@@ -302,7 +302,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<global::log4net.Core.LoggingEvent, global::log4net.Core.LoggingEvent> AppendLoggingEvent
         {
-            [ShimMethod("Append", 20)]
+            [ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The detour's return value becomes the result of Append, so the delegate must
@@ -347,7 +347,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action Clear
         {
-            [ShimMethod("Clear", 20)]
+            [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Clear takes and returns nothing. Uncurrify adapts the plain Action to one that
@@ -361,7 +361,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Action<CyclicBuffer, int> ConstructorInt32
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Static and null-instance, so every CyclicBuffer construction runs the delegate.
@@ -376,7 +376,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<int, global::log4net.Core.LoggingEvent> ItemGetInt32
         {
-            [ShimMethod("get_Item", 20)]
+            [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // get_Item is the indexer's getter. The single int in the type array is the index,
@@ -391,7 +391,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<int> LengthGet
         {
-            [ShimMethod("get_Length", 20)]
+            [ShimMethod("get_Length", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Length and MaxSize are both parameterless int getters, so the method name string
@@ -406,7 +406,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<int> MaxSizeGet
         {
-            [ShimMethod("get_MaxSize", 20)]
+            [ShimMethod("get_MaxSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only the name distinguishes this from get_Length. Both use an int return type
@@ -420,7 +420,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<global::log4net.Core.LoggingEvent[]> PopAll
         {
-            [ShimMethod("PopAll", 20)]
+            [ShimMethod("PopAll", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // MakeArrayType turns LoggingEvent into LoggingEvent[], PopAll's return type. For
@@ -435,7 +435,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<global::log4net.Core.LoggingEvent> PopOldest
         {
-            [ShimMethod("PopOldest", 20)]
+            [ShimMethod("PopOldest", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // PopOldest also takes no parameters. Its detour must return a LoggingEvent, which
@@ -454,7 +454,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.CyclicBuffer, global::log4net.Core.LoggingEvent, global::log4net.Core.LoggingEvent> AppendLoggingEvent
             {
-                [ShimMethod("Append", 20)]
+                [ShimMethod("Append", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The per-type form of Append. The receiving CyclicBuffer is the first
@@ -470,7 +470,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::log4net.Util.CyclicBuffer> Clear
             {
-                [ShimMethod("Clear", 20)]
+                [ShimMethod("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CyclicBuffer), null, "Clear", typeof(void), new System.Type[0]);
@@ -482,7 +482,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.CyclicBuffer, int, global::log4net.Core.LoggingEvent> ItemGetInt32
             {
-                [ShimMethod("get_Item", 20)]
+                [ShimMethod("get_Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The indexer for every buffer. The delegate's first argument is the buffer,
@@ -497,7 +497,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.CyclicBuffer, int> LengthGet
             {
-                [ShimMethod("get_Length", 20)]
+                [ShimMethod("get_Length", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CyclicBuffer), null, "get_Length", typeof(int), new System.Type[0]);
@@ -509,7 +509,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.CyclicBuffer, int> MaxSizeGet
             {
-                [ShimMethod("get_MaxSize", 20)]
+                [ShimMethod("get_MaxSize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CyclicBuffer), null, "get_MaxSize", typeof(int), new System.Type[0]);
@@ -521,7 +521,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.CyclicBuffer, global::log4net.Core.LoggingEvent[]> PopAll
             {
-                [ShimMethod("PopAll", 20)]
+                [ShimMethod("PopAll", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Same LoggingEvent[] return type as the per-instance PopAll. The delegate's
@@ -535,7 +535,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.CyclicBuffer, global::log4net.Core.LoggingEvent> PopOldest
             {
-                [ShimMethod("PopOldest", 20)]
+                [ShimMethod("PopOldest", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CyclicBuffer), null, "PopOldest", typeof(global::log4net.Core.LoggingEvent), new System.Type[0]);
@@ -641,9 +641,9 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Action<EmptyCollection> Constructor
         {
-            // The name and number here differ from the public members' ".ctor", 20. Keep them in
+            // The name and flags here differ from the public members' ".ctor", Instance | Public. Keep them in
             // step with the non-public setter call below when editing.
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The EmptyCollection constructor is not public, so this uses
@@ -659,7 +659,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Action<global::System.Array, int> CopyToArrayInt32
         {
-            [ShimMethod("CopyTo", 20)]
+            [ShimMethod("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The type array must read Array then int, in the same order as the delegate's
@@ -675,7 +675,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<int> CountGet
         {
-            [ShimMethod("get_Count", 20)]
+            [ShimMethod("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Detouring the count lets a test make this collection report a non-zero size.
@@ -689,7 +689,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<global::System.Collections.IEnumerator> GetEnumerator
         {
-            [ShimMethod("GetEnumerator", 20)]
+            [ShimMethod("GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The returned IEnumerator is what every foreach over the bound collection walks.
@@ -703,7 +703,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Func<EmptyCollection> InstanceGet
         {
-            [ShimMethod("get_Instance", 24)]
+            [ShimMethod("get_Instance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
             set
             {
                 // get_Instance is static, so there is no receiver and no instance argument.
@@ -718,7 +718,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<bool> IsSynchronizedGet
         {
-            [ShimMethod("get_IsSynchronized", 20)]
+            [ShimMethod("get_IsSynchronized", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Returns bool and takes no parameters. Only the receiver, dropped by Uncurrify,
@@ -732,9 +732,9 @@ namespace log4net.Util.Fakes
         /// </summary>
         public static FakesDelegates.Action StaticConstructor
         {
-            // The number differs from the 20 used on instance members. Keep it in step with the
+            // The flags differ from the Instance | Public used on instance members. Keep them in step with the
             // SetShimNonPublicStatic call below.
-            [ShimMethod(".cctor", 40)]
+            [ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A type initializer runs at most once per application domain. This detour can
@@ -749,7 +749,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public FakesDelegates.Func<object> SyncRootGet
         {
-            [ShimMethod("get_SyncRoot", 20)]
+            [ShimMethod("get_SyncRoot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // The return type is object, matching SyncRoot's declared type. A detour may
@@ -768,7 +768,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::log4net.Util.EmptyCollection, global::System.Array, int> CopyToArrayInt32
             {
-                [ShimMethod("CopyTo", 20)]
+                [ShimMethod("CopyTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The per-type form. The EmptyCollection receiver comes first in the delegate,
@@ -784,7 +784,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.EmptyCollection, int> CountGet
             {
-                [ShimMethod("get_Count", 20)]
+                [ShimMethod("get_Count", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(EmptyCollection), null, "get_Count", typeof(int), new System.Type[0]);
@@ -796,7 +796,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.EmptyCollection, global::System.Collections.IEnumerator> GetEnumerator
             {
-                [ShimMethod("GetEnumerator", 20)]
+                [ShimMethod("GetEnumerator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Applies to every EmptyCollection, including the one EmptyCollection.Instance
@@ -810,7 +810,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.EmptyCollection, bool> IsSynchronizedGet
             {
-                [ShimMethod("get_IsSynchronized", 20)]
+                [ShimMethod("get_IsSynchronized", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(EmptyCollection), null, "get_IsSynchronized", typeof(bool), new System.Type[0]);
@@ -822,7 +822,7 @@ namespace log4net.Util.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::log4net.Util.EmptyCollection, object> SyncRootGet
             {
-                [ShimMethod("get_SyncRoot", 20)]
+                [ShimMethod("get_SyncRoot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(EmptyCollection), null, "get_SyncRoot", typeof(object), new System.Type[0]);

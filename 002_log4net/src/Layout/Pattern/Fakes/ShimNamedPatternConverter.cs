@@ -26,7 +26,7 @@ namespace log4net.Layout.Pattern.Fakes
         {
             // ActivateOptions is public. This per-instance shim only reaches the converter passed
             // to this shim's constructor, which is the only constructor here.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify adds the NamedPatternConverter receiver to the argument-less delegate,
@@ -78,7 +78,7 @@ namespace log4net.Layout.Pattern.Fakes
         /// <summary>Sets the shim for the method at NamedPatternConverter.NamedPatternConverter().</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.Pattern.NamedPatternConverter> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The parameterless constructor is not public, so it is registered as non-public.
@@ -91,7 +91,7 @@ namespace log4net.Layout.Pattern.Fakes
         /// <summary>Sets the shim for the method at NamedPatternConverter.Convert(TextWriter writer, LoggingEvent loggingEvent).</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter, global::log4net.Core.LoggingEvent> ConvertTextWriterLoggingEvent
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Convert", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Convert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Convert is non-public and shimmed for this instance only. The TextWriter, then
@@ -105,7 +105,7 @@ namespace log4net.Layout.Pattern.Fakes
         /// <summary>Sets the shim for the method at NamedPatternConverter.NamedPatternConverter().</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The type initializer runs at most once, so this takes effect only if it is set
@@ -120,7 +120,7 @@ namespace log4net.Layout.Pattern.Fakes
             /// <summary>Sets the shim for the method at NamedPatternConverter.ActivateOptions().</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.Pattern.NamedPatternConverter> ActivateOptions
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ActivateOptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Type-wide ActivateOptions. The delegate receives the converter being
@@ -132,7 +132,7 @@ namespace log4net.Layout.Pattern.Fakes
             /// <summary>Sets the shim for the method at NamedPatternConverter.Convert(TextWriter writer, LoggingEvent loggingEvent).</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.Pattern.NamedPatternConverter, global::System.IO.TextWriter, global::log4net.Core.LoggingEvent> ConvertTextWriterLoggingEvent
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Convert", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Convert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // Type-wide Convert. The receiver comes first, then the writer and the logging

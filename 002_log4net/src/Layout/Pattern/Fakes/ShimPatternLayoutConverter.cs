@@ -44,7 +44,7 @@ namespace log4net.Layout.Pattern.Fakes
         /// <summary>Sets the constructor to the <paramref name="value" /> action.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.Pattern.PatternLayoutConverter> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A default instance means the detour applies to every construction. The delegate
@@ -56,7 +56,7 @@ namespace log4net.Layout.Pattern.Fakes
         /// <summary>Sets the ConvertTextWriterObject to the <paramref name="value" /> action.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter, object> ConvertTextWriterObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Convert", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Convert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Uncurrify adapts the instance-free delegate into one that takes the converter as
@@ -70,7 +70,7 @@ namespace log4net.Layout.Pattern.Fakes
         /// <summary>Sets the IgnoresException get method implementation to the <paramref name="value" /> function.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IgnoresExceptionGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IgnoresException", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IgnoresException", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Scoped to the wrapped instance like ConvertTextWriterObject. Other converters
@@ -82,7 +82,7 @@ namespace log4net.Layout.Pattern.Fakes
         /// <summary>Sets the IgnoresException set method implementation to the <paramref name="value" /> action.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> IgnoresExceptionSetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IgnoresException", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IgnoresException", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only the wrapped instance's setter is replaced, so assignments made on other
@@ -97,7 +97,7 @@ namespace log4net.Layout.Pattern.Fakes
             /// <summary>Sets the ConvertTextWriterObject to the <paramref name="value" /> action for any <see cref="log4net.Layout.Pattern.PatternLayoutConverter" /> instance.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.Pattern.PatternLayoutConverter, global::System.IO.TextWriter, object> ConvertTextWriterObject
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Convert", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Convert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // A default instance registers the detour for every converter. The delegate
@@ -110,7 +110,7 @@ namespace log4net.Layout.Pattern.Fakes
             /// <summary>Sets the IgnoresException get method implementation to the <paramref name="value" /> function for any <see cref="log4net.Layout.Pattern.PatternLayoutConverter" /> instance.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.Pattern.PatternLayoutConverter, bool> IgnoresExceptionGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IgnoresException", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IgnoresException", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Applies to every converter. The delegate receives the converter being read,
@@ -122,7 +122,7 @@ namespace log4net.Layout.Pattern.Fakes
             /// <summary>Sets the IgnoresException set method implementation to the <paramref name="value" /> action for any <see cref="log4net.Layout.Pattern.PatternLayoutConverter" /> instance.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.Pattern.PatternLayoutConverter, bool> IgnoresExceptionSetBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IgnoresException", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IgnoresException", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Applies to every converter. The delegate receives the target converter and

@@ -138,10 +138,10 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action<PropertyEntry> AddPropertyPropertyEntry 
 		{
-			// The number in each ShimMethod attribute must agree with the SetShim call beneath it.
-			// Public instance members use 20, non-public instance members use 36 and non-public
-			// static members use 40, so change both together or neither.
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddProperty", 36)]
+			// The flags in each ShimMethod attribute must agree with the SetShim call beneath it.
+			// Public instance members use Instance | Public, non-public instance members use Instance | NonPublic and non-public
+			// static members use Static | NonPublic, so change both together or neither.
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddProperty", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// Uncurrify turns a delegate without the target object into one that takes the
@@ -157,7 +157,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action<IAppender[]> BasicRepositoryConfigureIAppenderArray 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BasicRepositoryConfigure", 36)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BasicRepositoryConfigure", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// MakeArrayType builds the IAppender[] type. typeof(IAppender) alone would
@@ -172,7 +172,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action Clear 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// An empty Type array describes a target with no parameters. It is passed even
@@ -189,7 +189,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		{
 			// CollectAppender and CollectAppenders are static and non-public. That is why they
 			// have no per-instance form and do not appear in AllInstances.
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CollectAppender", 40)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CollectAppender", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// Static members take no instance and no Uncurrify, since there is no receiver.
@@ -206,7 +206,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public static FakesDelegates.Action<ArrayList, IAppenderAttachable> CollectAppendersArrayListIAppenderAttachable 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CollectAppenders", 40)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CollectAppenders", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), "CollectAppenders", typeof(void), new global::System.Type[] {
@@ -223,7 +223,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			// These constructor shims are static properties even though they detour instance
 			// constructors, because they have to be in place before the instance they affect
 			// exists.
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// Constructor shims pass null for the instance because the object is only being
@@ -239,7 +239,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public static FakesDelegates.Action<global::log4net.Repository.Hierarchy.Hierarchy, global::log4net.Repository.Hierarchy.ILoggerFactory> ConstructorILoggerFactory 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The four constructor shims share the name ".ctor" and differ only in their Type
@@ -255,7 +255,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public static FakesDelegates.Action<global::log4net.Repository.Hierarchy.Hierarchy, PropertiesDictionary> ConstructorPropertiesDictionary 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, ".ctor", typeof(void), new global::System.Type[] {
@@ -268,7 +268,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public static FakesDelegates.Action<global::log4net.Repository.Hierarchy.Hierarchy, PropertiesDictionary, ILoggerFactory> ConstructorPropertiesDictionaryILoggerFactory 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, ".ctor", typeof(void), new global::System.Type[] {
@@ -284,7 +284,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		{
 			// The getter and setter of EmittedNoAppenderWarning are detoured separately. Shimming
 			// only one leaves the other to the type's Behavior.
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EmittedNoAppenderWarning", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EmittedNoAppenderWarning", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::log4net.Repository.Hierarchy.Hierarchy, global::System.Boolean>(value))), typeof(global::log4net.Repository.Hierarchy.Hierarchy), this.Instance, "get_EmittedNoAppenderWarning", typeof(bool), new global::System.Type[] {
@@ -297,7 +297,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action<System.Boolean> EmittedNoAppenderWarningSetBoolean 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EmittedNoAppenderWarning", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EmittedNoAppenderWarning", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The setter's delegate takes the new value. After Uncurrify it becomes
@@ -312,7 +312,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Func<System.String, ILogger> ExistsString 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Exists", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Exists", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The return type given here has to be ILogger to match Exists. The delegate's
@@ -327,7 +327,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Func<IAppender[]> GetAppenders 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAppenders", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAppenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// Array return types also go through MakeArrayType. The array the delegate returns
@@ -342,7 +342,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Func<ILogger[]> GetCurrentLoggers 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetCurrentLoggers", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetCurrentLoggers", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The same array rule applies to the return type of GetCurrentLoggers, which is
@@ -357,7 +357,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Func<System.String, ILogger> GetLoggerString 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetLogger", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetLogger", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// This is the single-string GetLogger overload returning ILogger. It must keep its
@@ -374,7 +374,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		{
 			// GetLogger has two overloads. This one is picked by its Logger return type and by
 			// String and ILoggerFactory appearing in that order in the Type array.
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetLogger", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetLogger", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::log4net.Repository.Hierarchy.Hierarchy, global::System.String, global::log4net.Repository.Hierarchy.ILoggerFactory, global::log4net.Repository.Hierarchy.Logger>(value))), typeof(global::log4net.Repository.Hierarchy.Hierarchy), this.Instance, "GetLogger", typeof(global::log4net.Repository.Hierarchy.Logger), new global::System.Type[] {
@@ -388,7 +388,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Func<Level, System.Boolean> IsDisabledLevel 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsDisabled", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsDisabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// IsDisabled returns bool, so typeof(bool) is passed as the return type. The
@@ -403,7 +403,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action<LoggingEvent> LogLoggingEvent 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Log", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Log", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::log4net.Repository.Hierarchy.Hierarchy, global::log4net.Core.LoggingEvent>(value))), typeof(global::log4net.Repository.Hierarchy.Hierarchy), this.Instance, "Log", typeof(void), new global::System.Type[] {
@@ -416,7 +416,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action<LoggerCreationEventHandler> LoggerCreatedEventAddLoggerCreationEventHandler 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_LoggerCreatedEvent", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_LoggerCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// This detours the add accessor of the public LoggerCreatedEvent. A handler passed
@@ -431,7 +431,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action<LoggerCreationEventHandler> LoggerCreatedEventRemoveLoggerCreationEventHandler 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_LoggerCreatedEvent", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_LoggerCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// This detours only the remove accessor. Whatever is set for the add accessor
@@ -446,7 +446,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Func<ILoggerFactory> LoggerFactoryGet 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LoggerFactory", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LoggerFactory", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The delegate supplies the ILoggerFactory returned by LoggerFactory for this
@@ -461,7 +461,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action<ILoggerFactory> LoggerFactorySetILoggerFactory 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LoggerFactory", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LoggerFactory", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The delegate receives the factory being assigned. Unless it stores or forwards
@@ -476,11 +476,11 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action<Logger> OnLoggerCreationEventLogger 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnLoggerCreationEvent", 36)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnLoggerCreationEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// OnLoggerCreationEvent is non-public, so it uses SetShimNonPublicInstance
-				// together with the attribute value 36 that goes with it.
+				// together with the attribute value Instance | NonPublic that goes with it.
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::log4net.Repository.Hierarchy.Hierarchy, global::log4net.Repository.Hierarchy.Logger>(value))), typeof(global::log4net.Repository.Hierarchy.Hierarchy), this.Instance, "OnLoggerCreationEvent", typeof(void), new global::System.Type[] {
 				typeof(global::log4net.Repository.Hierarchy.Logger)});
 			}
@@ -491,7 +491,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action ResetConfiguration 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetConfiguration", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetConfiguration", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::log4net.Repository.Hierarchy.Hierarchy>(value))), typeof(global::log4net.Repository.Hierarchy.Hierarchy), this.Instance, "ResetConfiguration", typeof(void), new global::System.Type[] {
@@ -504,7 +504,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Func<Logger> RootGet 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Root", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Root", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				// The delegate supplies the Logger returned by Root, and only for this instance.
@@ -518,7 +518,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action Shutdown 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", 20)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 			set
 			{
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::log4net.Repository.Hierarchy.Hierarchy>(value))), typeof(global::log4net.Repository.Hierarchy.Hierarchy), this.Instance, "Shutdown", typeof(void), new global::System.Type[] {
@@ -534,7 +534,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			// The type initializer runs at most once per application domain, so this detour only
 			// takes effect if it is set before anything first touches Hierarchy. Setting it after
 			// that point cannot undo an initializer that has already run.
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), ".cctor", typeof(void), new global::System.Type[] {
@@ -547,11 +547,11 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action<Logger> UpdateParentsLogger 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateParents", 36)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateParents", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// UpdateParents is non-public and takes the Logger whose parents are updated. It
-				// uses the non-public instance call like the other members with the value 36.
+				// uses the non-public instance call like the other members with the value Instance | NonPublic.
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::log4net.Repository.Hierarchy.Hierarchy, global::log4net.Repository.Hierarchy.Logger>(value))), typeof(global::log4net.Repository.Hierarchy.Hierarchy), this.Instance, "UpdateParents", typeof(void), new global::System.Type[] {
 				typeof(global::log4net.Repository.Hierarchy.Logger)});
 			}
@@ -562,7 +562,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action<XmlElement> XmlRepositoryConfigureXmlElement 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("XmlRepositoryConfigure", 36)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("XmlRepositoryConfigure", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// XmlRepositoryConfigure is a separate member from the explicit
@@ -581,7 +581,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			// Explicit interface implementations are private members named with the full interface
 			// path. That is why this uses the qualified name and the non-public call instead of
 			// plain "Configure".
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("log4net.Repository.IBasicRepositoryConfigurator.Configure", 36)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("log4net.Repository.IBasicRepositoryConfigurator.Configure", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::log4net.Repository.Hierarchy.Hierarchy, global::log4net.Appender.IAppender>(value))), typeof(global::log4net.Repository.Hierarchy.Hierarchy), this.Instance, "log4net.Repository.IBasicRepositoryConfigurator.Configure", typeof(void), new global::System.Type[] {
@@ -597,7 +597,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			// This has the same qualified name as the single-appender overload above. Only the
 			// Type array, holding IAppender[] instead of IAppender, tells the two apart, so it
 			// must match exactly.
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("log4net.Repository.IBasicRepositoryConfigurator.Configure", 36)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("log4net.Repository.IBasicRepositoryConfigurator.Configure", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::log4net.Repository.Hierarchy.Hierarchy, global::log4net.Appender.IAppender[]>(value))), typeof(global::log4net.Repository.Hierarchy.Hierarchy), this.Instance, "log4net.Repository.IBasicRepositoryConfigurator.Configure", typeof(void), new global::System.Type[] {
@@ -610,7 +610,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action<XmlElement> log4netRepositoryIXmlRepositoryConfiguratorConfigureXmlElement 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("log4net.Repository.IXmlRepositoryConfigurator.Configure", 36)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("log4net.Repository.IXmlRepositoryConfigurator.Configure", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				// This is the explicit interface implementation taking an XmlElement. It is
@@ -629,7 +629,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			// m_loggerCreatedEvent is a non-public event, distinct from LoggerCreatedEvent.
 			// Shimming the public accessors does not cover it, and shimming it does not cover
 			// them.
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_loggerCreatedEvent", 36)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_loggerCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::log4net.Repository.Hierarchy.Hierarchy, global::log4net.Repository.Hierarchy.LoggerCreationEventHandler>(value))), typeof(global::log4net.Repository.Hierarchy.Hierarchy), this.Instance, "add_m_loggerCreatedEvent", typeof(void), new global::System.Type[] {
@@ -642,7 +642,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public FakesDelegates.Action<LoggerCreationEventHandler> m_loggerCreatedEventRemoveLoggerCreationEventHandler 
 		{
-			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_loggerCreatedEvent", 36)]
+			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_loggerCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 			set
 			{
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::log4net.Repository.Hierarchy.Hierarchy, global::log4net.Repository.Hierarchy.LoggerCreationEventHandler>(value))), typeof(global::log4net.Repository.Hierarchy.Hierarchy), this.Instance, "remove_m_loggerCreatedEvent", typeof(void), new global::System.Type[] {
@@ -663,7 +663,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				// Delegates in AllInstances take the Hierarchy explicitly and are registered with
 				// a null instance. One assignment therefore applies to every Hierarchy, not to a
 				// single object.
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddProperty", 36)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddProperty", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					// No Uncurrify is needed here, because the delegate already has the Hierarchy
@@ -678,7 +678,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy, IAppender[]> BasicRepositoryConfigureIAppenderArray 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BasicRepositoryConfigure", 36)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BasicRepositoryConfigure", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "BasicRepositoryConfigure", typeof(void), new global::System.Type[] {
@@ -691,7 +691,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy> Clear 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "Clear", typeof(void), new global::System.Type[] {
@@ -704,7 +704,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Func<Hierarchy, System.Boolean> EmittedNoAppenderWarningGet 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EmittedNoAppenderWarning", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EmittedNoAppenderWarning", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "get_EmittedNoAppenderWarning", typeof(bool), new global::System.Type[] {
@@ -717,7 +717,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy, System.Boolean> EmittedNoAppenderWarningSetBoolean 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EmittedNoAppenderWarning", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EmittedNoAppenderWarning", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "set_EmittedNoAppenderWarning", typeof(void), new global::System.Type[] {
@@ -730,7 +730,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Func<Hierarchy, System.String, ILogger> ExistsString 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Exists", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Exists", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "Exists", typeof(global::log4net.Core.ILogger), new global::System.Type[] {
@@ -743,7 +743,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Func<Hierarchy, IAppender[]> GetAppenders 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAppenders", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAppenders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "GetAppenders", typeof(global::log4net.Appender.IAppender).MakeArrayType(), new global::System.Type[] {
@@ -756,7 +756,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Func<Hierarchy, ILogger[]> GetCurrentLoggers 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetCurrentLoggers", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetCurrentLoggers", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "GetCurrentLoggers", typeof(global::log4net.Core.ILogger).MakeArrayType(), new global::System.Type[] {
@@ -769,7 +769,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Func<Hierarchy, System.String, ILogger> GetLoggerString 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetLogger", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetLogger", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "GetLogger", typeof(global::log4net.Core.ILogger), new global::System.Type[] {
@@ -782,7 +782,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Func<Hierarchy, System.String, ILoggerFactory, Logger> GetLoggerStringILoggerFactory 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetLogger", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetLogger", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					// The same overload rule as for a single instance applies here. Logger as the
@@ -799,7 +799,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Func<Hierarchy, Level, System.Boolean> IsDisabledLevel 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsDisabled", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsDisabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "IsDisabled", typeof(bool), new global::System.Type[] {
@@ -812,7 +812,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy, LoggingEvent> LogLoggingEvent 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Log", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Log", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "Log", typeof(void), new global::System.Type[] {
@@ -825,7 +825,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy, LoggerCreationEventHandler> LoggerCreatedEventAddLoggerCreationEventHandler 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_LoggerCreatedEvent", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_LoggerCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "add_LoggerCreatedEvent", typeof(void), new global::System.Type[] {
@@ -838,7 +838,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy, LoggerCreationEventHandler> LoggerCreatedEventRemoveLoggerCreationEventHandler 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_LoggerCreatedEvent", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_LoggerCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "remove_LoggerCreatedEvent", typeof(void), new global::System.Type[] {
@@ -851,7 +851,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Func<Hierarchy, ILoggerFactory> LoggerFactoryGet 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LoggerFactory", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LoggerFactory", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "get_LoggerFactory", typeof(global::log4net.Repository.Hierarchy.ILoggerFactory), new global::System.Type[] {
@@ -864,7 +864,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy, ILoggerFactory> LoggerFactorySetILoggerFactory 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LoggerFactory", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LoggerFactory", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "set_LoggerFactory", typeof(void), new global::System.Type[] {
@@ -877,7 +877,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy, Logger> OnLoggerCreationEventLogger 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnLoggerCreationEvent", 36)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnLoggerCreationEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "OnLoggerCreationEvent", typeof(void), new global::System.Type[] {
@@ -890,7 +890,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy> ResetConfiguration 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetConfiguration", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetConfiguration", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "ResetConfiguration", typeof(void), new global::System.Type[] {
@@ -903,7 +903,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Func<Hierarchy, Logger> RootGet 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Root", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Root", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "get_Root", typeof(global::log4net.Repository.Hierarchy.Logger), new global::System.Type[] {
@@ -916,7 +916,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy> Shutdown 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", 20)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Shutdown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "Shutdown", typeof(void), new global::System.Type[] {
@@ -929,7 +929,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy, Logger> UpdateParentsLogger 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateParents", 36)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateParents", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "UpdateParents", typeof(void), new global::System.Type[] {
@@ -942,7 +942,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy, XmlElement> XmlRepositoryConfigureXmlElement 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("XmlRepositoryConfigure", 36)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("XmlRepositoryConfigure", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "XmlRepositoryConfigure", typeof(void), new global::System.Type[] {
@@ -955,7 +955,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy, IAppender> log4netRepositoryIBasicRepositoryConfiguratorConfigureIAppender 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("log4net.Repository.IBasicRepositoryConfigurator.Configure", 36)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("log4net.Repository.IBasicRepositoryConfigurator.Configure", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					// This uses the qualified explicit-interface name with a single IAppender. The
@@ -970,7 +970,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy, IAppender[]> log4netRepositoryIBasicRepositoryConfiguratorConfigureIAppenderArray 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("log4net.Repository.IBasicRepositoryConfigurator.Configure", 36)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("log4net.Repository.IBasicRepositoryConfigurator.Configure", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "log4net.Repository.IBasicRepositoryConfigurator.Configure", typeof(void), new global::System.Type[] {
@@ -983,7 +983,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy, XmlElement> log4netRepositoryIXmlRepositoryConfiguratorConfigureXmlElement 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("log4net.Repository.IXmlRepositoryConfigurator.Configure", 36)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("log4net.Repository.IXmlRepositoryConfigurator.Configure", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "log4net.Repository.IXmlRepositoryConfigurator.Configure", typeof(void), new global::System.Type[] {
@@ -998,7 +998,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			{
 				// This covers the non-public m_loggerCreatedEvent for all instances. The public
 				// LoggerCreatedEvent accessors above are set independently.
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_loggerCreatedEvent", 36)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_m_loggerCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "add_m_loggerCreatedEvent", typeof(void), new global::System.Type[] {
@@ -1011,7 +1011,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			/// </summary>
 			public static FakesDelegates.Action<Hierarchy, LoggerCreationEventHandler> m_loggerCreatedEventRemoveLoggerCreationEventHandler 
 			{
-				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_loggerCreatedEvent", 36)]
+				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_m_loggerCreatedEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set
 				{
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::log4net.Repository.Hierarchy.Hierarchy), null, "remove_m_loggerCreatedEvent", typeof(void), new global::System.Type[] {

@@ -63,7 +63,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.Hierarchy.LoggerCreationEventArgs, global::log4net.Repository.Hierarchy.Logger> ConstructorLogger
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A null instance makes this apply to every construction. The single Logger entry
@@ -79,7 +79,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.Hierarchy.Logger> LoggerGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Logger", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Logger", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the parameterless delegate into one that also takes the
@@ -100,7 +100,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.Hierarchy.LoggerCreationEventArgs, global::log4net.Repository.Hierarchy.Logger> LoggerGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Logger", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Logger", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null instance means every LoggerCreationEventArgs uses this getter. The

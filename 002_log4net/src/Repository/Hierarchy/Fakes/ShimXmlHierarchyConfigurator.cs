@@ -58,9 +58,9 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Xml.XmlElement> ConfigureXmlElement 
         {
-            // The second argument is a BindingFlags value: 20 is Public (16) plus Instance (4),
+            // The second argument is a BindingFlags value: Instance | Public,
             // matching the public instance method Configure.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Configure", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Configure", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns this instance-free delegate into one that takes the configurator
@@ -75,7 +75,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public static FakesDelegates.Action<log4net.Repository.Hierarchy.XmlHierarchyConfigurator, log4net.Repository.Hierarchy.Hierarchy> ConstructorHierarchy 
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // A constructor detour has no existing object to bind to, so the instance argument
@@ -90,10 +90,10 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Type,System.String,System.Object> ConvertStringToTypeString 
         {
-            // 36 is the BindingFlags sum NonPublic (32) plus Instance (4). Every non-public
-            // instance helper of the configurator uses it. If the target's accessibility changed,
-            // both this number and the SetShim call below would have to change.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ConvertStringTo", 36)]
+            // The BindingFlags are Instance | NonPublic. Every non-public
+            // instance helper of the configurator uses them. If the target's accessibility changed,
+            // both these flags and the SetShim call below would have to change.
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ConvertStringTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The method name, return type and parameter Type array together pick the target
@@ -107,7 +107,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Collections.IDictionary,System.Collections.IDictionary> CreateCaseInsensitiveWrapperIDictionary 
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateCaseInsensitiveWrapper", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateCaseInsensitiveWrapper", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // IDictionary appears both as the delegate's result and as the reflected return
@@ -120,7 +120,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Xml.XmlElement,System.Type,System.Type,System.Object> CreateObjectFromXmlXmlElementTypeType 
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateObjectFromXml", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateObjectFromXml", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The three parameter types follow CreateObjectFromXml's own order. Its two
@@ -134,7 +134,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Xml.XmlElement,log4net.Appender.IAppender> FindAppenderByReferenceXmlElement 
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FindAppenderByReference", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FindAppenderByReference", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // FindAppenderByReference and ParseAppender have identical signatures and both
@@ -149,7 +149,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         {
             // The last type argument of a Func is its result, here the MethodInfo that
             // FindMethodInfo would otherwise look up itself.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FindMethodInfo", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FindMethodInfo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<XmlHierarchyConfigurator, System.Type, string, System.Reflection.MethodInfo>(value), typeof(XmlHierarchyConfigurator), this.Instance, "FindMethodInfo", typeof(System.Reflection.MethodInfo), new Type[]{typeof(System.Type), typeof(string)});
@@ -160,7 +160,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Xml.XmlElement,System.Boolean> HasAttributesOrElementsXmlElement 
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("HasAttributesOrElements", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("HasAttributesOrElements", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // bool is C#'s alias for System.Boolean, so this return type matches the Func
@@ -173,7 +173,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Boolean> HasCaseInsensitiveEnvironmentGet 
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_HasCaseInsensitiveEnvironment", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_HasCaseInsensitiveEnvironment", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A property getter compiles to a method named get_ followed by the property name,
@@ -187,9 +187,9 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public static FakesDelegates.Func<System.Type,System.Boolean> IsTypeConstructibleType 
         {
-            // 40 is NonPublic (32) plus Static (8), because IsTypeConstructible is a non-public
+            // Static | NonPublic, because IsTypeConstructible is a non-public
             // static method and has no receiver.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("IsTypeConstructible", 40)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("IsTypeConstructible", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // A static method has no receiver, so the delegate is registered without Uncurrify
@@ -202,7 +202,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public FakesDelegates.Func<System.Xml.XmlElement,log4net.Appender.IAppender> ParseAppenderXmlElement 
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseAppender", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<XmlHierarchyConfigurator, System.Xml.XmlElement, log4net.Appender.IAppender>(value), typeof(XmlHierarchyConfigurator), this.Instance, "ParseAppender", typeof(log4net.Appender.IAppender), new Type[]{typeof(System.Xml.XmlElement)});
@@ -213,7 +213,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Xml.XmlElement,log4net.Repository.Hierarchy.Logger,System.Boolean> ParseChildrenOfLoggerElementXmlElementLoggerBoolean 
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseChildrenOfLoggerElement", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseChildrenOfLoggerElement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // ParseChildrenOfLoggerElement and ParseLevel have the same parameter list, so
@@ -227,7 +227,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Xml.XmlElement,log4net.Repository.Hierarchy.Logger,System.Boolean> ParseLevelXmlElementLoggerBoolean 
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseLevel", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseLevel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<XmlHierarchyConfigurator, System.Xml.XmlElement, log4net.Repository.Hierarchy.Logger, bool>(value), typeof(XmlHierarchyConfigurator), this.Instance, "ParseLevel", typeof(void), new Type[]{typeof(System.Xml.XmlElement), typeof(log4net.Repository.Hierarchy.Logger), typeof(bool)});
@@ -238,7 +238,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Xml.XmlElement> ParseLoggerXmlElement 
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseLogger", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseLogger", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // ParseLogger, ParseRenderer and ParseRoot all take a single XmlElement and return
@@ -252,7 +252,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Xml.XmlElement> ParseRendererXmlElement 
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseRenderer", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseRenderer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<XmlHierarchyConfigurator, System.Xml.XmlElement>(value), typeof(XmlHierarchyConfigurator), this.Instance, "ParseRenderer", typeof(void), new Type[]{typeof(System.Xml.XmlElement)});
@@ -263,7 +263,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Xml.XmlElement> ParseRootXmlElement 
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseRoot", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseRoot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<XmlHierarchyConfigurator, System.Xml.XmlElement>(value), typeof(XmlHierarchyConfigurator), this.Instance, "ParseRoot", typeof(void), new Type[]{typeof(System.Xml.XmlElement)});
@@ -274,7 +274,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Xml.XmlElement,System.Object> SetParameterXmlElementObject 
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SetParameter", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SetParameter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The second parameter is declared as object, so the Type array lists
@@ -287,8 +287,8 @@ namespace log4net.Repository.Hierarchy.Fakes
         /// </summary>
         public static FakesDelegates.Action StaticConstructor 
         {
-            // Also 40: a type initializer is always static and never public.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", 40)]
+            // Also Static | NonPublic: a type initializer is always static and never public.
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // .cctor is the runtime name of the static constructor. The runtime runs it at
@@ -308,7 +308,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Repository.Hierarchy.XmlHierarchyConfigurator, System.Xml.XmlElement> ConfigureXmlElement 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Configure", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Configure", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Passing null in place of an instance applies the detour to every
@@ -322,7 +322,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Repository.Hierarchy.XmlHierarchyConfigurator,System.Type,System.String,System.Object> ConvertStringToTypeString 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ConvertStringTo", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ConvertStringTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // AllInstances delegates carry the configurator as an extra leading parameter.
@@ -336,7 +336,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Repository.Hierarchy.XmlHierarchyConfigurator,System.Collections.IDictionary,System.Collections.IDictionary> CreateCaseInsensitiveWrapperIDictionary 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateCaseInsensitiveWrapper", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateCaseInsensitiveWrapper", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(XmlHierarchyConfigurator), null, "CreateCaseInsensitiveWrapper", typeof(System.Collections.IDictionary), new Type[]{typeof(System.Collections.IDictionary)});
@@ -347,7 +347,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Repository.Hierarchy.XmlHierarchyConfigurator,System.Xml.XmlElement,System.Type,System.Type,System.Object> CreateObjectFromXmlXmlElementTypeType 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateObjectFromXml", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateObjectFromXml", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(XmlHierarchyConfigurator), null, "CreateObjectFromXml", typeof(object), new Type[]{typeof(System.Xml.XmlElement), typeof(System.Type), typeof(System.Type)});
@@ -358,7 +358,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Repository.Hierarchy.XmlHierarchyConfigurator,System.Xml.XmlElement,log4net.Appender.IAppender> FindAppenderByReferenceXmlElement 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FindAppenderByReference", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FindAppenderByReference", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(XmlHierarchyConfigurator), null, "FindAppenderByReference", typeof(log4net.Appender.IAppender), new Type[]{typeof(System.Xml.XmlElement)});
@@ -369,7 +369,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Repository.Hierarchy.XmlHierarchyConfigurator,System.Type,System.String,System.Reflection.MethodInfo> FindMethodInfoTypeString 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FindMethodInfo", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FindMethodInfo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(XmlHierarchyConfigurator), null, "FindMethodInfo", typeof(System.Reflection.MethodInfo), new Type[]{typeof(System.Type), typeof(string)});
@@ -380,7 +380,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Repository.Hierarchy.XmlHierarchyConfigurator,System.Xml.XmlElement,System.Boolean> HasAttributesOrElementsXmlElement 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("HasAttributesOrElements", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("HasAttributesOrElements", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(XmlHierarchyConfigurator), null, "HasAttributesOrElements", typeof(bool), new Type[]{typeof(System.Xml.XmlElement)});
@@ -391,7 +391,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Repository.Hierarchy.XmlHierarchyConfigurator,System.Boolean> HasCaseInsensitiveEnvironmentGet 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_HasCaseInsensitiveEnvironment", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_HasCaseInsensitiveEnvironment", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // The same getter naming applies here. The delegate takes only the
@@ -404,7 +404,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Func<log4net.Repository.Hierarchy.XmlHierarchyConfigurator,System.Xml.XmlElement,log4net.Appender.IAppender> ParseAppenderXmlElement 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseAppender", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseAppender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(XmlHierarchyConfigurator), null, "ParseAppender", typeof(log4net.Appender.IAppender), new Type[]{typeof(System.Xml.XmlElement)});
@@ -415,7 +415,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Repository.Hierarchy.XmlHierarchyConfigurator,System.Xml.XmlElement,log4net.Repository.Hierarchy.Logger,System.Boolean> ParseChildrenOfLoggerElementXmlElementLoggerBoolean 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseChildrenOfLoggerElement", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseChildrenOfLoggerElement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // As with the per-instance form, this registration differs from the ParseLevel
@@ -428,7 +428,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Repository.Hierarchy.XmlHierarchyConfigurator,System.Xml.XmlElement,log4net.Repository.Hierarchy.Logger,System.Boolean> ParseLevelXmlElementLoggerBoolean 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseLevel", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseLevel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(XmlHierarchyConfigurator), null, "ParseLevel", typeof(void), new Type[]{typeof(System.Xml.XmlElement), typeof(log4net.Repository.Hierarchy.Logger), typeof(bool)});
@@ -439,7 +439,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Repository.Hierarchy.XmlHierarchyConfigurator,System.Xml.XmlElement> ParseLoggerXmlElement 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseLogger", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseLogger", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(XmlHierarchyConfigurator), null, "ParseLogger", typeof(void), new Type[]{typeof(System.Xml.XmlElement)});
@@ -450,7 +450,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Repository.Hierarchy.XmlHierarchyConfigurator,System.Xml.XmlElement> ParseRendererXmlElement 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseRenderer", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseRenderer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(XmlHierarchyConfigurator), null, "ParseRenderer", typeof(void), new Type[]{typeof(System.Xml.XmlElement)});
@@ -461,7 +461,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Repository.Hierarchy.XmlHierarchyConfigurator,System.Xml.XmlElement> ParseRootXmlElement 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseRoot", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ParseRoot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(XmlHierarchyConfigurator), null, "ParseRoot", typeof(void), new Type[]{typeof(System.Xml.XmlElement)});
@@ -472,7 +472,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             /// </summary>
             public static FakesDelegates.Action<log4net.Repository.Hierarchy.XmlHierarchyConfigurator,System.Xml.XmlElement,System.Object> SetParameterXmlElementObject 
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SetParameter", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SetParameter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(XmlHierarchyConfigurator), null, "SetParameter", typeof(void), new Type[]{typeof(System.Xml.XmlElement), typeof(object)});

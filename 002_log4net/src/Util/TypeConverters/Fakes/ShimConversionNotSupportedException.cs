@@ -59,9 +59,9 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.TypeConverters.ConversionNotSupportedException> Constructor
     {
-      // 20 is the BindingFlags sum Instance (4) plus Public (16), which matches the
+      // Instance | Public matches the
       // SetShimPublicInstance call below.
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
       set
       {
         // The null instance argument makes the detour apply to every newly constructed exception.
@@ -72,9 +72,9 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.TypeConverters.ConversionNotSupportedException, global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext> ConstructorSerializationInfoStreamingContext
     {
-      // 36 is Instance (4) plus NonPublic (32), because the serialization constructor is not
+      // Instance | NonPublic, because the serialization constructor is not
       // public.
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 36)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
       set
       {
         // The type array must list the targeted overload's parameter types in order. It alone
@@ -89,7 +89,7 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.TypeConverters.ConversionNotSupportedException, string> ConstructorString
     {
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
       set
       {
         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.TypeConverters.ConversionNotSupportedException), null, ".ctor", typeof (void), new global::System.Type[1]
@@ -101,7 +101,7 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.TypeConverters.ConversionNotSupportedException, string, global::System.Exception> ConstructorStringException
     {
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
       set
       {
         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.TypeConverters.ConversionNotSupportedException), null, ".ctor", typeof (void), new global::System.Type[2]
@@ -114,8 +114,7 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object, global::log4net.Util.TypeConverters.ConversionNotSupportedException> CreateTypeObject
     {
-      // 24 is Static (8) plus Public (16).
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Create", 24)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Create", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
       set
       {
         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof (global::log4net.Util.TypeConverters.ConversionNotSupportedException), "Create", typeof (global::log4net.Util.TypeConverters.ConversionNotSupportedException), new global::System.Type[2]
@@ -128,7 +127,7 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object, global::System.Exception, global::log4net.Util.TypeConverters.ConversionNotSupportedException> CreateTypeObjectException
     {
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Create", 24)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Create", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
       set
       {
         // The extra Exception entry is what separates this Create overload from the two-argument

@@ -20,7 +20,7 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Type, object> AddConverterTypeObject
     {
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AddConverter", 24)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AddConverter", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
       set
       {
         // Both AddConverter shims share one name. Only the second entry of the type array, object
@@ -35,7 +35,7 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Type, global::System.Type> AddConverterTypeType
     {
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AddConverter", 24)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AddConverter", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
       set
       {
         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof (global::log4net.Util.TypeConverters.ConverterRegistry), "AddConverter", typeof (void), new global::System.Type[2]
@@ -67,9 +67,9 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.TypeConverters.ConverterRegistry> Constructor
     {
-      // 36 is Instance (4) plus NonPublic (32), matching SetShimNonPublicInstance, because this
+      // Instance | NonPublic, matching SetShimNonPublicInstance, because this
       // constructor is not public.
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 36)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
       set
       {
         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof (global::log4net.Util.TypeConverters.ConverterRegistry), null, ".ctor", typeof (void), global::System.Type.EmptyTypes);
@@ -78,9 +78,9 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> CreateConverterInstanceType
     {
-      // 40 is Static (8) plus NonPublic (32). This lets a test replace a non-public helper that it
+      // This lets a test replace a non-public helper that it
       // could not call directly.
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateConverterInstance", 40)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateConverterInstance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
       set
       {
         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof (global::log4net.Util.TypeConverters.ConverterRegistry), "CreateConverterInstance", typeof (object), new global::System.Type[1]
@@ -92,7 +92,7 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::log4net.Util.TypeConverters.IConvertFrom> GetConvertFromType
     {
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetConvertFrom", 24)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetConvertFrom", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
       set
       {
         // Callers of GetConvertFrom receive the delegate's IConvertFrom result in place of the
@@ -106,7 +106,7 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Type, global::log4net.Util.TypeConverters.IConvertTo> GetConvertToTypeType
     {
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetConvertTo", 24)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetConvertTo", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public)]
       set
       {
         // The delegate takes the two Type arguments in the order listed here, so swapping them
@@ -121,7 +121,7 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> GetConverterFromAttributeType
     {
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetConverterFromAttribute", 40)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetConverterFromAttribute", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
       set
       {
         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof (global::log4net.Util.TypeConverters.ConverterRegistry), "GetConverterFromAttribute", typeof (object), new global::System.Type[1]
@@ -135,7 +135,7 @@ namespace log4net.Util.TypeConverters.Fakes
     {
       // Replaces the type initializer. While the shim is set, the delegate runs in place of the
       // real static constructor.
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", 40)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
       set
       {
         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof (global::log4net.Util.TypeConverters.ConverterRegistry), ".cctor", typeof (void), global::System.Type.EmptyTypes);

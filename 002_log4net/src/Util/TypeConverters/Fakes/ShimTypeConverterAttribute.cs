@@ -24,7 +24,7 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ConverterTypeNameGet
     {
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ConverterTypeName", 20)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ConverterTypeName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
       set
       {
         // Uncurrify adds an instance parameter that the delegate ignores, so the parameterless
@@ -36,7 +36,7 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ConverterTypeNameSetString
     {
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ConverterTypeName", 20)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ConverterTypeName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
       set
       {
         // Same pattern for the setter: only assignments on the wrapped instance reach the
@@ -75,7 +75,7 @@ namespace log4net.Util.TypeConverters.Fakes
     {
       public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.TypeConverters.TypeConverterAttribute, string> ConverterTypeNameGet
       {
-        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ConverterTypeName", 20)]
+        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ConverterTypeName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
         set
         {
           global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.TypeConverters.TypeConverterAttribute), null, "get_ConverterTypeName", typeof (string), global::System.Type.EmptyTypes);
@@ -84,7 +84,7 @@ namespace log4net.Util.TypeConverters.Fakes
 
       public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.TypeConverters.TypeConverterAttribute, string> ConverterTypeNameSetString
       {
-        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ConverterTypeName", 20)]
+        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ConverterTypeName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
         set
         {
           global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.TypeConverters.TypeConverterAttribute), null, "set_ConverterTypeName", typeof (void), new global::System.Type[1]
@@ -96,12 +96,11 @@ namespace log4net.Util.TypeConverters.Fakes
     }
 
     /// <summary>
-    /// Public parameterless constructor, so the flags are again Instance (4) plus Public (16),
-    /// giving 20.
+    /// Public parameterless constructor, so the flags are again Instance | Public.
     /// </summary>
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.TypeConverters.TypeConverterAttribute> Constructor
     {
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
       set
       {
         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.TypeConverters.TypeConverterAttribute), null, ".ctor", typeof (void), global::System.Type.EmptyTypes);
@@ -110,7 +109,7 @@ namespace log4net.Util.TypeConverters.Fakes
 
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.TypeConverters.TypeConverterAttribute, string> ConstructorString
     {
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
       set
       {
         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.TypeConverters.TypeConverterAttribute), null, ".ctor", typeof (void), new global::System.Type[1]
@@ -126,7 +125,7 @@ namespace log4net.Util.TypeConverters.Fakes
     /// </summary>
     public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.TypeConverters.TypeConverterAttribute, global::System.Type> ConstructorType
     {
-      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+      [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
       set
       {
         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::log4net.Util.TypeConverters.TypeConverterAttribute), null, ".ctor", typeof (void), new global::System.Type[1]
