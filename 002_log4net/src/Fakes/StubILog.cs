@@ -52,9 +52,9 @@ namespace log4net.Fakes {
                 // The field is copied to a local before the null check. A handler cleared by
                 // another thread between the check and the call cannot then cause a null-reference
                 // exception.
-                FakesDelegates.Func<bool> callback1 = this.IsDebugEnabledGet;
-                if ((callback1 != null)) {
-                    return callback1();
+                FakesDelegates.Func<bool> hook = this.IsDebugEnabledGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 // This is reached only when no handler is set. What it returns, or whether it
                 // throws, depends on the InstanceBehavior in use. The string is the key the
@@ -78,9 +78,9 @@ namespace log4net.Fakes {
                         observer.Enter(typeof(ILog), callback);
                     }
                 }
-                FakesDelegates.Func<bool> callback1 = this.IsErrorEnabledGet;
-                if ((callback1 != null)) {
-                    return callback1();
+                FakesDelegates.Func<bool> hook = this.IsErrorEnabledGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 return ((IStub)(this)).InstanceBehavior.Result<StubILog, bool>(this, "log4net.ILog.get_IsErrorEnabled");
             }
@@ -101,9 +101,9 @@ namespace log4net.Fakes {
                         observer.Enter(typeof(ILog), callback);
                     }
                 }
-                FakesDelegates.Func<bool> callback1 = this.IsFatalEnabledGet;
-                if ((callback1 != null)) {
-                    return callback1();
+                FakesDelegates.Func<bool> hook = this.IsFatalEnabledGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 return ((IStub)(this)).InstanceBehavior.Result<StubILog, bool>(this, "log4net.ILog.get_IsFatalEnabled");
             }
@@ -124,9 +124,9 @@ namespace log4net.Fakes {
                         observer.Enter(typeof(ILog), callback);
                     }
                 }
-                FakesDelegates.Func<bool> callback1 = this.IsInfoEnabledGet;
-                if ((callback1 != null)) {
-                    return callback1();
+                FakesDelegates.Func<bool> hook = this.IsInfoEnabledGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 return ((IStub)(this)).InstanceBehavior.Result<StubILog, bool>(this, "log4net.ILog.get_IsInfoEnabled");
             }
@@ -147,9 +147,9 @@ namespace log4net.Fakes {
                         observer.Enter(typeof(ILog), callback);
                     }
                 }
-                FakesDelegates.Func<bool> callback1 = this.IsWarnEnabledGet;
-                if ((callback1 != null)) {
-                    return callback1();
+                FakesDelegates.Func<bool> hook = this.IsWarnEnabledGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 return ((IStub)(this)).InstanceBehavior.Result<StubILog, bool>(this, "log4net.ILog.get_IsWarnEnabled");
             }
@@ -178,9 +178,9 @@ namespace log4net.Fakes {
                         observer.Enter(typeof(ILoggerWrapper), callback);
                     }
                 }
-                FakesDelegates.Func<ILogger> callback1 = this.LoggerGet;
-                if ((callback1 != null)) {
-                    return callback1();
+                FakesDelegates.Func<ILogger> hook = this.LoggerGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 // The key uses the ILoggerWrapper namespace and type name, not ILog.
                 return ((IStub)(this)).InstanceBehavior.Result<StubILog, ILogger>(this, "log4net.Core.ILoggerWrapper.get_Logger");
@@ -208,9 +208,9 @@ namespace log4net.Fakes {
             }
             // The handler is read once into a local so that clearing it concurrently cannot fault
             // between the check and the call.
-            FakesDelegates.Action<object> callback1 = this.DebugObject;
-            if ((callback1 != null)) {
-                callback1(message);
+            FakesDelegates.Action<object> hook = this.DebugObject;
+            if ((hook != null)) {
+                hook(message);
                 // The early return skips the fallback. A handler that does nothing silently
                 // absorbs the call, whatever the default behaviour would have done.
                 return;
@@ -233,9 +233,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, message, exception);
                 }
             }
-            FakesDelegates.Action<object, Exception> callback1 = this.DebugObjectException;
-            if ((callback1 != null)) {
-                callback1(message, exception);
+            FakesDelegates.Action<object, Exception> hook = this.DebugObjectException;
+            if ((hook != null)) {
+                hook(message, exception);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Debug");
@@ -257,9 +257,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, args);
                 }
             }
-            FakesDelegates.Action<string, object[]> callback1 = this.DebugFormatStringObjectArray;
-            if ((callback1 != null)) {
-                callback1(format, args);
+            FakesDelegates.Action<string, object[]> hook = this.DebugFormatStringObjectArray;
+            if ((hook != null)) {
+                hook(format, args);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
@@ -279,9 +279,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, arg0);
                 }
             }
-            FakesDelegates.Action<string, object> callback1 = this.DebugFormatStringObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0);
+            FakesDelegates.Action<string, object> hook = this.DebugFormatStringObject;
+            if ((hook != null)) {
+                hook(format, arg0);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
@@ -301,9 +301,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, provider, format, args);
                 }
             }
-            FakesDelegates.Action<System.IFormatProvider, string, object[]> callback1 = this.DebugFormatIFormatProviderStringObjectArray;
-            if ((callback1 != null)) {
-                callback1(provider, format, args);
+            FakesDelegates.Action<System.IFormatProvider, string, object[]> hook = this.DebugFormatIFormatProviderStringObjectArray;
+            if ((hook != null)) {
+                hook(provider, format, args);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
@@ -323,9 +323,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, arg0, arg1);
                 }
             }
-            FakesDelegates.Action<string, object, object> callback1 = this.DebugFormatStringObjectObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0, arg1);
+            FakesDelegates.Action<string, object, object> hook = this.DebugFormatStringObjectObject;
+            if ((hook != null)) {
+                hook(format, arg0, arg1);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
@@ -350,9 +350,9 @@ namespace log4net.Fakes {
                                 arg2});
                 }
             }
-            FakesDelegates.Action<string, object, object, object> callback1 = this.DebugFormatStringObjectObjectObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0, arg1, arg2);
+            FakesDelegates.Action<string, object, object, object> hook = this.DebugFormatStringObjectObjectObject;
+            if ((hook != null)) {
+                hook(format, arg0, arg1, arg2);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
@@ -372,9 +372,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, message);
                 }
             }
-            FakesDelegates.Action<object> callback1 = this.ErrorObject;
-            if ((callback1 != null)) {
-                callback1(message);
+            FakesDelegates.Action<object> hook = this.ErrorObject;
+            if ((hook != null)) {
+                hook(message);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Error");
@@ -398,9 +398,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, message, exception);
                 }
             }
-            FakesDelegates.Action<object, Exception> callback1 = this.ErrorObjectException;
-            if ((callback1 != null)) {
-                callback1(message, exception);
+            FakesDelegates.Action<object, Exception> hook = this.ErrorObjectException;
+            if ((hook != null)) {
+                hook(message, exception);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Error");
@@ -420,9 +420,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, args);
                 }
             }
-            FakesDelegates.Action<string, object[]> callback1 = this.ErrorFormatStringObjectArray;
-            if ((callback1 != null)) {
-                callback1(format, args);
+            FakesDelegates.Action<string, object[]> hook = this.ErrorFormatStringObjectArray;
+            if ((hook != null)) {
+                hook(format, args);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
@@ -438,9 +438,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, arg0);
                 }
             }
-            FakesDelegates.Action<string, object> callback1 = this.ErrorFormatStringObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0);
+            FakesDelegates.Action<string, object> hook = this.ErrorFormatStringObject;
+            if ((hook != null)) {
+                hook(format, arg0);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
@@ -456,9 +456,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, provider, format, args);
                 }
             }
-            FakesDelegates.Action<System.IFormatProvider, string, object[]> callback1 = this.ErrorFormatIFormatProviderStringObjectArray;
-            if ((callback1 != null)) {
-                callback1(provider, format, args);
+            FakesDelegates.Action<System.IFormatProvider, string, object[]> hook = this.ErrorFormatIFormatProviderStringObjectArray;
+            if ((hook != null)) {
+                hook(provider, format, args);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
@@ -474,9 +474,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, arg0, arg1);
                 }
             }
-            FakesDelegates.Action<string, object, object> callback1 = this.ErrorFormatStringObjectObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0, arg1);
+            FakesDelegates.Action<string, object, object> hook = this.ErrorFormatStringObjectObject;
+            if ((hook != null)) {
+                hook(format, arg0, arg1);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
@@ -498,9 +498,9 @@ namespace log4net.Fakes {
                                 arg2});
                 }
             }
-            FakesDelegates.Action<string, object, object, object> callback1 = this.ErrorFormatStringObjectObjectObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0, arg1, arg2);
+            FakesDelegates.Action<string, object, object, object> hook = this.ErrorFormatStringObjectObjectObject;
+            if ((hook != null)) {
+                hook(format, arg0, arg1, arg2);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
@@ -520,9 +520,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, message);
                 }
             }
-            FakesDelegates.Action<object> callback1 = this.FatalObject;
-            if ((callback1 != null)) {
-                callback1(message);
+            FakesDelegates.Action<object> hook = this.FatalObject;
+            if ((hook != null)) {
+                hook(message);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Fatal");
@@ -542,9 +542,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, message, exception);
                 }
             }
-            FakesDelegates.Action<object, Exception> callback1 = this.FatalObjectException;
-            if ((callback1 != null)) {
-                callback1(message, exception);
+            FakesDelegates.Action<object, Exception> hook = this.FatalObjectException;
+            if ((hook != null)) {
+                hook(message, exception);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Fatal");
@@ -564,9 +564,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, args);
                 }
             }
-            FakesDelegates.Action<string, object[]> callback1 = this.FatalFormatStringObjectArray;
-            if ((callback1 != null)) {
-                callback1(format, args);
+            FakesDelegates.Action<string, object[]> hook = this.FatalFormatStringObjectArray;
+            if ((hook != null)) {
+                hook(format, args);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
@@ -582,9 +582,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, arg0);
                 }
             }
-            FakesDelegates.Action<string, object> callback1 = this.FatalFormatStringObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0);
+            FakesDelegates.Action<string, object> hook = this.FatalFormatStringObject;
+            if ((hook != null)) {
+                hook(format, arg0);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
@@ -600,9 +600,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, provider, format, args);
                 }
             }
-            FakesDelegates.Action<System.IFormatProvider, string, object[]> callback1 = this.FatalFormatIFormatProviderStringObjectArray;
-            if ((callback1 != null)) {
-                callback1(provider, format, args);
+            FakesDelegates.Action<System.IFormatProvider, string, object[]> hook = this.FatalFormatIFormatProviderStringObjectArray;
+            if ((hook != null)) {
+                hook(provider, format, args);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
@@ -618,9 +618,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, arg0, arg1);
                 }
             }
-            FakesDelegates.Action<string, object, object> callback1 = this.FatalFormatStringObjectObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0, arg1);
+            FakesDelegates.Action<string, object, object> hook = this.FatalFormatStringObjectObject;
+            if ((hook != null)) {
+                hook(format, arg0, arg1);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
@@ -642,9 +642,9 @@ namespace log4net.Fakes {
                                 arg2});
                 }
             }
-            FakesDelegates.Action<string, object, object, object> callback1 = this.FatalFormatStringObjectObjectObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0, arg1, arg2);
+            FakesDelegates.Action<string, object, object, object> hook = this.FatalFormatStringObjectObjectObject;
+            if ((hook != null)) {
+                hook(format, arg0, arg1, arg2);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
@@ -664,9 +664,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, message);
                 }
             }
-            FakesDelegates.Action<object> callback1 = this.InfoObject;
-            if ((callback1 != null)) {
-                callback1(message);
+            FakesDelegates.Action<object> hook = this.InfoObject;
+            if ((hook != null)) {
+                hook(message);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Info");
@@ -685,9 +685,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, message, exception);
                 }
             }
-            FakesDelegates.Action<object, Exception> callback1 = this.InfoObjectException;
-            if ((callback1 != null)) {
-                callback1(message, exception);
+            FakesDelegates.Action<object, Exception> hook = this.InfoObjectException;
+            if ((hook != null)) {
+                hook(message, exception);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Info");
@@ -707,9 +707,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, args);
                 }
             }
-            FakesDelegates.Action<string, object[]> callback1 = this.InfoFormatStringObjectArray;
-            if ((callback1 != null)) {
-                callback1(format, args);
+            FakesDelegates.Action<string, object[]> hook = this.InfoFormatStringObjectArray;
+            if ((hook != null)) {
+                hook(format, args);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
@@ -725,9 +725,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, arg0);
                 }
             }
-            FakesDelegates.Action<string, object> callback1 = this.InfoFormatStringObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0);
+            FakesDelegates.Action<string, object> hook = this.InfoFormatStringObject;
+            if ((hook != null)) {
+                hook(format, arg0);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
@@ -743,9 +743,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, provider, format, args);
                 }
             }
-            FakesDelegates.Action<System.IFormatProvider, string, object[]> callback1 = this.InfoFormatIFormatProviderStringObjectArray;
-            if ((callback1 != null)) {
-                callback1(provider, format, args);
+            FakesDelegates.Action<System.IFormatProvider, string, object[]> hook = this.InfoFormatIFormatProviderStringObjectArray;
+            if ((hook != null)) {
+                hook(provider, format, args);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
@@ -761,9 +761,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, arg0, arg1);
                 }
             }
-            FakesDelegates.Action<string, object, object> callback1 = this.InfoFormatStringObjectObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0, arg1);
+            FakesDelegates.Action<string, object, object> hook = this.InfoFormatStringObjectObject;
+            if ((hook != null)) {
+                hook(format, arg0, arg1);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
@@ -785,9 +785,9 @@ namespace log4net.Fakes {
                                 arg2});
                 }
             }
-            FakesDelegates.Action<string, object, object, object> callback1 = this.InfoFormatStringObjectObjectObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0, arg1, arg2);
+            FakesDelegates.Action<string, object, object, object> hook = this.InfoFormatStringObjectObjectObject;
+            if ((hook != null)) {
+                hook(format, arg0, arg1, arg2);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
@@ -807,9 +807,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, message);
                 }
             }
-            FakesDelegates.Action<object> callback1 = this.WarnObject;
-            if ((callback1 != null)) {
-                callback1(message);
+            FakesDelegates.Action<object> hook = this.WarnObject;
+            if ((hook != null)) {
+                hook(message);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Warn");
@@ -829,9 +829,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, message, exception);
                 }
             }
-            FakesDelegates.Action<object, Exception> callback1 = this.WarnObjectException;
-            if ((callback1 != null)) {
-                callback1(message, exception);
+            FakesDelegates.Action<object, Exception> hook = this.WarnObjectException;
+            if ((hook != null)) {
+                hook(message, exception);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Warn");
@@ -851,9 +851,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, args);
                 }
             }
-            FakesDelegates.Action<string, object[]> callback1 = this.WarnFormatStringObjectArray;
-            if ((callback1 != null)) {
-                callback1(format, args);
+            FakesDelegates.Action<string, object[]> hook = this.WarnFormatStringObjectArray;
+            if ((hook != null)) {
+                hook(format, args);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");
@@ -869,9 +869,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, arg0);
                 }
             }
-            FakesDelegates.Action<string, object> callback1 = this.WarnFormatStringObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0);
+            FakesDelegates.Action<string, object> hook = this.WarnFormatStringObject;
+            if ((hook != null)) {
+                hook(format, arg0);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");
@@ -887,9 +887,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, provider, format, args);
                 }
             }
-            FakesDelegates.Action<System.IFormatProvider, string, object[]> callback1 = this.WarnFormatIFormatProviderStringObjectArray;
-            if ((callback1 != null)) {
-                callback1(provider, format, args);
+            FakesDelegates.Action<System.IFormatProvider, string, object[]> hook = this.WarnFormatIFormatProviderStringObjectArray;
+            if ((hook != null)) {
+                hook(provider, format, args);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");
@@ -905,9 +905,9 @@ namespace log4net.Fakes {
                     observer.Enter(typeof(ILog), callback, format, arg0, arg1);
                 }
             }
-            FakesDelegates.Action<string, object, object> callback1 = this.WarnFormatStringObjectObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0, arg1);
+            FakesDelegates.Action<string, object, object> hook = this.WarnFormatStringObjectObject;
+            if ((hook != null)) {
+                hook(format, arg0, arg1);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");
@@ -929,9 +929,9 @@ namespace log4net.Fakes {
                                 arg2});
                 }
             }
-            FakesDelegates.Action<string, object, object, object> callback1 = this.WarnFormatStringObjectObjectObject;
-            if ((callback1 != null)) {
-                callback1(format, arg0, arg1, arg2);
+            FakesDelegates.Action<string, object, object, object> hook = this.WarnFormatStringObjectObjectObject;
+            if ((hook != null)) {
+                hook(format, arg0, arg1, arg2);
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");

@@ -217,9 +217,9 @@ namespace log4net.Appender.Fakes {
                     // fails on every later call, so attachment happens at most once. Turning
                     // CallBase on afterwards does not detach it, because the delegates now take
                     // precedence over the base.
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::log4net.Core.IErrorHandler> holder0 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::log4net.Core.IErrorHandler>(value);
-                    this.ErrorHandlerGet = holder0.GetGetter();
-                    this.ErrorHandlerSetIErrorHandler = holder0.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::log4net.Core.IErrorHandler> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::log4net.Core.IErrorHandler>(value);
+                    this.ErrorHandlerGet = holder.GetGetter();
+                    this.ErrorHandlerSetIErrorHandler = holder.GetSetter();
                 }
             }
         }
@@ -236,9 +236,9 @@ namespace log4net.Appender.Fakes {
                 if (behavior.TryGetValue<global::log4net.Core.FixFlags>(this, out value)) {
                     // The holder starts from the value the behavior gave and is shared by get and
                     // set, so setting Fix and then reading it returns the value just set.
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::log4net.Core.FixFlags> holder0 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::log4net.Core.FixFlags>(value);
-                    this.FixGet = holder0.GetGetter();
-                    this.FixSetFixFlags = holder0.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::log4net.Core.FixFlags> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::log4net.Core.FixFlags>(value);
+                    this.FixGet = holder.GetGetter();
+                    this.FixSetFixFlags = holder.GetSetter();
                 }
             }
         }
@@ -253,9 +253,9 @@ namespace log4net.Appender.Fakes {
                         && ((this.LayoutSetILayout == null) 
                         && (this.___callBase == false)))) {
                 if (behavior.TryGetValue<global::log4net.Layout.ILayout>(this, out value)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::log4net.Layout.ILayout> holder0 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::log4net.Layout.ILayout>(value);
-                    this.LayoutGet = holder0.GetGetter();
-                    this.LayoutSetILayout = holder0.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::log4net.Layout.ILayout> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::log4net.Layout.ILayout>(value);
+                    this.LayoutGet = holder.GetGetter();
+                    this.LayoutSetILayout = holder.GetSetter();
                 }
             }
         }
@@ -270,9 +270,9 @@ namespace log4net.Appender.Fakes {
                         && ((this.OnlyFixPartialEventDataSetBoolean == null) 
                         && (this.___callBase == false)))) {
                 if (behavior.TryGetValue<global::System.Boolean>(this, out value)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean> holder0 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean>(value);
-                    this.OnlyFixPartialEventDataGet = holder0.GetGetter();
-                    this.OnlyFixPartialEventDataSetBoolean = holder0.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean>(value);
+                    this.OnlyFixPartialEventDataGet = holder.GetGetter();
+                    this.OnlyFixPartialEventDataSetBoolean = holder.GetSetter();
                 }
             }
         }

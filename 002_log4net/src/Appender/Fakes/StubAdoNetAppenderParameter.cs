@@ -50,8 +50,8 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<IDbCommand, LoggingEvent> addr = new FakesDelegates.Action<IDbCommand, LoggingEvent>(this.FormatValue);
-                observer.Enter(typeof(AdoNetAppenderParameter), addr, command, loggingEvent);
+                FakesDelegates.Action<IDbCommand, LoggingEvent> handler = new FakesDelegates.Action<IDbCommand, LoggingEvent>(this.FormatValue);
+                observer.Enter(typeof(AdoNetAppenderParameter), handler, command, loggingEvent);
             }
             // Copying the field to a local means a delegate cleared by another thread between the
             // null check and the call does not cause a null invocation.
@@ -138,8 +138,8 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<IDbCommand> addr = new FakesDelegates.Action<IDbCommand>(this.Prepare);
-                observer.Enter(typeof(AdoNetAppenderParameter), addr, command);
+                FakesDelegates.Action<IDbCommand> handler = new FakesDelegates.Action<IDbCommand>(this.Prepare);
+                observer.Enter(typeof(AdoNetAppenderParameter), handler, command);
             }
             // Prepare follows the same order as FormatValue: observer, delegate, base, then
             // behavior.

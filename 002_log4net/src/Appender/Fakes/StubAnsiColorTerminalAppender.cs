@@ -90,8 +90,8 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action addr = this.ActivateOptions;
-                observer.Enter(typeof(AnsiColorTerminalAppender), addr);
+                FakesDelegates.Action handler = this.ActivateOptions;
+                observer.Enter(typeof(AnsiColorTerminalAppender), handler);
             }
             FakesDelegates.Action fakeDelegate = this.ActivateOptions01;
             if ((fakeDelegate != null))
@@ -135,8 +135,8 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<IFilter> addr = this.AddFilter;
-                observer.Enter(typeof(AppenderSkeleton), addr, filter);
+                FakesDelegates.Action<IFilter> handler = this.AddFilter;
+                observer.Enter(typeof(AppenderSkeleton), handler, filter);
             }
             FakesDelegates.Action<IFilter> fakeDelegate = this.AddFilterIFilter;
             if ((fakeDelegate != null))
@@ -165,8 +165,8 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<LoggingEvent> addr = this.Append;
-                observer.Enter(typeof(AnsiColorTerminalAppender), addr, loggingEvent);
+                FakesDelegates.Action<LoggingEvent> handler = this.Append;
+                observer.Enter(typeof(AnsiColorTerminalAppender), handler, loggingEvent);
             }
             FakesDelegates.Action<LoggingEvent> fakeDelegate = this.AppendLoggingEvent;
             if ((fakeDelegate != null))
@@ -195,8 +195,8 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<LoggingEvent[]> addr = this.Append;
-                observer.Enter(typeof(AppenderSkeleton), addr, loggingEvents);
+                FakesDelegates.Action<LoggingEvent[]> handler = this.Append;
+                observer.Enter(typeof(AppenderSkeleton), handler, loggingEvents);
             }
             FakesDelegates.Action<LoggingEvent[]> fakeDelegate = this.AppendLoggingEventArray;
             if ((fakeDelegate != null))
@@ -225,8 +225,8 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action addr = this.ClearFilters;
-                observer.Enter(typeof(AppenderSkeleton), addr);
+                FakesDelegates.Action handler = this.ClearFilters;
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
             FakesDelegates.Action fakeDelegate = this.ClearFilters01;
             if ((fakeDelegate != null))
@@ -269,8 +269,8 @@ namespace log4net.Appender.Fakes
                 {
                     // The observer receives a delegate bound to the AppenderSkeleton getter, since
                     // that is the type the property is reported against.
-                    FakesDelegates.Func<log4net.Core.IErrorHandler> addr = (FakesDelegates.Func<log4net.Core.IErrorHandler>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler));
-                    observer.Enter(typeof(AppenderSkeleton), addr);
+                    FakesDelegates.Func<log4net.Core.IErrorHandler> handler = (FakesDelegates.Func<log4net.Core.IErrorHandler>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
                 FakesDelegates.Func<log4net.Core.IErrorHandler> fakeDelegate = this.ErrorHandlerGet;
                 if ((fakeDelegate != null))
@@ -297,8 +297,8 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<log4net.Core.IErrorHandler> addr = (FakesDelegates.Action<log4net.Core.IErrorHandler>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler));
-                    observer.Enter(typeof(AppenderSkeleton), addr, value);
+                    FakesDelegates.Action<log4net.Core.IErrorHandler> handler = (FakesDelegates.Action<log4net.Core.IErrorHandler>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler));
+                    observer.Enter(typeof(AppenderSkeleton), handler, value);
                 }
                 // After attaching, this delegate may be the holder's setter rather than one
                 // supplied by the test.
@@ -330,8 +330,8 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<LoggingEvent, bool> addr = this.FilterEvent;
-                observer.Enter(typeof(AppenderSkeleton), addr, loggingEvent);
+                FakesDelegates.Func<LoggingEvent, bool> handler = this.FilterEvent;
+                observer.Enter(typeof(AppenderSkeleton), handler, loggingEvent);
             }
             FakesDelegates.Func<LoggingEvent, bool> fakeDelegate = this.FilterEventLoggingEvent;
             if ((fakeDelegate != null))
@@ -364,8 +364,8 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<log4net.Filter.IFilter> addr = (FakesDelegates.Func<log4net.Filter.IFilter>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter));
-                    observer.Enter(typeof(AppenderSkeleton), addr);
+                    FakesDelegates.Func<log4net.Filter.IFilter> handler = (FakesDelegates.Func<log4net.Filter.IFilter>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
                 FakesDelegates.Func<log4net.Filter.IFilter> fakeDelegate = this.FilterHeadGet;
                 if ((fakeDelegate != null))
@@ -393,8 +393,8 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<int, bool> addr = this.Flush;
-                observer.Enter(typeof(AppenderSkeleton), addr, millisecondsTimeout);
+                FakesDelegates.Func<int, bool> handler = this.Flush;
+                observer.Enter(typeof(AppenderSkeleton), handler, millisecondsTimeout);
             }
             FakesDelegates.Func<int, bool> fakeDelegate = this.FlushInt32;
             if ((fakeDelegate != null))
@@ -425,8 +425,8 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<log4net.Core.Level, bool> addr = this.IsAsSevereAsThreshold;
-                observer.Enter(typeof(AppenderSkeleton), addr, level);
+                FakesDelegates.Func<log4net.Core.Level, bool> handler = this.IsAsSevereAsThreshold;
+                observer.Enter(typeof(AppenderSkeleton), handler, level);
             }
             FakesDelegates.Func<log4net.Core.Level, bool> fakeDelegate = this.IsAsSevereAsThresholdLevel;
             if ((fakeDelegate != null))
@@ -505,8 +505,8 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<log4net.Layout.ILayout> addr = (FakesDelegates.Func<log4net.Layout.ILayout>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout));
-                    observer.Enter(typeof(AppenderSkeleton), addr);
+                    FakesDelegates.Func<log4net.Layout.ILayout> handler = (FakesDelegates.Func<log4net.Layout.ILayout>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
                 FakesDelegates.Func<log4net.Layout.ILayout> fakeDelegate = this.LayoutGet;
                 if ((fakeDelegate != null))
@@ -531,8 +531,8 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<log4net.Layout.ILayout> addr = (FakesDelegates.Action<log4net.Layout.ILayout>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout));
-                    observer.Enter(typeof(AppenderSkeleton), addr, value);
+                    FakesDelegates.Action<log4net.Layout.ILayout> handler = (FakesDelegates.Action<log4net.Layout.ILayout>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout));
+                    observer.Enter(typeof(AppenderSkeleton), handler, value);
                 }
                 FakesDelegates.Action<log4net.Layout.ILayout> fakeDelegate = this.LayoutSetILayout;
                 if ((fakeDelegate != null))
@@ -562,8 +562,8 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action addr = this.OnClose;
-                observer.Enter(typeof(AppenderSkeleton), addr);
+                FakesDelegates.Action handler = this.OnClose;
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
             FakesDelegates.Action fakeDelegate = this.OnClose01;
             if ((fakeDelegate != null))
@@ -592,8 +592,8 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool> addr = this.PreAppendCheck;
-                observer.Enter(typeof(AppenderSkeleton), addr);
+                FakesDelegates.Func<bool> handler = this.PreAppendCheck;
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
             FakesDelegates.Func<bool> fakeDelegate = this.PreAppendCheck01;
             if ((fakeDelegate != null))
@@ -626,8 +626,8 @@ namespace log4net.Appender.Fakes
                 {
                     // RequiresLayout is reported against AnsiColorTerminalAppender rather than
                     // AppenderSkeleton, matching the type whose override is stubbed.
-                    FakesDelegates.Func<bool> addr = (FakesDelegates.Func<bool>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(AnsiColorTerminalAppender), "RequiresLayout", true, typeof(bool));
-                    observer.Enter(typeof(AnsiColorTerminalAppender), addr);
+                    FakesDelegates.Func<bool> handler = (FakesDelegates.Func<bool>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(AnsiColorTerminalAppender), "RequiresLayout", true, typeof(bool));
+                    observer.Enter(typeof(AnsiColorTerminalAppender), handler);
                 }
                 FakesDelegates.Func<bool> fakeDelegate = this.RequiresLayoutGet;
                 if ((fakeDelegate != null))
@@ -663,8 +663,8 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<string> addr = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(AnsiColorTerminalAppender), "Target", true, typeof(string));
-                    observer.Enter(typeof(AnsiColorTerminalAppender), addr);
+                    FakesDelegates.Func<string> handler = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(AnsiColorTerminalAppender), "Target", true, typeof(string));
+                    observer.Enter(typeof(AnsiColorTerminalAppender), handler);
                 }
                 FakesDelegates.Func<string> fakeDelegate = this.TargetGet;
                 if ((fakeDelegate != null))
@@ -691,8 +691,8 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<string> addr = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(AnsiColorTerminalAppender), "Target", false, typeof(string));
-                    observer.Enter(typeof(AnsiColorTerminalAppender), addr, value);
+                    FakesDelegates.Action<string> handler = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(AnsiColorTerminalAppender), "Target", false, typeof(string));
+                    observer.Enter(typeof(AnsiColorTerminalAppender), handler, value);
                 }
                 FakesDelegates.Action<string> fakeDelegate = this.TargetSetString;
                 if ((fakeDelegate != null))

@@ -205,9 +205,9 @@ namespace log4net.Appender.Fakes
             // The delegate field is copied to a local before the null check. If another thread
             // clears the field between the test and the call, the call still uses the copy and
             // cannot throw a null reference.
-            FakesDelegates.Func<log4net.Appender.IAppender, int> if0 = AddIAppender;
-            if (if0 != null) {
-                return if0(item);
+            FakesDelegates.Func<log4net.Appender.IAppender, int> hook = AddIAppender;
+            if (hook != null) {
+                return hook(item);
             }
             // A test delegate always takes precedence over CallBase. The real collection is used
             // only when no delegate is set for this member.
@@ -232,9 +232,9 @@ namespace log4net.Appender.Fakes
                 call = this.AddRange;
                 observer.Enter(typeof(log4net.Appender.AppenderCollection), call, x);
             }
-            FakesDelegates.Func<log4net.Appender.AppenderCollection, int> if1 = AddRangeAppenderCollection;
-            if (if1 != null) {
-                return if1(x);
+            FakesDelegates.Func<log4net.Appender.AppenderCollection, int> hook = AddRangeAppenderCollection;
+            if (hook != null) {
+                return hook(x);
             }
             if (___callBase) {
                 return base.AddRange(x);
@@ -257,9 +257,9 @@ namespace log4net.Appender.Fakes
                 call = this.AddRange;
                 observer.Enter(typeof(log4net.Appender.AppenderCollection), call, col);
             }
-            FakesDelegates.Func<System.Collections.ICollection, int> if2 = AddRangeICollection;
-            if (if2 != null) {
-                return if2(col);
+            FakesDelegates.Func<System.Collections.ICollection, int> hook = AddRangeICollection;
+            if (hook != null) {
+                return hook(col);
             }
             if (___callBase) {
                 return base.AddRange(col);
@@ -280,9 +280,9 @@ namespace log4net.Appender.Fakes
                 call = this.AddRange;
                 observer.Enter(typeof(log4net.Appender.AppenderCollection), call, x);
             }
-            FakesDelegates.Func<log4net.Appender.IAppender[], int> if3 = AddRangeIAppenderArray;
-            if (if3 != null) {
-                return if3(x);
+            FakesDelegates.Func<log4net.Appender.IAppender[], int> hook = AddRangeIAppenderArray;
+            if (hook != null) {
+                return hook(x);
             }
             if (___callBase) {
                 return base.AddRange(x);
@@ -345,9 +345,9 @@ namespace log4net.Appender.Fakes
                     call = ((FakesDelegates.Func<System.Int32>)(FS.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Int32>), this, typeof(log4net.Appender.AppenderCollection), "Capacity", true, typeof(System.Int32))));
                     observer.Enter(typeof(log4net.Appender.AppenderCollection), call);
                 }
-                FakesDelegates.Func<System.Int32> if4 = CapacityGet;
-                if (if4 != null) {
-                    return if4();
+                FakesDelegates.Func<System.Int32> hook = CapacityGet;
+                if (hook != null) {
+                    return hook();
                 }
                 // The base getter is used only when CallBase was true and no backing field was
                 // attached. If attachment already happened, CapacityGet is non-null and wins even
@@ -370,9 +370,9 @@ namespace log4net.Appender.Fakes
                     call = ((FakesDelegates.Action<System.Int32>)(FS.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Int32>), this, typeof(log4net.Appender.AppenderCollection), "Capacity", false, typeof(System.Int32))));
                     observer.Enter(typeof(log4net.Appender.AppenderCollection), call, value);
                 }
-                FakesDelegates.Action<System.Int32> if5 = CapacitySetInt32;
-                if (if5 != null) {
-                    if5(value);
+                FakesDelegates.Action<System.Int32> hook = CapacitySetInt32;
+                if (hook != null) {
+                    hook(value);
                     return;
                 }
                 // As with the getter, an attached setter delegate shadows this branch once
@@ -396,9 +396,9 @@ namespace log4net.Appender.Fakes
                 call = this.Clear;
                 observer.Enter(typeof(log4net.Appender.AppenderCollection), call);
             }
-            FakesDelegates.Action if6 = Clear01;
-            if (if6 != null) {
-                if6();
+            FakesDelegates.Action hook = Clear01;
+            if (hook != null) {
+                hook();
                 return;
             }
             if (___callBase) {
@@ -421,9 +421,9 @@ namespace log4net.Appender.Fakes
             }
             // Without a delegate or CallBase, the clone comes from the behavior. It may therefore
             // not be an AppenderCollection.
-            FakesDelegates.Func<object> if7 = Clone01;
-            if (if7 != null) {
-                return if7();
+            FakesDelegates.Func<object> hook = Clone01;
+            if (hook != null) {
+                return hook();
             }
             if (___callBase) {
                 return base.Clone();
@@ -442,9 +442,9 @@ namespace log4net.Appender.Fakes
                 call = this.Contains;
                 observer.Enter(typeof(log4net.Appender.AppenderCollection), call, item);
             }
-            FakesDelegates.Func<log4net.Appender.IAppender, bool> if8 = ContainsIAppender;
-            if (if8 != null) {
-                return if8(item);
+            FakesDelegates.Func<log4net.Appender.IAppender, bool> hook = ContainsIAppender;
+            if (hook != null) {
+                return hook(item);
             }
             if (___callBase) {
                 return base.Contains(item);
@@ -463,9 +463,9 @@ namespace log4net.Appender.Fakes
                 call = this.CopyTo;
                 observer.Enter(typeof(log4net.Appender.AppenderCollection), call, array);
             }
-            FakesDelegates.Action<log4net.Appender.IAppender[]> if9 = CopyToIAppenderArray;
-            if (if9 != null) {
-                if9(array);
+            FakesDelegates.Action<log4net.Appender.IAppender[]> hook = CopyToIAppenderArray;
+            if (hook != null) {
+                hook(array);
                 return;
             }
             if (___callBase) {
@@ -486,9 +486,9 @@ namespace log4net.Appender.Fakes
                 call = this.CopyTo;
                 observer.Enter(typeof(log4net.Appender.AppenderCollection), call, array, start);
             }
-            FakesDelegates.Action<log4net.Appender.IAppender[], int> if10 = CopyToIAppenderArrayInt32;
-            if (if10 != null) {
-                if10(array, start);
+            FakesDelegates.Action<log4net.Appender.IAppender[], int> hook = CopyToIAppenderArrayInt32;
+            if (hook != null) {
+                hook(array, start);
                 return;
             }
             if (___callBase) {
@@ -511,9 +511,9 @@ namespace log4net.Appender.Fakes
                 }
                 // Count has no setter delegate, so a test wanting a fixed count sets CountGet or
                 // enables CallBase.
-                FakesDelegates.Func<System.Int32> if11 = CountGet;
-                if (if11 != null) {
-                    return if11();
+                FakesDelegates.Func<System.Int32> hook = CountGet;
+                if (hook != null) {
+                    return hook();
                 }
                 if (___callBase) {
                     return base.Count;
@@ -535,9 +535,9 @@ namespace log4net.Appender.Fakes
             }
             // The fallback result is an enumerator supplied by the behavior, so iterating the stub
             // does not walk the base items unless CallBase is on.
-            FakesDelegates.Func<log4net.Appender.AppenderCollection.IAppenderCollectionEnumerator> if12 = GetEnumerator01;
-            if (if12 != null) {
-                return if12();
+            FakesDelegates.Func<log4net.Appender.AppenderCollection.IAppenderCollectionEnumerator> hook = GetEnumerator01;
+            if (hook != null) {
+                return hook();
             }
             if (___callBase) {
                 return base.GetEnumerator();
@@ -556,9 +556,9 @@ namespace log4net.Appender.Fakes
                 call = this.IndexOf;
                 observer.Enter(typeof(log4net.Appender.AppenderCollection), call, item);
             }
-            FakesDelegates.Func<log4net.Appender.IAppender, int> if13 = IndexOfIAppender;
-            if (if13 != null) {
-                return if13(item);
+            FakesDelegates.Func<log4net.Appender.IAppender, int> hook = IndexOfIAppender;
+            if (hook != null) {
+                return hook(item);
             }
             if (___callBase) {
                 return base.IndexOf(item);
@@ -581,9 +581,9 @@ namespace log4net.Appender.Fakes
                 call = this.Insert;
                 observer.Enter(typeof(log4net.Appender.AppenderCollection), call, index, item);
             }
-            FakesDelegates.Action<int, log4net.Appender.IAppender> if14 = InsertInt32IAppender;
-            if (if14 != null) {
-                if14(index, item);
+            FakesDelegates.Action<int, log4net.Appender.IAppender> hook = InsertInt32IAppender;
+            if (hook != null) {
+                hook(index, item);
                 return;
             }
             if (___callBase) {
@@ -628,9 +628,9 @@ namespace log4net.Appender.Fakes
                     call = ((FakesDelegates.Func<System.Boolean>)(FS.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(log4net.Appender.AppenderCollection), "IsFixedSize", true, typeof(System.Boolean))));
                     observer.Enter(typeof(log4net.Appender.AppenderCollection), call);
                 }
-                FakesDelegates.Func<System.Boolean> if15 = IsFixedSizeGet;
-                if (if15 != null) {
-                    return if15();
+                FakesDelegates.Func<System.Boolean> hook = IsFixedSizeGet;
+                if (hook != null) {
+                    return hook();
                 }
                 if (___callBase) {
                     return base.IsFixedSize;
@@ -650,9 +650,9 @@ namespace log4net.Appender.Fakes
                     call = ((FakesDelegates.Func<System.Boolean>)(FS.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(log4net.Appender.AppenderCollection), "IsReadOnly", true, typeof(System.Boolean))));
                     observer.Enter(typeof(log4net.Appender.AppenderCollection), call);
                 }
-                FakesDelegates.Func<System.Boolean> if16 = IsReadOnlyGet;
-                if (if16 != null) {
-                    return if16();
+                FakesDelegates.Func<System.Boolean> hook = IsReadOnlyGet;
+                if (hook != null) {
+                    return hook();
                 }
                 if (___callBase) {
                     return base.IsReadOnly;
@@ -672,9 +672,9 @@ namespace log4net.Appender.Fakes
                     call = ((FakesDelegates.Func<System.Boolean>)(FS.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(log4net.Appender.AppenderCollection), "IsSynchronized", true, typeof(System.Boolean))));
                     observer.Enter(typeof(log4net.Appender.AppenderCollection), call);
                 }
-                FakesDelegates.Func<System.Boolean> if17 = IsSynchronizedGet;
-                if (if17 != null) {
-                    return if17();
+                FakesDelegates.Func<System.Boolean> hook = IsSynchronizedGet;
+                if (hook != null) {
+                    return hook();
                 }
                 if (___callBase) {
                     return base.IsSynchronized;
@@ -698,9 +698,9 @@ namespace log4net.Appender.Fakes
                 }
                 // An index is passed to the delegate unchecked. Range validation happens only on
                 // the CallBase path, inside the base indexer.
-                FakesDelegates.Func<System.Int32, log4net.Appender.IAppender> if18 = ItemGetInt32;
-                if (if18 != null) {
-                    return if18(index);
+                FakesDelegates.Func<System.Int32, log4net.Appender.IAppender> hook = ItemGetInt32;
+                if (hook != null) {
+                    return hook(index);
                 }
                 if (___callBase) {
                     return base[index];
@@ -716,9 +716,9 @@ namespace log4net.Appender.Fakes
                     call = ((FakesDelegates.Action<System.Int32, log4net.Appender.IAppender>)(FS.StubRuntime.BindIndexer(typeof(FakesDelegates.Action<System.Int32, log4net.Appender.IAppender>), this, typeof(log4net.Appender.AppenderCollection), "Item", false, typeof(log4net.Appender.IAppender), typeof(System.Int32))));
                     observer.Enter(typeof(log4net.Appender.AppenderCollection), call, index, value);
                 }
-                FakesDelegates.Action<System.Int32, log4net.Appender.IAppender> if19 = ItemSetInt32IAppender;
-                if (if19 != null) {
-                    if19(index, value);
+                FakesDelegates.Action<System.Int32, log4net.Appender.IAppender> hook = ItemSetInt32IAppender;
+                if (hook != null) {
+                    hook(index, value);
                     return;
                 }
                 if (___callBase) {
@@ -740,9 +740,9 @@ namespace log4net.Appender.Fakes
                 call = this.Remove;
                 observer.Enter(typeof(log4net.Appender.AppenderCollection), call, item);
             }
-            FakesDelegates.Action<log4net.Appender.IAppender> if20 = RemoveIAppender;
-            if (if20 != null) {
-                if20(item);
+            FakesDelegates.Action<log4net.Appender.IAppender> hook = RemoveIAppender;
+            if (hook != null) {
+                hook(item);
                 return;
             }
             if (___callBase) {
@@ -765,9 +765,9 @@ namespace log4net.Appender.Fakes
             }
             // RemoveAt forwards the index as given. Out-of-range handling belongs to the delegate
             // or the base.
-            FakesDelegates.Action<int> if21 = RemoveAtInt32;
-            if (if21 != null) {
-                if21(index);
+            FakesDelegates.Action<int> hook = RemoveAtInt32;
+            if (hook != null) {
+                hook(index);
                 return;
             }
             if (___callBase) {
@@ -788,9 +788,9 @@ namespace log4net.Appender.Fakes
                     call = ((FakesDelegates.Func<object>)(FS.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(log4net.Appender.AppenderCollection), "SyncRoot", true, typeof(object))));
                     observer.Enter(typeof(log4net.Appender.AppenderCollection), call);
                 }
-                FakesDelegates.Func<object> if22 = SyncRootGet;
-                if (if22 != null) {
-                    return if22();
+                FakesDelegates.Func<object> hook = SyncRootGet;
+                if (hook != null) {
+                    return hook();
                 }
                 if (___callBase) {
                     return base.SyncRoot;
@@ -812,9 +812,9 @@ namespace log4net.Appender.Fakes
             }
             // ToArray is overridden on its own, so stubbing GetEnumerator or CopyTo does not
             // change what this returns.
-            FakesDelegates.Func<log4net.Appender.IAppender[]> if23 = ToArray01;
-            if (if23 != null) {
-                return if23();
+            FakesDelegates.Func<log4net.Appender.IAppender[]> hook = ToArray01;
+            if (hook != null) {
+                return hook();
             }
             if (___callBase) {
                 return base.ToArray();
@@ -833,9 +833,9 @@ namespace log4net.Appender.Fakes
                 call = this.TrimToSize;
                 observer.Enter(typeof(log4net.Appender.AppenderCollection), call);
             }
-            FakesDelegates.Action if24 = TrimToSize01;
-            if (if24 != null) {
-                if24();
+            FakesDelegates.Action hook = TrimToSize01;
+            if (hook != null) {
+                hook();
                 return;
             }
             if (___callBase) {

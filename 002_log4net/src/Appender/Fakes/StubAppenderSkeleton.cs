@@ -50,14 +50,14 @@ namespace log4net.Appender.Fakes
         /// <remarks>Backing fields are attached recursively to keep the property stubs consistent</remarks>
         public void AttachBackingFieldToErrorHandler()
         {
-            IStubBehavior hasValue = InstanceBehavior;
+            IStubBehavior behavior = InstanceBehavior;
             log4net.Core.IErrorHandler value;
             // The backing field is attached only when neither accessor delegate is set, CallBase
             // is off, and the instance behavior supplies a value. A test-supplied getter or setter
             // therefore always wins over the backing field. Once both delegates are filled in,
             // this condition stays false on every later call, so the holder is created at most
             // once per stub unless a test clears both delegates again.
-            if (ErrorHandlerGet == null && ErrorHandlerSetIErrorHandler == null && !___callBase && hasValue.TryGetValue<log4net.Core.IErrorHandler>(this, out value))
+            if (ErrorHandlerGet == null && ErrorHandlerSetIErrorHandler == null && !___callBase && behavior.TryGetValue<log4net.Core.IErrorHandler>(this, out value))
             {
                 // One holder backs both the getter and the setter, so a value written through the
                 // setter is what the getter returns next. If they were given separate holders, the
@@ -75,12 +75,12 @@ namespace log4net.Appender.Fakes
         /// <remarks>Backing fields are attached recursively to keep the property stubs consistent</remarks>
         public void AttachBackingFieldToLayout()
         {
-            IStubBehavior hasValue = InstanceBehavior;
+            IStubBehavior behavior = InstanceBehavior;
             log4net.Layout.ILayout value;
             // Same rule as for ErrorHandler: attach only when no Layout delegate exists, CallBase
             // is off, and the behavior yields a value. A single holder then serves both LayoutGet
             // and LayoutSetILayout.
-            if (LayoutGet == null && LayoutSetILayout == null && !___callBase && hasValue.TryGetValue<log4net.Layout.ILayout>(this, out value))
+            if (LayoutGet == null && LayoutSetILayout == null && !___callBase && behavior.TryGetValue<log4net.Layout.ILayout>(this, out value))
             {
                 StubValueHolder<log4net.Layout.ILayout> holder = new StubValueHolder<log4net.Layout.ILayout>(value);
                 LayoutGet = holder.GetGetter();
@@ -165,12 +165,12 @@ namespace log4net.Appender.Fakes
             // The delegate field is copied to a local once, so the null check and the call use the
             // same value. If a test cleared the field between the two, a direct field call could
             // throw NullReferenceException.
-            var d = ActivateOptions01;
+            var hook = ActivateOptions01;
             // Dispatch order, used by every member here: a test-supplied delegate first, then the
             // base implementation when CallBase is true, and otherwise the instance behavior's
             // default.
-            if (d != null)
-                d();
+            if (hook != null)
+                hook();
             else if (___callBase)
                 base.ActivateOptions();
             else
@@ -186,9 +186,9 @@ namespace log4net.Appender.Fakes
                 var observed = new FakesDelegates.Action<log4net.Filter.IFilter>(AddFilter);
                 inst.InstanceObserver.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, filter);
             }
-            var d = AddFilterIFilter;
-            if (d != null)
-                d(filter);
+            var hook = AddFilterIFilter;
+            if (hook != null)
+                hook(filter);
             else if (___callBase)
                 base.AddFilter(filter);
             else
@@ -207,9 +207,9 @@ namespace log4net.Appender.Fakes
             // Unlike every other member here, this overload has no CallBase branch. Even with
             // CallBase set, a single event never reaches the base class; it goes either to
             // AppendLoggingEvent or to the instance behavior.
-            var d = AppendLoggingEvent;
-            if (d != null)
-                d(loggingEvent);
+            var hook = AppendLoggingEvent;
+            if (hook != null)
+                hook(loggingEvent);
             else
                 ((IStub)this).InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "Append");
         }
@@ -225,9 +225,9 @@ namespace log4net.Appender.Fakes
             }
             // The array overload does honour CallBase, so with CallBase on and no delegate,
             // batches go to the base implementation while single events do not.
-            var d = AppendLoggingEventArray;
-            if (d != null)
-                d(loggingEvents);
+            var hook = AppendLoggingEventArray;
+            if (hook != null)
+                hook(loggingEvents);
             else if (___callBase)
                 base.Append(loggingEvents);
             else
@@ -243,9 +243,9 @@ namespace log4net.Appender.Fakes
                 var observed = new FakesDelegates.Action(ClearFilters);
                 inst.InstanceObserver.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
             }
-            var d = ClearFilters01;
-            if (d != null)
-                d();
+            var hook = ClearFilters01;
+            if (hook != null)
+                hook();
             else if (___callBase)
                 base.ClearFilters();
             else
@@ -271,9 +271,9 @@ namespace log4net.Appender.Fakes
                     var observed = (FakesDelegates.Func<log4net.Core.IErrorHandler>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler));
                     inst.InstanceObserver.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
                 }
-                var d = ErrorHandlerGet;
-                if (d != null)
-                    return d();
+                var hook = ErrorHandlerGet;
+                if (hook != null)
+                    return hook();
                 else if (___callBase)
                     return base.ErrorHandler;
                 else
@@ -291,9 +291,9 @@ namespace log4net.Appender.Fakes
                     var observed = (FakesDelegates.Action<log4net.Core.IErrorHandler>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler));
                     inst.InstanceObserver.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, value);
                 }
-                var d = ErrorHandlerSetIErrorHandler;
-                if (d != null)
-                    d(value);
+                var hook = ErrorHandlerSetIErrorHandler;
+                if (hook != null)
+                    hook(value);
                 else if (___callBase)
                     base.ErrorHandler = value;
                 else
@@ -310,9 +310,9 @@ namespace log4net.Appender.Fakes
                 var observed = new FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(FilterEvent);
                 inst.InstanceObserver.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, loggingEvent);
             }
-            var d = FilterEventLoggingEvent;
-            if (d != null)
-                return d(loggingEvent);
+            var hook = FilterEventLoggingEvent;
+            if (hook != null)
+                return hook(loggingEvent);
             else if (___callBase)
                 return base.FilterEvent(loggingEvent);
             else
@@ -330,9 +330,9 @@ namespace log4net.Appender.Fakes
                     var observed = (FakesDelegates.Func<log4net.Filter.IFilter>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter));
                     inst.InstanceObserver.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
                 }
-                var d = FilterHeadGet;
-                if (d != null)
-                    return d();
+                var hook = FilterHeadGet;
+                if (hook != null)
+                    return hook();
                 else if (___callBase)
                     return base.FilterHead;
                 else
@@ -349,9 +349,9 @@ namespace log4net.Appender.Fakes
                 var observed = new FakesDelegates.Func<int, bool>(Flush);
                 inst.InstanceObserver.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, millisecondsTimeout);
             }
-            var d = FlushInt32;
-            if (d != null)
-                return d(millisecondsTimeout);
+            var hook = FlushInt32;
+            if (hook != null)
+                return hook(millisecondsTimeout);
             else if (___callBase)
                 return base.Flush(millisecondsTimeout);
             else
@@ -367,9 +367,9 @@ namespace log4net.Appender.Fakes
                 var observed = new FakesDelegates.Func<log4net.Core.Level, bool>(IsAsSevereAsThreshold);
                 inst.InstanceObserver.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, level);
             }
-            var d = IsAsSevereAsThresholdLevel;
-            if (d != null)
-                return d(level);
+            var hook = IsAsSevereAsThresholdLevel;
+            if (hook != null)
+                return hook(level);
             else if (___callBase)
                 return base.IsAsSevereAsThreshold(level);
             else
@@ -390,9 +390,9 @@ namespace log4net.Appender.Fakes
                     var observed = (FakesDelegates.Func<log4net.Layout.ILayout>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout));
                     inst.InstanceObserver.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
                 }
-                var d = LayoutGet;
-                if (d != null)
-                    return d();
+                var hook = LayoutGet;
+                if (hook != null)
+                    return hook();
                 else if (___callBase)
                     return base.Layout;
                 else
@@ -409,9 +409,9 @@ namespace log4net.Appender.Fakes
                     var observed = (FakesDelegates.Action<log4net.Layout.ILayout>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout));
                     inst.InstanceObserver.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, value);
                 }
-                var d = LayoutSetILayout;
-                if (d != null)
-                    d(value);
+                var hook = LayoutSetILayout;
+                if (hook != null)
+                    hook(value);
                 else if (___callBase)
                     base.Layout = value;
                 else
@@ -428,9 +428,9 @@ namespace log4net.Appender.Fakes
                 var observed = new FakesDelegates.Action(OnClose);
                 inst.InstanceObserver.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
             }
-            var d = OnClose01;
-            if (d != null)
-                d();
+            var hook = OnClose01;
+            if (hook != null)
+                hook();
             else if (___callBase)
                 base.OnClose();
             else
@@ -446,9 +446,9 @@ namespace log4net.Appender.Fakes
                 var observed = new FakesDelegates.Func<bool>(PreAppendCheck);
                 inst.InstanceObserver.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
             }
-            var d = PreAppendCheck01;
-            if (d != null)
-                return d();
+            var hook = PreAppendCheck01;
+            if (hook != null)
+                return hook();
             else if (___callBase)
                 return base.PreAppendCheck();
             else
@@ -466,9 +466,9 @@ namespace log4net.Appender.Fakes
                     var observed = (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(log4net.Appender.AppenderSkeleton), "RequiresLayout", true, typeof(bool));
                     inst.InstanceObserver.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
                 }
-                var d = RequiresLayoutGet;
-                if (d != null)
-                    return d();
+                var hook = RequiresLayoutGet;
+                if (hook != null)
+                    return hook();
                 else if (___callBase)
                     return base.RequiresLayout;
                 else

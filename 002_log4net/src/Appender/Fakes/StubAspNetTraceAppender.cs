@@ -120,10 +120,10 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = this.ActivateOptions;
                 observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action piece = this.ActivateOptions01;
-            if ((piece != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ActivateOptions01;
+            if ((hook != null))
             {
-                piece();
+                hook();
             }
             else
             {
@@ -149,10 +149,10 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> observed = this.AddFilter;
                 observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, filter);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> piece = this.AddFilterIFilter;
-            if ((piece != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> hook = this.AddFilterIFilter;
+            if ((hook != null))
             {
-                piece(filter);
+                hook(filter);
             }
             else
             {
@@ -178,10 +178,10 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> observed = this.Append;
                 observer.Enter(typeof(log4net.Appender.AspNetTraceAppender), observed, loggingEvent);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> piece = this.AppendLoggingEvent;
-            if ((piece != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> hook = this.AppendLoggingEvent;
+            if ((hook != null))
             {
-                piece(loggingEvent);
+                hook(loggingEvent);
             }
             else
             {
@@ -207,10 +207,10 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> observed = this.Append;
                 observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, loggingEvents);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> piece = this.AppendLoggingEventArray;
-            if ((piece != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> hook = this.AppendLoggingEventArray;
+            if ((hook != null))
             {
-                piece(loggingEvents);
+                hook(loggingEvents);
             }
             else
             {
@@ -305,10 +305,10 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = this.ClearFilters;
                 observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action piece = this.ClearFilters01;
-            if ((piece != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ClearFilters01;
+            if ((hook != null))
             {
-                piece();
+                hook();
             }
             else
             {
@@ -343,10 +343,10 @@ namespace log4net.Appender.Fakes
                 }
                 // Resolution order is the test's delegate, then the base class when CallBase is
                 // true, then the instance behaviour. A null delegate is what selects the fallback.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler> piece = this.ErrorHandlerGet;
-                if ((piece != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler> hook = this.ErrorHandlerGet;
+                if ((hook != null))
                 {
-                    return piece();
+                    return hook();
                 }
                 else
                 {
@@ -376,10 +376,10 @@ namespace log4net.Appender.Fakes
                     // calls carry their argument.
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler> piece = this.ErrorHandlerSetIErrorHandler;
-                if ((piece != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler> hook = this.ErrorHandlerSetIErrorHandler;
+                if ((hook != null))
                 {
-                    piece(value);
+                    hook(value);
                 }
                 else
                 {
@@ -406,10 +406,10 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> observed = this.FilterEvent;
                 observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, loggingEvent);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> piece = this.FilterEventLoggingEvent;
-            if ((piece != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> hook = this.FilterEventLoggingEvent;
+            if ((hook != null))
             {
-                return piece(loggingEvent);
+                return hook(loggingEvent);
             }
             else
             {
@@ -439,10 +439,10 @@ namespace log4net.Appender.Fakes
                     FakesDelegates.Func<log4net.Filter.IFilter> observed = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter> piece = this.FilterHeadGet;
-                if ((piece != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter> hook = this.FilterHeadGet;
+                if ((hook != null))
                 {
-                    return piece();
+                    return hook();
                 }
                 else
                 {
@@ -469,10 +469,10 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> observed = this.Flush;
                 observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, millisecondsTimeout);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> piece = this.FlushInt32;
-            if ((piece != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> hook = this.FlushInt32;
+            if ((hook != null))
             {
-                return piece(millisecondsTimeout);
+                return hook(millisecondsTimeout);
             }
             else
             {
@@ -544,10 +544,10 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> observed = this.IsAsSevereAsThreshold;
                 observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, level);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> piece = this.IsAsSevereAsThresholdLevel;
-            if ((piece != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> hook = this.IsAsSevereAsThresholdLevel;
+            if ((hook != null))
             {
-                return piece(level);
+                return hook(level);
             }
             else
             {
@@ -578,10 +578,10 @@ namespace log4net.Appender.Fakes
                     FakesDelegates.Func<log4net.Layout.ILayout> observed = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout> piece = this.LayoutGet;
-                if ((piece != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout> hook = this.LayoutGet;
+                if ((hook != null))
                 {
-                    return piece();
+                    return hook();
                 }
                 else
                 {
@@ -608,10 +608,10 @@ namespace log4net.Appender.Fakes
                     FakesDelegates.Action<log4net.Layout.ILayout> observed = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout> piece = this.LayoutSetILayout;
-                if ((piece != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout> hook = this.LayoutSetILayout;
+                if ((hook != null))
                 {
-                    piece(value);
+                    hook(value);
                 }
                 else
                 {
@@ -638,10 +638,10 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = this.OnClose;
                 observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action piece = this.OnClose01;
-            if ((piece != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.OnClose01;
+            if ((hook != null))
             {
-                piece();
+                hook();
             }
             else
             {
@@ -667,10 +667,10 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = this.PreAppendCheck;
                 observer.Enter(typeof(log4net.Appender.AppenderSkeleton), observed);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> piece = this.PreAppendCheck01;
-            if ((piece != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.PreAppendCheck01;
+            if ((hook != null))
             {
-                return piece();
+                return hook();
             }
             else
             {
@@ -703,10 +703,10 @@ namespace log4net.Appender.Fakes
                     FakesDelegates.Func<bool> observed = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(log4net.Appender.AspNetTraceAppender), "RequiresLayout", true, typeof(bool))));
                     observer.Enter(typeof(log4net.Appender.AspNetTraceAppender), observed);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> piece = this.RequiresLayoutGet;
-                if ((piece != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.RequiresLayoutGet;
+                if ((hook != null))
                 {
-                    return piece();
+                    return hook();
                 }
                 else
                 {

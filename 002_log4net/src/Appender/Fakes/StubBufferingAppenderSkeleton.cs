@@ -177,8 +177,8 @@ namespace log4net.Appender.Fakes {
         public override void ActivateOptions() {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action value = new FakesDelegates.Action(this.ActivateOptions);
-                observer.Enter(typeof(BufferingAppenderSkeleton), value);
+                FakesDelegates.Action handler = new FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler);
             }
             FakesDelegates.Action callback = this.ActivateOptions01;
             if ((callback != null)) {
@@ -198,8 +198,8 @@ namespace log4net.Appender.Fakes {
         public override void AddFilter(log4net.Filter.IFilter filter) {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<log4net.Filter.IFilter> value = new FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
-                observer.Enter(typeof(AppenderSkeleton), value, ((object)(filter)));
+                FakesDelegates.Action<log4net.Filter.IFilter> handler = new FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
+                observer.Enter(typeof(AppenderSkeleton), handler, ((object)(filter)));
             }
             FakesDelegates.Action<log4net.Filter.IFilter> callback = this.AddFilterIFilter;
             if ((callback != null)) {
@@ -219,8 +219,8 @@ namespace log4net.Appender.Fakes {
         protected override void Append(log4net.Core.LoggingEvent loggingEvent) {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<log4net.Core.LoggingEvent> value = new FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
-                observer.Enter(typeof(BufferingAppenderSkeleton), value, ((object)(loggingEvent)));
+                FakesDelegates.Action<log4net.Core.LoggingEvent> handler = new FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler, ((object)(loggingEvent)));
             }
             FakesDelegates.Action<log4net.Core.LoggingEvent> callback = this.AppendLoggingEvent;
             if ((callback != null)) {
@@ -240,8 +240,8 @@ namespace log4net.Appender.Fakes {
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents) {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<log4net.Core.LoggingEvent[]> value = new FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
-                observer.Enter(typeof(AppenderSkeleton), value, ((object)(loggingEvents)));
+                FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = new FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
+                observer.Enter(typeof(AppenderSkeleton), handler, ((object)(loggingEvents)));
             }
             FakesDelegates.Action<log4net.Core.LoggingEvent[]> callback = this.AppendLoggingEventArray;
             if ((callback != null)) {
@@ -371,8 +371,8 @@ namespace log4net.Appender.Fakes {
         public override void ClearFilters() {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action value = new FakesDelegates.Action(this.ClearFilters);
-                observer.Enter(typeof(AppenderSkeleton), value);
+                FakesDelegates.Action handler = new FakesDelegates.Action(this.ClearFilters);
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
             FakesDelegates.Action callback = this.ClearFilters01;
             if ((callback != null)) {
@@ -396,8 +396,8 @@ namespace log4net.Appender.Fakes {
                     // The observer gets a delegate bound to the base property getter, not to the
                     // stub's delegate. It records the call before any behavior runs, even if the
                     // delegate later throws.
-                    FakesDelegates.Func<log4net.Core.IErrorHandler> value = ((FakesDelegates.Func<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler))));
-                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), value);
+                    FakesDelegates.Func<log4net.Core.IErrorHandler> handler = ((FakesDelegates.Func<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler))));
+                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
                 }
                 // Dispatch order is the test delegate, then the base property if CallBase is on,
                 // then the instance behavior.
@@ -418,10 +418,10 @@ namespace log4net.Appender.Fakes {
                 this.AttachBackingFieldToErrorHandler();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<log4net.Core.IErrorHandler> setter = ((FakesDelegates.Action<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler))));
+                    FakesDelegates.Action<log4net.Core.IErrorHandler> handler = ((FakesDelegates.Action<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler))));
                     // The new value is passed to the observer, so tests can check what was
                     // assigned.
-                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), setter, ((object)(value)));
+                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler, ((object)(value)));
                 }
                 FakesDelegates.Action<log4net.Core.IErrorHandler> callback = this.ErrorHandlerSetIErrorHandler;
                 if ((callback != null)) {
@@ -444,8 +444,8 @@ namespace log4net.Appender.Fakes {
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent) {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<log4net.Core.LoggingEvent, bool> value = new FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
-                observer.Enter(typeof(AppenderSkeleton), value, ((object)(loggingEvent)));
+                FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = new FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
+                observer.Enter(typeof(AppenderSkeleton), handler, ((object)(loggingEvent)));
             }
             FakesDelegates.Func<log4net.Core.LoggingEvent, bool> callback = this.FilterEventLoggingEvent;
             if ((callback != null)) {
@@ -465,8 +465,8 @@ namespace log4net.Appender.Fakes {
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<log4net.Filter.IFilter> value = ((FakesDelegates.Func<log4net.Filter.IFilter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))));
-                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), value);
+                    FakesDelegates.Func<log4net.Filter.IFilter> handler = ((FakesDelegates.Func<log4net.Filter.IFilter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))));
+                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
                 }
                 FakesDelegates.Func<log4net.Filter.IFilter> callback = this.FilterHeadGet;
                 if ((callback != null)) {
@@ -487,8 +487,8 @@ namespace log4net.Appender.Fakes {
                 this.AttachBackingFieldToFix();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<log4net.Core.FixFlags> value = ((FakesDelegates.Func<log4net.Core.FixFlags>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.FixFlags>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "Fix", true, typeof(log4net.Core.FixFlags))));
-                    observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), value);
+                    FakesDelegates.Func<log4net.Core.FixFlags> handler = ((FakesDelegates.Func<log4net.Core.FixFlags>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.FixFlags>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "Fix", true, typeof(log4net.Core.FixFlags))));
+                    observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), handler);
                 }
                 FakesDelegates.Func<log4net.Core.FixFlags> callback = this.FixGet;
                 if ((callback != null)) {
@@ -505,8 +505,8 @@ namespace log4net.Appender.Fakes {
                 this.AttachBackingFieldToFix();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<log4net.Core.FixFlags> setter = ((FakesDelegates.Action<log4net.Core.FixFlags>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.FixFlags>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "Fix", false, typeof(log4net.Core.FixFlags))));
-                    observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), setter, ((object)(value)));
+                    FakesDelegates.Action<log4net.Core.FixFlags> handler = ((FakesDelegates.Action<log4net.Core.FixFlags>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.FixFlags>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "Fix", false, typeof(log4net.Core.FixFlags))));
+                    observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), handler, ((object)(value)));
                 }
                 FakesDelegates.Action<log4net.Core.FixFlags> callback = this.FixSetFixFlags;
                 if ((callback != null)) {
@@ -528,8 +528,8 @@ namespace log4net.Appender.Fakes {
         public override void Flush() {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action value = new FakesDelegates.Action(this.Flush);
-                observer.Enter(typeof(BufferingAppenderSkeleton), value);
+                FakesDelegates.Action handler = new FakesDelegates.Action(this.Flush);
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler);
             }
             FakesDelegates.Action callback = this.Flush01;
             if ((callback != null)) {
@@ -551,8 +551,8 @@ namespace log4net.Appender.Fakes {
         public override void Flush(bool flushLossyBuffer) {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<bool> value = new FakesDelegates.Action<bool>(this.Flush);
-                observer.Enter(typeof(BufferingAppenderSkeleton), value, ((object)(flushLossyBuffer)));
+                FakesDelegates.Action<bool> handler = new FakesDelegates.Action<bool>(this.Flush);
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler, ((object)(flushLossyBuffer)));
             }
             FakesDelegates.Action<bool> callback = this.FlushBoolean;
             if ((callback != null)) {
@@ -572,8 +572,8 @@ namespace log4net.Appender.Fakes {
         public override bool Flush(int millisecondsTimeout) {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<int, bool> value = new FakesDelegates.Func<int, bool>(this.Flush);
-                observer.Enter(typeof(BufferingAppenderSkeleton), value, ((object)(millisecondsTimeout)));
+                FakesDelegates.Func<int, bool> handler = new FakesDelegates.Func<int, bool>(this.Flush);
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler, ((object)(millisecondsTimeout)));
             }
             FakesDelegates.Func<int, bool> callback = this.FlushInt32;
             if ((callback != null)) {
@@ -619,8 +619,8 @@ namespace log4net.Appender.Fakes {
         protected override bool IsAsSevereAsThreshold(log4net.Core.Level level) {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<log4net.Core.Level, bool> value = new FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
-                observer.Enter(typeof(AppenderSkeleton), value, ((object)(level)));
+                FakesDelegates.Func<log4net.Core.Level, bool> handler = new FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(AppenderSkeleton), handler, ((object)(level)));
             }
             FakesDelegates.Func<log4net.Core.Level, bool> callback = this.IsAsSevereAsThresholdLevel;
             if ((callback != null)) {
@@ -640,8 +640,8 @@ namespace log4net.Appender.Fakes {
                 this.AttachBackingFieldToLayout();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<log4net.Layout.ILayout> value = ((FakesDelegates.Func<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout))));
-                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), value);
+                    FakesDelegates.Func<log4net.Layout.ILayout> handler = ((FakesDelegates.Func<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout))));
+                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
                 }
                 FakesDelegates.Func<log4net.Layout.ILayout> callback = this.LayoutGet;
                 if ((callback != null)) {
@@ -656,8 +656,8 @@ namespace log4net.Appender.Fakes {
                 this.AttachBackingFieldToLayout();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<log4net.Layout.ILayout> setter = ((FakesDelegates.Action<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout))));
-                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), setter, ((object)(value)));
+                    FakesDelegates.Action<log4net.Layout.ILayout> handler = ((FakesDelegates.Action<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout))));
+                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler, ((object)(value)));
                 }
                 FakesDelegates.Action<log4net.Layout.ILayout> callback = this.LayoutSetILayout;
                 if ((callback != null)) {
@@ -678,8 +678,8 @@ namespace log4net.Appender.Fakes {
         protected override void OnClose() {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action value = new FakesDelegates.Action(this.OnClose);
-                observer.Enter(typeof(BufferingAppenderSkeleton), value);
+                FakesDelegates.Action handler = new FakesDelegates.Action(this.OnClose);
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler);
             }
             FakesDelegates.Action callback = this.OnClose01;
             if ((callback != null)) {
@@ -703,8 +703,8 @@ namespace log4net.Appender.Fakes {
                 this.AttachBackingFieldToOnlyFixPartialEventData();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> value = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "OnlyFixPartialEventData", true, typeof(bool))));
-                    observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), value);
+                    FakesDelegates.Func<bool> handler = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "OnlyFixPartialEventData", true, typeof(bool))));
+                    observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), handler);
                 }
                 FakesDelegates.Func<bool> callback = this.OnlyFixPartialEventDataGet;
                 if ((callback != null)) {
@@ -720,8 +720,8 @@ namespace log4net.Appender.Fakes {
                 this.AttachBackingFieldToOnlyFixPartialEventData();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> setter = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "OnlyFixPartialEventData", false, typeof(bool))));
-                    observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), setter, ((object)(value)));
+                    FakesDelegates.Action<bool> handler = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "OnlyFixPartialEventData", false, typeof(bool))));
+                    observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), handler, ((object)(value)));
                 }
                 FakesDelegates.Action<bool> callback = this.OnlyFixPartialEventDataSetBoolean;
                 if ((callback != null)) {
@@ -742,8 +742,8 @@ namespace log4net.Appender.Fakes {
         protected override bool PreAppendCheck() {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<bool> value = new FakesDelegates.Func<bool>(this.PreAppendCheck);
-                observer.Enter(typeof(AppenderSkeleton), value);
+                FakesDelegates.Func<bool> handler = new FakesDelegates.Func<bool>(this.PreAppendCheck);
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
             FakesDelegates.Func<bool> callback = this.PreAppendCheck01;
             if ((callback != null)) {
@@ -763,8 +763,8 @@ namespace log4net.Appender.Fakes {
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> value = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(log4net.Appender.AppenderSkeleton), "RequiresLayout", true, typeof(bool))));
-                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), value);
+                    FakesDelegates.Func<bool> handler = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(log4net.Appender.AppenderSkeleton), "RequiresLayout", true, typeof(bool))));
+                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
                 }
                 FakesDelegates.Func<bool> callback = this.RequiresLayoutGet;
                 if ((callback != null)) {
@@ -786,10 +786,10 @@ namespace log4net.Appender.Fakes {
         protected override void SendBuffer(log4net.Core.LoggingEvent[] events) {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<log4net.Core.LoggingEvent[]> value = new FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.SendBuffer);
+                FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = new FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.SendBuffer);
                 // The events array is passed as one object argument, not spread into separate
                 // arguments.
-                observer.Enter(typeof(BufferingAppenderSkeleton), value, ((object)(events)));
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler, ((object)(events)));
             }
             FakesDelegates.Action<log4net.Core.LoggingEvent[]> callback = this.SendBufferLoggingEventArray;
             if ((callback != null)) {
@@ -806,8 +806,8 @@ namespace log4net.Appender.Fakes {
         protected override void SendFromBuffer(log4net.Core.LoggingEvent firstLoggingEvent, log4net.Util.CyclicBuffer buffer) {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> value = new FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer>(this.SendFromBuffer);
-                observer.Enter(typeof(BufferingAppenderSkeleton), value, ((object)(firstLoggingEvent)), ((object)(buffer)));
+                FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> handler = new FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer>(this.SendFromBuffer);
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler, ((object)(firstLoggingEvent)), ((object)(buffer)));
             }
             FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> callback = this.SendFromBufferLoggingEventCyclicBuffer;
             if ((callback != null)) {

@@ -541,9 +541,9 @@ namespace log4net.Appender.Fakes {
                 // After this both delegates are non-null, so the attach never fires twice. The
                 // holder also stays in place if CallBase is turned on later, since assigned
                 // delegates take priority over CallBase.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Core.IErrorHandler> backing = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Core.IErrorHandler>(value);
-                this.ErrorHandlerGet = backing.GetGetter();
-                this.ErrorHandlerSetIErrorHandler = backing.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Core.IErrorHandler> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Core.IErrorHandler>(value);
+                this.ErrorHandlerGet = holder.GetGetter();
+                this.ErrorHandlerSetIErrorHandler = holder.GetSetter();
             }
         }
         
@@ -556,9 +556,9 @@ namespace log4net.Appender.Fakes {
             if ((((this.LayoutGet == null) 
                         && (this.LayoutSetILayout == null)) 
                         && (!this.___callBase && behavior.TryGetValue<log4net.Layout.ILayout>(this, out value)))) {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Layout.ILayout> backing = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Layout.ILayout>(value);
-                this.LayoutGet = backing.GetGetter();
-                this.LayoutSetILayout = backing.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Layout.ILayout> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Layout.ILayout>(value);
+                this.LayoutGet = holder.GetGetter();
+                this.LayoutSetILayout = holder.GetSetter();
             }
         }
         
@@ -572,9 +572,9 @@ namespace log4net.Appender.Fakes {
             if ((((this.TargetGet == null) 
                         && (this.TargetSetString == null)) 
                         && (!this.___callBase && behavior.TryGetValue<string>(this, out value)))) {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> backing = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(value);
-                this.TargetGet = backing.GetGetter();
-                this.TargetSetString = backing.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(value);
+                this.TargetGet = holder.GetGetter();
+                this.TargetSetString = holder.GetSetter();
             }
         }
         

@@ -69,16 +69,16 @@ namespace log4net.Appender.Fakes
         
         public override void ActivateOptions()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observerVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
-                observerVariable.Enter(typeof(log4net.Appender.EventLogAppender), callback);
+                observer.Enter(typeof(log4net.Appender.EventLogAppender), callback);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorVariable = this.ActivateOptions01;
-            if ((behaviorVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ActivateOptions01;
+            if ((hook != null))
             {
-                behaviorVariable();
+                hook();
                 return;
             }
             if ((this.___callBase == true))
@@ -91,16 +91,16 @@ namespace log4net.Appender.Fakes
         
         public override void AddFilter(log4net.Filter.IFilter filter)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observerVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
-                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, filter);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, filter);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> behaviorVariable = this.AddFilterIFilter;
-            if ((behaviorVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> hook = this.AddFilterIFilter;
+            if ((hook != null))
             {
-                behaviorVariable(filter);
+                hook(filter);
                 return;
             }
             if ((this.___callBase == true))
@@ -113,16 +113,16 @@ namespace log4net.Appender.Fakes
         
         protected override void Append(log4net.Core.LoggingEvent loggingEvent)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observerVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
-                observerVariable.Enter(typeof(log4net.Appender.EventLogAppender), callback, loggingEvent);
+                observer.Enter(typeof(log4net.Appender.EventLogAppender), callback, loggingEvent);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> behaviorVariable = this.AppendLoggingEvent;
-            if ((behaviorVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> hook = this.AppendLoggingEvent;
+            if ((hook != null))
             {
-                behaviorVariable(loggingEvent);
+                hook(loggingEvent);
                 return;
             }
             if ((this.___callBase == true))
@@ -135,16 +135,16 @@ namespace log4net.Appender.Fakes
         
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observerVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
-                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, loggingEvents);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, loggingEvents);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> behaviorVariable = this.AppendLoggingEventArray;
-            if ((behaviorVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> hook = this.AppendLoggingEventArray;
+            if ((hook != null))
             {
-                behaviorVariable(loggingEvents);
+                hook(loggingEvents);
                 return;
             }
             if ((this.___callBase == true))
@@ -157,7 +157,7 @@ namespace log4net.Appender.Fakes
         
         public void AttachBackingFieldToErrorHandler()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behaviorVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             log4net.Core.IErrorHandler value;
             // A backing field is attached only when no getter or setter delegate is already set
             // and CallBase is off. This keeps hand-set delegates and base calls in charge.
@@ -168,7 +168,7 @@ namespace log4net.Appender.Fakes
                 // The field is created only if the current behavior can supply an initial value.
                 // Otherwise the delegates stay null and later reads fall through to
                 // InstanceBehavior.Result.
-                if ((behaviorVariable.TryGetValue<log4net.Core.IErrorHandler>(this, out value) == true))
+                if ((behavior.TryGetValue<log4net.Core.IErrorHandler>(this, out value) == true))
                 {
                     Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Core.IErrorHandler> valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Core.IErrorHandler>(value);
                     // Getter and setter share one StubValueHolder, so a value written through the
@@ -182,7 +182,7 @@ namespace log4net.Appender.Fakes
         
         public void AttachBackingFieldToLayout()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behaviorVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             log4net.Layout.ILayout value;
             // The same rule applies as for ErrorHandler: an existing LayoutGet or
             // LayoutSetILayout, or CallBase set to true, stops a backing field from replacing
@@ -191,7 +191,7 @@ namespace log4net.Appender.Fakes
                         && ((this.LayoutSetILayout == null) 
                         && (this.___callBase == false))))
             {
-                if ((behaviorVariable.TryGetValue<log4net.Layout.ILayout>(this, out value) == true))
+                if ((behavior.TryGetValue<log4net.Layout.ILayout>(this, out value) == true))
                 {
                     Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Layout.ILayout> valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Layout.ILayout>(value);
                     // Both delegates wrap the same holder, so setting Layout and reading it back
@@ -220,16 +220,16 @@ namespace log4net.Appender.Fakes
         
         public override void ClearFilters()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observerVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
-                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorVariable = this.ClearFilters01;
-            if ((behaviorVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ClearFilters01;
+            if ((hook != null))
             {
-                behaviorVariable();
+                hook();
                 return;
             }
             if ((this.___callBase == true))
@@ -247,22 +247,22 @@ namespace log4net.Appender.Fakes
                 // This must run before the delegate is read below. On the first access it may fill
                 // ErrorHandlerGet from the behavior, and that changes which branch answers.
                 this.AttachBackingFieldToErrorHandler();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 // The observer sees the call before any delegate, base call or behavior runs. A
                 // call is recorded even if the answering branch later throws.
-                if ((observerVariable != null))
+                if ((observer != null))
                 {
                     // The callback is bound to the AppenderSkeleton declaration, because that type
                     // declares ErrorHandler. It is bound as a getter (true).
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler))));
-                    observerVariable.Enter(typeof(AppenderSkeleton), callback);
+                    observer.Enter(typeof(AppenderSkeleton), callback);
                 }
                 // Order of precedence: the user delegate first, then the real implementation when
                 // CallBase is true, then InstanceBehavior.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler> behaviorVariable = this.ErrorHandlerGet;
-                if ((behaviorVariable != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler> hook = this.ErrorHandlerGet;
+                if ((hook != null))
                 {
-                    return behaviorVariable();
+                    return hook();
                 }
                 if ((this.___callBase == true))
                 {
@@ -277,18 +277,18 @@ namespace log4net.Appender.Fakes
                 // A set also attaches the backing field first, so a write with no delegates can
                 // land in the holder instead of the behavior.
                 this.AttachBackingFieldToErrorHandler();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observerVariable != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler))));
                     // The assigned value is passed to the observer so the recorded call includes
                     // its argument.
-                    observerVariable.Enter(typeof(AppenderSkeleton), callback, value);
+                    observer.Enter(typeof(AppenderSkeleton), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler> behaviorVariable = this.ErrorHandlerSetIErrorHandler;
-                if ((behaviorVariable != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler> hook = this.ErrorHandlerSetIErrorHandler;
+                if ((hook != null))
                 {
-                    behaviorVariable(value);
+                    hook(value);
                     // The early return stops a set from also reaching the base setter or the
                     // behavior.
                     return;
@@ -304,16 +304,16 @@ namespace log4net.Appender.Fakes
         
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observerVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
-                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, loggingEvent);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, loggingEvent);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> behaviorVariable = this.FilterEventLoggingEvent;
-            if ((behaviorVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> hook = this.FilterEventLoggingEvent;
+            if ((hook != null))
             {
-                return behaviorVariable(loggingEvent);
+                return hook(loggingEvent);
             }
             if ((this.___callBase == true))
             {
@@ -328,16 +328,16 @@ namespace log4net.Appender.Fakes
             {
                 // FilterHead has no setter and no backing field, so a read is answered by
                 // FilterHeadGet, the base property or the behavior.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observerVariable != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))));
-                    observerVariable.Enter(typeof(AppenderSkeleton), callback);
+                    observer.Enter(typeof(AppenderSkeleton), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter> behaviorVariable = this.FilterHeadGet;
-                if ((behaviorVariable != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter> hook = this.FilterHeadGet;
+                if ((hook != null))
                 {
-                    return behaviorVariable();
+                    return hook();
                 }
                 if ((this.___callBase == true))
                 {
@@ -349,16 +349,16 @@ namespace log4net.Appender.Fakes
         
         public override bool Flush(int millisecondsTimeout)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observerVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
-                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, millisecondsTimeout);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, millisecondsTimeout);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> behaviorVariable = this.FlushInt32;
-            if ((behaviorVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> hook = this.FlushInt32;
+            if ((hook != null))
             {
-                return behaviorVariable(millisecondsTimeout);
+                return hook(millisecondsTimeout);
             }
             if ((this.___callBase == true))
             {
@@ -369,18 +369,18 @@ namespace log4net.Appender.Fakes
         
         protected override System.Diagnostics.EventLogEntryType GetEntryType(log4net.Core.Level level)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observerVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 // GetEntryType is declared on EventLogAppender itself, so the method group can be
                 // used directly rather than StubRuntime.BindProperty.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, System.Diagnostics.EventLogEntryType> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, System.Diagnostics.EventLogEntryType>(this.GetEntryType);
-                observerVariable.Enter(typeof(log4net.Appender.EventLogAppender), callback, level);
+                observer.Enter(typeof(log4net.Appender.EventLogAppender), callback, level);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, System.Diagnostics.EventLogEntryType> behaviorVariable = this.GetEntryTypeLevel;
-            if ((behaviorVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, System.Diagnostics.EventLogEntryType> hook = this.GetEntryTypeLevel;
+            if ((hook != null))
             {
-                return behaviorVariable(level);
+                return hook(level);
             }
             if ((this.___callBase == true))
             {
@@ -427,16 +427,16 @@ namespace log4net.Appender.Fakes
         
         protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observerVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
-                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, level);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback, level);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> behaviorVariable = this.IsAsSevereAsThresholdLevel;
-            if ((behaviorVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> hook = this.IsAsSevereAsThresholdLevel;
+            if ((hook != null))
             {
-                return behaviorVariable(level);
+                return hook(level);
             }
             if ((this.___callBase == true))
             {
@@ -452,18 +452,18 @@ namespace log4net.Appender.Fakes
                 // Attaching happens before observation, matching ErrorHandler, so the first access
                 // can switch Layout to a backing field.
                 this.AttachBackingFieldToLayout();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observerVariable != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     // Layout is bound to the AppenderSkeleton declaration, the type that declares
                     // it.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout))));
-                    observerVariable.Enter(typeof(AppenderSkeleton), callback);
+                    observer.Enter(typeof(AppenderSkeleton), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout> behaviorVariable = this.LayoutGet;
-                if ((behaviorVariable != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout> hook = this.LayoutGet;
+                if ((hook != null))
                 {
-                    return behaviorVariable();
+                    return hook();
                 }
                 if ((this.___callBase == true))
                 {
@@ -474,17 +474,17 @@ namespace log4net.Appender.Fakes
             set
             {
                 this.AttachBackingFieldToLayout();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observerVariable != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     // The false argument binds the setter of Layout rather than the getter.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout))));
-                    observerVariable.Enter(typeof(AppenderSkeleton), callback, value);
+                    observer.Enter(typeof(AppenderSkeleton), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout> behaviorVariable = this.LayoutSetILayout;
-                if ((behaviorVariable != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout> hook = this.LayoutSetILayout;
+                if ((hook != null))
                 {
-                    behaviorVariable(value);
+                    hook(value);
                     return;
                 }
                 if ((this.___callBase == true))
@@ -498,16 +498,16 @@ namespace log4net.Appender.Fakes
         
         protected override void OnClose()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observerVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
-                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorVariable = this.OnClose01;
-            if ((behaviorVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.OnClose01;
+            if ((hook != null))
             {
-                behaviorVariable();
+                hook();
                 return;
             }
             if ((this.___callBase == true))
@@ -520,16 +520,16 @@ namespace log4net.Appender.Fakes
         
         protected override bool PreAppendCheck()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observerVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
-                observerVariable.Enter(typeof(log4net.Appender.AppenderSkeleton), callback);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), callback);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaviorVariable = this.PreAppendCheck01;
-            if ((behaviorVariable != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.PreAppendCheck01;
+            if ((hook != null))
             {
-                return behaviorVariable();
+                return hook();
             }
             if ((this.___callBase == true))
             {
@@ -542,18 +542,18 @@ namespace log4net.Appender.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observerVariable = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observerVariable != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     // RequiresLayout is bound to EventLogAppender, unlike Layout and ErrorHandler,
                     // which are bound to AppenderSkeleton.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(log4net.Appender.EventLogAppender), "RequiresLayout", true, typeof(bool))));
-                    observerVariable.Enter(typeof(log4net.Appender.EventLogAppender), callback);
+                    observer.Enter(typeof(log4net.Appender.EventLogAppender), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaviorVariable = this.RequiresLayoutGet;
-                if ((behaviorVariable != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.RequiresLayoutGet;
+                if ((hook != null))
                 {
-                    return behaviorVariable();
+                    return hook();
                 }
                 if ((this.___callBase == true))
                 {

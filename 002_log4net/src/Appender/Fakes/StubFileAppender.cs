@@ -194,8 +194,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
-                observer.Enter(typeof(FileAppender), descriptor);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(FileAppender), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.ActivateOptions01;
             if (executeDelegate != null)
@@ -218,8 +218,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IFilter> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IFilter>(this.AddFilter);
-                observer.Enter(typeof(AppenderSkeleton), descriptor, filter);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IFilter> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IFilter>(this.AddFilter);
+                observer.Enter(typeof(AppenderSkeleton), handler, filter);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IFilter> executeDelegate = this.AddFilterIFilter;
             if (executeDelegate != null)
@@ -242,8 +242,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent>(this.Append);
-                observer.Enter(typeof(FileAppender), descriptor, loggingEvent);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent>(this.Append);
+                observer.Enter(typeof(FileAppender), handler, loggingEvent);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent> executeDelegate = this.AppendLoggingEvent;
             if (executeDelegate != null)
@@ -266,8 +266,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent[]> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent[]>(this.Append);
-                observer.Enter(typeof(FileAppender), descriptor, loggingEvents);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent[]> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent[]>(this.Append);
+                observer.Enter(typeof(FileAppender), handler, loggingEvents);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent[]> executeDelegate = this.AppendLoggingEventArray;
             if (executeDelegate != null)
@@ -290,8 +290,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
-                observer.Enter(typeof(AppenderSkeleton), descriptor);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.ClearFilters01;
             if (executeDelegate != null)
@@ -314,8 +314,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.CloseWriter);
-                observer.Enter(typeof(FileAppender), descriptor);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.CloseWriter);
+                observer.Enter(typeof(FileAppender), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.CloseWriter01;
             if (executeDelegate != null)
@@ -347,8 +347,8 @@ namespace log4net.Appender.Fakes
                     // The observer is told about the call before any handling is chosen. It
                     // therefore records every access, including ones the delegate, the base
                     // implementation or the behavior later handle.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IErrorHandler> descriptor = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IErrorHandler>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IErrorHandler>), this, typeof(TextWriterAppender), "ErrorHandler", true, typeof(IErrorHandler));
-                    observer.Enter(typeof(TextWriterAppender), descriptor);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IErrorHandler> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IErrorHandler>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IErrorHandler>), this, typeof(TextWriterAppender), "ErrorHandler", true, typeof(IErrorHandler));
+                    observer.Enter(typeof(TextWriterAppender), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IErrorHandler> executeDelegate = this.ErrorHandlerGet;
                 if (executeDelegate != null)
@@ -372,8 +372,8 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IErrorHandler> descriptor = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IErrorHandler>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IErrorHandler>), this, typeof(TextWriterAppender), "ErrorHandler", false, typeof(IErrorHandler));
-                    observer.Enter(typeof(TextWriterAppender), descriptor, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IErrorHandler> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IErrorHandler>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IErrorHandler>), this, typeof(TextWriterAppender), "ErrorHandler", false, typeof(IErrorHandler));
+                    observer.Enter(typeof(TextWriterAppender), handler, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IErrorHandler> executeDelegate = this.ErrorHandlerSetIErrorHandler;
                 if (executeDelegate != null)
@@ -402,8 +402,8 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> descriptor = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(FileAppender), "File", true, typeof(string));
-                    observer.Enter(typeof(FileAppender), descriptor);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(FileAppender), "File", true, typeof(string));
+                    observer.Enter(typeof(FileAppender), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> executeDelegate = this.FileGet;
                 if (executeDelegate != null)
@@ -424,8 +424,8 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> descriptor = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(FileAppender), "File", false, typeof(string));
-                    observer.Enter(typeof(FileAppender), descriptor, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(FileAppender), "File", false, typeof(string));
+                    observer.Enter(typeof(FileAppender), handler, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> executeDelegate = this.FileSetString;
                 if (executeDelegate != null)
@@ -449,8 +449,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LoggingEvent, bool> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LoggingEvent, bool>(this.FilterEvent);
-                observer.Enter(typeof(AppenderSkeleton), descriptor, loggingEvent);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LoggingEvent, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LoggingEvent, bool>(this.FilterEvent);
+                observer.Enter(typeof(AppenderSkeleton), handler, loggingEvent);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LoggingEvent, bool> executeDelegate = this.FilterEventLoggingEvent;
             if (executeDelegate != null)
@@ -475,8 +475,8 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IFilter> descriptor = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IFilter>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(IFilter));
-                    observer.Enter(typeof(AppenderSkeleton), descriptor);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IFilter> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IFilter>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(IFilter));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IFilter> executeDelegate = this.FilterHeadGet;
                 if (executeDelegate != null)
@@ -497,8 +497,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
-                observer.Enter(typeof(TextWriterAppender), descriptor, millisecondsTimeout);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
+                observer.Enter(typeof(TextWriterAppender), handler, millisecondsTimeout);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> executeDelegate = this.FlushInt32;
             if (executeDelegate != null)
@@ -557,8 +557,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Level, bool> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Level, bool>(this.IsAsSevereAsThreshold);
-                observer.Enter(typeof(AppenderSkeleton), descriptor, level);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Level, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Level, bool>(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(AppenderSkeleton), handler, level);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Level, bool> executeDelegate = this.IsAsSevereAsThresholdLevel;
             if (executeDelegate != null)
@@ -583,8 +583,8 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ILayout> descriptor = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ILayout>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(ILayout));
-                    observer.Enter(typeof(AppenderSkeleton), descriptor);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ILayout> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ILayout>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(ILayout));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ILayout> executeDelegate = this.LayoutGet;
                 if (executeDelegate != null)
@@ -605,8 +605,8 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILayout> descriptor = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILayout>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(ILayout));
-                    observer.Enter(typeof(AppenderSkeleton), descriptor, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILayout> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILayout>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(ILayout));
+                    observer.Enter(typeof(AppenderSkeleton), handler, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILayout> executeDelegate = this.LayoutSetILayout;
                 if (executeDelegate != null)
@@ -630,8 +630,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
-                observer.Enter(typeof(FileAppender), descriptor);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+                observer.Enter(typeof(FileAppender), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.OnClose01;
             if (executeDelegate != null)
@@ -657,10 +657,10 @@ namespace log4net.Appender.Fakes
                 // For methods, the observer receives a delegate bound to this override rather than
                 // one from StubRuntime.BindProperty. Invoking that descriptor re-enters this
                 // method and runs the observer again.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool>(this.OpenFile);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool>(this.OpenFile);
                 // The arguments are reported to the observer unchanged, before any handling is
                 // chosen.
-                observer.Enter(typeof(FileAppender), descriptor, fileName, append);
+                observer.Enter(typeof(FileAppender), handler, fileName, append);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> executeDelegate = this.OpenFileStringBoolean;
             if (executeDelegate != null)
@@ -685,8 +685,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
-                observer.Enter(typeof(TextWriterAppender), descriptor);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
+                observer.Enter(typeof(TextWriterAppender), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> executeDelegate = this.PreAppendCheck01;
             if (executeDelegate != null)
@@ -706,8 +706,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.PrepareWriter);
-                observer.Enter(typeof(FileAppender), descriptor);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.PrepareWriter);
+                observer.Enter(typeof(FileAppender), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.PrepareWriter01;
             if (executeDelegate != null)
@@ -735,8 +735,8 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> descriptor = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(TextWriterAppender), "RequiresLayout", true, typeof(bool));
-                    observer.Enter(typeof(TextWriterAppender), descriptor);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(TextWriterAppender), "RequiresLayout", true, typeof(bool));
+                    observer.Enter(typeof(TextWriterAppender), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> executeDelegate = this.RequiresLayoutGet;
                 if (executeDelegate != null)
@@ -757,8 +757,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Reset);
-                observer.Enter(typeof(FileAppender), descriptor);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Reset);
+                observer.Enter(typeof(FileAppender), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.Reset01;
             if (executeDelegate != null)
@@ -783,8 +783,8 @@ namespace log4net.Appender.Fakes
             {
                 // This uses the same self-bound descriptor pattern as OpenFile. If
                 // SafeOpenFileStringBoolean is set, it replaces base.SafeOpenFile entirely.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool>(this.SafeOpenFile);
-                observer.Enter(typeof(FileAppender), descriptor, fileName, append);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool>(this.SafeOpenFile);
+                observer.Enter(typeof(FileAppender), handler, fileName, append);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> executeDelegate = this.SafeOpenFileStringBoolean;
             if (executeDelegate != null)
@@ -810,8 +810,8 @@ namespace log4net.Appender.Fakes
                 // Both SetQWForFiles overloads report "SetQWForFiles" to the behavior, and the
                 // behavior cannot tell them apart by name. The observer descriptor, however, binds
                 // to the matching overload through its delegate type.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream>(this.SetQWForFiles);
-                observer.Enter(typeof(FileAppender), descriptor, fileStream);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream>(this.SetQWForFiles);
+                observer.Enter(typeof(FileAppender), handler, fileStream);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream> executeDelegate = this.SetQWForFilesStream;
             if (executeDelegate != null)
@@ -836,8 +836,8 @@ namespace log4net.Appender.Fakes
             {
                 // The TextWriter overload has its own delegate, SetQWForFilesTextWriter. Setting
                 // SetQWForFilesStream has no effect on this path.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter> descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter>(this.SetQWForFiles);
-                observer.Enter(typeof(FileAppender), descriptor, writer);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter>(this.SetQWForFiles);
+                observer.Enter(typeof(FileAppender), handler, writer);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter> executeDelegate = this.SetQWForFilesTextWriter;
             if (executeDelegate != null)
@@ -860,8 +860,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooter);
-                observer.Enter(typeof(FileAppender), descriptor);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooter);
+                observer.Enter(typeof(FileAppender), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.WriteFooter01;
             if (executeDelegate != null)
@@ -884,8 +884,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooterAndCloseWriter);
-                observer.Enter(typeof(TextWriterAppender), descriptor);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooterAndCloseWriter);
+                observer.Enter(typeof(TextWriterAppender), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.WriteFooterAndCloseWriter01;
             if (executeDelegate != null)
@@ -908,8 +908,8 @@ namespace log4net.Appender.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action descriptor = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteHeader);
-                observer.Enter(typeof(FileAppender), descriptor);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteHeader);
+                observer.Enter(typeof(FileAppender), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action executeDelegate = this.WriteHeader01;
             if (executeDelegate != null)
@@ -938,8 +938,8 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextWriter> descriptor = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextWriter>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextWriter>), this, typeof(TextWriterAppender), "Writer", true, typeof(TextWriter));
-                    observer.Enter(typeof(TextWriterAppender), descriptor);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextWriter> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextWriter>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextWriter>), this, typeof(TextWriterAppender), "Writer", true, typeof(TextWriter));
+                    observer.Enter(typeof(TextWriterAppender), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextWriter> executeDelegate = this.WriterGet;
                 if (executeDelegate != null)
@@ -958,8 +958,8 @@ namespace log4net.Appender.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter> descriptor = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter>), this, typeof(TextWriterAppender), "Writer", false, typeof(TextWriter));
-                    observer.Enter(typeof(TextWriterAppender), descriptor, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter>), this, typeof(TextWriterAppender), "Writer", false, typeof(TextWriter));
+                    observer.Enter(typeof(TextWriterAppender), handler, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter> executeDelegate = this.WriterSetTextWriter;
                 if (executeDelegate != null)

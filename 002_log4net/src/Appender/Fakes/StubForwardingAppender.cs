@@ -135,13 +135,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.ActivateOptions);
-                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.ActivateOptions);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action shim = this.ActivateOptions01;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ActivateOptions01;
+            if ((hook != null))
             {
-                shim();
+                hook();
                 return;
             }
             if (this.___callBase)
@@ -161,13 +161,13 @@ namespace log4net.Appender.Fakes {
             {
                 // The observer receives this overridden method as the delegate, along with the
                 // argument.
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender>)(this.AddAppender);
-                observer.Enter(typeof(log4net.Appender.ForwardingAppender), d, newAppender);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender>)(this.AddAppender);
+                observer.Enter(typeof(log4net.Appender.ForwardingAppender), handler, newAppender);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender> shim = this.AddAppenderIAppender;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender> hook = this.AddAppenderIAppender;
+            if ((hook != null))
             {
-                shim(newAppender);
+                hook(newAppender);
                 return;
             }
             // The base call is reached only when no delegate is set; with CallBase false,
@@ -185,13 +185,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>)(this.AddFilter);
-                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d, filter);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>)(this.AddFilter);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler, filter);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> shim = this.AddFilterIFilter;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> hook = this.AddFilterIFilter;
+            if ((hook != null))
             {
-                shim(filter);
+                hook(filter);
                 return;
             }
             if (this.___callBase)
@@ -207,13 +207,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>)(this.Append);
-                observer.Enter(typeof(log4net.Appender.ForwardingAppender), d, loggingEvent);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>)(this.Append);
+                observer.Enter(typeof(log4net.Appender.ForwardingAppender), handler, loggingEvent);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> shim = this.AppendLoggingEvent;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> hook = this.AppendLoggingEvent;
+            if ((hook != null))
             {
-                shim(loggingEvent);
+                hook(loggingEvent);
                 return;
             }
             if (this.___callBase)
@@ -229,13 +229,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>)(this.Append);
-                observer.Enter(typeof(log4net.Appender.ForwardingAppender), d, loggingEvents);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>)(this.Append);
+                observer.Enter(typeof(log4net.Appender.ForwardingAppender), handler, loggingEvents);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> shim = this.AppendLoggingEventArray;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> hook = this.AppendLoggingEventArray;
+            if ((hook != null))
             {
-                shim(loggingEvents);
+                hook(loggingEvents);
                 return;
             }
             if (this.___callBase)
@@ -255,13 +255,13 @@ namespace log4net.Appender.Fakes {
                 {
                     // A property has no method group to cast, so StubRuntime.BindProperty builds
                     // the delegate; the true argument selects the getter.
-                    global::System.Delegate d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection>), this, typeof(log4net.Appender.ForwardingAppender), "Appenders", true, typeof(log4net.Appender.AppenderCollection))));
-                    observer.Enter(typeof(log4net.Appender.ForwardingAppender), d);
+                    global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection>), this, typeof(log4net.Appender.ForwardingAppender), "Appenders", true, typeof(log4net.Appender.AppenderCollection))));
+                    observer.Enter(typeof(log4net.Appender.ForwardingAppender), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection> shim = this.AppendersGet;
-                if ((shim != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection> hook = this.AppendersGet;
+                if ((hook != null))
                 {
-                    return shim();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -314,13 +314,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.ClearFilters);
-                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.ClearFilters);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action shim = this.ClearFilters01;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ClearFilters01;
+            if ((hook != null))
             {
-                shim();
+                hook();
                 return;
             }
             if (this.___callBase)
@@ -343,13 +343,13 @@ namespace log4net.Appender.Fakes {
                 {
                     // The declaring type passed here is AppenderSkeleton, not ForwardingAppender,
                     // because ErrorHandler is inherited from that class.
-                    global::System.Delegate d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler))));
-                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d);
+                    global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler))));
+                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> shim = this.ErrorHandlerGet;
-                if ((shim != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> hook = this.ErrorHandlerGet;
+                if ((hook != null))
                 {
-                    return shim();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -365,13 +365,13 @@ namespace log4net.Appender.Fakes {
                 {
                     // False selects the setter, which matches the Action<IErrorHandler> delegate
                     // type.
-                    global::System.Delegate d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler))));
-                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d, value);
+                    global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler))));
+                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> shim = this.ErrorHandlerSetIErrorHandler;
-                if ((shim != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> hook = this.ErrorHandlerSetIErrorHandler;
+                if ((hook != null))
                 {
-                    shim(value);
+                    hook(value);
                     return;
                 }
                 if (this.___callBase)
@@ -388,13 +388,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>)(this.FilterEvent);
-                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d, loggingEvent);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>)(this.FilterEvent);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler, loggingEvent);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> shim = this.FilterEventLoggingEvent;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> hook = this.FilterEventLoggingEvent;
+            if ((hook != null))
             {
-                return shim(loggingEvent);
+                return hook(loggingEvent);
             }
             if (this.___callBase)
             {
@@ -414,13 +414,13 @@ namespace log4net.Appender.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::System.Delegate d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))));
-                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d);
+                    global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))));
+                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> shim = this.FilterHeadGet;
-                if ((shim != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> hook = this.FilterHeadGet;
+                if ((hook != null))
                 {
-                    return shim();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -435,13 +435,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>)(this.Flush);
-                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d, millisecondsTimeout);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>)(this.Flush);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler, millisecondsTimeout);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> shim = this.FlushInt32;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> hook = this.FlushInt32;
+            if ((hook != null))
             {
-                return shim(millisecondsTimeout);
+                return hook(millisecondsTimeout);
             }
             if (this.___callBase)
             {
@@ -455,13 +455,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender>)(this.GetAppender);
-                observer.Enter(typeof(log4net.Appender.ForwardingAppender), d, name);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender>)(this.GetAppender);
+                observer.Enter(typeof(log4net.Appender.ForwardingAppender), handler, name);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender> shim = this.GetAppenderString;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender> hook = this.GetAppenderString;
+            if ((hook != null))
             {
-                return shim(name);
+                return hook(name);
             }
             if (this.___callBase)
             {
@@ -483,13 +483,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>)(this.IsAsSevereAsThreshold);
-                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d, level);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>)(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler, level);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> shim = this.IsAsSevereAsThresholdLevel;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> hook = this.IsAsSevereAsThresholdLevel;
+            if ((hook != null))
             {
-                return shim(level);
+                return hook(level);
             }
             if (this.___callBase)
             {
@@ -508,13 +508,13 @@ namespace log4net.Appender.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::System.Delegate d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout))));
-                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d);
+                    global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout))));
+                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> shim = this.LayoutGet;
-                if ((shim != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> hook = this.LayoutGet;
+                if ((hook != null))
                 {
-                    return shim();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -528,13 +528,13 @@ namespace log4net.Appender.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::System.Delegate d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout))));
-                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d, value);
+                    global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout))));
+                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> shim = this.LayoutSetILayout;
-                if ((shim != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> hook = this.LayoutSetILayout;
+                if ((hook != null))
                 {
-                    shim(value);
+                    hook(value);
                     return;
                 }
                 if (this.___callBase)
@@ -551,13 +551,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.OnClose);
-                observer.Enter(typeof(log4net.Appender.ForwardingAppender), d);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.OnClose);
+                observer.Enter(typeof(log4net.Appender.ForwardingAppender), handler);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action shim = this.OnClose01;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.OnClose01;
+            if ((hook != null))
             {
-                shim();
+                hook();
                 return;
             }
             if (this.___callBase)
@@ -573,13 +573,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(this.PreAppendCheck);
-                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(this.PreAppendCheck);
+                observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> shim = this.PreAppendCheck01;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.PreAppendCheck01;
+            if ((hook != null))
             {
-                return shim();
+                return hook();
             }
             if (this.___callBase)
             {
@@ -593,13 +593,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.RemoveAllAppenders);
-                observer.Enter(typeof(log4net.Appender.ForwardingAppender), d);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.RemoveAllAppenders);
+                observer.Enter(typeof(log4net.Appender.ForwardingAppender), handler);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action shim = this.RemoveAllAppenders01;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.RemoveAllAppenders01;
+            if ((hook != null))
             {
-                shim();
+                hook();
                 return;
             }
             if (this.___callBase)
@@ -619,13 +619,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender, log4net.Appender.IAppender>)(this.RemoveAppender);
-                observer.Enter(typeof(log4net.Appender.ForwardingAppender), d, appender);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender, log4net.Appender.IAppender>)(this.RemoveAppender);
+                observer.Enter(typeof(log4net.Appender.ForwardingAppender), handler, appender);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender, log4net.Appender.IAppender> shim = this.RemoveAppenderIAppender;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender, log4net.Appender.IAppender> hook = this.RemoveAppenderIAppender;
+            if ((hook != null))
             {
-                return shim(appender);
+                return hook(appender);
             }
             if (this.___callBase)
             {
@@ -639,13 +639,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender>)(this.RemoveAppender);
-                observer.Enter(typeof(log4net.Appender.ForwardingAppender), d, name);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender>)(this.RemoveAppender);
+                observer.Enter(typeof(log4net.Appender.ForwardingAppender), handler, name);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender> shim = this.RemoveAppenderString;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender> hook = this.RemoveAppenderString;
+            if ((hook != null))
             {
-                return shim(name);
+                return hook(name);
             }
             if (this.___callBase)
             {
@@ -665,13 +665,13 @@ namespace log4net.Appender.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::System.Delegate d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(log4net.Appender.AppenderSkeleton), "RequiresLayout", true, typeof(bool))));
-                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), d);
+                    global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(log4net.Appender.AppenderSkeleton), "RequiresLayout", true, typeof(bool))));
+                    observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> shim = this.RequiresLayoutGet;
-                if ((shim != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.RequiresLayoutGet;
+                if ((hook != null))
                 {
-                    return shim();
+                    return hook();
                 }
                 if (this.___callBase)
                 {

@@ -55,13 +55,13 @@ namespace log4net.Appender.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::System.Delegate d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::log4net.Appender.IAppender), "Name", true, typeof(string))));
-                    observer.Enter(typeof(global::log4net.Appender.IAppender), d);
+                    global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::log4net.Appender.IAppender), "Name", true, typeof(string))));
+                    observer.Enter(typeof(global::log4net.Appender.IAppender), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> shim = this.NameGet;
-                if ((shim != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.NameGet;
+                if ((hook != null))
                 {
-                    return shim();
+                    return hook();
                 }
                 // With no delegate set, the behavior receives the fully qualified name
                 // "log4net.Appender.IAppender.get_Name", which is what an explicit implementation
@@ -74,13 +74,13 @@ namespace log4net.Appender.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::System.Delegate d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::log4net.Appender.IAppender), "Name", false, typeof(string))));
-                    observer.Enter(typeof(global::log4net.Appender.IAppender), d, value);
+                    global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::log4net.Appender.IAppender), "Name", false, typeof(string))));
+                    observer.Enter(typeof(global::log4net.Appender.IAppender), handler, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> shim = this.NameSetString;
-                if ((shim != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> hook = this.NameSetString;
+                if ((hook != null))
                 {
-                    shim(value);
+                    hook(value);
                     return;
                 }
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIAppender>(this, "log4net.Appender.IAppender.set_Name");
@@ -99,13 +99,13 @@ namespace log4net.Appender.Fakes {
             {
                 // The cast to IAppender is required so the observer receives the interface method
                 // and not the delegate field of the same name.
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(((global::log4net.Appender.IAppender)(this)).Close);
-                observer.Enter(typeof(global::log4net.Appender.IAppender), d);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(((global::log4net.Appender.IAppender)(this)).Close);
+                observer.Enter(typeof(global::log4net.Appender.IAppender), handler);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action shim = this.Close;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Close;
+            if ((hook != null))
             {
-                shim();
+                hook();
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIAppender>(this, "log4net.Appender.IAppender.Close");
@@ -120,13 +120,13 @@ namespace log4net.Appender.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::System.Delegate d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>)(((global::log4net.Appender.IAppender)(this)).DoAppend);
-                observer.Enter(typeof(global::log4net.Appender.IAppender), d, loggingEvent);
+                global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>)(((global::log4net.Appender.IAppender)(this)).DoAppend);
+                observer.Enter(typeof(global::log4net.Appender.IAppender), handler, loggingEvent);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> shim = this.DoAppendLoggingEvent;
-            if ((shim != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> hook = this.DoAppendLoggingEvent;
+            if ((hook != null))
             {
-                shim(loggingEvent);
+                hook(loggingEvent);
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIAppender>(this, "log4net.Appender.IAppender.DoAppend");

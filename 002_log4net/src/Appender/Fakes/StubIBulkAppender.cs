@@ -43,12 +43,12 @@ namespace log4net.Appender.Fakes
         public void AttachBackingFieldToName() {
             // InstanceBehavior is read once here so the same behaviour is used for the lookup
             // below.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hostBehavior = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             string value;
             // The holder is attached only when neither Name delegate is set, so a delegate a test
             // assigned is never replaced; if TryGetValue finds no value, Name keeps falling
             // through to the behaviour.
-            if (NameSetString == null && NameGet == null && hostBehavior.TryGetValue(this, out value)) {
+            if (NameSetString == null && NameGet == null && behavior.TryGetValue(this, out value)) {
                 // The getter and setter returned by one holder share its value, so a later set is
                 // what the next get returns.
                 var holder = new StubValueHolder<string>(value);
@@ -73,8 +73,8 @@ namespace log4net.Appender.Fakes
                 if ((observer != null)) {
                     // A property has no method group to pass, so the getter is bound by name; the
                     // true argument selects the getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> behaviorHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(IAppender), "Name", true, typeof(string))))));
-                    observer.Enter(typeof(IAppender), behaviorHandler);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(IAppender), "Name", true, typeof(string))))));
+                    observer.Enter(typeof(IAppender), handler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.NameGet;
                 if ((hook != null)) {
@@ -93,8 +93,8 @@ namespace log4net.Appender.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // False selects the setter when binding by name.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> behaviorHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(IAppender), "Name", false, typeof(string))))));
-                    observer.Enter(typeof(IAppender), behaviorHandler, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(IAppender), "Name", false, typeof(string))))));
+                    observer.Enter(typeof(IAppender), handler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> hook = this.NameSetString;
                 if ((hook != null)) {
@@ -114,8 +114,8 @@ namespace log4net.Appender.Fakes
             if ((observer != null)) {
                 // The handler given to the observer points back at this same interface method, so
                 // calling it again repeats the observer and delegate steps.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((IAppender)(this)).Close);
-                observer.Enter(typeof(IAppender), behaviorHandler);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((IAppender)(this)).Close);
+                observer.Enter(typeof(IAppender), handler);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Close;
             // Close has nothing to return, so a set delegate fully replaces the call.
@@ -135,8 +135,8 @@ namespace log4net.Appender.Fakes
         void IAppender.DoAppend(log4net.Core.LoggingEvent loggingEvent) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(((IAppender)(this)).DoAppend);
-                observer.Enter(typeof(IAppender), behaviorHandler, loggingEvent);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(((IAppender)(this)).DoAppend);
+                observer.Enter(typeof(IAppender), handler, loggingEvent);
             }
             // Only DoAppendLoggingEvent is used here; setting DoAppendLoggingEventArray has no
             // effect on single-event calls.
@@ -157,8 +157,8 @@ namespace log4net.Appender.Fakes
         void IBulkAppender.DoAppend(log4net.Core.LoggingEvent[] loggingEvents) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(((IBulkAppender)(this)).DoAppend);
-                observer.Enter(typeof(IBulkAppender), behaviorHandler, loggingEvents);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(((IBulkAppender)(this)).DoAppend);
+                observer.Enter(typeof(IBulkAppender), handler, loggingEvents);
             }
             // The array reaches the delegate as given; null or empty arrays are not checked here.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> hook = this.DoAppendLoggingEventArray;

@@ -30,8 +30,8 @@ namespace log4net.Appender.Fakes
         bool IFlushable.Flush(int millisecondsTimeout) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(((IFlushable)(this)).Flush);
-                observer.Enter(typeof(IFlushable), behaviorHandler, millisecondsTimeout);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(((IFlushable)(this)).Flush);
+                observer.Enter(typeof(IFlushable), handler, millisecondsTimeout);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> hook = this.FlushInt32;
             if ((hook != null)) {

@@ -89,8 +89,8 @@ namespace log4net.Appender.Fakes
         public override void ActivateOptions() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
-                observer.Enter(typeof(LocalSyslogAppender), behaviorHandler);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(LocalSyslogAppender), handler);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ActivateOptions01;
             if ((hook != null)) {
@@ -108,8 +108,8 @@ namespace log4net.Appender.Fakes
         public override void AddFilter(log4net.Filter.IFilter filter) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
-                observer.Enter(typeof(AppenderSkeleton), behaviorHandler, filter);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
+                observer.Enter(typeof(AppenderSkeleton), handler, filter);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> hook = this.AddFilterIFilter;
             if ((hook != null)) {
@@ -127,8 +127,8 @@ namespace log4net.Appender.Fakes
         protected override void Append(log4net.Core.LoggingEvent loggingEvent) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
-                observer.Enter(typeof(LocalSyslogAppender), behaviorHandler, loggingEvent);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
+                observer.Enter(typeof(LocalSyslogAppender), handler, loggingEvent);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> hook = this.AppendLoggingEvent;
             if ((hook != null)) {
@@ -146,8 +146,8 @@ namespace log4net.Appender.Fakes
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
-                observer.Enter(typeof(AppenderSkeleton), behaviorHandler, loggingEvents);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
+                observer.Enter(typeof(AppenderSkeleton), handler, loggingEvents);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> hook = this.AppendLoggingEventArray;
             if ((hook != null)) {
@@ -169,11 +169,11 @@ namespace log4net.Appender.Fakes
         /// </remarks>
         [ExcludeFromCodeCoverage()]
         public void AttachBackingFieldToErrorHandler() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hostBehavior = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Core.IErrorHandler value;
             // The callBase check keeps the holder from hiding the base property when a test has
             // asked for real behaviour.
-            if (ErrorHandlerSetIErrorHandler == null && ErrorHandlerGet == null && !this.___callBase && hostBehavior.TryGetValue(this, out value)) {
+            if (ErrorHandlerSetIErrorHandler == null && ErrorHandlerGet == null && !this.___callBase && behavior.TryGetValue(this, out value)) {
                 // Getter and setter share this holder, so what is set is what is read back.
                 var holder = new StubValueHolder<global::log4net.Core.IErrorHandler>(value);
                 ErrorHandlerGet = holder.GetGetter();
@@ -189,11 +189,11 @@ namespace log4net.Appender.Fakes
         /// </remarks>
         [ExcludeFromCodeCoverage()]
         public void AttachBackingFieldToLayout() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hostBehavior = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Layout.ILayout value;
             // As with ErrorHandler, no holder is attached while CallBase is on or while either
             // Layout delegate is already set.
-            if (LayoutSetILayout == null && LayoutGet == null && !this.___callBase && hostBehavior.TryGetValue(this, out value)) {
+            if (LayoutSetILayout == null && LayoutGet == null && !this.___callBase && behavior.TryGetValue(this, out value)) {
                 var holder = new StubValueHolder<global::log4net.Layout.ILayout>(value);
                 LayoutGet = holder.GetGetter();
                 LayoutSetILayout = holder.GetSetter();
@@ -220,8 +220,8 @@ namespace log4net.Appender.Fakes
         public override void ClearFilters() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
-                observer.Enter(typeof(AppenderSkeleton), behaviorHandler);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ClearFilters01;
             if ((hook != null)) {
@@ -244,8 +244,8 @@ namespace log4net.Appender.Fakes
                 this.AttachBackingFieldToErrorHandler();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> behaviorHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler))))));
-                    observer.Enter(typeof(AppenderSkeleton), behaviorHandler);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler))))));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler> hook = this.ErrorHandlerGet;
                 if ((hook != null)) {
@@ -264,8 +264,8 @@ namespace log4net.Appender.Fakes
                 this.AttachBackingFieldToErrorHandler();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler> behaviorHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler))))));
-                    observer.Enter(typeof(AppenderSkeleton), behaviorHandler, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler))))));
+                    observer.Enter(typeof(AppenderSkeleton), handler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler> hook = this.ErrorHandlerSetIErrorHandler;
                 if ((hook != null)) {
@@ -286,8 +286,8 @@ namespace log4net.Appender.Fakes
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
-                observer.Enter(typeof(AppenderSkeleton), behaviorHandler, loggingEvent);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
+                observer.Enter(typeof(AppenderSkeleton), handler, loggingEvent);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> hook = this.FilterEventLoggingEvent;
             if ((hook != null)) {
@@ -309,8 +309,8 @@ namespace log4net.Appender.Fakes
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter> behaviorHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter))))));
-                    observer.Enter(typeof(AppenderSkeleton), behaviorHandler);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter))))));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter> hook = this.FilterHeadGet;
                 if ((hook != null)) {
@@ -328,8 +328,8 @@ namespace log4net.Appender.Fakes
         public override bool Flush(int millisecondsTimeout) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
-                observer.Enter(typeof(AppenderSkeleton), behaviorHandler, millisecondsTimeout);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
+                observer.Enter(typeof(AppenderSkeleton), handler, millisecondsTimeout);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> hook = this.FlushInt32;
             if ((hook != null)) {
@@ -352,8 +352,8 @@ namespace log4net.Appender.Fakes
             if ((observer != null)) {
                 // The handler refers to this override, so calling it again runs the whole stub
                 // path again.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, log4net.Appender.LocalSyslogAppender.SyslogSeverity> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, log4net.Appender.LocalSyslogAppender.SyslogSeverity>(this.GetSeverity);
-                observer.Enter(typeof(LocalSyslogAppender), behaviorHandler, level);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, log4net.Appender.LocalSyslogAppender.SyslogSeverity> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, log4net.Appender.LocalSyslogAppender.SyslogSeverity>(this.GetSeverity);
+                observer.Enter(typeof(LocalSyslogAppender), handler, level);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, log4net.Appender.LocalSyslogAppender.SyslogSeverity> hook = this.GetSeverityLevel;
             if ((hook != null)) {
@@ -404,8 +404,8 @@ namespace log4net.Appender.Fakes
         protected override bool IsAsSevereAsThreshold(log4net.Core.Level level) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
-                observer.Enter(typeof(AppenderSkeleton), behaviorHandler, level);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(AppenderSkeleton), handler, level);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> hook = this.IsAsSevereAsThresholdLevel;
             if ((hook != null)) {
@@ -428,8 +428,8 @@ namespace log4net.Appender.Fakes
                 this.AttachBackingFieldToLayout();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout> behaviorHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout))))));
-                    observer.Enter(typeof(AppenderSkeleton), behaviorHandler);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout))))));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout> hook = this.LayoutGet;
                 if ((hook != null)) {
@@ -445,8 +445,8 @@ namespace log4net.Appender.Fakes
                 this.AttachBackingFieldToLayout();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout> behaviorHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout))))));
-                    observer.Enter(typeof(AppenderSkeleton), behaviorHandler, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout))))));
+                    observer.Enter(typeof(AppenderSkeleton), handler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout> hook = this.LayoutSetILayout;
                 if ((hook != null)) {
@@ -466,8 +466,8 @@ namespace log4net.Appender.Fakes
         protected override void OnClose() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
-                observer.Enter(typeof(LocalSyslogAppender), behaviorHandler);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+                observer.Enter(typeof(LocalSyslogAppender), handler);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.OnClose01;
             if ((hook != null)) {
@@ -485,8 +485,8 @@ namespace log4net.Appender.Fakes
         protected override bool PreAppendCheck() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaviorHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
-                observer.Enter(typeof(AppenderSkeleton), behaviorHandler);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.PreAppendCheck01;
             if ((hook != null)) {
@@ -508,8 +508,8 @@ namespace log4net.Appender.Fakes
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaviorHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(LocalSyslogAppender), "RequiresLayout", true, typeof(bool))))));
-                    observer.Enter(typeof(LocalSyslogAppender), behaviorHandler);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(LocalSyslogAppender), "RequiresLayout", true, typeof(bool))))));
+                    observer.Enter(typeof(LocalSyslogAppender), handler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.RequiresLayoutGet;
                 if ((hook != null)) {

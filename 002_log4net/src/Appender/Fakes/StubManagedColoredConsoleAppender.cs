@@ -181,9 +181,9 @@ namespace log4net.Appender.Fakes
                 // Getter and setter share one holder, so a value written through the setter is
                 // what the getter returns next; for example, setting Layout to L and then reading
                 // it yields L without touching the base class.
-                var instanceFake__BackingField = new StubValueHolder<log4net.Core.IErrorHandler>(backingField);
-                ErrorHandlerGet = instanceFake__BackingField.GetGetter();
-                ErrorHandlerSetIErrorHandler = instanceFake__BackingField.GetSetter();
+                var holder = new StubValueHolder<log4net.Core.IErrorHandler>(backingField);
+                ErrorHandlerGet = holder.GetGetter();
+                ErrorHandlerSetIErrorHandler = holder.GetSetter();
             }
         }
 
@@ -202,9 +202,9 @@ namespace log4net.Appender.Fakes
                 && !___callBase
                 && instanceBehavior.TryGetValue<log4net.Layout.ILayout>(this, out backingField))
             {
-                var instanceFake__BackingField = new StubValueHolder<log4net.Layout.ILayout>(backingField);
-                LayoutGet = instanceFake__BackingField.GetGetter();
-                LayoutSetILayout = instanceFake__BackingField.GetSetter();
+                var holder = new StubValueHolder<log4net.Layout.ILayout>(backingField);
+                LayoutGet = holder.GetGetter();
+                LayoutSetILayout = holder.GetSetter();
             }
         }
 
@@ -223,9 +223,9 @@ namespace log4net.Appender.Fakes
                 && !___callBase
                 && instanceBehavior.TryGetValue<string>(this, out backingField))
             {
-                var instanceFake__BackingField = new StubValueHolder<string>(backingField);
-                TargetGet = instanceFake__BackingField.GetGetter();
-                TargetSetString = instanceFake__BackingField.GetSetter();
+                var holder = new StubValueHolder<string>(backingField);
+                TargetGet = holder.GetGetter();
+                TargetSetString = holder.GetSetter();
             }
         }
 

@@ -37,8 +37,8 @@ namespace log4net.Appender.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action ___a = this.ActivateOptions;
-                instanceObserver.Enter(typeof(AppenderSkeleton), ___a);
+                FakesDelegates.Action handler = this.ActivateOptions;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler);
             }
             var action = ActivateOptions01;
             if (action != null)
@@ -62,8 +62,8 @@ namespace log4net.Appender.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<log4net.Filter.IFilter> ___a = this.AddFilter;
-                instanceObserver.Enter(typeof(AppenderSkeleton), ___a, filter);
+                FakesDelegates.Action<log4net.Filter.IFilter> handler = this.AddFilter;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler, filter);
             }
             var action = AddFilterIFilter;
             if (action != null)
@@ -87,8 +87,8 @@ namespace log4net.Appender.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<log4net.Core.LoggingEvent> ___a = this.Append;
-                instanceObserver.Enter(typeof(MemoryAppender), ___a, loggingEvent);
+                FakesDelegates.Action<log4net.Core.LoggingEvent> handler = this.Append;
+                instanceObserver.Enter(typeof(MemoryAppender), handler, loggingEvent);
             }
             var action = AppendLoggingEvent;
             if (action != null)
@@ -112,8 +112,8 @@ namespace log4net.Appender.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<log4net.Core.LoggingEvent[]> ___a = this.Append;
-                instanceObserver.Enter(typeof(AppenderSkeleton), ___a, loggingEvents);
+                FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = this.Append;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler, loggingEvents);
             }
             var action = AppendLoggingEventArray;
             if (action != null)
@@ -148,11 +148,11 @@ namespace log4net.Appender.Fakes
                 // The getter and setter share one holder, seeded with the value the behavior
                 // supplied. A value written through the setter is therefore what the getter
                 // returns next.
-                var var_backingField = new StubValueHolder<log4net.Core.IErrorHandler>(errorHandlerValue);
+                var holder = new StubValueHolder<log4net.Core.IErrorHandler>(errorHandlerValue);
                 // These assignments fill the same public fields a test would set by hand. A test
                 // that checks them for null afterwards will see them set.
-                ErrorHandlerGet = var_backingField.GetGetter();
-                ErrorHandlerSetIErrorHandler = var_backingField.GetSetter();
+                ErrorHandlerGet = holder.GetGetter();
+                ErrorHandlerSetIErrorHandler = holder.GetSetter();
             }
         }
 
@@ -169,9 +169,9 @@ namespace log4net.Appender.Fakes
             {
                 // The getter and setter share this holder, so a Fix written through the setter is
                 // read back by the getter.
-                var var_backingField = new StubValueHolder<log4net.Core.FixFlags>(fixValue);
-                FixGet = var_backingField.GetGetter();
-                FixSetFixFlags = var_backingField.GetSetter();
+                var holder = new StubValueHolder<log4net.Core.FixFlags>(fixValue);
+                FixGet = holder.GetGetter();
+                FixSetFixFlags = holder.GetSetter();
             }
         }
 
@@ -186,9 +186,9 @@ namespace log4net.Appender.Fakes
             // and only when nothing else has been configured for Layout.
             if (LayoutGet == null && LayoutSetILayout == null && !___callBase && (instanceBehavior.TryGetValue<log4net.Layout.ILayout>((object)this, out layoutValue)))
             {
-                var var_backingField = new StubValueHolder<log4net.Layout.ILayout>(layoutValue);
-                LayoutGet = var_backingField.GetGetter();
-                LayoutSetILayout = var_backingField.GetSetter();
+                var holder = new StubValueHolder<log4net.Layout.ILayout>(layoutValue);
+                LayoutGet = holder.GetGetter();
+                LayoutSetILayout = holder.GetSetter();
             }
         }
 
@@ -206,9 +206,9 @@ namespace log4net.Appender.Fakes
             {
                 // The getter and setter share this holder, so a bool written through the setter is
                 // read back by the getter.
-                var var_backingField = new StubValueHolder<bool>(onlyFixPartialEventDataValue);
-                OnlyFixPartialEventDataGet = var_backingField.GetGetter();
-                OnlyFixPartialEventDataSetBoolean = var_backingField.GetSetter();
+                var holder = new StubValueHolder<bool>(onlyFixPartialEventDataValue);
+                OnlyFixPartialEventDataGet = holder.GetGetter();
+                OnlyFixPartialEventDataSetBoolean = holder.GetSetter();
             }
         }
 
@@ -245,10 +245,10 @@ namespace log4net.Appender.Fakes
             {
                 // This binds to the override on this stub, not to base.Clear, so the observer
                 // records the call as made on the stub.
-                FakesDelegates.Action ___a = this.Clear;
+                FakesDelegates.Action handler = this.Clear;
                 // The call is recorded before any delegate runs. It is logged even if the delegate
                 // or the base call then throws.
-                instanceObserver.Enter(typeof(MemoryAppender), ___a);
+                instanceObserver.Enter(typeof(MemoryAppender), handler);
             }
             // The field is copied into a local once, so the null check and the call use the same
             // delegate even if another thread reassigns Clear01 in between.
@@ -277,8 +277,8 @@ namespace log4net.Appender.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action ___a = this.ClearFilters;
-                instanceObserver.Enter(typeof(AppenderSkeleton), ___a);
+                FakesDelegates.Action handler = this.ClearFilters;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler);
             }
             var action = ClearFilters01;
             if (action != null)
@@ -309,8 +309,8 @@ namespace log4net.Appender.Fakes
                 {
                     // A getter delegate is bound to the AppenderSkeleton property, so the observer
                     // sees the property's declaring type rather than MemoryAppender.
-                    FakesDelegates.Func<log4net.Core.IErrorHandler> ___g = (FakesDelegates.Func<log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.IErrorHandler>), (object)this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler));
-                    instanceObserver.Enter(typeof(AppenderSkeleton), ___g);
+                    FakesDelegates.Func<log4net.Core.IErrorHandler> handler = (FakesDelegates.Func<log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.IErrorHandler>), (object)this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler));
+                    instanceObserver.Enter(typeof(AppenderSkeleton), handler);
                 }
                 // This is read once into a local for the same reason as in Clear.
                 var func = ErrorHandlerGet;
@@ -336,10 +336,10 @@ namespace log4net.Appender.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Action<log4net.Core.IErrorHandler> ___s = (FakesDelegates.Action<log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), (object)this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler));
+                    FakesDelegates.Action<log4net.Core.IErrorHandler> handler = (FakesDelegates.Action<log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), (object)this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler));
                     // The value being set is passed to the observer, so tests can check the
                     // argument.
-                    instanceObserver.Enter(typeof(AppenderSkeleton), ___s, value);
+                    instanceObserver.Enter(typeof(AppenderSkeleton), handler, value);
                 }
                 var action = ErrorHandlerSetIErrorHandler;
                 if (action != null)
@@ -365,8 +365,8 @@ namespace log4net.Appender.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<log4net.Core.LoggingEvent, bool> ___f = this.FilterEvent;
-                instanceObserver.Enter(typeof(AppenderSkeleton), ___f, loggingEvent);
+                FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = this.FilterEvent;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler, loggingEvent);
             }
             var func = FilterEventLoggingEvent;
             if (func != null)
@@ -392,8 +392,8 @@ namespace log4net.Appender.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<log4net.Filter.IFilter> ___g = (FakesDelegates.Func<log4net.Filter.IFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), (object)this, typeof(AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter));
-                    instanceObserver.Enter(typeof(AppenderSkeleton), ___g);
+                    FakesDelegates.Func<log4net.Filter.IFilter> handler = (FakesDelegates.Func<log4net.Filter.IFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), (object)this, typeof(AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter));
+                    instanceObserver.Enter(typeof(AppenderSkeleton), handler);
                 }
                 var func = FilterHeadGet;
                 if (func != null)
@@ -424,8 +424,8 @@ namespace log4net.Appender.Fakes
                 {
                     // Fix is declared on MemoryAppender, so that type is passed here and to Enter,
                     // unlike the AppenderSkeleton members.
-                    FakesDelegates.Func<log4net.Core.FixFlags> ___g = (FakesDelegates.Func<log4net.Core.FixFlags>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.FixFlags>), (object)this, typeof(MemoryAppender), "Fix", true, typeof(log4net.Core.FixFlags));
-                    instanceObserver.Enter(typeof(MemoryAppender), ___g);
+                    FakesDelegates.Func<log4net.Core.FixFlags> handler = (FakesDelegates.Func<log4net.Core.FixFlags>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.FixFlags>), (object)this, typeof(MemoryAppender), "Fix", true, typeof(log4net.Core.FixFlags));
+                    instanceObserver.Enter(typeof(MemoryAppender), handler);
                 }
                 var func = FixGet;
                 if (func != null)
@@ -446,8 +446,8 @@ namespace log4net.Appender.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Action<log4net.Core.FixFlags> ___s = (FakesDelegates.Action<log4net.Core.FixFlags>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.FixFlags>), (object)this, typeof(MemoryAppender), "Fix", false, typeof(log4net.Core.FixFlags));
-                    instanceObserver.Enter(typeof(MemoryAppender), ___s, value);
+                    FakesDelegates.Action<log4net.Core.FixFlags> handler = (FakesDelegates.Action<log4net.Core.FixFlags>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.FixFlags>), (object)this, typeof(MemoryAppender), "Fix", false, typeof(log4net.Core.FixFlags));
+                    instanceObserver.Enter(typeof(MemoryAppender), handler, value);
                 }
                 var action = FixSetFixFlags;
                 if (action != null)
@@ -473,8 +473,8 @@ namespace log4net.Appender.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<int, bool> ___f = this.Flush;
-                instanceObserver.Enter(typeof(AppenderSkeleton), ___f, millisecondsTimeout);
+                FakesDelegates.Func<int, bool> handler = this.Flush;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler, millisecondsTimeout);
             }
             var func = FlushInt32;
             if (func != null)
@@ -498,8 +498,8 @@ namespace log4net.Appender.Fakes
             {
                 // This binds to the stub's own override, so the observer records the stub's
                 // method.
-                FakesDelegates.Func<log4net.Core.LoggingEvent[]> ___f = this.GetEvents;
-                instanceObserver.Enter(typeof(MemoryAppender), ___f);
+                FakesDelegates.Func<log4net.Core.LoggingEvent[]> handler = this.GetEvents;
+                instanceObserver.Enter(typeof(MemoryAppender), handler);
             }
             // A delegate here can return any array, including null. Callers of this stub see
             // exactly what the delegate returns.
@@ -573,8 +573,8 @@ namespace log4net.Appender.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<log4net.Core.Level, bool> ___f = this.IsAsSevereAsThreshold;
-                instanceObserver.Enter(typeof(AppenderSkeleton), ___f, level);
+                FakesDelegates.Func<log4net.Core.Level, bool> handler = this.IsAsSevereAsThreshold;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler, level);
             }
             var func = IsAsSevereAsThresholdLevel;
             if (func != null)
@@ -603,8 +603,8 @@ namespace log4net.Appender.Fakes
                 {
                     // Layout is declared on AppenderSkeleton, so that type is what the observer
                     // records.
-                    FakesDelegates.Func<log4net.Layout.ILayout> ___g = (FakesDelegates.Func<log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), (object)this, typeof(AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout));
-                    instanceObserver.Enter(typeof(AppenderSkeleton), ___g);
+                    FakesDelegates.Func<log4net.Layout.ILayout> handler = (FakesDelegates.Func<log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), (object)this, typeof(AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout));
+                    instanceObserver.Enter(typeof(AppenderSkeleton), handler);
                 }
                 var func = LayoutGet;
                 if (func != null)
@@ -625,8 +625,8 @@ namespace log4net.Appender.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Action<log4net.Layout.ILayout> ___s = (FakesDelegates.Action<log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), (object)this, typeof(AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout));
-                    instanceObserver.Enter(typeof(AppenderSkeleton), ___s, value);
+                    FakesDelegates.Action<log4net.Layout.ILayout> handler = (FakesDelegates.Action<log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), (object)this, typeof(AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout));
+                    instanceObserver.Enter(typeof(AppenderSkeleton), handler, value);
                 }
                 var action = LayoutSetILayout;
                 if (action != null)
@@ -652,8 +652,8 @@ namespace log4net.Appender.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action ___a = this.OnClose;
-                instanceObserver.Enter(typeof(AppenderSkeleton), ___a);
+                FakesDelegates.Action handler = this.OnClose;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler);
             }
             var action = OnClose01;
             if (action != null)
@@ -683,8 +683,8 @@ namespace log4net.Appender.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<bool> ___g = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), (object)this, typeof(MemoryAppender), "OnlyFixPartialEventData", true, typeof(bool));
-                    instanceObserver.Enter(typeof(MemoryAppender), ___g);
+                    FakesDelegates.Func<bool> handler = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), (object)this, typeof(MemoryAppender), "OnlyFixPartialEventData", true, typeof(bool));
+                    instanceObserver.Enter(typeof(MemoryAppender), handler);
                 }
                 var func = OnlyFixPartialEventDataGet;
                 if (func != null)
@@ -705,8 +705,8 @@ namespace log4net.Appender.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Action<bool> ___s = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), (object)this, typeof(MemoryAppender), "OnlyFixPartialEventData", false, typeof(bool));
-                    instanceObserver.Enter(typeof(MemoryAppender), ___s, value);
+                    FakesDelegates.Action<bool> handler = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), (object)this, typeof(MemoryAppender), "OnlyFixPartialEventData", false, typeof(bool));
+                    instanceObserver.Enter(typeof(MemoryAppender), handler, value);
                 }
                 var action = OnlyFixPartialEventDataSetBoolean;
                 if (action != null)
@@ -734,8 +734,8 @@ namespace log4net.Appender.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<log4net.Core.LoggingEvent[]> ___f = this.PopAllEvents;
-                instanceObserver.Enter(typeof(MemoryAppender), ___f);
+                FakesDelegates.Func<log4net.Core.LoggingEvent[]> handler = this.PopAllEvents;
+                instanceObserver.Enter(typeof(MemoryAppender), handler);
             }
             // A delegate here replaces the whole pop. The base event list is then left untouched,
             // and a later GetEvents with CallBase on still sees those events.
@@ -762,8 +762,8 @@ namespace log4net.Appender.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<bool> ___f = this.PreAppendCheck;
-                instanceObserver.Enter(typeof(AppenderSkeleton), ___f);
+                FakesDelegates.Func<bool> handler = this.PreAppendCheck;
+                instanceObserver.Enter(typeof(AppenderSkeleton), handler);
             }
             var func = PreAppendCheck01;
             if (func != null)
@@ -789,8 +789,8 @@ namespace log4net.Appender.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<bool> ___g = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), (object)this, typeof(AppenderSkeleton), "RequiresLayout", true, typeof(bool));
-                    instanceObserver.Enter(typeof(AppenderSkeleton), ___g);
+                    FakesDelegates.Func<bool> handler = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), (object)this, typeof(AppenderSkeleton), "RequiresLayout", true, typeof(bool));
+                    instanceObserver.Enter(typeof(AppenderSkeleton), handler);
                 }
                 // There is no backing-field attach for this property. Without a delegate or
                 // CallBase, the value depends entirely on the behavior.

@@ -60,18 +60,18 @@ namespace log4net.Appender.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             
-            global::log4net.Core.IErrorHandler tempValue;
+            global::log4net.Core.IErrorHandler value;
             
             // Lazily binds one backing value only when no getter or setter delegate is set,
             // CallBase is off, and the behavior supplies a value; once attached, the delegates are
             // non-null, so this branch never runs again for this instance.
-            if (ErrorHandlerGet is null && ErrorHandlerSetIErrorHandler is null && !___callBase && behavior.TryGetValue(this, out tempValue)) 
+            if (ErrorHandlerGet is null && ErrorHandlerSetIErrorHandler is null && !___callBase && behavior.TryGetValue(this, out value)) 
             {
                 // Getter and setter share one holder, so a value set through the property is what
                 // the next get returns.
-                StubValueHolder<global::log4net.Core.IErrorHandler> valueKeeper = new StubValueHolder<global::log4net.Core.IErrorHandler>(tempValue);
-                this.ErrorHandlerGet = valueKeeper.GetGetter();
-                this.ErrorHandlerSetIErrorHandler = valueKeeper.GetSetter();
+                StubValueHolder<global::log4net.Core.IErrorHandler> holder = new StubValueHolder<global::log4net.Core.IErrorHandler>(value);
+                this.ErrorHandlerGet = holder.GetGetter();
+                this.ErrorHandlerSetIErrorHandler = holder.GetSetter();
             }
         }
         /// <summary>
@@ -93,15 +93,15 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<global::log4net.Core.IErrorHandler> func = (FakesDelegates.Func<global::log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler));
-                    observer.Enter(typeof(AppenderSkeleton), func);
+                    FakesDelegates.Func<global::log4net.Core.IErrorHandler> handler = (FakesDelegates.Func<global::log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
                 // Precedence is fixed: a test delegate wins over CallBase, and CallBase wins over
                 // the instance behavior.
-                FakesDelegates.Func<global::log4net.Core.IErrorHandler> func2 = this.ErrorHandlerGet;
-                if (func2 != null)
+                FakesDelegates.Func<global::log4net.Core.IErrorHandler> hook = this.ErrorHandlerGet;
+                if (hook != null)
                 {
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -119,15 +119,15 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<global::log4net.Core.IErrorHandler> act = (FakesDelegates.Action<global::log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler));
-                    observer.Enter(typeof(AppenderSkeleton), act, value);
+                    FakesDelegates.Action<global::log4net.Core.IErrorHandler> handler = (FakesDelegates.Action<global::log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler));
+                    observer.Enter(typeof(AppenderSkeleton), handler, value);
                 }
                 // A set with no delegate and CallBase off is not stored anywhere; it goes to the
                 // behavior as a void call.
-                FakesDelegates.Action<global::log4net.Core.IErrorHandler> act2 = this.ErrorHandlerSetIErrorHandler;
-                if (act2 != null)
+                FakesDelegates.Action<global::log4net.Core.IErrorHandler> hook = this.ErrorHandlerSetIErrorHandler;
+                if (hook != null)
                 {
-                    act2(value);
+                    hook(value);
                 }
                 else if (this.___callBase)
                 {
@@ -158,13 +158,13 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<global::log4net.Filter.IFilter> func = (FakesDelegates.Func<global::log4net.Filter.IFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter));
-                    observer.Enter(typeof(AppenderSkeleton), func);
+                    FakesDelegates.Func<global::log4net.Filter.IFilter> handler = (FakesDelegates.Func<global::log4net.Filter.IFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
-                FakesDelegates.Func<global::log4net.Filter.IFilter> func2 = this.FilterHeadGet;
-                if (func2 != null)
+                FakesDelegates.Func<global::log4net.Filter.IFilter> hook = this.FilterHeadGet;
+                if (hook != null)
                 {
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -187,15 +187,15 @@ namespace log4net.Appender.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             
-            global::log4net.Layout.ILayout tempValue;
+            global::log4net.Layout.ILayout value;
             
             // Same rule as for ErrorHandler: the delegates are replaced only while both are null
             // and CallBase is off.
-            if (LayoutGet is null && LayoutSetILayout is null && !___callBase && behavior.TryGetValue(this, out tempValue)) 
+            if (LayoutGet is null && LayoutSetILayout is null && !___callBase && behavior.TryGetValue(this, out value)) 
             {
-                StubValueHolder<global::log4net.Layout.ILayout> valueKeeper = new StubValueHolder<global::log4net.Layout.ILayout>(tempValue);
-                this.LayoutGet = valueKeeper.GetGetter();
-                this.LayoutSetILayout = valueKeeper.GetSetter();
+                StubValueHolder<global::log4net.Layout.ILayout> holder = new StubValueHolder<global::log4net.Layout.ILayout>(value);
+                this.LayoutGet = holder.GetGetter();
+                this.LayoutSetILayout = holder.GetSetter();
             }
         }
         /// <summary>
@@ -215,13 +215,13 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<global::log4net.Layout.ILayout> func = (FakesDelegates.Func<global::log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout));
-                    observer.Enter(typeof(AppenderSkeleton), func);
+                    FakesDelegates.Func<global::log4net.Layout.ILayout> handler = (FakesDelegates.Func<global::log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
-                FakesDelegates.Func<global::log4net.Layout.ILayout> func2 = this.LayoutGet;
-                if (func2 != null)
+                FakesDelegates.Func<global::log4net.Layout.ILayout> hook = this.LayoutGet;
+                if (hook != null)
                 {
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -237,14 +237,14 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<global::log4net.Layout.ILayout> act = (FakesDelegates.Action<global::log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout));
-                    observer.Enter(typeof(AppenderSkeleton), act, value);
+                    FakesDelegates.Action<global::log4net.Layout.ILayout> handler = (FakesDelegates.Action<global::log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout));
+                    observer.Enter(typeof(AppenderSkeleton), handler, value);
                 }
                 // An explicit setter delegate takes priority even when CallBase is true.
-                FakesDelegates.Action<global::log4net.Layout.ILayout> act2 = this.LayoutSetILayout;
-                if (act2 != null)
+                FakesDelegates.Action<global::log4net.Layout.ILayout> hook = this.LayoutSetILayout;
+                if (hook != null)
                 {
-                    act2(value);
+                    hook(value);
                 }
                 else if (this.___callBase)
                 {
@@ -275,13 +275,13 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<bool> func = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(NetSendAppender), "RequiresLayout", true, typeof(bool));
-                    observer.Enter(typeof(NetSendAppender), func);
+                    FakesDelegates.Func<bool> handler = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(NetSendAppender), "RequiresLayout", true, typeof(bool));
+                    observer.Enter(typeof(NetSendAppender), handler);
                 }
-                FakesDelegates.Func<bool> func2 = this.RequiresLayoutGet;
-                if (func2 != null)
+                FakesDelegates.Func<bool> hook = this.RequiresLayoutGet;
+                if (hook != null)
                 {
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -362,13 +362,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action act = this.ActivateOptions;
-                observer.Enter(typeof(NetSendAppender), act);
+                FakesDelegates.Action handler = this.ActivateOptions;
+                observer.Enter(typeof(NetSendAppender), handler);
             }
-            FakesDelegates.Action act2 = this.ActivateOptions01;
-            if (act2 != null)
+            FakesDelegates.Action hook = this.ActivateOptions01;
+            if (hook != null)
             {
-                act2();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -393,13 +393,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<global::log4net.Filter.IFilter> act = this.AddFilter;
-                observer.Enter(typeof(AppenderSkeleton), act, filter);
+                FakesDelegates.Action<global::log4net.Filter.IFilter> handler = this.AddFilter;
+                observer.Enter(typeof(AppenderSkeleton), handler, filter);
             }
-            FakesDelegates.Action<global::log4net.Filter.IFilter> act2 = this.AddFilterIFilter;
-            if (act2 != null)
+            FakesDelegates.Action<global::log4net.Filter.IFilter> hook = this.AddFilterIFilter;
+            if (hook != null)
             {
-                act2(filter);
+                hook(filter);
             }
             else if (this.___callBase)
             {
@@ -424,13 +424,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<global::log4net.Core.LoggingEvent> act = this.Append;
-                observer.Enter(typeof(NetSendAppender), act, loggingEvent);
+                FakesDelegates.Action<global::log4net.Core.LoggingEvent> handler = this.Append;
+                observer.Enter(typeof(NetSendAppender), handler, loggingEvent);
             }
-            FakesDelegates.Action<global::log4net.Core.LoggingEvent> act2 = this.AppendLoggingEvent;
-            if (act2 != null)
+            FakesDelegates.Action<global::log4net.Core.LoggingEvent> hook = this.AppendLoggingEvent;
+            if (hook != null)
             {
-                act2(loggingEvent);
+                hook(loggingEvent);
             }
             else if (this.___callBase)
             {
@@ -455,13 +455,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> act = this.Append;
-                observer.Enter(typeof(AppenderSkeleton), act, loggingEvents);
+                FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> handler = this.Append;
+                observer.Enter(typeof(AppenderSkeleton), handler, loggingEvents);
             }
-            FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> act2 = this.AppendLoggingEventArray;
-            if (act2 != null)
+            FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> hook = this.AppendLoggingEventArray;
+            if (hook != null)
             {
-                act2(loggingEvents);
+                hook(loggingEvents);
             }
             else if (this.___callBase)
             {
@@ -486,13 +486,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action act = this.ClearFilters;
-                observer.Enter(typeof(AppenderSkeleton), act);
+                FakesDelegates.Action handler = this.ClearFilters;
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
-            FakesDelegates.Action act2 = this.ClearFilters01;
-            if (act2 != null)
+            FakesDelegates.Action hook = this.ClearFilters01;
+            if (hook != null)
             {
-                act2();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -517,13 +517,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> func = this.FilterEvent;
-                observer.Enter(typeof(AppenderSkeleton), func, loggingEvent);
+                FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> handler = this.FilterEvent;
+                observer.Enter(typeof(AppenderSkeleton), handler, loggingEvent);
             }
-            FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> func2 = this.FilterEventLoggingEvent;
-            if (func2 != null)
+            FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> hook = this.FilterEventLoggingEvent;
+            if (hook != null)
             {
-                return func2(loggingEvent);
+                return hook(loggingEvent);
             }
             if (this.___callBase)
             {
@@ -545,13 +545,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<int, bool> func = this.Flush;
-                observer.Enter(typeof(AppenderSkeleton), func, millisecondsTimeout);
+                FakesDelegates.Func<int, bool> handler = this.Flush;
+                observer.Enter(typeof(AppenderSkeleton), handler, millisecondsTimeout);
             }
-            FakesDelegates.Func<int, bool> func2 = this.FlushInt32;
-            if (func2 != null)
+            FakesDelegates.Func<int, bool> hook = this.FlushInt32;
+            if (hook != null)
             {
-                return func2(millisecondsTimeout);
+                return hook(millisecondsTimeout);
             }
             if (this.___callBase)
             {
@@ -573,13 +573,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<global::log4net.Core.Level, bool> func = this.IsAsSevereAsThreshold;
-                observer.Enter(typeof(AppenderSkeleton), func, level);
+                FakesDelegates.Func<global::log4net.Core.Level, bool> handler = this.IsAsSevereAsThreshold;
+                observer.Enter(typeof(AppenderSkeleton), handler, level);
             }
-            FakesDelegates.Func<global::log4net.Core.Level, bool> func2 = this.IsAsSevereAsThresholdLevel;
-            if (func2 != null)
+            FakesDelegates.Func<global::log4net.Core.Level, bool> hook = this.IsAsSevereAsThresholdLevel;
+            if (hook != null)
             {
-                return func2(level);
+                return hook(level);
             }
             if (this.___callBase)
             {
@@ -601,13 +601,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action act = this.OnClose;
-                observer.Enter(typeof(AppenderSkeleton), act);
+                FakesDelegates.Action handler = this.OnClose;
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
-            FakesDelegates.Action act2 = this.OnClose01;
-            if (act2 != null)
+            FakesDelegates.Action hook = this.OnClose01;
+            if (hook != null)
             {
-                act2();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -634,13 +634,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool> func = this.PreAppendCheck;
-                observer.Enter(typeof(AppenderSkeleton), func);
+                FakesDelegates.Func<bool> handler = this.PreAppendCheck;
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
-            FakesDelegates.Func<bool> func2 = this.PreAppendCheck01;
-            if (func2 != null)
+            FakesDelegates.Func<bool> hook = this.PreAppendCheck01;
+            if (hook != null)
             {
-                return func2();
+                return hook();
             }
             if (this.___callBase)
             {

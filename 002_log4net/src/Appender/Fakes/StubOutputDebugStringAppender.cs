@@ -60,17 +60,17 @@ namespace log4net.Appender.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             
-            global::log4net.Core.IErrorHandler tempValue;
+            global::log4net.Core.IErrorHandler value;
             
             // A backing value is bound only when no getter or setter delegate exists, CallBase is
             // off, and the behavior has a value; after that the delegates are non-null, so this
             // runs once per instance.
-            if (ErrorHandlerGet is null && ErrorHandlerSetIErrorHandler is null && !___callBase && behavior.TryGetValue(this, out tempValue)) 
+            if (ErrorHandlerGet is null && ErrorHandlerSetIErrorHandler is null && !___callBase && behavior.TryGetValue(this, out value)) 
             {
                 // One shared holder backs both delegates, so a set is seen by later gets.
-                StubValueHolder<global::log4net.Core.IErrorHandler> valueKeeper = new StubValueHolder<global::log4net.Core.IErrorHandler>(tempValue);
-                this.ErrorHandlerGet = valueKeeper.GetGetter();
-                this.ErrorHandlerSetIErrorHandler = valueKeeper.GetSetter();
+                StubValueHolder<global::log4net.Core.IErrorHandler> holder = new StubValueHolder<global::log4net.Core.IErrorHandler>(value);
+                this.ErrorHandlerGet = holder.GetGetter();
+                this.ErrorHandlerSetIErrorHandler = holder.GetSetter();
             }
         }
         /// <summary>
@@ -90,15 +90,15 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<global::log4net.Core.IErrorHandler> func = (FakesDelegates.Func<global::log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler));
-                    observer.Enter(typeof(AppenderSkeleton), func);
+                    FakesDelegates.Func<global::log4net.Core.IErrorHandler> handler = (FakesDelegates.Func<global::log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
                 // Order of precedence: test delegate, then the base when CallBase is on, then the
                 // instance behavior.
-                FakesDelegates.Func<global::log4net.Core.IErrorHandler> func2 = this.ErrorHandlerGet;
-                if (func2 != null)
+                FakesDelegates.Func<global::log4net.Core.IErrorHandler> hook = this.ErrorHandlerGet;
+                if (hook != null)
                 {
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -114,15 +114,15 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<global::log4net.Core.IErrorHandler> act = (FakesDelegates.Action<global::log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler));
-                    observer.Enter(typeof(AppenderSkeleton), act, value);
+                    FakesDelegates.Action<global::log4net.Core.IErrorHandler> handler = (FakesDelegates.Action<global::log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler));
+                    observer.Enter(typeof(AppenderSkeleton), handler, value);
                 }
                 // With no delegate and CallBase off, the value is not stored; the behavior
                 // receives it as a void call.
-                FakesDelegates.Action<global::log4net.Core.IErrorHandler> act2 = this.ErrorHandlerSetIErrorHandler;
-                if (act2 != null)
+                FakesDelegates.Action<global::log4net.Core.IErrorHandler> hook = this.ErrorHandlerSetIErrorHandler;
+                if (hook != null)
                 {
-                    act2(value);
+                    hook(value);
                 }
                 else if (this.___callBase)
                 {
@@ -153,13 +153,13 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<global::log4net.Filter.IFilter> func = (FakesDelegates.Func<global::log4net.Filter.IFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter));
-                    observer.Enter(typeof(AppenderSkeleton), func);
+                    FakesDelegates.Func<global::log4net.Filter.IFilter> handler = (FakesDelegates.Func<global::log4net.Filter.IFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
-                FakesDelegates.Func<global::log4net.Filter.IFilter> func2 = this.FilterHeadGet;
-                if (func2 != null)
+                FakesDelegates.Func<global::log4net.Filter.IFilter> hook = this.FilterHeadGet;
+                if (hook != null)
                 {
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -182,15 +182,15 @@ namespace log4net.Appender.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             
-            global::log4net.Layout.ILayout tempValue;
+            global::log4net.Layout.ILayout value;
             
             // Same guard as ErrorHandler: the Layout delegates are replaced only while both are
             // unset and CallBase is off.
-            if (LayoutGet is null && LayoutSetILayout is null && !___callBase && behavior.TryGetValue(this, out tempValue)) 
+            if (LayoutGet is null && LayoutSetILayout is null && !___callBase && behavior.TryGetValue(this, out value)) 
             {
-                StubValueHolder<global::log4net.Layout.ILayout> valueKeeper = new StubValueHolder<global::log4net.Layout.ILayout>(tempValue);
-                this.LayoutGet = valueKeeper.GetGetter();
-                this.LayoutSetILayout = valueKeeper.GetSetter();
+                StubValueHolder<global::log4net.Layout.ILayout> holder = new StubValueHolder<global::log4net.Layout.ILayout>(value);
+                this.LayoutGet = holder.GetGetter();
+                this.LayoutSetILayout = holder.GetSetter();
             }
         }
         /// <summary>
@@ -210,13 +210,13 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<global::log4net.Layout.ILayout> func = (FakesDelegates.Func<global::log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout));
-                    observer.Enter(typeof(AppenderSkeleton), func);
+                    FakesDelegates.Func<global::log4net.Layout.ILayout> handler = (FakesDelegates.Func<global::log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
-                FakesDelegates.Func<global::log4net.Layout.ILayout> func2 = this.LayoutGet;
-                if (func2 != null)
+                FakesDelegates.Func<global::log4net.Layout.ILayout> hook = this.LayoutGet;
+                if (hook != null)
                 {
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -232,14 +232,14 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<global::log4net.Layout.ILayout> act = (FakesDelegates.Action<global::log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout));
-                    observer.Enter(typeof(AppenderSkeleton), act, value);
+                    FakesDelegates.Action<global::log4net.Layout.ILayout> handler = (FakesDelegates.Action<global::log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout));
+                    observer.Enter(typeof(AppenderSkeleton), handler, value);
                 }
                 // A set delegate wins even when CallBase is true.
-                FakesDelegates.Action<global::log4net.Layout.ILayout> act2 = this.LayoutSetILayout;
-                if (act2 != null)
+                FakesDelegates.Action<global::log4net.Layout.ILayout> hook = this.LayoutSetILayout;
+                if (hook != null)
                 {
-                    act2(value);
+                    hook(value);
                 }
                 else if (this.___callBase)
                 {
@@ -270,13 +270,13 @@ namespace log4net.Appender.Fakes
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<bool> func = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(OutputDebugStringAppender), "RequiresLayout", true, typeof(bool));
-                    observer.Enter(typeof(OutputDebugStringAppender), func);
+                    FakesDelegates.Func<bool> handler = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(OutputDebugStringAppender), "RequiresLayout", true, typeof(bool));
+                    observer.Enter(typeof(OutputDebugStringAppender), handler);
                 }
-                FakesDelegates.Func<bool> func2 = this.RequiresLayoutGet;
-                if (func2 != null)
+                FakesDelegates.Func<bool> hook = this.RequiresLayoutGet;
+                if (hook != null)
                 {
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -356,13 +356,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action act = this.ActivateOptions;
-                observer.Enter(typeof(AppenderSkeleton), act);
+                FakesDelegates.Action handler = this.ActivateOptions;
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
-            FakesDelegates.Action act2 = this.ActivateOptions01;
-            if (act2 != null)
+            FakesDelegates.Action hook = this.ActivateOptions01;
+            if (hook != null)
             {
-                act2();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -387,13 +387,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<global::log4net.Filter.IFilter> act = this.AddFilter;
-                observer.Enter(typeof(AppenderSkeleton), act, filter);
+                FakesDelegates.Action<global::log4net.Filter.IFilter> handler = this.AddFilter;
+                observer.Enter(typeof(AppenderSkeleton), handler, filter);
             }
-            FakesDelegates.Action<global::log4net.Filter.IFilter> act2 = this.AddFilterIFilter;
-            if (act2 != null)
+            FakesDelegates.Action<global::log4net.Filter.IFilter> hook = this.AddFilterIFilter;
+            if (hook != null)
             {
-                act2(filter);
+                hook(filter);
             }
             else if (this.___callBase)
             {
@@ -418,13 +418,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<global::log4net.Core.LoggingEvent> act = this.Append;
-                observer.Enter(typeof(OutputDebugStringAppender), act, loggingEvent);
+                FakesDelegates.Action<global::log4net.Core.LoggingEvent> handler = this.Append;
+                observer.Enter(typeof(OutputDebugStringAppender), handler, loggingEvent);
             }
-            FakesDelegates.Action<global::log4net.Core.LoggingEvent> act2 = this.AppendLoggingEvent;
-            if (act2 != null)
+            FakesDelegates.Action<global::log4net.Core.LoggingEvent> hook = this.AppendLoggingEvent;
+            if (hook != null)
             {
-                act2(loggingEvent);
+                hook(loggingEvent);
             }
             else if (this.___callBase)
             {
@@ -449,13 +449,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> act = this.Append;
-                observer.Enter(typeof(AppenderSkeleton), act, loggingEvents);
+                FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> handler = this.Append;
+                observer.Enter(typeof(AppenderSkeleton), handler, loggingEvents);
             }
-            FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> act2 = this.AppendLoggingEventArray;
-            if (act2 != null)
+            FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> hook = this.AppendLoggingEventArray;
+            if (hook != null)
             {
-                act2(loggingEvents);
+                hook(loggingEvents);
             }
             else if (this.___callBase)
             {
@@ -480,13 +480,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action act = this.ClearFilters;
-                observer.Enter(typeof(AppenderSkeleton), act);
+                FakesDelegates.Action handler = this.ClearFilters;
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
-            FakesDelegates.Action act2 = this.ClearFilters01;
-            if (act2 != null)
+            FakesDelegates.Action hook = this.ClearFilters01;
+            if (hook != null)
             {
-                act2();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -511,13 +511,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> func = this.FilterEvent;
-                observer.Enter(typeof(AppenderSkeleton), func, loggingEvent);
+                FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> handler = this.FilterEvent;
+                observer.Enter(typeof(AppenderSkeleton), handler, loggingEvent);
             }
-            FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> func2 = this.FilterEventLoggingEvent;
-            if (func2 != null)
+            FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> hook = this.FilterEventLoggingEvent;
+            if (hook != null)
             {
-                return func2(loggingEvent);
+                return hook(loggingEvent);
             }
             if (this.___callBase)
             {
@@ -539,13 +539,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<int, bool> func = this.Flush;
-                observer.Enter(typeof(AppenderSkeleton), func, millisecondsTimeout);
+                FakesDelegates.Func<int, bool> handler = this.Flush;
+                observer.Enter(typeof(AppenderSkeleton), handler, millisecondsTimeout);
             }
-            FakesDelegates.Func<int, bool> func2 = this.FlushInt32;
-            if (func2 != null)
+            FakesDelegates.Func<int, bool> hook = this.FlushInt32;
+            if (hook != null)
             {
-                return func2(millisecondsTimeout);
+                return hook(millisecondsTimeout);
             }
             if (this.___callBase)
             {
@@ -567,13 +567,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<global::log4net.Core.Level, bool> func = this.IsAsSevereAsThreshold;
-                observer.Enter(typeof(AppenderSkeleton), func, level);
+                FakesDelegates.Func<global::log4net.Core.Level, bool> handler = this.IsAsSevereAsThreshold;
+                observer.Enter(typeof(AppenderSkeleton), handler, level);
             }
-            FakesDelegates.Func<global::log4net.Core.Level, bool> func2 = this.IsAsSevereAsThresholdLevel;
-            if (func2 != null)
+            FakesDelegates.Func<global::log4net.Core.Level, bool> hook = this.IsAsSevereAsThresholdLevel;
+            if (hook != null)
             {
-                return func2(level);
+                return hook(level);
             }
             if (this.___callBase)
             {
@@ -595,13 +595,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action act = this.OnClose;
-                observer.Enter(typeof(AppenderSkeleton), act);
+                FakesDelegates.Action handler = this.OnClose;
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
-            FakesDelegates.Action act2 = this.OnClose01;
-            if (act2 != null)
+            FakesDelegates.Action hook = this.OnClose01;
+            if (hook != null)
             {
-                act2();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -628,13 +628,13 @@ namespace log4net.Appender.Fakes
             IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool> func = this.PreAppendCheck;
-                observer.Enter(typeof(AppenderSkeleton), func);
+                FakesDelegates.Func<bool> handler = this.PreAppendCheck;
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
-            FakesDelegates.Func<bool> func2 = this.PreAppendCheck01;
-            if (func2 != null)
+            FakesDelegates.Func<bool> hook = this.PreAppendCheck01;
+            if (hook != null)
             {
-                return func2();
+                return hook();
             }
             if (this.___callBase)
             {

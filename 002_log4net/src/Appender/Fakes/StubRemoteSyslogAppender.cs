@@ -65,9 +65,9 @@ namespace log4net.Appender.Fakes
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 			if ((observer != null))
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ___callDelegate;
-				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
-				observer.Enter(typeof(global::log4net.Appender.RemoteSyslogAppender), ___callDelegate);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler;
+				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+				observer.Enter(typeof(global::log4net.Appender.RemoteSyslogAppender), handler);
 			}
 			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stub = this.ActivateOptions01;
 			if ((stub != null))
@@ -93,9 +93,9 @@ namespace log4net.Appender.Fakes
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 			if ((observer != null))
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> ___callDelegate;
-				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter>(this.AddFilter);
-				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate, filter);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> handler;
+				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter>(this.AddFilter);
+				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, filter);
 			}
 			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> stub = this.AddFilterIFilter;
 			if ((stub != null))
@@ -121,9 +121,9 @@ namespace log4net.Appender.Fakes
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 			if ((observer != null))
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> ___callDelegate;
-				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent>(this.Append);
-				observer.Enter(typeof(global::log4net.Appender.RemoteSyslogAppender), ___callDelegate, loggingEvent);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> handler;
+				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent>(this.Append);
+				observer.Enter(typeof(global::log4net.Appender.RemoteSyslogAppender), handler, loggingEvent);
 			}
 			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> stub = this.AppendLoggingEvent;
 			if ((stub != null))
@@ -149,9 +149,9 @@ namespace log4net.Appender.Fakes
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 			if ((observer != null))
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> ___callDelegate;
-				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]>(this.Append);
-				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate, loggingEvents);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> handler;
+				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]>(this.Append);
+				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, loggingEvents);
 			}
 			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> stub = this.AppendLoggingEventArray;
 			if ((stub != null))
@@ -231,9 +231,9 @@ namespace log4net.Appender.Fakes
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 			if ((observer != null))
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ___callDelegate;
-				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
-				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler;
+				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
 			}
 			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stub = this.ClearFilters01;
 			if ((stub != null))
@@ -265,11 +265,11 @@ namespace log4net.Appender.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 				if ((observer != null))
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> ___callDelegate;
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> handler;
 					// The bound delegate hands the observer a callable view of the
 					// AppenderSkeleton property. The true argument selects the getter.
-					___callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.AppenderSkeleton), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler))));
-					observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate);
+					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.AppenderSkeleton), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler))));
+					observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
 				}
 				// Resolution order is: the user delegate first, then the base implementation when
 				// CallBase is set, and otherwise the configured InstanceBehavior. The observer is
@@ -302,11 +302,11 @@ namespace log4net.Appender.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 				if ((observer != null))
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> ___callDelegate;
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> handler;
 					// The false argument binds the setter, and the assigned value is passed on to
 					// the observer with the call.
-					___callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler))));
-					observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate, value);
+					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler))));
+					observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, value);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> stub = this.ErrorHandlerSetIErrorHandler;
 				if ((stub != null))
@@ -333,9 +333,9 @@ namespace log4net.Appender.Fakes
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 			if ((observer != null))
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> ___callDelegate;
-				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool>(this.FilterEvent);
-				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate, loggingEvent);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> handler;
+				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool>(this.FilterEvent);
+				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, loggingEvent);
 			}
 			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> stub = this.FilterEventLoggingEvent;
 			if ((stub != null))
@@ -365,9 +365,9 @@ namespace log4net.Appender.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 				if ((observer != null))
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> ___callDelegate;
-					___callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(global::log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter))));
-					observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate);
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> handler;
+					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(global::log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter))));
+					observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> stub = this.FilterHeadGet;
 				if ((stub != null))
@@ -394,9 +394,9 @@ namespace log4net.Appender.Fakes
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 			if ((observer != null))
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> ___callDelegate;
-				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
-				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate, millisecondsTimeout);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler;
+				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
+				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, millisecondsTimeout);
 			}
 			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> stub = this.FlushInt32;
 			if ((stub != null))
@@ -422,11 +422,11 @@ namespace log4net.Appender.Fakes
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 			if ((observer != null))
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity> ___callDelegate;
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity> handler;
 				// GetSeverity is a method rather than a property, so the observer gets a direct
 				// delegate to this override instead of a BindProperty binding.
-				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level,global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity>(this.GetSeverity);
-				observer.Enter(typeof(global::log4net.Appender.RemoteSyslogAppender), ___callDelegate, level);
+				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level,global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity>(this.GetSeverity);
+				observer.Enter(typeof(global::log4net.Appender.RemoteSyslogAppender), handler, level);
 			}
 			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity> stub = this.GetSeverityLevel;
 			if ((stub != null))
@@ -455,9 +455,9 @@ namespace log4net.Appender.Fakes
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 			if ((observer != null))
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ___callDelegate;
-				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.InitializeClientConnection);
-				observer.Enter(typeof(global::log4net.Appender.UdpAppender), ___callDelegate);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler;
+				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.InitializeClientConnection);
+				observer.Enter(typeof(global::log4net.Appender.UdpAppender), handler);
 			}
 			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stub = this.InitializeClientConnection01;
 			if ((stub != null))
@@ -518,9 +518,9 @@ namespace log4net.Appender.Fakes
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 			if ((observer != null))
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> ___callDelegate;
-				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
-				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate, level);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> handler;
+				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
+				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, level);
 			}
 			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> stub = this.IsAsSevereAsThresholdLevel;
 			if ((stub != null))
@@ -551,9 +551,9 @@ namespace log4net.Appender.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 				if ((observer != null))
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> ___callDelegate;
-					___callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout))));
-					observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate);
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> handler;
+					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout))));
+					observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> stub = this.LayoutGet;
 				if ((stub != null))
@@ -579,9 +579,9 @@ namespace log4net.Appender.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 				if ((observer != null))
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> ___callDelegate;
-					___callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout))));
-					observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate, value);
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> handler;
+					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout))));
+					observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, value);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> stub = this.LayoutSetILayout;
 				if ((stub != null))
@@ -608,9 +608,9 @@ namespace log4net.Appender.Fakes
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 			if ((observer != null))
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ___callDelegate;
-				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
-				observer.Enter(typeof(global::log4net.Appender.UdpAppender), ___callDelegate);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler;
+				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+				observer.Enter(typeof(global::log4net.Appender.UdpAppender), handler);
 			}
 			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stub = this.OnClose01;
 			if ((stub != null))
@@ -636,9 +636,9 @@ namespace log4net.Appender.Fakes
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 			if ((observer != null))
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ___callDelegate;
-				___callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
-				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___callDelegate);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
+				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
+				observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
 			}
 			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stub = this.PreAppendCheck01;
 			if ((stub != null))
@@ -666,11 +666,11 @@ namespace log4net.Appender.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 				if ((observer != null))
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ___callDelegate;
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
 					// RequiresLayout is bound against UdpAppender, where the overridden getter is
 					// declared, not AppenderSkeleton.
-					___callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.UdpAppender), "RequiresLayout", true, typeof(bool))));
-					observer.Enter(typeof(global::log4net.Appender.UdpAppender), ___callDelegate);
+					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.UdpAppender), "RequiresLayout", true, typeof(bool))));
+					observer.Enter(typeof(global::log4net.Appender.UdpAppender), handler);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stub = this.RequiresLayoutGet;
 				if ((stub != null))

@@ -246,8 +246,8 @@ namespace log4net.Appender.Fakes {
         public override void ActivateOptions() {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action handler0 = this.ActivateOptions;
-                observer.Enter(typeof(RemotingAppender), handler0);
+                FakesDelegates.Action handler = this.ActivateOptions;
+                observer.Enter(typeof(RemotingAppender), handler);
             }
             FakesDelegates.Action hook = this.ActivateOptions01;
             if ((hook != null)) {
@@ -267,8 +267,8 @@ namespace log4net.Appender.Fakes {
         public override void AddFilter(log4net.Filter.IFilter filter) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<log4net.Filter.IFilter> handler0 = this.AddFilter;
-                observer.Enter(typeof(AppenderSkeleton), handler0, filter);
+                FakesDelegates.Action<log4net.Filter.IFilter> handler = this.AddFilter;
+                observer.Enter(typeof(AppenderSkeleton), handler, filter);
             }
             FakesDelegates.Action<log4net.Filter.IFilter> hook = this.AddFilterIFilter;
             if ((hook != null)) {
@@ -288,8 +288,8 @@ namespace log4net.Appender.Fakes {
         protected override void Append(log4net.Core.LoggingEvent loggingEvent) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<log4net.Core.LoggingEvent> handler0 = this.Append;
-                observer.Enter(typeof(BufferingAppenderSkeleton), handler0, loggingEvent);
+                FakesDelegates.Action<log4net.Core.LoggingEvent> handler = this.Append;
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler, loggingEvent);
             }
             FakesDelegates.Action<log4net.Core.LoggingEvent> hook = this.AppendLoggingEvent;
             if ((hook != null)) {
@@ -309,8 +309,8 @@ namespace log4net.Appender.Fakes {
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler0 = this.Append;
-                observer.Enter(typeof(AppenderSkeleton), handler0, loggingEvents);
+                FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = this.Append;
+                observer.Enter(typeof(AppenderSkeleton), handler, loggingEvents);
             }
             FakesDelegates.Action<log4net.Core.LoggingEvent[]> hook = this.AppendLoggingEventArray;
             if ((hook != null)) {
@@ -330,8 +330,8 @@ namespace log4net.Appender.Fakes {
         public override void ClearFilters() {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action handler0 = this.ClearFilters;
-                observer.Enter(typeof(AppenderSkeleton), handler0);
+                FakesDelegates.Action handler = this.ClearFilters;
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
             FakesDelegates.Action hook = this.ClearFilters01;
             if ((hook != null)) {
@@ -366,8 +366,8 @@ namespace log4net.Appender.Fakes {
                 if ((observer != null)) {
                     // The observer receives a delegate bound to the base property getter, letting
                     // it record or replay the call against AppenderSkeleton rather than the stub.
-                    FakesDelegates.Func<log4net.Core.IErrorHandler> handler0 = ((FakesDelegates.Func<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler))) as FakesDelegates.Func<log4net.Core.IErrorHandler>);
-                    observer.Enter(typeof(AppenderSkeleton), handler0);
+                    FakesDelegates.Func<log4net.Core.IErrorHandler> handler = ((FakesDelegates.Func<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler))) as FakesDelegates.Func<log4net.Core.IErrorHandler>);
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
                 // Order of precedence for every member: a test delegate, then the real base member
                 // when CallBase is true, then the instance behavior.
@@ -388,16 +388,16 @@ namespace log4net.Appender.Fakes {
                 this.AttachBackingFieldToErrorHandler();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<log4net.Core.IErrorHandler> handler1 = ((FakesDelegates.Action<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler))) as FakesDelegates.Action<log4net.Core.IErrorHandler>);
+                    FakesDelegates.Action<log4net.Core.IErrorHandler> handler = ((FakesDelegates.Action<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler))) as FakesDelegates.Action<log4net.Core.IErrorHandler>);
                     // The assigned value is passed to the observer along with the bound setter, so
                     // recorded calls keep their argument.
-                    observer.Enter(typeof(AppenderSkeleton), handler1, value);
+                    observer.Enter(typeof(AppenderSkeleton), handler, value);
                 }
-                FakesDelegates.Action<log4net.Core.IErrorHandler> hook0 = this.ErrorHandlerSetIErrorHandler;
+                FakesDelegates.Action<log4net.Core.IErrorHandler> hook = this.ErrorHandlerSetIErrorHandler;
                 // A set delegate replaces the base setter entirely; the base property is not
                 // written in this case.
-                if ((hook0 != null)) {
-                    hook0(value);
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 if ((___callBase == true)) {
@@ -414,8 +414,8 @@ namespace log4net.Appender.Fakes {
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler0 = this.FilterEvent;
-                observer.Enter(typeof(AppenderSkeleton), handler0, loggingEvent);
+                FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = this.FilterEvent;
+                observer.Enter(typeof(AppenderSkeleton), handler, loggingEvent);
             }
             FakesDelegates.Func<log4net.Core.LoggingEvent, bool> hook = this.FilterEventLoggingEvent;
             if ((hook != null)) {
@@ -436,12 +436,12 @@ namespace log4net.Appender.Fakes {
                 // delegate, base or behavior.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<log4net.Filter.IFilter> handler2 = ((FakesDelegates.Func<log4net.Filter.IFilter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))) as FakesDelegates.Func<log4net.Filter.IFilter>);
-                    observer.Enter(typeof(AppenderSkeleton), handler2);
+                    FakesDelegates.Func<log4net.Filter.IFilter> handler = ((FakesDelegates.Func<log4net.Filter.IFilter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))) as FakesDelegates.Func<log4net.Filter.IFilter>);
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
-                FakesDelegates.Func<log4net.Filter.IFilter> hook1 = this.FilterHeadGet;
-                if ((hook1 != null)) {
-                    return hook1();
+                FakesDelegates.Func<log4net.Filter.IFilter> hook = this.FilterHeadGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if ((___callBase == true)) {
                     return base.FilterHead;
@@ -465,12 +465,12 @@ namespace log4net.Appender.Fakes {
                 this.AttachBackingFieldToFix();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<log4net.Core.FixFlags> handler3 = ((FakesDelegates.Func<log4net.Core.FixFlags>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.FixFlags>), this, typeof(BufferingAppenderSkeleton), "Fix", true, typeof(log4net.Core.FixFlags))) as FakesDelegates.Func<log4net.Core.FixFlags>);
-                    observer.Enter(typeof(BufferingAppenderSkeleton), handler3);
+                    FakesDelegates.Func<log4net.Core.FixFlags> handler = ((FakesDelegates.Func<log4net.Core.FixFlags>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.FixFlags>), this, typeof(BufferingAppenderSkeleton), "Fix", true, typeof(log4net.Core.FixFlags))) as FakesDelegates.Func<log4net.Core.FixFlags>);
+                    observer.Enter(typeof(BufferingAppenderSkeleton), handler);
                 }
-                FakesDelegates.Func<log4net.Core.FixFlags> hook2 = this.FixGet;
-                if ((hook2 != null)) {
-                    return hook2();
+                FakesDelegates.Func<log4net.Core.FixFlags> hook = this.FixGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if ((___callBase == true)) {
                     return base.Fix;
@@ -485,12 +485,12 @@ namespace log4net.Appender.Fakes {
                 this.AttachBackingFieldToFix();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<log4net.Core.FixFlags> handler4 = ((FakesDelegates.Action<log4net.Core.FixFlags>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.FixFlags>), this, typeof(BufferingAppenderSkeleton), "Fix", false, typeof(log4net.Core.FixFlags))) as FakesDelegates.Action<log4net.Core.FixFlags>);
-                    observer.Enter(typeof(BufferingAppenderSkeleton), handler4, value);
+                    FakesDelegates.Action<log4net.Core.FixFlags> handler = ((FakesDelegates.Action<log4net.Core.FixFlags>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.FixFlags>), this, typeof(BufferingAppenderSkeleton), "Fix", false, typeof(log4net.Core.FixFlags))) as FakesDelegates.Action<log4net.Core.FixFlags>);
+                    observer.Enter(typeof(BufferingAppenderSkeleton), handler, value);
                 }
-                FakesDelegates.Action<log4net.Core.FixFlags> hook3 = this.FixSetFixFlags;
-                if ((hook3 != null)) {
-                    hook3(value);
+                FakesDelegates.Action<log4net.Core.FixFlags> hook = this.FixSetFixFlags;
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 if ((___callBase == true)) {
@@ -507,8 +507,8 @@ namespace log4net.Appender.Fakes {
         public override void Flush() {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action handler0 = this.Flush;
-                observer.Enter(typeof(BufferingAppenderSkeleton), handler0);
+                FakesDelegates.Action handler = this.Flush;
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler);
             }
             FakesDelegates.Action hook = this.Flush01;
             if ((hook != null)) {
@@ -528,8 +528,8 @@ namespace log4net.Appender.Fakes {
         public override void Flush(System.Boolean flushLossyBuffer) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Boolean> handler0 = this.Flush;
-                observer.Enter(typeof(BufferingAppenderSkeleton), handler0, flushLossyBuffer);
+                FakesDelegates.Action<System.Boolean> handler = this.Flush;
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler, flushLossyBuffer);
             }
             FakesDelegates.Action<System.Boolean> hook = this.FlushBoolean;
             if ((hook != null)) {
@@ -549,8 +549,8 @@ namespace log4net.Appender.Fakes {
         public override System.Boolean Flush(System.Int32 millisecondsTimeout) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Int32, System.Boolean> handler0 = this.Flush;
-                observer.Enter(typeof(RemotingAppender), handler0, millisecondsTimeout);
+                FakesDelegates.Func<System.Int32, System.Boolean> handler = this.Flush;
+                observer.Enter(typeof(RemotingAppender), handler, millisecondsTimeout);
             }
             FakesDelegates.Func<System.Int32, System.Boolean> hook = this.FlushInt32;
             if ((hook != null)) {
@@ -568,8 +568,8 @@ namespace log4net.Appender.Fakes {
         protected override System.Boolean IsAsSevereAsThreshold(log4net.Core.Level level) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<log4net.Core.Level, System.Boolean> handler0 = this.IsAsSevereAsThreshold;
-                observer.Enter(typeof(AppenderSkeleton), handler0, level);
+                FakesDelegates.Func<log4net.Core.Level, System.Boolean> handler = this.IsAsSevereAsThreshold;
+                observer.Enter(typeof(AppenderSkeleton), handler, level);
             }
             FakesDelegates.Func<log4net.Core.Level, System.Boolean> hook = this.IsAsSevereAsThresholdLevel;
             if ((hook != null)) {
@@ -591,12 +591,12 @@ namespace log4net.Appender.Fakes {
                 this.AttachBackingFieldToLayout();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<log4net.Layout.ILayout> handler5 = ((FakesDelegates.Func<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout))) as FakesDelegates.Func<log4net.Layout.ILayout>);
-                    observer.Enter(typeof(AppenderSkeleton), handler5);
+                    FakesDelegates.Func<log4net.Layout.ILayout> handler = ((FakesDelegates.Func<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout))) as FakesDelegates.Func<log4net.Layout.ILayout>);
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
-                FakesDelegates.Func<log4net.Layout.ILayout> hook4 = this.LayoutGet;
-                if ((hook4 != null)) {
-                    return hook4();
+                FakesDelegates.Func<log4net.Layout.ILayout> hook = this.LayoutGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if ((___callBase == true)) {
                     return base.Layout;
@@ -609,12 +609,12 @@ namespace log4net.Appender.Fakes {
                 this.AttachBackingFieldToLayout();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<log4net.Layout.ILayout> handler6 = ((FakesDelegates.Action<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout))) as FakesDelegates.Action<log4net.Layout.ILayout>);
-                    observer.Enter(typeof(AppenderSkeleton), handler6, value);
+                    FakesDelegates.Action<log4net.Layout.ILayout> handler = ((FakesDelegates.Action<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout))) as FakesDelegates.Action<log4net.Layout.ILayout>);
+                    observer.Enter(typeof(AppenderSkeleton), handler, value);
                 }
-                FakesDelegates.Action<log4net.Layout.ILayout> hook5 = this.LayoutSetILayout;
-                if ((hook5 != null)) {
-                    hook5(value);
+                FakesDelegates.Action<log4net.Layout.ILayout> hook = this.LayoutSetILayout;
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 if ((___callBase == true)) {
@@ -631,8 +631,8 @@ namespace log4net.Appender.Fakes {
         protected override void OnClose() {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action handler0 = this.OnClose;
-                observer.Enter(typeof(RemotingAppender), handler0);
+                FakesDelegates.Action handler = this.OnClose;
+                observer.Enter(typeof(RemotingAppender), handler);
             }
             FakesDelegates.Action hook = this.OnClose01;
             if ((hook != null)) {
@@ -660,12 +660,12 @@ namespace log4net.Appender.Fakes {
                 this.AttachBackingFieldToOnlyFixPartialEventData();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Boolean> handler7 = ((FakesDelegates.Func<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(BufferingAppenderSkeleton), "OnlyFixPartialEventData", true, typeof(System.Boolean))) as FakesDelegates.Func<System.Boolean>);
-                    observer.Enter(typeof(BufferingAppenderSkeleton), handler7);
+                    FakesDelegates.Func<System.Boolean> handler = ((FakesDelegates.Func<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(BufferingAppenderSkeleton), "OnlyFixPartialEventData", true, typeof(System.Boolean))) as FakesDelegates.Func<System.Boolean>);
+                    observer.Enter(typeof(BufferingAppenderSkeleton), handler);
                 }
-                FakesDelegates.Func<System.Boolean> hook6 = this.OnlyFixPartialEventDataGet;
-                if ((hook6 != null)) {
-                    return hook6();
+                FakesDelegates.Func<System.Boolean> hook = this.OnlyFixPartialEventDataGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if ((___callBase == true)) {
                     return base.OnlyFixPartialEventData;
@@ -676,12 +676,12 @@ namespace log4net.Appender.Fakes {
                 this.AttachBackingFieldToOnlyFixPartialEventData();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<System.Boolean> handler8 = ((FakesDelegates.Action<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(BufferingAppenderSkeleton), "OnlyFixPartialEventData", false, typeof(System.Boolean))) as FakesDelegates.Action<System.Boolean>);
-                    observer.Enter(typeof(BufferingAppenderSkeleton), handler8, value);
+                    FakesDelegates.Action<System.Boolean> handler = ((FakesDelegates.Action<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(BufferingAppenderSkeleton), "OnlyFixPartialEventData", false, typeof(System.Boolean))) as FakesDelegates.Action<System.Boolean>);
+                    observer.Enter(typeof(BufferingAppenderSkeleton), handler, value);
                 }
-                FakesDelegates.Action<System.Boolean> hook7 = this.OnlyFixPartialEventDataSetBoolean;
-                if ((hook7 != null)) {
-                    hook7(value);
+                FakesDelegates.Action<System.Boolean> hook = this.OnlyFixPartialEventDataSetBoolean;
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 if ((___callBase == true)) {
@@ -698,8 +698,8 @@ namespace log4net.Appender.Fakes {
         protected override System.Boolean PreAppendCheck() {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Boolean> handler0 = this.PreAppendCheck;
-                observer.Enter(typeof(AppenderSkeleton), handler0);
+                FakesDelegates.Func<System.Boolean> handler = this.PreAppendCheck;
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
             FakesDelegates.Func<System.Boolean> hook = this.PreAppendCheck01;
             if ((hook != null)) {
@@ -720,12 +720,12 @@ namespace log4net.Appender.Fakes {
             get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Boolean> handler9 = ((FakesDelegates.Func<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(AppenderSkeleton), "RequiresLayout", true, typeof(System.Boolean))) as FakesDelegates.Func<System.Boolean>);
-                    observer.Enter(typeof(AppenderSkeleton), handler9);
+                    FakesDelegates.Func<System.Boolean> handler = ((FakesDelegates.Func<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(AppenderSkeleton), "RequiresLayout", true, typeof(System.Boolean))) as FakesDelegates.Func<System.Boolean>);
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
-                FakesDelegates.Func<System.Boolean> hook8 = this.RequiresLayoutGet;
-                if ((hook8 != null)) {
-                    return hook8();
+                FakesDelegates.Func<System.Boolean> hook = this.RequiresLayoutGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 // With CallBase true the appender's own answer is used, which affects whether a
                 // layout is demanded during activation.
@@ -742,8 +742,8 @@ namespace log4net.Appender.Fakes {
         protected override void SendBuffer(log4net.Core.LoggingEvent[] events) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler0 = this.SendBuffer;
-                observer.Enter(typeof(RemotingAppender), handler0, events);
+                FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = this.SendBuffer;
+                observer.Enter(typeof(RemotingAppender), handler, events);
             }
             FakesDelegates.Action<log4net.Core.LoggingEvent[]> hook = this.SendBufferLoggingEventArray;
             if ((hook != null)) {
@@ -763,8 +763,8 @@ namespace log4net.Appender.Fakes {
         protected override void SendFromBuffer(log4net.Core.LoggingEvent firstLoggingEvent, log4net.Util.CyclicBuffer buffer) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> handler0 = this.SendFromBuffer;
-                observer.Enter(typeof(BufferingAppenderSkeleton), handler0, firstLoggingEvent, buffer);
+                FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> handler = this.SendFromBuffer;
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler, firstLoggingEvent, buffer);
             }
             FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> hook = this.SendFromBufferLoggingEventCyclicBuffer;
             if ((hook != null)) {

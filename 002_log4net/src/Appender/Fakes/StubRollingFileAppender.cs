@@ -196,13 +196,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
-                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), handler);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.ActivateOptions01;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ActivateOptions01;
+            if (hook != null)
             {
-                ar();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -222,13 +222,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter>(this.AddFilter);
-                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), d, filter);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter>(this.AddFilter);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, filter);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> ar = this.AddFilterIFilter;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> hook = this.AddFilterIFilter;
+            if (hook != null)
             {
-                ar(filter);
+                hook(filter);
             }
             else if (this.___callBase)
             {
@@ -253,19 +253,19 @@ namespace log4net.Appender.Fakes
                 // This delegate is bound to the override on this instance, not to the base method.
                 // An observer that invokes it re-enters this stub and goes through the same
                 // dispatch again.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.AdjustFileBeforeAppend);
-                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.AdjustFileBeforeAppend);
+                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), handler);
             }
             // The field is copied to a local before the null check. If another thread clears the
             // field between the check and the call, the call still goes to the delegate that was
             // checked, not to null.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.AdjustFileBeforeAppend01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.AdjustFileBeforeAppend01;
             // Dispatch order is: the test's delegate first, then the real writer when CallBase is
             // true, then the instance behavior. A delegate always wins, even when CallBase is
             // true.
-            if (ar != null)
+            if (hook != null)
             {
-                ar();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -287,13 +287,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent>(this.Append);
-                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), d, loggingEvent);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent>(this.Append);
+                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), handler, loggingEvent);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> ar = this.AppendLoggingEvent;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> hook = this.AppendLoggingEvent;
+            if (hook != null)
             {
-                ar(loggingEvent);
+                hook(loggingEvent);
             }
             else if (this.___callBase)
             {
@@ -313,13 +313,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]>(this.Append);
-                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), d, loggingEvents);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]>(this.Append);
+                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), handler, loggingEvents);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> ar = this.AppendLoggingEventArray;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> hook = this.AppendLoggingEventArray;
+            if (hook != null)
             {
-                ar(loggingEvents);
+                hook(loggingEvents);
             }
             else if (this.___callBase)
             {
@@ -436,13 +436,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
-                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.ClearFilters01;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ClearFilters01;
+            if (hook != null)
             {
-                ar();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -462,13 +462,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.CloseWriter);
-                observer.Enter(typeof(global::log4net.Appender.FileAppender), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.CloseWriter);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), handler);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.CloseWriter01;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.CloseWriter01;
+            if (hook != null)
             {
-                ar();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -495,14 +495,14 @@ namespace log4net.Appender.Fakes
                 {
                     // The bound delegate refers to the TextWriterAppender property getter. The
                     // true argument selects the getter; the setter path passes false.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.TextWriterAppender), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler));
-                    observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.TextWriterAppender), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler));
+                    observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> r;
-                r = this.ErrorHandlerGet;
-                if (r != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> hook;
+                hook = this.ErrorHandlerGet;
+                if (hook != null)
                 {
-                    return r();
+                    return hook();
                 }
                 else if (this.___callBase)
                 {
@@ -526,16 +526,16 @@ namespace log4net.Appender.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.TextWriterAppender), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.TextWriterAppender), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler));
                     // Setters pass the incoming value to the observer, so a recorded call includes
                     // the assigned handler.
-                    observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), d, value);
+                    observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> r;
-                r = this.ErrorHandlerSetIErrorHandler;
-                if (r != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> hook;
+                hook = this.ErrorHandlerSetIErrorHandler;
+                if (hook != null)
                 {
-                    r(value);
+                    hook(value);
                 }
                 else if (this.___callBase)
                 {
@@ -563,14 +563,14 @@ namespace log4net.Appender.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::log4net.Appender.FileAppender), "File", true, typeof(string));
-                    observer.Enter(typeof(global::log4net.Appender.FileAppender), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::log4net.Appender.FileAppender), "File", true, typeof(string));
+                    observer.Enter(typeof(global::log4net.Appender.FileAppender), handler);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> r;
-                r = this.FileGet;
-                if (r != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook;
+                hook = this.FileGet;
+                if (hook != null)
                 {
-                    return r();
+                    return hook();
                 }
                 else if (this.___callBase)
                 {
@@ -591,14 +591,14 @@ namespace log4net.Appender.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::log4net.Appender.FileAppender), "File", false, typeof(string));
-                    observer.Enter(typeof(global::log4net.Appender.FileAppender), d, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::log4net.Appender.FileAppender), "File", false, typeof(string));
+                    observer.Enter(typeof(global::log4net.Appender.FileAppender), handler, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> r;
-                r = this.FileSetString;
-                if (r != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> hook;
+                hook = this.FileSetString;
+                if (hook != null)
                 {
-                    r(value);
+                    hook(value);
                 }
                 else if (this.___callBase)
                 {
@@ -620,14 +620,14 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool>(this.FilterEvent);
-                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), d, loggingEvent);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool>(this.FilterEvent);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, loggingEvent);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> r;
-            r = this.FilterEventLoggingEvent;
-            if (r != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> hook;
+            hook = this.FilterEventLoggingEvent;
+            if (hook != null)
             {
-                return r(loggingEvent);
+                return hook(loggingEvent);
             }
             else if (this.___callBase)
             {
@@ -651,14 +651,14 @@ namespace log4net.Appender.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(global::log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter));
-                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(global::log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter));
+                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> r;
-                r = this.FilterHeadGet;
-                if (r != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> hook;
+                hook = this.FilterHeadGet;
+                if (hook != null)
                 {
-                    return r();
+                    return hook();
                 }
                 else if (this.___callBase)
                 {
@@ -681,14 +681,14 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
-                observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), d, millisecondsTimeout);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
+                observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler, millisecondsTimeout);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> r;
-            r = this.FlushInt32;
-            if (r != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> hook;
+            hook = this.FlushInt32;
+            if (hook != null)
             {
-                return r(millisecondsTimeout);
+                return hook(millisecondsTimeout);
             }
             else if (this.___callBase)
             {
@@ -755,14 +755,14 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
-                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), d, level);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, level);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> r;
-            r = this.IsAsSevereAsThresholdLevel;
-            if (r != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> hook;
+            hook = this.IsAsSevereAsThresholdLevel;
+            if (hook != null)
             {
-                return r(level);
+                return hook(level);
             }
             else if (this.___callBase)
             {
@@ -787,14 +787,14 @@ namespace log4net.Appender.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout));
-                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout));
+                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> r;
-                r = this.LayoutGet;
-                if (r != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> hook;
+                hook = this.LayoutGet;
+                if (hook != null)
                 {
-                    return r();
+                    return hook();
                 }
                 else if (this.___callBase)
                 {
@@ -815,14 +815,14 @@ namespace log4net.Appender.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout));
-                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), d, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout));
+                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> r;
-                r = this.LayoutSetILayout;
-                if (r != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> hook;
+                hook = this.LayoutSetILayout;
+                if (hook != null)
                 {
-                    r(value);
+                    hook(value);
                 }
                 else if (this.___callBase)
                 {
@@ -843,13 +843,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
-                observer.Enter(typeof(global::log4net.Appender.FileAppender), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), handler);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.OnClose01;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.OnClose01;
+            if (hook != null)
             {
-                ar();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -869,13 +869,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool>(this.OpenFile);
-                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), d, fileName, append);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool>(this.OpenFile);
+                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), handler, fileName, append);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> ar = this.OpenFileStringBoolean;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> hook = this.OpenFileStringBoolean;
+            if (hook != null)
             {
-                ar(fileName, append);
+                hook(fileName, append);
             }
             else if (this.___callBase)
             {
@@ -895,14 +895,14 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
-                observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
+                observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> r;
-            r = this.PreAppendCheck01;
-            if (r != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook;
+            hook = this.PreAppendCheck01;
+            if (hook != null)
             {
-                return r();
+                return hook();
             }
             else if (this.___callBase)
             {
@@ -922,13 +922,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.PrepareWriter);
-                observer.Enter(typeof(global::log4net.Appender.FileAppender), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.PrepareWriter);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), handler);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.PrepareWriter01;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.PrepareWriter01;
+            if (hook != null)
             {
-                ar();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -952,14 +952,14 @@ namespace log4net.Appender.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.TextWriterAppender), "RequiresLayout", true, typeof(bool));
-                    observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.TextWriterAppender), "RequiresLayout", true, typeof(bool));
+                    observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> r;
-                r = this.RequiresLayoutGet;
-                if (r != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook;
+                hook = this.RequiresLayoutGet;
+                if (hook != null)
                 {
-                    return r();
+                    return hook();
                 }
                 else if (this.___callBase)
                 {
@@ -982,13 +982,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Reset);
-                observer.Enter(typeof(global::log4net.Appender.FileAppender), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Reset);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), handler);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.Reset01;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reset01;
+            if (hook != null)
             {
-                ar();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -1008,13 +1008,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool>(this.SafeOpenFile);
-                observer.Enter(typeof(global::log4net.Appender.FileAppender), d, fileName, append);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool>(this.SafeOpenFile);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), handler, fileName, append);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> ar = this.SafeOpenFileStringBoolean;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> hook = this.SafeOpenFileStringBoolean;
+            if (hook != null)
             {
-                ar(fileName, append);
+                hook(fileName, append);
             }
             else if (this.___callBase)
             {
@@ -1034,13 +1034,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream>(this.SetQWForFiles);
-                observer.Enter(typeof(global::log4net.Appender.FileAppender), d, fileStream);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream>(this.SetQWForFiles);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), handler, fileStream);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream> ar = this.SetQWForFilesStream;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream> hook = this.SetQWForFilesStream;
+            if (hook != null)
             {
-                ar(fileStream);
+                hook(fileStream);
             }
             else if (this.___callBase)
             {
@@ -1060,13 +1060,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter>(this.SetQWForFiles);
-                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), d, writer);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter>(this.SetQWForFiles);
+                observer.Enter(typeof(global::log4net.Appender.RollingFileAppender), handler, writer);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> ar = this.SetQWForFilesTextWriter;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> hook = this.SetQWForFilesTextWriter;
+            if (hook != null)
             {
-                ar(writer);
+                hook(writer);
             }
             else if (this.___callBase)
             {
@@ -1086,13 +1086,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooter);
-                observer.Enter(typeof(global::log4net.Appender.FileAppender), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooter);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), handler);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.WriteFooter01;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.WriteFooter01;
+            if (hook != null)
             {
-                ar();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -1112,13 +1112,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooterAndCloseWriter);
-                observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooterAndCloseWriter);
+                observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.WriteFooterAndCloseWriter01;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.WriteFooterAndCloseWriter01;
+            if (hook != null)
             {
-                ar();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -1138,13 +1138,13 @@ namespace log4net.Appender.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteHeader);
-                observer.Enter(typeof(global::log4net.Appender.FileAppender), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteHeader);
+                observer.Enter(typeof(global::log4net.Appender.FileAppender), handler);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ar = this.WriteHeader01;
-            if (ar != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.WriteHeader01;
+            if (hook != null)
             {
-                ar();
+                hook();
             }
             else if (this.___callBase)
             {
@@ -1169,14 +1169,14 @@ namespace log4net.Appender.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.TextWriter> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.TextWriter>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.TextWriter>), this, typeof(global::log4net.Appender.TextWriterAppender), "Writer", true, typeof(global::System.IO.TextWriter));
-                    observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.TextWriter> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.TextWriter>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.TextWriter>), this, typeof(global::log4net.Appender.TextWriterAppender), "Writer", true, typeof(global::System.IO.TextWriter));
+                    observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.TextWriter> r;
-                r = this.WriterGet;
-                if (r != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.TextWriter> hook;
+                hook = this.WriterGet;
+                if (hook != null)
                 {
-                    return r();
+                    return hook();
                 }
                 else if (this.___callBase)
                 {
@@ -1197,14 +1197,14 @@ namespace log4net.Appender.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter>), this, typeof(global::log4net.Appender.TextWriterAppender), "Writer", false, typeof(global::System.IO.TextWriter));
-                    observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), d, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter>), this, typeof(global::log4net.Appender.TextWriterAppender), "Writer", false, typeof(global::System.IO.TextWriter));
+                    observer.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> r;
-                r = this.WriterSetTextWriter;
-                if (r != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> hook;
+                hook = this.WriterSetTextWriter;
+                if (hook != null)
                 {
-                    r(value);
+                    hook(value);
                 }
                 else if (this.___callBase)
                 {

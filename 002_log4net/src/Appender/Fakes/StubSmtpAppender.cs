@@ -78,7 +78,7 @@ namespace log4net.Appender.Fakes {
         [SuppressMessage("Microsoft.Naming", "CA1704:IdentifiersShouldBeSpelledCorrectly", MessageId = "value", Justification = "Auto-generated stub.")]
         [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Auto-generated stub.")]
         public void AttachBackingFieldToErrorHandler() {
-            IStubBehavior @this = this.InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             log4net.Core.IErrorHandler value;
             // Attach only when the test has installed neither the getter nor the setter delegate
             // and CallBase is off. A delegate the test installed by hand is never overwritten, and
@@ -87,7 +87,7 @@ namespace log4net.Appender.Fakes {
                 // The behavior decides whether this stub gets a stored value. If TryGetValue
                 // declines, no delegates are installed, and the accessor falls through to
                 // InstanceBehavior.Result or VoidResult.
-                if (@this.TryGetValue(this, out value)) {
+                if (behavior.TryGetValue(this, out value)) {
                     // The getter and setter share one holder, seeded with the behavior's value. A
                     // value written through the setter is what the getter later returns, so the
                     // property acts like a plain field.
@@ -109,12 +109,12 @@ namespace log4net.Appender.Fakes {
         [SuppressMessage("Microsoft.Naming", "CA1704:IdentifiersShouldBeSpelledCorrectly", MessageId = "value", Justification = "Auto-generated stub.")]
         [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Auto-generated stub.")]
         public void AttachBackingFieldToFix() {
-            IStubBehavior @this = this.InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             log4net.Core.FixFlags value;
             // Same rule as for ErrorHandler: an installed FixGet or FixSetFixFlags delegate, or
             // CallBase, prevents the behavior from replacing the property with a stored value.
             if (FixGet == null && FixSetFixFlags == null && !___callBase) {
-                if (@this.TryGetValue(this, out value)) {
+                if (behavior.TryGetValue(this, out value)) {
                     // FixFlags is a value type, so the holder keeps its own copy of the flags. The
                     // getter returns whatever the setter last stored.
                     StubValueHolder<log4net.Core.FixFlags> stubValueHolder = new StubValueHolder<log4net.Core.FixFlags>(value);
@@ -132,12 +132,12 @@ namespace log4net.Appender.Fakes {
         [SuppressMessage("Microsoft.Naming", "CA1704:IdentifiersShouldBeSpelledCorrectly", MessageId = "value", Justification = "Auto-generated stub.")]
         [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Auto-generated stub.")]
         public void AttachBackingFieldToLayout() {
-            IStubBehavior @this = this.InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             log4net.Layout.ILayout value;
             // Same rule as for ErrorHandler. A delegate the test installed for either accessor, or
             // CallBase, leaves Layout alone.
             if (LayoutGet == null && LayoutSetILayout == null && !___callBase) {
-                if (@this.TryGetValue(this, out value)) {
+                if (behavior.TryGetValue(this, out value)) {
                     // The holder stores the layout reference that the behavior supplied. The
                     // getter and setter then read and write that one slot instead of the base
                     // appender's layout.
@@ -156,11 +156,11 @@ namespace log4net.Appender.Fakes {
         [SuppressMessage("Microsoft.Naming", "CA1704:IdentifiersShouldBeSpelledCorrectly", MessageId = "value", Justification = "Auto-generated stub.")]
         [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Auto-generated stub.")]
         public void AttachBackingFieldToOnlyFixPartialEventData() {
-            IStubBehavior @this = this.InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             System.Boolean value;
             // Same rule as for ErrorHandler, applied to the obsolete OnlyFixPartialEventData flag.
             if (OnlyFixPartialEventDataGet == null && OnlyFixPartialEventDataSetBoolean == null && !___callBase) {
-                if (@this.TryGetValue(this, out value)) {
+                if (behavior.TryGetValue(this, out value)) {
                     // The holder starts from the behavior's boolean. Later sets are visible to
                     // later gets.
                     StubValueHolder<System.Boolean> stubValueHolder = new StubValueHolder<System.Boolean>(value);
@@ -203,8 +203,8 @@ namespace log4net.Appender.Fakes {
                     // the stub delegate, so a recorded call can be replayed against the real
                     // property. The observer is entered before any delegate runs, so the call is
                     // recorded even when the installed delegate throws.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler> temp = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler));
-                    observer.Enter(typeof(AppenderSkeleton), temp);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
                 // Resolution order for every member is: delegate on this stub, then the base
                 // implementation if CallBase is set, then InstanceBehavior. A delegate always
@@ -229,10 +229,10 @@ namespace log4net.Appender.Fakes {
                 AttachBackingFieldToErrorHandler();
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler> temp = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler));
                     // The value being assigned is passed to the observer, so recorded calls keep
                     // their argument.
-                    observer.Enter(typeof(AppenderSkeleton), temp, value);
+                    observer.Enter(typeof(AppenderSkeleton), handler, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler> action = this.ErrorHandlerSetIErrorHandler;
                 if ((object)action != null) {
@@ -268,8 +268,8 @@ namespace log4net.Appender.Fakes {
                 // FilterHeadGet, CallBase or the behavior.
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter> temp = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter));
-                    observer.Enter(typeof(AppenderSkeleton), temp);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter> func = this.FilterHeadGet;
                 if ((object)func != null) {
@@ -312,10 +312,10 @@ namespace log4net.Appender.Fakes {
                 AttachBackingFieldToFix();
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.FixFlags> temp = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.FixFlags>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.FixFlags>), this, typeof(BufferingAppenderSkeleton), "Fix", true, typeof(log4net.Core.FixFlags));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.FixFlags> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.FixFlags>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.FixFlags>), this, typeof(BufferingAppenderSkeleton), "Fix", true, typeof(log4net.Core.FixFlags));
                     // Fix is declared on BufferingAppenderSkeleton, so that type, not
                     // AppenderSkeleton, is reported to the observer and used for binding.
-                    observer.Enter(typeof(BufferingAppenderSkeleton), temp);
+                    observer.Enter(typeof(BufferingAppenderSkeleton), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.FixFlags> func = this.FixGet;
                 if ((object)func != null) {
@@ -331,8 +331,8 @@ namespace log4net.Appender.Fakes {
                 AttachBackingFieldToFix();
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.FixFlags> temp = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.FixFlags>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.FixFlags>), this, typeof(BufferingAppenderSkeleton), "Fix", false, typeof(log4net.Core.FixFlags));
-                    observer.Enter(typeof(BufferingAppenderSkeleton), temp, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.FixFlags> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.FixFlags>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.FixFlags>), this, typeof(BufferingAppenderSkeleton), "Fix", false, typeof(log4net.Core.FixFlags));
+                    observer.Enter(typeof(BufferingAppenderSkeleton), handler, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.FixFlags> action = this.FixSetFixFlags;
                 if ((object)action != null) {
@@ -378,8 +378,8 @@ namespace log4net.Appender.Fakes {
                 AttachBackingFieldToLayout();
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout> temp = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout));
-                    observer.Enter(typeof(AppenderSkeleton), temp);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout));
+                    observer.Enter(typeof(AppenderSkeleton), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout> func = this.LayoutGet;
                 if ((object)func != null) {
@@ -396,8 +396,8 @@ namespace log4net.Appender.Fakes {
                 AttachBackingFieldToLayout();
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout> temp = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout));
-                    observer.Enter(typeof(AppenderSkeleton), temp, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout));
+                    observer.Enter(typeof(AppenderSkeleton), handler, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout> action = this.LayoutSetILayout;
                 if ((object)action != null) {
@@ -445,9 +445,9 @@ namespace log4net.Appender.Fakes {
                 AttachBackingFieldToOnlyFixPartialEventData();
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> temp = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(BufferingAppenderSkeleton), "OnlyFixPartialEventData", true, typeof(System.Boolean));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(BufferingAppenderSkeleton), "OnlyFixPartialEventData", true, typeof(System.Boolean));
                     // Reported against BufferingAppenderSkeleton, where the flag is declared.
-                    observer.Enter(typeof(BufferingAppenderSkeleton), temp);
+                    observer.Enter(typeof(BufferingAppenderSkeleton), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> func = this.OnlyFixPartialEventDataGet;
                 if ((object)func != null) {
@@ -462,8 +462,8 @@ namespace log4net.Appender.Fakes {
                 AttachBackingFieldToOnlyFixPartialEventData();
                 IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> temp = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>), this, typeof(BufferingAppenderSkeleton), "OnlyFixPartialEventData", false, typeof(System.Boolean));
-                    observer.Enter(typeof(BufferingAppenderSkeleton), temp, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>), this, typeof(BufferingAppenderSkeleton), "OnlyFixPartialEventData", false, typeof(System.Boolean));
+                    observer.Enter(typeof(BufferingAppenderSkeleton), handler, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> action = this.OnlyFixPartialEventDataSetBoolean;
                 if ((object)action != null) {
@@ -493,8 +493,8 @@ namespace log4net.Appender.Fakes {
         public override void ActivateOptions() {
             IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
-                observer.Enter(typeof(BufferingAppenderSkeleton), temp);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.ActivateOptions01;
             if ((object)action != null) {
@@ -523,8 +523,8 @@ namespace log4net.Appender.Fakes {
         public override void AddFilter(log4net.Filter.IFilter filter) {
             IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
-                observer.Enter(typeof(AppenderSkeleton), temp, filter);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
+                observer.Enter(typeof(AppenderSkeleton), handler, filter);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> action = this.AddFilterIFilter;
             if ((object)action != null) {
@@ -553,8 +553,8 @@ namespace log4net.Appender.Fakes {
         protected override void Append(log4net.Core.LoggingEvent loggingEvent) {
             IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
-                observer.Enter(typeof(BufferingAppenderSkeleton), temp, loggingEvent);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler, loggingEvent);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> action = this.AppendLoggingEvent;
             if ((object)action != null) {
@@ -583,8 +583,8 @@ namespace log4net.Appender.Fakes {
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents) {
             IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
-                observer.Enter(typeof(AppenderSkeleton), temp, loggingEvents);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
+                observer.Enter(typeof(AppenderSkeleton), handler, loggingEvents);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> action = this.AppendLoggingEventArray;
             if ((object)action != null) {
@@ -612,8 +612,8 @@ namespace log4net.Appender.Fakes {
         public override void ClearFilters() {
             IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
-                observer.Enter(typeof(AppenderSkeleton), temp);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.ClearFilters01;
             if ((object)action != null) {
@@ -641,8 +641,8 @@ namespace log4net.Appender.Fakes {
         public override void Flush() {
             IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Flush);
-                observer.Enter(typeof(BufferingAppenderSkeleton), temp);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Flush);
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Flush01;
             if ((object)action != null) {
@@ -671,8 +671,8 @@ namespace log4net.Appender.Fakes {
         public override void Flush(System.Boolean flushLossyBuffer) {
             IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>(this.Flush);
-                observer.Enter(typeof(BufferingAppenderSkeleton), temp, flushLossyBuffer);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>(this.Flush);
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler, flushLossyBuffer);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> action = this.FlushBoolean;
             if ((object)action != null) {
@@ -701,8 +701,8 @@ namespace log4net.Appender.Fakes {
         public override System.Boolean Flush(System.Int32 millisecondsTimeout) {
             IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Boolean> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Boolean>(this.Flush);
-                observer.Enter(typeof(BufferingAppenderSkeleton), temp, millisecondsTimeout);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Boolean> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Boolean>(this.Flush);
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler, millisecondsTimeout);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Boolean> func = this.FlushInt32;
             if ((object)func != null) {
@@ -728,8 +728,8 @@ namespace log4net.Appender.Fakes {
         protected override System.Boolean FilterEvent(log4net.Core.LoggingEvent loggingEvent) {
             IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, System.Boolean> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, System.Boolean>(this.FilterEvent);
-                observer.Enter(typeof(AppenderSkeleton), temp, loggingEvent);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, System.Boolean> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, System.Boolean>(this.FilterEvent);
+                observer.Enter(typeof(AppenderSkeleton), handler, loggingEvent);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, System.Boolean> func = this.FilterEventLoggingEvent;
             if ((object)func != null) {
@@ -756,8 +756,8 @@ namespace log4net.Appender.Fakes {
         protected override System.Boolean IsAsSevereAsThreshold(log4net.Core.Level level) {
             IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, System.Boolean> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, System.Boolean>(this.IsAsSevereAsThreshold);
-                observer.Enter(typeof(AppenderSkeleton), temp, level);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, System.Boolean> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, System.Boolean>(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(AppenderSkeleton), handler, level);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, System.Boolean> func = this.IsAsSevereAsThresholdLevel;
             if ((object)func != null) {
@@ -790,8 +790,8 @@ namespace log4net.Appender.Fakes {
                 if (observer != null) {
                     // Bound against SmtpAppender, the type that declares this override, so replay
                     // calls that getter.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> temp = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(SmtpAppender), "RequiresLayout", true, typeof(System.Boolean));
-                    observer.Enter(typeof(SmtpAppender), temp);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(SmtpAppender), "RequiresLayout", true, typeof(System.Boolean));
+                    observer.Enter(typeof(SmtpAppender), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> func = this.RequiresLayoutGet;
                 if ((object)func != null) {
@@ -821,8 +821,8 @@ namespace log4net.Appender.Fakes {
         protected override void OnClose() {
             IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
-                observer.Enter(typeof(BufferingAppenderSkeleton), temp);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.OnClose01;
             if ((object)action != null) {
@@ -849,8 +849,8 @@ namespace log4net.Appender.Fakes {
         protected override System.Boolean PreAppendCheck() {
             IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>(this.PreAppendCheck);
-                observer.Enter(typeof(AppenderSkeleton), temp);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>(this.PreAppendCheck);
+                observer.Enter(typeof(AppenderSkeleton), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> func = this.PreAppendCheck01;
             if ((object)func != null) {
@@ -878,8 +878,8 @@ namespace log4net.Appender.Fakes {
         protected override void SendBuffer(log4net.Core.LoggingEvent[] events) {
             IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.SendBuffer);
-                observer.Enter(typeof(SmtpAppender), temp, events);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.SendBuffer);
+                observer.Enter(typeof(SmtpAppender), handler, events);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> action = this.SendBufferLoggingEventArray;
             if ((object)action != null) {
@@ -914,10 +914,10 @@ namespace log4net.Appender.Fakes {
                 // Unlike the properties, the observer gets a delegate to this stub's own
                 // SendEmail. A replay therefore goes back through the stub, where delegate,
                 // CallBase and behavior are checked again.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>(this.SendEmail);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>(this.SendEmail);
                 // The message body is passed on, so an observer can check the composed mail text
                 // without sending it.
-                observer.Enter(typeof(SmtpAppender), temp, messageBody);
+                observer.Enter(typeof(SmtpAppender), handler, messageBody);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> action = this.SendEmailString;
             if ((object)action != null) {
@@ -952,8 +952,8 @@ namespace log4net.Appender.Fakes {
         protected override void SendFromBuffer(log4net.Core.LoggingEvent firstLoggingEvent, log4net.Util.CyclicBuffer buffer) {
             IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> temp = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer>(this.SendFromBuffer);
-                observer.Enter(typeof(BufferingAppenderSkeleton), temp, firstLoggingEvent, buffer);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer>(this.SendFromBuffer);
+                observer.Enter(typeof(BufferingAppenderSkeleton), handler, firstLoggingEvent, buffer);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> action = this.SendFromBufferLoggingEventCyclicBuffer;
             if ((object)action != null) {

@@ -124,13 +124,13 @@ namespace log4net.Appender.Fakes
         {
             // Read through the property, not the field, so a behavior set globally rather than on
             // this instance still decides whether a backing value is available.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bindingBehavior = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Core.IErrorHandler value;
             // Binding happens only when both the getter and setter delegates are still null and
             // CallBase is false; if a test has set either delegate, or asked for base calls, the
             // existing arrangement is left alone. Once bound, both delegates are non-null, so
             // later calls never rebind and the backing value persists for the life of the stub.
-            if (this.ErrorHandlerGet == null && this.ErrorHandlerSetIErrorHandler == null && !this.___callBase && bindingBehavior.TryGetValue<global::log4net.Core.IErrorHandler>(this, out value))
+            if (this.ErrorHandlerGet == null && this.ErrorHandlerSetIErrorHandler == null && !this.___callBase && behavior.TryGetValue<global::log4net.Core.IErrorHandler>(this, out value))
             {
                 // The holder starts with whatever the behavior supplied, and its getter and setter
                 // share that one stored value, so a value set through the property is what a later
@@ -148,11 +148,11 @@ namespace log4net.Appender.Fakes
         {
             // Same binding rule as the error handler: the behavior is asked for a FixFlags value
             // only while no Fix delegate exists and base calls are off.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bindingBehavior = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Core.FixFlags value;
             // FixFlags is a value type, so a behavior that succeeds here always supplies a
             // concrete flag set rather than null.
-            if (this.FixGet == null && this.FixSetFixFlags == null && !this.___callBase && bindingBehavior.TryGetValue<global::log4net.Core.FixFlags>(this, out value))
+            if (this.FixGet == null && this.FixSetFixFlags == null && !this.___callBase && behavior.TryGetValue<global::log4net.Core.FixFlags>(this, out value))
             {
                 // From here on reads and writes of Fix go through this holder rather than the base
                 // class, even if CallBase is set to true later, because the getter and setter
@@ -170,12 +170,12 @@ namespace log4net.Appender.Fakes
         {
             // Same binding rule as the other properties: the behavior is consulted only while
             // neither Layout delegate is set and CallBase is false.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bindingBehavior = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Layout.ILayout value;
             // If the behavior declines to provide a value, nothing is attached, and the accessor
             // falls through to InstanceBehavior.Result, which may throw or return a default
             // depending on that behavior.
-            if (this.LayoutGet == null && this.LayoutSetILayout == null && !this.___callBase && bindingBehavior.TryGetValue<global::log4net.Layout.ILayout>(this, out value))
+            if (this.LayoutGet == null && this.LayoutSetILayout == null && !this.___callBase && behavior.TryGetValue<global::log4net.Layout.ILayout>(this, out value))
             {
                 // Getter and setter share this holder, so assigning Layout and then reading it
                 // returns the same instance without involving the base appender.
@@ -191,11 +191,11 @@ namespace log4net.Appender.Fakes
         public void AttachBackingFieldToOnlyFixPartialEventData()
         {
             // Same binding rule as the other properties, applied to the boolean flag.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bindingBehavior = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             bool value;
             // A behavior that supplies a bool always yields true or false here, so after binding
             // the getter never reaches the behavior fallback again.
-            if (this.OnlyFixPartialEventDataGet == null && this.OnlyFixPartialEventDataSetBoolean == null && !this.___callBase && bindingBehavior.TryGetValue<bool>(this, out value))
+            if (this.OnlyFixPartialEventDataGet == null && this.OnlyFixPartialEventDataSetBoolean == null && !this.___callBase && behavior.TryGetValue<bool>(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
                 this.OnlyFixPartialEventDataGet = valueHolder.GetGetter();
@@ -262,16 +262,16 @@ namespace log4net.Appender.Fakes
         public override void ActivateOptions()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action actionDelegate = this.ActivateOptions;
-                observer.Enter(typeof(global::log4net.Appender.SmtpPickupDirAppender), actionDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ActivateOptions;
+                observer.Enter(typeof(global::log4net.Appender.SmtpPickupDirAppender), handler);
             }
-            action = this.ActivateOptions01;
-            if (action != null)
+            hook = this.ActivateOptions01;
+            if (hook != null)
             {
-                action();
+                hook();
                 return;
             }
             if (this.___callBase)
@@ -286,16 +286,16 @@ namespace log4net.Appender.Fakes
         public override void AddFilter(log4net.Filter.IFilter filter)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> action;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> hook;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> actionDelegate = this.AddFilter;
-                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), actionDelegate, filter);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> handler = this.AddFilter;
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, filter);
             }
-            action = this.AddFilterIFilter;
-            if (action != null)
+            hook = this.AddFilterIFilter;
+            if (hook != null)
             {
-                action(filter);
+                hook(filter);
                 return;
             }
             if (this.___callBase)
@@ -310,16 +310,16 @@ namespace log4net.Appender.Fakes
         protected override void Append(log4net.Core.LoggingEvent loggingEvent)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> action;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> hook;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> actionDelegate = this.Append;
-                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), actionDelegate, loggingEvent);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> handler = this.Append;
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, loggingEvent);
             }
-            action = this.AppendLoggingEvent;
-            if (action != null)
+            hook = this.AppendLoggingEvent;
+            if (hook != null)
             {
-                action(loggingEvent);
+                hook(loggingEvent);
                 return;
             }
             if (this.___callBase)
@@ -334,16 +334,16 @@ namespace log4net.Appender.Fakes
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> action;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> hook;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> actionDelegate = this.Append;
-                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), actionDelegate, loggingEvents);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = this.Append;
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, loggingEvents);
             }
-            action = this.AppendLoggingEventArray;
-            if (action != null)
+            hook = this.AppendLoggingEventArray;
+            if (hook != null)
             {
-                action(loggingEvents);
+                hook(loggingEvents);
                 return;
             }
             if (this.___callBase)
@@ -358,16 +358,16 @@ namespace log4net.Appender.Fakes
         public override void ClearFilters()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action actionDelegate = this.ClearFilters;
-                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), actionDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ClearFilters;
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
             }
-            action = this.ClearFilters01;
-            if (action != null)
+            hook = this.ClearFilters01;
+            if (hook != null)
             {
-                action();
+                hook();
                 return;
             }
             if (this.___callBase)
@@ -388,20 +388,20 @@ namespace log4net.Appender.Fakes
                 // a value.
                 this.AttachBackingFieldToErrorHandler();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> getter;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> hook;
                 // The observer is told about the call before the stub, base or behavior runs, so a
                 // call is recorded even if the stub delegate or the behavior throws.
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> getterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.AppenderSkeleton), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler));
-                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), getterDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.AppenderSkeleton), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler));
+                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
                 }
                 // Precedence is fixed: an explicit or bound delegate first, then the base property
                 // when CallBase is true, and only then the instance behavior.
-                getter = this.ErrorHandlerGet;
-                if (getter != null)
+                hook = this.ErrorHandlerGet;
+                if (hook != null)
                 {
-                    return getter();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -417,18 +417,18 @@ namespace log4net.Appender.Fakes
                 // behavior supplies a value, rather than to the base appender or the behavior.
                 this.AttachBackingFieldToErrorHandler();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> setterDelegate;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> hook;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> setter = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler));
                     // The setter notification carries the incoming value, so an observer can
                     // record what the test code assigned even when the assignment is then ignored.
-                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), setter, value);
+                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, value);
                 }
-                setterDelegate = this.ErrorHandlerSetIErrorHandler;
-                if (setterDelegate != null)
+                hook = this.ErrorHandlerSetIErrorHandler;
+                if (hook != null)
                 {
-                    setterDelegate(value);
+                    hook(value);
                     // Return here keeps a stubbed setter from also updating the base appender, so
                     // the two never both receive the value.
                     return;
@@ -446,16 +446,16 @@ namespace log4net.Appender.Fakes
         protected override bool FilterEvent(global::log4net.Core.LoggingEvent loggingEvent)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> func;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> hook;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> funcDelegate = this.FilterEvent;
-                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), funcDelegate, loggingEvent);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> handler = this.FilterEvent;
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, loggingEvent);
             }
-            func = this.FilterEventLoggingEvent;
-            if (func != null)
+            hook = this.FilterEventLoggingEvent;
+            if (hook != null)
             {
-                return func(loggingEvent);
+                return hook(loggingEvent);
             }
             if (this.___callBase)
             {
@@ -472,19 +472,19 @@ namespace log4net.Appender.Fakes
                 // FilterHead is read-only and has no backing-field binding, so without
                 // FilterHeadGet or CallBase every read goes to the instance behavior.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> getter;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> hook;
                 if (observer != null)
                 {
                     // The property is bound on AppenderSkeleton, the type that declares it, so
                     // observers see the declaring type rather than the stub or
                     // SmtpPickupDirAppender.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> getterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(global::log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter));
-                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), getterDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(global::log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter));
+                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
                 }
-                getter = this.FilterHeadGet;
-                if (getter != null)
+                hook = this.FilterHeadGet;
+                if (hook != null)
                 {
-                    return getter();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -503,18 +503,18 @@ namespace log4net.Appender.Fakes
                 // through the holder rather than the base value.
                 this.AttachBackingFieldToFix();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.FixFlags> getter;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.FixFlags> hook;
                 if (observer != null)
                 {
                     // Fix is declared on BufferingAppenderSkeleton, so that type, not
                     // AppenderSkeleton, is reported to the observer.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.FixFlags> getterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.FixFlags>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.FixFlags>), this, typeof(global::log4net.Appender.BufferingAppenderSkeleton), "Fix", true, typeof(global::log4net.Core.FixFlags));
-                    observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), getterDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.FixFlags> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.FixFlags>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.FixFlags>), this, typeof(global::log4net.Appender.BufferingAppenderSkeleton), "Fix", true, typeof(global::log4net.Core.FixFlags));
+                    observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler);
                 }
-                getter = this.FixGet;
-                if (getter != null)
+                hook = this.FixGet;
+                if (hook != null)
                 {
-                    return getter();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -529,16 +529,16 @@ namespace log4net.Appender.Fakes
                 // value in it through the setter delegate below.
                 this.AttachBackingFieldToFix();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.FixFlags> setterDelegate;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.FixFlags> hook;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.FixFlags> setter = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.FixFlags>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.FixFlags>), this, typeof(global::log4net.Appender.BufferingAppenderSkeleton), "Fix", false, typeof(global::log4net.Core.FixFlags));
-                    observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), setter, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.FixFlags> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.FixFlags>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.FixFlags>), this, typeof(global::log4net.Appender.BufferingAppenderSkeleton), "Fix", false, typeof(global::log4net.Core.FixFlags));
+                    observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, value);
                 }
-                setterDelegate = this.FixSetFixFlags;
-                if (setterDelegate != null)
+                hook = this.FixSetFixFlags;
+                if (hook != null)
                 {
-                    setterDelegate(value);
+                    hook(value);
                     // Return here so a stubbed Fix setter never also changes the base appender's
                     // flags.
                     return;
@@ -556,16 +556,16 @@ namespace log4net.Appender.Fakes
         public override void Flush()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action actionDelegate = this.Flush;
-                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), actionDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Flush;
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler);
             }
-            action = this.Flush01;
-            if (action != null)
+            hook = this.Flush01;
+            if (hook != null)
             {
-                action();
+                hook();
                 return;
             }
             if (this.___callBase)
@@ -580,16 +580,16 @@ namespace log4net.Appender.Fakes
         public override void Flush(bool flushLossyBuffer)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> actionDelegate = this.Flush;
-                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), actionDelegate, flushLossyBuffer);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.Flush;
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, flushLossyBuffer);
             }
-            action = this.FlushBoolean;
-            if (action != null)
+            hook = this.FlushBoolean;
+            if (hook != null)
             {
-                action(flushLossyBuffer);
+                hook(flushLossyBuffer);
                 return;
             }
             if (this.___callBase)
@@ -604,16 +604,16 @@ namespace log4net.Appender.Fakes
         public override bool Flush(int millisecondsTimeout)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> func;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> hook;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> funcDelegate = this.Flush;
-                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), funcDelegate, millisecondsTimeout);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = this.Flush;
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, millisecondsTimeout);
             }
-            func = this.FlushInt32;
-            if (func != null)
+            hook = this.FlushInt32;
+            if (hook != null)
             {
-                return func(millisecondsTimeout);
+                return hook(millisecondsTimeout);
             }
             if (this.___callBase)
             {
@@ -631,16 +631,16 @@ namespace log4net.Appender.Fakes
         protected override bool IsAsSevereAsThreshold(global::log4net.Core.Level level)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> func;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> hook;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> funcDelegate = this.IsAsSevereAsThreshold;
-                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), funcDelegate, level);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> handler = this.IsAsSevereAsThreshold;
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, level);
             }
-            func = this.IsAsSevereAsThresholdLevel;
-            if (func != null)
+            hook = this.IsAsSevereAsThresholdLevel;
+            if (hook != null)
             {
-                return func(level);
+                return hook(level);
             }
             if (this.___callBase)
             {
@@ -658,16 +658,16 @@ namespace log4net.Appender.Fakes
                 // supplies a layout.
                 this.AttachBackingFieldToLayout();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> getter;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> hook;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> getterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout));
-                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), getterDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout));
+                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
                 }
-                getter = this.LayoutGet;
-                if (getter != null)
+                hook = this.LayoutGet;
+                if (hook != null)
                 {
-                    return getter();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -682,16 +682,16 @@ namespace log4net.Appender.Fakes
                 // setter.
                 this.AttachBackingFieldToLayout();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> setterDelegate;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> hook;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> setter = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout));
-                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), setter, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout));
+                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, value);
                 }
-                setterDelegate = this.LayoutSetILayout;
-                if (setterDelegate != null)
+                hook = this.LayoutSetILayout;
+                if (hook != null)
                 {
-                    setterDelegate(value);
+                    hook(value);
                     // Return here so a stubbed Layout setter never also assigns the base
                     // appender's layout.
                     return;
@@ -709,16 +709,16 @@ namespace log4net.Appender.Fakes
         protected override void OnClose()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action actionDelegate = this.OnClose;
-                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), actionDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.OnClose;
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler);
             }
-            action = this.OnClose01;
-            if (action != null)
+            hook = this.OnClose01;
+            if (hook != null)
             {
-                action();
+                hook();
                 return;
             }
             if (this.___callBase)
@@ -739,16 +739,16 @@ namespace log4net.Appender.Fakes
                 // property gets the same compiler warning as the base member.
                 this.AttachBackingFieldToOnlyFixPartialEventData();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getter;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.BufferingAppenderSkeleton), "OnlyFixPartialEventData", true, typeof(bool));
-                    observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), getterDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.BufferingAppenderSkeleton), "OnlyFixPartialEventData", true, typeof(bool));
+                    observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler);
                 }
-                getter = this.OnlyFixPartialEventDataGet;
-                if (getter != null)
+                hook = this.OnlyFixPartialEventDataGet;
+                if (hook != null)
                 {
-                    return getter();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -763,16 +763,16 @@ namespace log4net.Appender.Fakes
                 // setter.
                 this.AttachBackingFieldToOnlyFixPartialEventData();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> setterDelegate;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> setter = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::log4net.Appender.BufferingAppenderSkeleton), "OnlyFixPartialEventData", false, typeof(bool));
-                    observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), setter, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::log4net.Appender.BufferingAppenderSkeleton), "OnlyFixPartialEventData", false, typeof(bool));
+                    observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, value);
                 }
-                setterDelegate = this.OnlyFixPartialEventDataSetBoolean;
-                if (setterDelegate != null)
+                hook = this.OnlyFixPartialEventDataSetBoolean;
+                if (hook != null)
                 {
-                    setterDelegate(value);
+                    hook(value);
                     // Return here so a stubbed setter never also sets the base flag.
                     return;
                 }
@@ -789,16 +789,16 @@ namespace log4net.Appender.Fakes
         protected override bool PreAppendCheck()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> funcDelegate = this.PreAppendCheck;
-                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), funcDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.PreAppendCheck;
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
             }
-            func = this.PreAppendCheck01;
-            if (func != null)
+            hook = this.PreAppendCheck01;
+            if (hook != null)
             {
-                return func();
+                return hook();
             }
             if (this.___callBase)
             {
@@ -815,18 +815,18 @@ namespace log4net.Appender.Fakes
                 // RequiresLayout is protected and read-only, so tests can replace it only through
                 // RequiresLayoutGet; there is no backing-field binding for it.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getter;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook;
                 if (observer != null)
                 {
                     // Bound on SmtpPickupDirAppender, which declares this override, so observers
                     // see that type rather than AppenderSkeleton.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.SmtpPickupDirAppender), "RequiresLayout", true, typeof(bool));
-                    observer.Enter(typeof(global::log4net.Appender.SmtpPickupDirAppender), getterDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.SmtpPickupDirAppender), "RequiresLayout", true, typeof(bool));
+                    observer.Enter(typeof(global::log4net.Appender.SmtpPickupDirAppender), handler);
                 }
-                getter = this.RequiresLayoutGet;
-                if (getter != null)
+                hook = this.RequiresLayoutGet;
+                if (hook != null)
                 {
-                    return getter();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -842,16 +842,16 @@ namespace log4net.Appender.Fakes
         protected override void SendBuffer(global::log4net.Core.LoggingEvent[] events)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> action;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> hook;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> actionDelegate = this.SendBuffer;
-                observer.Enter(typeof(global::log4net.Appender.SmtpPickupDirAppender), actionDelegate, events);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> handler = this.SendBuffer;
+                observer.Enter(typeof(global::log4net.Appender.SmtpPickupDirAppender), handler, events);
             }
-            action = this.SendBufferLoggingEventArray;
-            if (action != null)
+            hook = this.SendBufferLoggingEventArray;
+            if (hook != null)
             {
-                action(events);
+                hook(events);
                 return;
             }
             if (this.___callBase)
@@ -866,16 +866,16 @@ namespace log4net.Appender.Fakes
         protected override void SendFromBuffer(global::log4net.Core.LoggingEvent firstLoggingEvent, global::log4net.Util.CyclicBuffer buffer)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Util.CyclicBuffer> action;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Util.CyclicBuffer> hook;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Util.CyclicBuffer> actionDelegate = this.SendFromBuffer;
-                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), actionDelegate, firstLoggingEvent, buffer);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Util.CyclicBuffer> handler = this.SendFromBuffer;
+                observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, firstLoggingEvent, buffer);
             }
-            action = this.SendFromBufferLoggingEventCyclicBuffer;
-            if (action != null)
+            hook = this.SendFromBufferLoggingEventCyclicBuffer;
+            if (hook != null)
             {
-                action(firstLoggingEvent, buffer);
+                hook(firstLoggingEvent, buffer);
                 return;
             }
             if (this.___callBase)

@@ -115,14 +115,14 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Sets the stub of TelnetAppender.ActivateOptions()</summary>
         public override void ActivateOptions() {
-            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__observer_rt != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
-                @__observer_rt.Enter(typeof(global::log4net.Appender.TelnetAppender), @__observer_target_rt);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(global::log4net.Appender.TelnetAppender), handler);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__function_rt = this.ActivateOptions01;
-            if ((@__function_rt != null)) {
-                @__function_rt();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ActivateOptions01;
+            if ((hook != null)) {
+                hook();
                 return;
             }
             if (this.___callBase) {
@@ -135,14 +135,14 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
         public override void AddFilter(log4net.Filter.IFilter filter) {
-            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__observer_rt != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
-                @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt, filter);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, filter);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> @__function_rt = this.AddFilterIFilter;
-            if ((@__function_rt != null)) {
-                @__function_rt(filter);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> hook = this.AddFilterIFilter;
+            if ((hook != null)) {
+                hook(filter);
                 return;
             }
             if (this.___callBase) {
@@ -155,14 +155,14 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Sets the stub of TelnetAppender.Append(LoggingEvent loggingEvent)</summary>
         protected override void Append(log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__observer_rt != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
-                @__observer_rt.Enter(typeof(global::log4net.Appender.TelnetAppender), @__observer_target_rt, loggingEvent);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
+                observer.Enter(typeof(global::log4net.Appender.TelnetAppender), handler, loggingEvent);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> @__function_rt = this.AppendLoggingEvent;
-            if ((@__function_rt != null)) {
-                @__function_rt(loggingEvent);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> hook = this.AppendLoggingEvent;
+            if ((hook != null)) {
+                hook(loggingEvent);
                 return;
             }
             if (this.___callBase) {
@@ -175,14 +175,14 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents) {
-            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__observer_rt != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
-                @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt, loggingEvents);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, loggingEvents);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> @__function_rt = this.AppendLoggingEventArray;
-            if ((@__function_rt != null)) {
-                @__function_rt(loggingEvents);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> hook = this.AppendLoggingEventArray;
+            if ((hook != null)) {
+                hook(loggingEvents);
                 return;
             }
             if (this.___callBase) {
@@ -195,14 +195,14 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
         public override void ClearFilters() {
-            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__observer_rt != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
-                @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__function_rt = this.ClearFilters01;
-            if ((@__function_rt != null)) {
-                @__function_rt();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ClearFilters01;
+            if ((hook != null)) {
+                hook();
                 return;
             }
             if (this.___callBase) {
@@ -220,19 +220,19 @@ namespace log4net.Appender.Fakes
                 // ErrorHandlerGet from the behavior. Without it, a stub with no delegates would
                 // ask the behavior on every get and never keep a value that was set.
                 this.AttachBackingFieldToErrorHandler();
-                IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__observer_rt != null)) {
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     // The observer is told of the call before any delegate, base call or behavior
                     // runs, so it records the call whichever branch answers it. The binding names
                     // AppenderSkeleton, where ErrorHandler is declared, and true marks the getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> @__observer_target_rt = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.AppenderSkeleton), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler))));
-                    @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.AppenderSkeleton), "ErrorHandler", true, typeof(global::log4net.Core.IErrorHandler))));
+                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
                 }
                 // A user delegate wins over CallBase. With CallBase true the real getter runs only
                 // while ErrorHandlerGet is null.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> @__function_rt = this.ErrorHandlerGet;
-                if ((@__function_rt != null)) {
-                    return @__function_rt();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> hook = this.ErrorHandlerGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 // CallBase is read from the field directly. With it false and no delegate, the
                 // result comes from the configured behavior, which may return a default or throw
@@ -248,18 +248,18 @@ namespace log4net.Appender.Fakes
                 // Done on set as well, so a set that comes before any get still lands in the
                 // shared holder rather than going to the behavior's VoidResult.
                 this.AttachBackingFieldToErrorHandler();
-                IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__observer_rt != null)) {
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     // false binds the setter, and value is passed on so the observer sees the
                     // assigned handler.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> @__observer_target_rt = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler))));
-                    @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler))));
+                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> @__function_rt = this.ErrorHandlerSetIErrorHandler;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> hook = this.ErrorHandlerSetIErrorHandler;
                 // The return stops the base setter and the behavior from also running after a user
                 // delegate has handled the set.
-                if ((@__function_rt != null)) {
-                    @__function_rt(value);
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -275,14 +275,14 @@ namespace log4net.Appender.Fakes
         
         /// <summary>Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__observer_rt != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
-                @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt, loggingEvent);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, loggingEvent);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> @__function_rt = this.FilterEventLoggingEvent;
-            if ((@__function_rt != null)) {
-                return @__function_rt(loggingEvent);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> hook = this.FilterEventLoggingEvent;
+            if ((hook != null)) {
+                return hook(loggingEvent);
             }
             if (this.___callBase) {
                 return base.FilterEvent(loggingEvent);
@@ -295,16 +295,16 @@ namespace log4net.Appender.Fakes
         /// <summary>Gets the value.</summary>
         public override global::log4net.Filter.IFilter FilterHead {
             get {
-                IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__observer_rt != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> @__observer_target_rt = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(global::log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter))));
-                    @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt);
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(global::log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter))));
+                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> @__function_rt = this.FilterHeadGet;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> hook = this.FilterHeadGet;
                 // FilterHead is read-only and has no backing-field attachment, so without
                 // FilterHeadGet or CallBase each read goes to the behavior.
-                if ((@__function_rt != null)) {
-                    return @__function_rt();
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.FilterHead;
@@ -317,14 +317,14 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Sets the stub of AppenderSkeleton.Flush(Int32 millisecondsTimeout)</summary>
         public override bool Flush(int millisecondsTimeout) {
-            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__observer_rt != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
-                @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt, millisecondsTimeout);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, millisecondsTimeout);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> @__function_rt = this.FlushInt32;
-            if ((@__function_rt != null)) {
-                return @__function_rt(millisecondsTimeout);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> hook = this.FlushInt32;
+            if ((hook != null)) {
+                return hook(millisecondsTimeout);
             }
             if (this.___callBase) {
                 return base.Flush(millisecondsTimeout);
@@ -336,14 +336,14 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
         protected override bool IsAsSevereAsThreshold(log4net.Core.Level level) {
-            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__observer_rt != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
-                @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt, level);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, level);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> @__function_rt = this.IsAsSevereAsThresholdLevel;
-            if ((@__function_rt != null)) {
-                return @__function_rt(level);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> hook = this.IsAsSevereAsThresholdLevel;
+            if ((hook != null)) {
+                return hook(level);
             }
             if (this.___callBase) {
                 return base.IsAsSevereAsThreshold(level);
@@ -359,14 +359,14 @@ namespace log4net.Appender.Fakes
                 // Must stay ahead of the LayoutGet check below, since it may be what assigns
                 // LayoutGet.
                 this.AttachBackingFieldToLayout();
-                IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__observer_rt != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> @__observer_target_rt = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout))));
-                    @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt);
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout))));
+                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> @__function_rt = this.LayoutGet;
-                if ((@__function_rt != null)) {
-                    return @__function_rt();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> hook = this.LayoutGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.Layout;
@@ -379,14 +379,14 @@ namespace log4net.Appender.Fakes
                 // Runs on set too, so a Layout assigned before the first get is kept by the
                 // holder.
                 this.AttachBackingFieldToLayout();
-                IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__observer_rt != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> @__observer_target_rt = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout))));
-                    @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt, value);
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout))));
+                    observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> @__function_rt = this.LayoutSetILayout;
-                if ((@__function_rt != null)) {
-                    @__function_rt(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> hook = this.LayoutSetILayout;
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -400,14 +400,14 @@ namespace log4net.Appender.Fakes
         
         /// <summary>Sets the stub of TelnetAppender.OnClose()</summary>
         protected override void OnClose() {
-            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__observer_rt != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
-                @__observer_rt.Enter(typeof(global::log4net.Appender.TelnetAppender), @__observer_target_rt);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
+                observer.Enter(typeof(global::log4net.Appender.TelnetAppender), handler);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__function_rt = this.OnClose01;
-            if ((@__function_rt != null)) {
-                @__function_rt();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.OnClose01;
+            if ((hook != null)) {
+                hook();
                 return;
             }
             if (this.___callBase) {
@@ -420,14 +420,14 @@ namespace log4net.Appender.Fakes
         
         /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
         protected override bool PreAppendCheck() {
-            IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__observer_rt != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__observer_target_rt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
-                @__observer_rt.Enter(typeof(global::log4net.Appender.AppenderSkeleton), @__observer_target_rt);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
+                observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__function_rt = this.PreAppendCheck01;
-            if ((@__function_rt != null)) {
-                return @__function_rt();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.PreAppendCheck01;
+            if ((hook != null)) {
+                return hook();
             }
             if (this.___callBase) {
                 return base.PreAppendCheck();
@@ -440,18 +440,18 @@ namespace log4net.Appender.Fakes
         /// <summary>Gets the value.</summary>
         protected override bool RequiresLayout {
             get {
-                IStubObserver @__observer_rt = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__observer_rt != null)) {
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     // Unlike the other members, this binding names TelnetAppender, because
                     // RequiresLayout is overridden there.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__observer_target_rt = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.TelnetAppender), "RequiresLayout", true, typeof(bool))));
-                    @__observer_rt.Enter(typeof(global::log4net.Appender.TelnetAppender), @__observer_target_rt);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.TelnetAppender), "RequiresLayout", true, typeof(bool))));
+                    observer.Enter(typeof(global::log4net.Appender.TelnetAppender), handler);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__function_rt = this.RequiresLayoutGet;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.RequiresLayoutGet;
                 // RequiresLayout is protected, so only the base class and subclasses read it. This
                 // delegate decides what they see while it is set.
-                if ((@__function_rt != null)) {
-                    return @__function_rt();
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.RequiresLayout;
@@ -464,37 +464,37 @@ namespace log4net.Appender.Fakes
         
         /// <summary>Attaches a backing field to the ErrorHandler property when the behavior supplies a value.</summary>
         public void AttachBackingFieldToErrorHandler() {
-            IStubBehavior hasBehavior_rt = ((IStub)(this)).InstanceBehavior;
-            global::log4net.Core.IErrorHandler value_rt;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            global::log4net.Core.IErrorHandler value;
             // Runs only while neither ErrorHandler delegate is set, CallBase is false, and the
             // behavior can supply a value. Once it succeeds, both delegates are non-null, so later
             // calls skip it and the same holder serves every get and set.
             if (((this.ErrorHandlerGet == null) 
                         && ((this.ErrorHandlerSetIErrorHandler == null) 
                         && ((this.___callBase == false) 
-                        && hasBehavior_rt.TryGetValue<global::log4net.Core.IErrorHandler>(this, out value_rt))))) {
+                        && behavior.TryGetValue<global::log4net.Core.IErrorHandler>(this, out value))))) {
                 // Getter and setter share this one holder, so a value assigned through the setter
                 // is what the next get returns, instead of each call asking the behavior again.
-                StubValueHolder<global::log4net.Core.IErrorHandler> holder_rt = new StubValueHolder<global::log4net.Core.IErrorHandler>(value_rt);
-                this.ErrorHandlerGet = holder_rt.GetGetter();
-                this.ErrorHandlerSetIErrorHandler = holder_rt.GetSetter();
+                StubValueHolder<global::log4net.Core.IErrorHandler> holder = new StubValueHolder<global::log4net.Core.IErrorHandler>(value);
+                this.ErrorHandlerGet = holder.GetGetter();
+                this.ErrorHandlerSetIErrorHandler = holder.GetSetter();
             }
         }
         
         /// <summary>Attaches a backing field to the Layout property when the behavior supplies a value.</summary>
         public void AttachBackingFieldToLayout() {
-            IStubBehavior hasBehavior_rt = ((IStub)(this)).InstanceBehavior;
-            global::log4net.Layout.ILayout value_rt;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            global::log4net.Layout.ILayout value;
             // Same rule as for ErrorHandler: it attaches only when both Layout delegates are null,
             // CallBase is false, and TryGetValue succeeds. Assigning either delegate by hand stops
             // the holder from being attached.
             if (((this.LayoutGet == null) 
                         && ((this.LayoutSetILayout == null) 
                         && ((this.___callBase == false) 
-                        && hasBehavior_rt.TryGetValue<global::log4net.Layout.ILayout>(this, out value_rt))))) {
-                StubValueHolder<global::log4net.Layout.ILayout> holder_rt = new StubValueHolder<global::log4net.Layout.ILayout>(value_rt);
-                this.LayoutGet = holder_rt.GetGetter();
-                this.LayoutSetILayout = holder_rt.GetSetter();
+                        && behavior.TryGetValue<global::log4net.Layout.ILayout>(this, out value))))) {
+                StubValueHolder<global::log4net.Layout.ILayout> holder = new StubValueHolder<global::log4net.Layout.ILayout>(value);
+                this.LayoutGet = holder.GetGetter();
+                this.LayoutSetILayout = holder.GetSetter();
             }
         }
         

@@ -212,16 +212,16 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action stubbed;
+            FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action ___copyTemp = this.ActivateOptions;
-                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___copyTemp);
+                FakesDelegates.Action handler = this.ActivateOptions;
+                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
             }
-            stubbed = this.ActivateOptions01;
-            if ((stubbed != null))
+            hook = this.ActivateOptions01;
+            if ((hook != null))
             {
-                stubbed();
+                hook();
             }
             else
             {
@@ -241,16 +241,16 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action<log4net.Filter.IFilter> stubbed;
+            FakesDelegates.Action<log4net.Filter.IFilter> hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<log4net.Filter.IFilter> ___copyTemp = this.AddFilter;
-                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___copyTemp, filter);
+                FakesDelegates.Action<log4net.Filter.IFilter> handler = this.AddFilter;
+                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, filter);
             }
-            stubbed = this.AddFilterIFilter;
-            if ((stubbed != null))
+            hook = this.AddFilterIFilter;
+            if ((hook != null))
             {
-                stubbed(filter);
+                hook(filter);
             }
             else
             {
@@ -270,16 +270,16 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action<log4net.Core.LoggingEvent> stubbed;
+            FakesDelegates.Action<log4net.Core.LoggingEvent> hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<log4net.Core.LoggingEvent> ___copyTemp = this.Append;
-                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp, loggingEvent);
+                FakesDelegates.Action<log4net.Core.LoggingEvent> handler = this.Append;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler, loggingEvent);
             }
-            stubbed = this.AppendLoggingEvent;
-            if ((stubbed != null))
+            hook = this.AppendLoggingEvent;
+            if ((hook != null))
             {
-                stubbed(loggingEvent);
+                hook(loggingEvent);
             }
             else
             {
@@ -299,16 +299,16 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action<log4net.Core.LoggingEvent[]> stubbed;
+            FakesDelegates.Action<log4net.Core.LoggingEvent[]> hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<log4net.Core.LoggingEvent[]> ___copyTemp = this.Append;
-                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp, loggingEvents);
+                FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = this.Append;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler, loggingEvents);
             }
-            stubbed = this.AppendLoggingEventArray;
-            if ((stubbed != null))
+            hook = this.AppendLoggingEventArray;
+            if ((hook != null))
             {
-                stubbed(loggingEvents);
+                hook(loggingEvents);
             }
             else
             {
@@ -328,16 +328,16 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action stubbed;
+            FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action ___copyTemp = this.ClearFilters;
-                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___copyTemp);
+                FakesDelegates.Action handler = this.ClearFilters;
+                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
             }
-            stubbed = this.ClearFilters01;
-            if ((stubbed != null))
+            hook = this.ClearFilters01;
+            if ((hook != null))
             {
-                stubbed();
+                hook();
             }
             else
             {
@@ -357,7 +357,7 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action stubbed;
+            FakesDelegates.Action hook;
             // Every overridden member follows the same order: notify the observer, then a test
             // delegate, then the real base member if CallBase is true, then the instance behavior.
             // An observer therefore sees the call even when a delegate replaces it.
@@ -365,15 +365,15 @@ namespace log4net.Appender.Fakes
             {
                 // A method-group delegate to this override identifies the member for the observer.
                 // The observer is given the delegate only and does not invoke it here.
-                FakesDelegates.Action ___copyTemp = this.CloseWriter;
-                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp);
+                FakesDelegates.Action handler = this.CloseWriter;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
             }
             // The delegate field is copied to a local before the null check, so a concurrent reset
             // of the field cannot cause a null invocation between the check and the call.
-            stubbed = this.CloseWriter01;
-            if ((stubbed != null))
+            hook = this.CloseWriter01;
+            if ((hook != null))
             {
-                stubbed();
+                hook();
             }
             else
             {
@@ -402,19 +402,19 @@ namespace log4net.Appender.Fakes
                 this.AttachBackingFieldToErrorHandler();
                 IStubObserver stubObserver;
                 stubObserver = ((IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Func<log4net.Core.IErrorHandler> stubbed;
+                FakesDelegates.Func<log4net.Core.IErrorHandler> hook;
                 if ((stubObserver != null))
                 {
                     // The observer receives a delegate bound to this property's getter, which
                     // identifies the member being entered. It is built only when an observer
                     // exists, so unobserved calls pay nothing for it.
-                    FakesDelegates.Func<log4net.Core.IErrorHandler> ___copyTemp = (FakesDelegates.Func<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.TextWriterAppender), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler)));
-                    stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp);
+                    FakesDelegates.Func<log4net.Core.IErrorHandler> handler = (FakesDelegates.Func<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.TextWriterAppender), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler)));
+                    stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
                 }
-                stubbed = this.ErrorHandlerGet;
-                if ((stubbed != null))
+                hook = this.ErrorHandlerGet;
+                if ((hook != null))
                 {
-                    return stubbed();
+                    return hook();
                 }
                 else
                 {
@@ -438,18 +438,18 @@ namespace log4net.Appender.Fakes
                 this.AttachBackingFieldToErrorHandler();
                 IStubObserver stubObserver;
                 stubObserver = ((IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Action<log4net.Core.IErrorHandler> stubbed;
+                FakesDelegates.Action<log4net.Core.IErrorHandler> hook;
                 if ((stubObserver != null))
                 {
                     // Setter entries pass the bound setter plus the incoming value, so an observer
                     // can record what was assigned.
-                    FakesDelegates.Action<log4net.Core.IErrorHandler> ___copyTemp = (FakesDelegates.Action<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.TextWriterAppender), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler)));
-                    stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp, value);
+                    FakesDelegates.Action<log4net.Core.IErrorHandler> handler = (FakesDelegates.Action<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.TextWriterAppender), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler)));
+                    stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler, value);
                 }
-                stubbed = this.ErrorHandlerSetIErrorHandler;
-                if ((stubbed != null))
+                hook = this.ErrorHandlerSetIErrorHandler;
+                if ((hook != null))
                 {
-                    stubbed(value);
+                    hook(value);
                 }
                 else
                 {
@@ -470,16 +470,16 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Func<log4net.Core.LoggingEvent, bool> stubbed;
+            FakesDelegates.Func<log4net.Core.LoggingEvent, bool> hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Func<log4net.Core.LoggingEvent, bool> ___copyTemp = this.FilterEvent;
-                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___copyTemp, loggingEvent);
+                FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = this.FilterEvent;
+                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, loggingEvent);
             }
-            stubbed = this.FilterEventLoggingEvent;
-            if ((stubbed != null))
+            hook = this.FilterEventLoggingEvent;
+            if ((hook != null))
             {
-                return stubbed(loggingEvent);
+                return hook(loggingEvent);
             }
             else
             {
@@ -503,18 +503,18 @@ namespace log4net.Appender.Fakes
             {
                 IStubObserver stubObserver;
                 stubObserver = ((IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Func<log4net.Filter.IFilter> stubbed;
+                FakesDelegates.Func<log4net.Filter.IFilter> hook;
                 if ((stubObserver != null))
                 {
-                    FakesDelegates.Func<log4net.Filter.IFilter> ___copyTemp = (FakesDelegates.Func<log4net.Filter.IFilter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(global::log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter)));
+                    FakesDelegates.Func<log4net.Filter.IFilter> handler = (FakesDelegates.Func<log4net.Filter.IFilter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(global::log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter)));
                     // The observer entry names AppenderSkeleton as the declaring type of
                     // FilterHead.
-                    stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___copyTemp);
+                    stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
                 }
-                stubbed = this.FilterHeadGet;
-                if ((stubbed != null))
+                hook = this.FilterHeadGet;
+                if ((hook != null))
                 {
-                    return stubbed();
+                    return hook();
                 }
                 else
                 {
@@ -535,16 +535,16 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Func<int, bool> stubbed;
+            FakesDelegates.Func<int, bool> hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Func<int, bool> ___copyTemp = this.Flush;
-                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp, millisecondsTimeout);
+                FakesDelegates.Func<int, bool> handler = this.Flush;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler, millisecondsTimeout);
             }
-            stubbed = this.FlushInt32;
-            if ((stubbed != null))
+            hook = this.FlushInt32;
+            if ((hook != null))
             {
-                return stubbed(millisecondsTimeout);
+                return hook(millisecondsTimeout);
             }
             else
             {
@@ -603,16 +603,16 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Func<log4net.Core.Level, bool> stubbed;
+            FakesDelegates.Func<log4net.Core.Level, bool> hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Func<log4net.Core.Level, bool> ___copyTemp = this.IsAsSevereAsThreshold;
-                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___copyTemp, level);
+                FakesDelegates.Func<log4net.Core.Level, bool> handler = this.IsAsSevereAsThreshold;
+                stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, level);
             }
-            stubbed = this.IsAsSevereAsThresholdLevel;
-            if ((stubbed != null))
+            hook = this.IsAsSevereAsThresholdLevel;
+            if ((hook != null))
             {
-                return stubbed(level);
+                return hook(level);
             }
             else
             {
@@ -635,16 +635,16 @@ namespace log4net.Appender.Fakes
                 this.AttachBackingFieldToLayout();
                 IStubObserver stubObserver;
                 stubObserver = ((IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Func<log4net.Layout.ILayout> stubbed;
+                FakesDelegates.Func<log4net.Layout.ILayout> hook;
                 if ((stubObserver != null))
                 {
-                    FakesDelegates.Func<log4net.Layout.ILayout> ___copyTemp = (FakesDelegates.Func<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout)));
-                    stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___copyTemp);
+                    FakesDelegates.Func<log4net.Layout.ILayout> handler = (FakesDelegates.Func<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout)));
+                    stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
                 }
-                stubbed = this.LayoutGet;
-                if ((stubbed != null))
+                hook = this.LayoutGet;
+                if ((hook != null))
                 {
-                    return stubbed();
+                    return hook();
                 }
                 else
                 {
@@ -664,16 +664,16 @@ namespace log4net.Appender.Fakes
                 this.AttachBackingFieldToLayout();
                 IStubObserver stubObserver;
                 stubObserver = ((IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Action<log4net.Layout.ILayout> stubbed;
+                FakesDelegates.Action<log4net.Layout.ILayout> hook;
                 if ((stubObserver != null))
                 {
-                    FakesDelegates.Action<log4net.Layout.ILayout> ___copyTemp = (FakesDelegates.Action<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout)));
-                    stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), ___copyTemp, value);
+                    FakesDelegates.Action<log4net.Layout.ILayout> handler = (FakesDelegates.Action<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout)));
+                    stubObserver.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, value);
                 }
-                stubbed = this.LayoutSetILayout;
-                if ((stubbed != null))
+                hook = this.LayoutSetILayout;
+                if ((hook != null))
                 {
-                    stubbed(value);
+                    hook(value);
                 }
                 else
                 {
@@ -694,16 +694,16 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action stubbed;
+            FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action ___copyTemp = this.OnClose;
-                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp);
+                FakesDelegates.Action handler = this.OnClose;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
             }
-            stubbed = this.OnClose01;
-            if ((stubbed != null))
+            hook = this.OnClose01;
+            if ((hook != null))
             {
-                stubbed();
+                hook();
             }
             else
             {
@@ -723,16 +723,16 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Func<bool> stubbed;
+            FakesDelegates.Func<bool> hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Func<bool> ___copyTemp = this.PreAppendCheck;
-                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp);
+                FakesDelegates.Func<bool> handler = this.PreAppendCheck;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
             }
-            stubbed = this.PreAppendCheck01;
-            if ((stubbed != null))
+            hook = this.PreAppendCheck01;
+            if ((hook != null))
             {
-                return stubbed();
+                return hook();
             }
             else
             {
@@ -756,16 +756,16 @@ namespace log4net.Appender.Fakes
             // or CloseWriter01 unless CallBase runs the base code, which then calls the overrides.
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action stubbed;
+            FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action ___copyTemp = this.PrepareWriter;
-                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp);
+                FakesDelegates.Action handler = this.PrepareWriter;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
             }
-            stubbed = this.PrepareWriter01;
-            if ((stubbed != null))
+            hook = this.PrepareWriter01;
+            if ((hook != null))
             {
-                stubbed();
+                hook();
             }
             else
             {
@@ -789,16 +789,16 @@ namespace log4net.Appender.Fakes
             {
                 IStubObserver stubObserver;
                 stubObserver = ((IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Func<bool> stubbed;
+                FakesDelegates.Func<bool> hook;
                 if ((stubObserver != null))
                 {
-                    FakesDelegates.Func<bool> ___copyTemp = (FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.TextWriterAppender), "RequiresLayout", true, typeof(bool)));
-                    stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp);
+                    FakesDelegates.Func<bool> handler = (FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.TextWriterAppender), "RequiresLayout", true, typeof(bool)));
+                    stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
                 }
-                stubbed = this.RequiresLayoutGet;
-                if ((stubbed != null))
+                hook = this.RequiresLayoutGet;
+                if ((hook != null))
                 {
-                    return stubbed();
+                    return hook();
                 }
                 else
                 {
@@ -819,16 +819,16 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action stubbed;
+            FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action ___copyTemp = this.Reset;
-                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp);
+                FakesDelegates.Action handler = this.Reset;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
             }
-            stubbed = this.Reset01;
-            if ((stubbed != null))
+            hook = this.Reset01;
+            if ((hook != null))
             {
-                stubbed();
+                hook();
             }
             else
             {
@@ -848,16 +848,16 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action stubbed;
+            FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action ___copyTemp = this.WriteFooter;
-                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp);
+                FakesDelegates.Action handler = this.WriteFooter;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
             }
-            stubbed = this.WriteFooter01;
-            if ((stubbed != null))
+            hook = this.WriteFooter01;
+            if ((hook != null))
             {
-                stubbed();
+                hook();
             }
             else
             {
@@ -877,16 +877,16 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action stubbed;
+            FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action ___copyTemp = this.WriteFooterAndCloseWriter;
-                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp);
+                FakesDelegates.Action handler = this.WriteFooterAndCloseWriter;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
             }
-            stubbed = this.WriteFooterAndCloseWriter01;
-            if ((stubbed != null))
+            hook = this.WriteFooterAndCloseWriter01;
+            if ((hook != null))
             {
-                stubbed();
+                hook();
             }
             else
             {
@@ -909,16 +909,16 @@ namespace log4net.Appender.Fakes
         {
             IStubObserver stubObserver;
             stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action stubbed;
+            FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action ___copyTemp = this.WriteHeader;
-                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp);
+                FakesDelegates.Action handler = this.WriteHeader;
+                stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
             }
-            stubbed = this.WriteHeader01;
-            if ((stubbed != null))
+            hook = this.WriteHeader01;
+            if ((hook != null))
             {
-                stubbed();
+                hook();
             }
             else
             {
@@ -941,19 +941,19 @@ namespace log4net.Appender.Fakes
                 this.AttachBackingFieldToWriter();
                 IStubObserver stubObserver;
                 stubObserver = ((IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Func<System.IO.TextWriter> stubbed;
+                FakesDelegates.Func<System.IO.TextWriter> hook;
                 if ((stubObserver != null))
                 {
-                    FakesDelegates.Func<System.IO.TextWriter> ___copyTemp = (FakesDelegates.Func<System.IO.TextWriter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.IO.TextWriter>), this, typeof(global::log4net.Appender.TextWriterAppender), "Writer", true, typeof(System.IO.TextWriter)));
-                    stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp);
+                    FakesDelegates.Func<System.IO.TextWriter> handler = (FakesDelegates.Func<System.IO.TextWriter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.IO.TextWriter>), this, typeof(global::log4net.Appender.TextWriterAppender), "Writer", true, typeof(System.IO.TextWriter)));
+                    stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler);
                 }
                 // The Writer delegate is checked after the attach step. Once a holder is attached,
                 // a writer assigned through the setter is exactly what this returns, rather than
                 // the base appender's writer.
-                stubbed = this.WriterGet;
-                if ((stubbed != null))
+                hook = this.WriterGet;
+                if ((hook != null))
                 {
-                    return stubbed();
+                    return hook();
                 }
                 else
                 {
@@ -973,16 +973,16 @@ namespace log4net.Appender.Fakes
                 this.AttachBackingFieldToWriter();
                 IStubObserver stubObserver;
                 stubObserver = ((IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Action<System.IO.TextWriter> stubbed;
+                FakesDelegates.Action<System.IO.TextWriter> hook;
                 if ((stubObserver != null))
                 {
-                    FakesDelegates.Action<System.IO.TextWriter> ___copyTemp = (FakesDelegates.Action<System.IO.TextWriter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.IO.TextWriter>), this, typeof(global::log4net.Appender.TextWriterAppender), "Writer", false, typeof(System.IO.TextWriter)));
-                    stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), ___copyTemp, value);
+                    FakesDelegates.Action<System.IO.TextWriter> handler = (FakesDelegates.Action<System.IO.TextWriter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.IO.TextWriter>), this, typeof(global::log4net.Appender.TextWriterAppender), "Writer", false, typeof(System.IO.TextWriter)));
+                    stubObserver.Enter(typeof(global::log4net.Appender.TextWriterAppender), handler, value);
                 }
-                stubbed = this.WriterSetTextWriter;
-                if ((stubbed != null))
+                hook = this.WriterSetTextWriter;
+                if ((hook != null))
                 {
-                    stubbed(value);
+                    hook(value);
                 }
                 else
                 {

@@ -62,11 +62,11 @@ namespace log4net.Config.Fakes
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<object, bool> callee = new FakesDelegates.Func<object, bool>(this.Equals);
+                FakesDelegates.Func<object, bool> handler = new FakesDelegates.Func<object, bool>(this.Equals);
                 // The call is reported under System.Attribute rather than the stub's own type, and
                 // this happens before any hook runs. The callee is only handed to the observer,
                 // not invoked here.
-                observer.Enter(typeof(System.Attribute), callee, obj);
+                observer.Enter(typeof(System.Attribute), handler, obj);
             }
             // A hook assigned to the field wins over both CallBase and the instance behavior. The
             // observer above has already been notified either way.
@@ -95,8 +95,8 @@ namespace log4net.Config.Fakes
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<int> callee = new FakesDelegates.Func<int>(this.GetHashCode);
-                observer.Enter(typeof(System.Attribute), callee);
+                FakesDelegates.Func<int> handler = new FakesDelegates.Func<int>(this.GetHashCode);
+                observer.Enter(typeof(System.Attribute), handler);
             }
             FakesDelegates.Func<int> hook = this.GetHashCode01;
             if ((hook != null))
@@ -151,8 +151,8 @@ namespace log4net.Config.Fakes
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<bool> callee = new FakesDelegates.Func<bool>(this.IsDefaultAttribute);
-                observer.Enter(typeof(System.Attribute), callee);
+                FakesDelegates.Func<bool> handler = new FakesDelegates.Func<bool>(this.IsDefaultAttribute);
+                observer.Enter(typeof(System.Attribute), handler);
             }
             FakesDelegates.Func<bool> hook = this.IsDefaultAttribute01;
             if ((hook != null))
@@ -175,8 +175,8 @@ namespace log4net.Config.Fakes
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<object, bool> callee = new FakesDelegates.Func<object, bool>(this.Match);
-                observer.Enter(typeof(System.Attribute), callee, obj);
+                FakesDelegates.Func<object, bool> handler = new FakesDelegates.Func<object, bool>(this.Match);
+                observer.Enter(typeof(System.Attribute), handler, obj);
             }
             FakesDelegates.Func<object, bool> hook = this.MatchObject;
             if ((hook != null))
@@ -203,8 +203,8 @@ namespace log4net.Config.Fakes
                 {
                     // TypeId is a property, so the callee is bound through its getter instead of a
                     // method group.
-                    FakesDelegates.Func<object> callee = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(System.Attribute), "TypeId", true, typeof(object))));
-                    observer.Enter(typeof(System.Attribute), callee);
+                    FakesDelegates.Func<object> handler = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(System.Attribute), "TypeId", true, typeof(object))));
+                    observer.Enter(typeof(System.Attribute), handler);
                 }
                 FakesDelegates.Func<object> hook = this.TypeIdGet;
                 if ((hook != null))

@@ -67,15 +67,15 @@ namespace log4net.Config.Fakes
         {
             // The observer is consulted first, so a call is recorded even when the hook or
             // fallback that follows throws.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((observer1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 // The callback is bound to this virtual method, so replaying it runs through this
                 // stub again, not straight to the base class.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> callback1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Reflection.Assembly, log4net.Repository.ILoggerRepository>(this.Configure);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Reflection.Assembly, log4net.Repository.ILoggerRepository>(this.Configure);
                 // The declaring type passed here is ConfiguratorAttribute, while the inherited
                 // members below report System.Attribute.
-                observer1.Enter(typeof(global::log4net.Config.ConfiguratorAttribute), callback1, sourceAssembly, targetRepository);
+                observer.Enter(typeof(global::log4net.Config.ConfiguratorAttribute), handler, sourceAssembly, targetRepository);
             }
             // The field is read once into a local, so clearing it from another thread between the
             // null check and the call cannot cause a null dereference.
@@ -95,11 +95,11 @@ namespace log4net.Config.Fakes
         {
             // The order is observer, then hook, then CallBase, then InstanceBehavior. Only the
             // first of the last three that applies produces the result.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((observer1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> callback1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
-                observer1.Enter(typeof(global::System.Attribute), callback1, obj);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
+                observer.Enter(typeof(global::System.Attribute), handler, obj);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> hook = this.EqualsObject;
             if ((hook != null))
@@ -121,11 +121,11 @@ namespace log4net.Config.Fakes
         {
             // Same order as Equals. Tests that put this stub in hashed collections should set
             // GetHashCode01 or CallBase, so the hash agrees with Equals.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((observer1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
-                observer1.Enter(typeof(global::System.Attribute), callback1);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
+                observer.Enter(typeof(global::System.Attribute), handler);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.GetHashCode01;
             if ((hook != null))
@@ -182,11 +182,11 @@ namespace log4net.Config.Fakes
         /// </summary>
         public override bool IsDefaultAttribute()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((observer1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.IsDefaultAttribute);
-                observer1.Enter(typeof(global::System.Attribute), callback1);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.IsDefaultAttribute);
+                observer.Enter(typeof(global::System.Attribute), handler);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.IsDefaultAttribute01;
             if ((hook != null))
@@ -206,11 +206,11 @@ namespace log4net.Config.Fakes
         /// </summary>
         public override bool Match(object obj)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((observer1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> callback1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Match);
-                observer1.Enter(typeof(global::System.Attribute), callback1, obj);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Match);
+                observer.Enter(typeof(global::System.Attribute), handler, obj);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> hook = this.MatchObject;
             if ((hook != null))
@@ -230,13 +230,13 @@ namespace log4net.Config.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // A property getter has no method group to bind, so the callback is built by
                     // name through BindProperty. A rename of TypeId breaks this only at run time.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::System.Attribute), "TypeId", true, typeof(object))));
-                    observer1.Enter(typeof(global::System.Attribute), callback1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::System.Attribute), "TypeId", true, typeof(object))));
+                    observer.Enter(typeof(global::System.Attribute), handler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.TypeIdGet;
                 if ((hook != null))

@@ -69,13 +69,13 @@ namespace log4net.Config.Fakes
         {
             // The observer is checked before the hook, so observed calls include those a hook then
             // answers.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((observer1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 // Bound to the virtual Equals, so a replay comes back through this stub and its
                 // current hook.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> callback1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
-                observer1.Enter(typeof(global::System.Attribute), callback1, obj);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
+                observer.Enter(typeof(global::System.Attribute), handler, obj);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> hook = this.EqualsObject;
             if ((hook != null))
@@ -96,11 +96,11 @@ namespace log4net.Config.Fakes
         {
             // Same priority as Equals. Setting only one of EqualsObject and GetHashCode01 can
             // leave equality and hashing out of step.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((observer1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
-                observer1.Enter(typeof(global::System.Attribute), callback1);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
+                observer.Enter(typeof(global::System.Attribute), handler);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.GetHashCode01;
             if ((hook != null))
@@ -152,11 +152,11 @@ namespace log4net.Config.Fakes
         /// </summary>
         public override bool IsDefaultAttribute()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((observer1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.IsDefaultAttribute);
-                observer1.Enter(typeof(global::System.Attribute), callback1);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.IsDefaultAttribute);
+                observer.Enter(typeof(global::System.Attribute), handler);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.IsDefaultAttribute01;
             if ((hook != null))
@@ -176,11 +176,11 @@ namespace log4net.Config.Fakes
         /// </summary>
         public override bool Match(object obj)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((observer1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> callback1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Match);
-                observer1.Enter(typeof(global::System.Attribute), callback1, obj);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Match);
+                observer.Enter(typeof(global::System.Attribute), handler, obj);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> hook = this.MatchObject;
             if ((hook != null))
@@ -200,13 +200,13 @@ namespace log4net.Config.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // Built through BindProperty because a getter cannot be taken as a method
                     // group. It depends on the TypeId name string.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::System.Attribute), "TypeId", true, typeof(object))));
-                    observer1.Enter(typeof(global::System.Attribute), callback1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::System.Attribute), "TypeId", true, typeof(object))));
+                    observer.Enter(typeof(global::System.Attribute), handler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.TypeIdGet;
                 if ((hook != null))

@@ -88,9 +88,9 @@ namespace log4net.Core.Fakes {
             }
             // The delegate is read once into a local, so a reassignment between the null check and
             // the call cannot make it null.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Repository.ILoggerRepository>? fh = this.OnLoggerRepositoryCreatedEventILoggerRepository;
-            if ((fh != null)) {
-                fh(repository);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Repository.ILoggerRepository>? hook = this.OnLoggerRepositoryCreatedEventILoggerRepository;
+            if ((hook != null)) {
+                hook(repository);
                 return;
             }
             // A set delegate has already returned, so with both set the base method never runs.

@@ -88,9 +88,9 @@ namespace log4net.Core.Fakes {
             }
             // The local copy keeps the check and the call on the same delegate even if the field
             // changes meanwhile.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Repository.ILoggerRepository>? fh = this.OnLoggerRepositoryCreatedEventILoggerRepository;
-            if ((fh != null)) {
-                fh(repository);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Repository.ILoggerRepository>? hook = this.OnLoggerRepositoryCreatedEventILoggerRepository;
+            if ((hook != null)) {
+                hook(repository);
                 return;
             }
             // This is checked only after the delegate, because the delegate takes precedence over

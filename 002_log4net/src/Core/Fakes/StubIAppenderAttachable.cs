@@ -45,9 +45,9 @@ namespace log4net.Core.Fakes {
                 }
                 // AppendersGet replaces the getter outright. A null result from it is returned to
                 // the caller as is.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection>? fh = this.AppendersGet;
-                if ((fh != null)) {
-                    return fh();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.AppenderCollection>? hook = this.AppendersGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 // With no delegate, the behavior produces the collection or fails. There is no
                 // CallBase here because an interface has no base code.
@@ -65,9 +65,9 @@ namespace log4net.Core.Fakes {
                 var observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender>(((log4net.Core.IAppenderAttachable)(this)).AddAppender);
                 observer.Enter(typeof(global::log4net.Core.IAppenderAttachable), observerDelegate, appender);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender>? fh = this.AddAppenderIAppender;
-            if ((fh != null)) {
-                fh(appender);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender>? hook = this.AddAppenderIAppender;
+            if ((hook != null)) {
+                hook(appender);
                 return;
             }
             // Without AddAppenderIAppender the appender is not stored anywhere. A later Appenders
@@ -83,9 +83,9 @@ namespace log4net.Core.Fakes {
                 var observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender>(((log4net.Core.IAppenderAttachable)(this)).GetAppender);
                 observer.Enter(typeof(global::log4net.Core.IAppenderAttachable), observerDelegate, name);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender>? fh = this.GetAppenderString;
-            if ((fh != null)) {
-                return fh(name);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender>? hook = this.GetAppenderString;
+            if ((hook != null)) {
+                return hook(name);
             }
             // The returned appender comes from the behavior, not from any appender added earlier.
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<log4net.Core.Fakes.StubIAppenderAttachable, log4net.Appender.IAppender>(this, "log4net.Core.IAppenderAttachable.GetAppender");
@@ -99,9 +99,9 @@ namespace log4net.Core.Fakes {
             }
             // The field has the same name as the method. Inside the class it refers to the field,
             // since the method is explicit.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action? fh = this.RemoveAllAppenders;
-            if ((fh != null)) {
-                fh();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action? hook = this.RemoveAllAppenders;
+            if ((hook != null)) {
+                hook();
                 return;
             }
             this.InstanceBehavior.VoidResult<log4net.Core.Fakes.StubIAppenderAttachable>(this, "log4net.Core.IAppenderAttachable.RemoveAllAppenders");
@@ -115,9 +115,9 @@ namespace log4net.Core.Fakes {
                 var observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender, log4net.Appender.IAppender>(((log4net.Core.IAppenderAttachable)(this)).RemoveAppender);
                 observer.Enter(typeof(global::log4net.Core.IAppenderAttachable), observerDelegate, appender);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender, log4net.Appender.IAppender>? fh = this.RemoveAppenderIAppender;
-            if ((fh != null)) {
-                return fh(appender);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender, log4net.Appender.IAppender>? hook = this.RemoveAppenderIAppender;
+            if ((hook != null)) {
+                return hook(appender);
             }
             // Both overloads pass the same member name to the behavior. Only the observer
             // delegate's parameter types tell them apart.
@@ -131,9 +131,9 @@ namespace log4net.Core.Fakes {
                 observer.Enter(typeof(global::log4net.Core.IAppenderAttachable), observerDelegate, name);
             }
             // RemoveAppenderString covers only removal by name, not removal by appender instance.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender>? fh = this.RemoveAppenderString;
-            if ((fh != null)) {
-                return fh(name);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender>? hook = this.RemoveAppenderString;
+            if ((hook != null)) {
+                return hook(name);
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<log4net.Core.Fakes.StubIAppenderAttachable, log4net.Appender.IAppender>(this, "log4net.Core.IAppenderAttachable.RemoveAppender");
         }

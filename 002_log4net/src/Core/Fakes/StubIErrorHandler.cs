@@ -30,9 +30,9 @@ namespace log4net.Core.Fakes {
                 observer.Enter(typeof(global::log4net.Core.IErrorHandler), observerDelegate, message);
             }
             // The delegate is read once so the null check and the call use the same instance.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>? fh = this.ErrorString;
-            if ((fh != null)) {
-                fh(message);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>? hook = this.ErrorString;
+            if ((hook != null)) {
+                hook(message);
                 return;
             }
             // All three overloads report "Error" to the behavior. A failure message alone does not
@@ -49,9 +49,9 @@ namespace log4net.Core.Fakes {
                 // A null exception is passed to the observer and delegate as is.
                 observer.Enter(typeof(global::log4net.Core.IErrorHandler), observerDelegate, message, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, System.Exception>? fh = this.ErrorStringException;
-            if ((fh != null)) {
-                fh(message, e);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, System.Exception>? hook = this.ErrorStringException;
+            if ((hook != null)) {
+                hook(message, e);
                 return;
             }
             this.InstanceBehavior.VoidResult<log4net.Core.Fakes.StubIErrorHandler>(this, "log4net.Core.IErrorHandler.Error");
@@ -65,11 +65,11 @@ namespace log4net.Core.Fakes {
                 var observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::System.Exception, log4net.Core.ErrorCode>(((log4net.Core.IErrorHandler)(this)).Error);
                 observer.Enter(typeof(global::log4net.Core.IErrorHandler), observerDelegate, message, e, errorCode);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, System.Exception, log4net.Core.ErrorCode>? fh = this.ErrorStringExceptionErrorCode;
-            if ((fh != null)) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, System.Exception, log4net.Core.ErrorCode>? hook = this.ErrorStringExceptionErrorCode;
+            if ((hook != null)) {
                 // errorCode is forwarded unchanged, so a delegate sees exactly the code the caller
                 // passed.
-                fh(message, e, errorCode);
+                hook(message, e, errorCode);
                 return;
             }
             this.InstanceBehavior.VoidResult<log4net.Core.Fakes.StubIErrorHandler>(this, "log4net.Core.IErrorHandler.Error");

@@ -25,9 +25,9 @@ namespace log4net.Core.Fakes {
             }
             // This refers to the public field, not the method. The method is implemented
             // explicitly, so the shared name does not clash.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>? fh = this.GetFixedObject;
-            if ((fh != null)) {
-                return fh();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>? hook = this.GetFixedObject;
+            if ((hook != null)) {
+                return hook();
             }
             // With no delegate, the fixed object comes from the behavior, which may return a
             // default or fail.

@@ -39,18 +39,18 @@ namespace log4net.Core.Fakes {
             get {
                 // The observer is read once into a local so the null check and the Enter call see
                 // the same instance.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_569 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer_569 != null)) {
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     // The property getter is bound by name through StubRuntime because a property
                     // cannot be turned into a method-group delegate the way a method can.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> bindingDelegate_569 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(log4net.Core.ILogger), "Name", true, typeof(string))));
-                    observer_569.Enter(typeof(log4net.Core.ILogger), bindingDelegate_569);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(log4net.Core.ILogger), "Name", true, typeof(string))));
+                    observer.Enter(typeof(log4net.Core.ILogger), handler);
                 }
                 // Copying the field to a local first means a delegate cleared by another thread
                 // between the check and the call cannot cause a null invocation.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> getter_569 = this.NameGet;
-                if ((getter_569 != null)) {
-                    return getter_569();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.NameGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 else {
                     // With no getter set, the result comes from InstanceBehavior; the string key
@@ -66,14 +66,14 @@ namespace log4net.Core.Fakes {
         /// </summary>
         log4net.Repository.ILoggerRepository log4net.Core.ILogger.Repository {
             get {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_543 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer_543 != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository> bindingDelegate_543 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository>), this, typeof(log4net.Core.ILogger), "Repository", true, typeof(log4net.Repository.ILoggerRepository))));
-                    observer_543.Enter(typeof(log4net.Core.ILogger), bindingDelegate_543);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository>), this, typeof(log4net.Core.ILogger), "Repository", true, typeof(log4net.Repository.ILoggerRepository))));
+                    observer.Enter(typeof(log4net.Core.ILogger), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository> getter_543 = this.RepositoryGet;
-                if ((getter_543 != null)) {
-                    return getter_543();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository> hook = this.RepositoryGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 else {
                     return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubILogger, log4net.Repository.ILoggerRepository>(this, "log4net.Core.ILogger.get_Repository");
@@ -86,16 +86,16 @@ namespace log4net.Core.Fakes {
         /// default behaviour runs.
         /// </summary>
         bool log4net.Core.ILogger.IsEnabledFor(log4net.Core.Level level) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_675 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer_675 != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 // The binding delegate points back at this explicit implementation so an observer
                 // can identify or replay the call.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> bindingDelegate_675 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>(((log4net.Core.ILogger)(this)).IsEnabledFor);
-                observer_675.Enter(typeof(log4net.Core.ILogger), bindingDelegate_675, level);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>(((log4net.Core.ILogger)(this)).IsEnabledFor);
+                observer.Enter(typeof(log4net.Core.ILogger), handler, level);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> function_675 = this.IsEnabledForLevel;
-            if ((function_675 != null)) {
-                return function_675(level);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> hook = this.IsEnabledForLevel;
+            if ((hook != null)) {
+                return hook(level);
             }
             else {
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubILogger, bool>(this, "log4net.Core.ILogger.IsEnabledFor");
@@ -107,14 +107,14 @@ namespace log4net.Core.Fakes {
         /// behaviour keyed by name cannot tell them apart.
         /// </summary>
         void log4net.Core.ILogger.Log(log4net.Core.LoggingEvent logEvent) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_431 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer_431 != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> bindingDelegate_431 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(((log4net.Core.ILogger)(this)).Log);
-                observer_431.Enter(typeof(log4net.Core.ILogger), bindingDelegate_431, logEvent);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(((log4net.Core.ILogger)(this)).Log);
+                observer.Enter(typeof(log4net.Core.ILogger), handler, logEvent);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> function_431 = this.LogLoggingEvent;
-            if ((function_431 != null)) {
-                function_431(logEvent);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> hook = this.LogLoggingEvent;
+            if ((hook != null)) {
+                hook(logEvent);
             }
             else {
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubILogger>(this, "log4net.Core.ILogger.Log");
@@ -126,18 +126,18 @@ namespace log4net.Core.Fakes {
         /// arguments are passed through unchanged.
         /// </summary>
         void log4net.Core.ILogger.Log(System.Type callerStackBoundaryDeclaringType, log4net.Core.Level level, object message, System.Exception exception) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_281 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer_281 != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Type, log4net.Core.Level, object, System.Exception> bindingDelegate_281 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Type, log4net.Core.Level, object, System.Exception>(((log4net.Core.ILogger)(this)).Log);
-                observer_281.Enter(typeof(log4net.Core.ILogger), bindingDelegate_281, new object[] {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Type, log4net.Core.Level, object, System.Exception> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Type, log4net.Core.Level, object, System.Exception>(((log4net.Core.ILogger)(this)).Log);
+                observer.Enter(typeof(log4net.Core.ILogger), handler, new object[] {
                         callerStackBoundaryDeclaringType,
                         level,
                         message,
                         exception});
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Type, log4net.Core.Level, object, System.Exception> function_281 = this.LogTypeLevelObjectException;
-            if ((function_281 != null)) {
-                function_281(callerStackBoundaryDeclaringType, level, message, exception);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Type, log4net.Core.Level, object, System.Exception> hook = this.LogTypeLevelObjectException;
+            if ((hook != null)) {
+                hook(callerStackBoundaryDeclaringType, level, message, exception);
             }
             else {
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubILogger>(this, "log4net.Core.ILogger.Log");

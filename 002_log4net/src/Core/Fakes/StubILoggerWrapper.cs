@@ -22,16 +22,16 @@ namespace log4net.Core.Fakes {
         /// </summary>
         log4net.Core.ILogger log4net.Core.ILoggerWrapper.Logger {
             get {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_525 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer_525 != null)) {
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     // The property is bound by name with StubRuntime.BindProperty so the observer
                     // receives a callable delegate for the getter.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger> bindingDelegate_525 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger>), this, typeof(log4net.Core.ILoggerWrapper), "Logger", true, typeof(log4net.Core.ILogger))));
-                    observer_525.Enter(typeof(log4net.Core.ILoggerWrapper), bindingDelegate_525);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger>), this, typeof(log4net.Core.ILoggerWrapper), "Logger", true, typeof(log4net.Core.ILogger))));
+                    observer.Enter(typeof(log4net.Core.ILoggerWrapper), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger> getter_525 = this.LoggerGet;
-                if ((getter_525 != null)) {
-                    return getter_525();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger> hook = this.LoggerGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 else {
                     // The fallback key uses the accessor name "get_Logger", not the property name.

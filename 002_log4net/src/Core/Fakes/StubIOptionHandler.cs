@@ -21,14 +21,14 @@ namespace log4net.Core.Fakes {
         /// there depends on the configured behaviour.
         /// </summary>
         void log4net.Core.IOptionHandler.ActivateOptions() {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_731 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer_731 != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action bindingDelegate_731 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((log4net.Core.IOptionHandler)(this)).ActivateOptions);
-                observer_731.Enter(typeof(log4net.Core.IOptionHandler), bindingDelegate_731);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((log4net.Core.IOptionHandler)(this)).ActivateOptions);
+                observer.Enter(typeof(log4net.Core.IOptionHandler), handler);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action function_731 = this.ActivateOptions;
-            if ((function_731 != null)) {
-                function_731();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ActivateOptions;
+            if ((hook != null)) {
+                hook();
             }
             else {
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIOptionHandler>(this, "log4net.Core.IOptionHandler.ActivateOptions");

@@ -49,16 +49,16 @@ namespace log4net.Core.Fakes {
         /// Overload keyed by repository name; it dispatches to CreateRepositoryStringType.
         /// </summary>
         log4net.Repository.ILoggerRepository log4net.Core.IRepositorySelector.CreateRepository(string repositoryName, System.Type repositoryType) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_23 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer_23 != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Type, log4net.Repository.ILoggerRepository> bindingDelegate_23 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Type, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).CreateRepository);
-                observer_23.Enter(typeof(log4net.Core.IRepositorySelector), bindingDelegate_23, new object[] {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Type, log4net.Repository.ILoggerRepository> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Type, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).CreateRepository);
+                observer.Enter(typeof(log4net.Core.IRepositorySelector), handler, new object[] {
                         repositoryName,
                         repositoryType});
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Type, log4net.Repository.ILoggerRepository> function_23 = this.CreateRepositoryStringType;
-            if ((function_23 != null)) {
-                return function_23(repositoryName, repositoryType);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Type, log4net.Repository.ILoggerRepository> hook = this.CreateRepositoryStringType;
+            if ((hook != null)) {
+                return hook(repositoryName, repositoryType);
             }
             else {
                 // Both CreateRepository overloads share one behaviour key, so the fallback cannot
@@ -71,16 +71,16 @@ namespace log4net.Core.Fakes {
         /// Overload keyed by assembly; it dispatches to CreateRepositoryAssemblyType.
         /// </summary>
         log4net.Repository.ILoggerRepository log4net.Core.IRepositorySelector.CreateRepository(System.Reflection.Assembly assembly, System.Type repositoryType) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_29 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer_29 != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Repository.ILoggerRepository> bindingDelegate_29 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).CreateRepository);
-                observer_29.Enter(typeof(log4net.Core.IRepositorySelector), bindingDelegate_29, new object[] {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Repository.ILoggerRepository> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).CreateRepository);
+                observer.Enter(typeof(log4net.Core.IRepositorySelector), handler, new object[] {
                         assembly,
                         repositoryType});
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Repository.ILoggerRepository> function_29 = this.CreateRepositoryAssemblyType;
-            if ((function_29 != null)) {
-                return function_29(assembly, repositoryType);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Repository.ILoggerRepository> hook = this.CreateRepositoryAssemblyType;
+            if ((hook != null)) {
+                return hook(assembly, repositoryType);
             }
             else {
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.CreateRepository");
@@ -92,14 +92,14 @@ namespace log4net.Core.Fakes {
         /// not from any stored repositories.
         /// </summary>
         bool log4net.Core.IRepositorySelector.ExistsRepository(string repositoryName) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_127 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer_127 != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> bindingDelegate_127 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((log4net.Core.IRepositorySelector)(this)).ExistsRepository);
-                observer_127.Enter(typeof(log4net.Core.IRepositorySelector), bindingDelegate_127, repositoryName);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((log4net.Core.IRepositorySelector)(this)).ExistsRepository);
+                observer.Enter(typeof(log4net.Core.IRepositorySelector), handler, repositoryName);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> function_127 = this.ExistsRepositoryString;
-            if ((function_127 != null)) {
-                return function_127(repositoryName);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> hook = this.ExistsRepositoryString;
+            if ((hook != null)) {
+                return hook(repositoryName);
             }
             else {
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, bool>(this, "log4net.Core.IRepositorySelector.ExistsRepository");
@@ -111,14 +111,14 @@ namespace log4net.Core.Fakes {
         /// InstanceBehavior returns.
         /// </summary>
         log4net.Repository.ILoggerRepository[] log4net.Core.IRepositorySelector.GetAllRepositories() {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_563 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer_563 != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository[]> bindingDelegate_563 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository[]>(((log4net.Core.IRepositorySelector)(this)).GetAllRepositories);
-                observer_563.Enter(typeof(log4net.Core.IRepositorySelector), bindingDelegate_563);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository[]> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository[]>(((log4net.Core.IRepositorySelector)(this)).GetAllRepositories);
+                observer.Enter(typeof(log4net.Core.IRepositorySelector), handler);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository[]> function_563 = this.GetAllRepositories;
-            if ((function_563 != null)) {
-                return function_563();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository[]> hook = this.GetAllRepositories;
+            if ((hook != null)) {
+                return hook();
             }
             else {
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository[]>(this, "log4net.Core.IRepositorySelector.GetAllRepositories");
@@ -130,14 +130,14 @@ namespace log4net.Core.Fakes {
         /// overload below.
         /// </summary>
         log4net.Repository.ILoggerRepository log4net.Core.IRepositorySelector.GetRepository(string repositoryName) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_365 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer_365 != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Repository.ILoggerRepository> bindingDelegate_365 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).GetRepository);
-                observer_365.Enter(typeof(log4net.Core.IRepositorySelector), bindingDelegate_365, repositoryName);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Repository.ILoggerRepository> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).GetRepository);
+                observer.Enter(typeof(log4net.Core.IRepositorySelector), handler, repositoryName);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Repository.ILoggerRepository> function_365 = this.GetRepositoryString;
-            if ((function_365 != null)) {
-                return function_365(repositoryName);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Repository.ILoggerRepository> hook = this.GetRepositoryString;
+            if ((hook != null)) {
+                return hook(repositoryName);
             }
             else {
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.GetRepository");
@@ -148,14 +148,14 @@ namespace log4net.Core.Fakes {
         /// The assembly overload; only its delegate field distinguishes it from the name overload.
         /// </summary>
         log4net.Repository.ILoggerRepository log4net.Core.IRepositorySelector.GetRepository(System.Reflection.Assembly assembly) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_227 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer_227 != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> bindingDelegate_227 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).GetRepository);
-                observer_227.Enter(typeof(log4net.Core.IRepositorySelector), bindingDelegate_227, assembly);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).GetRepository);
+                observer.Enter(typeof(log4net.Core.IRepositorySelector), handler, assembly);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> function_227 = this.GetRepositoryAssembly;
-            if ((function_227 != null)) {
-                return function_227(assembly);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> hook = this.GetRepositoryAssembly;
+            if ((hook != null)) {
+                return hook(assembly);
             }
             else {
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.GetRepository");

@@ -20,14 +20,14 @@ namespace log4net.Core.Fakes {
         /// still recorded when that delegate throws.
         /// </summary>
         bool log4net.Core.ITriggeringEventEvaluator.IsTriggeringEvent(log4net.Core.LoggingEvent loggingEvent) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_685 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer_685 != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> bindingDelegate_685 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(((log4net.Core.ITriggeringEventEvaluator)(this)).IsTriggeringEvent);
-                observer_685.Enter(typeof(log4net.Core.ITriggeringEventEvaluator), bindingDelegate_685, loggingEvent);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(((log4net.Core.ITriggeringEventEvaluator)(this)).IsTriggeringEvent);
+                observer.Enter(typeof(log4net.Core.ITriggeringEventEvaluator), handler, loggingEvent);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> function_685 = this.IsTriggeringEventLoggingEvent;
-            if ((function_685 != null)) {
-                return function_685(loggingEvent);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> hook = this.IsTriggeringEventLoggingEvent;
+            if ((hook != null)) {
+                return hook(loggingEvent);
             }
             else {
                 // The fallback key names the interface method, so a default behaviour can target

@@ -167,8 +167,8 @@ namespace log4net.Core.Fakes
             {
                 // The delegate type picks this override out of the method group, so the observer
                 // records this stub's Add and not some other member.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, int> attached = this.Add;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached, item);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, int> handler = this.Add;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler, item);
             }
             // The field is read into a local once, so clearing it on another thread after the null
             // check cannot make the call below hit null.
@@ -195,8 +195,8 @@ namespace log4net.Core.Fakes
             {
                 // AddRange has three overloads. The Func type with a Level[] argument is what
                 // binds this one; the other two overloads pick theirs the same way.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level[], int> attached = this.AddRange;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached, x);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level[], int> handler = this.AddRange;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler, x);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level[], int> func = this.AddRangeLevelArray;
             if ((func != null))
@@ -217,8 +217,8 @@ namespace log4net.Core.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LevelCollection, int> attached = this.AddRange;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached, x);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LevelCollection, int> handler = this.AddRange;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler, x);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LevelCollection, int> func = this.AddRangeLevelCollection;
             if ((func != null))
@@ -239,8 +239,8 @@ namespace log4net.Core.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.ICollection, int> attached = this.AddRange;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached, col);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.ICollection, int> handler = this.AddRange;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler, col);
             }
             // Handles any ICollection. Checking element types is left to the delegate or to the
             // base class; this override does no checking.
@@ -314,8 +314,8 @@ namespace log4net.Core.Fakes
                     // A property cannot be named as a method group, so the getter is bound through
                     // the Fakes runtime. The true argument selects the getter and the false in the
                     // setter below selects the setter.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> attached = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(log4net.Core.LevelCollection), "Capacity", true, typeof(int))));
-                    observer.Enter(typeof(log4net.Core.LevelCollection), attached);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(log4net.Core.LevelCollection), "Capacity", true, typeof(int))));
+                    observer.Enter(typeof(log4net.Core.LevelCollection), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.CapacityGet;
                 if ((func != null))
@@ -336,8 +336,8 @@ namespace log4net.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> attached = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(log4net.Core.LevelCollection), "Capacity", false, typeof(int))));
-                    observer.Enter(typeof(log4net.Core.LevelCollection), attached, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(log4net.Core.LevelCollection), "Capacity", false, typeof(int))));
+                    observer.Enter(typeof(log4net.Core.LevelCollection), handler, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> action = this.CapacitySetInt32;
                 if ((action != null))
@@ -365,8 +365,8 @@ namespace log4net.Core.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action attached = this.Clear;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Clear;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Clear01;
             if ((action != null))
@@ -389,8 +389,8 @@ namespace log4net.Core.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> attached = this.Clone;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.Clone;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
             if ((func != null))
@@ -413,8 +413,8 @@ namespace log4net.Core.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> attached = this.Contains;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached, item);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> handler = this.Contains;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler, item);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> func = this.ContainsLevel;
             if ((func != null))
@@ -435,8 +435,8 @@ namespace log4net.Core.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.Level[]> attached = this.CopyTo;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached, array);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.Level[]> handler = this.CopyTo;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler, array);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.Level[]> action = this.CopyToLevelArray;
             if ((action != null))
@@ -459,8 +459,8 @@ namespace log4net.Core.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.Level[], int> attached = this.CopyTo;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached, array, start);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.Level[], int> handler = this.CopyTo;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler, array, start);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.Level[], int> action = this.CopyToLevelArrayInt32;
             if ((action != null))
@@ -487,8 +487,8 @@ namespace log4net.Core.Fakes
                 {
                     // Count has only a getter, so only the getter is stubbed and observed. The
                     // same holds for IsFixedSize, IsReadOnly, IsSynchronized and SyncRoot.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> attached = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(log4net.Core.LevelCollection), "Count", true, typeof(int))));
-                    observer.Enter(typeof(log4net.Core.LevelCollection), attached);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(log4net.Core.LevelCollection), "Count", true, typeof(int))));
+                    observer.Enter(typeof(log4net.Core.LevelCollection), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.CountGet;
                 if ((func != null))
@@ -510,8 +510,8 @@ namespace log4net.Core.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LevelCollection.ILevelCollectionEnumerator> attached = this.GetEnumerator;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LevelCollection.ILevelCollectionEnumerator> handler = this.GetEnumerator;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LevelCollection.ILevelCollectionEnumerator> func = this.GetEnumerator01;
             if ((func != null))
@@ -532,8 +532,8 @@ namespace log4net.Core.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, int> attached = this.IndexOf;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached, item);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, int> handler = this.IndexOf;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler, item);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, int> func = this.IndexOfLevel;
             if ((func != null))
@@ -559,8 +559,8 @@ namespace log4net.Core.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, log4net.Core.Level> attached = this.Insert;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached, index, item);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, log4net.Core.Level> handler = this.Insert;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler, index, item);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, log4net.Core.Level> action = this.InsertInt32Level;
             if ((action != null))
@@ -617,8 +617,8 @@ namespace log4net.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> attached = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(log4net.Core.LevelCollection), "IsFixedSize", true, typeof(bool))));
-                    observer.Enter(typeof(log4net.Core.LevelCollection), attached);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(log4net.Core.LevelCollection), "IsFixedSize", true, typeof(bool))));
+                    observer.Enter(typeof(log4net.Core.LevelCollection), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.IsFixedSizeGet;
                 if ((func != null))
@@ -642,8 +642,8 @@ namespace log4net.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> attached = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(log4net.Core.LevelCollection), "IsReadOnly", true, typeof(bool))));
-                    observer.Enter(typeof(log4net.Core.LevelCollection), attached);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(log4net.Core.LevelCollection), "IsReadOnly", true, typeof(bool))));
+                    observer.Enter(typeof(log4net.Core.LevelCollection), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.IsReadOnlyGet;
                 if ((func != null))
@@ -667,8 +667,8 @@ namespace log4net.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> attached = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(log4net.Core.LevelCollection), "IsSynchronized", true, typeof(bool))));
-                    observer.Enter(typeof(log4net.Core.LevelCollection), attached);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(log4net.Core.LevelCollection), "IsSynchronized", true, typeof(bool))));
+                    observer.Enter(typeof(log4net.Core.LevelCollection), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.IsSynchronizedGet;
                 if ((func != null))
@@ -695,8 +695,8 @@ namespace log4net.Core.Fakes
                     // Indexers are bound through BindIndexer under the name "Item". The final type
                     // argument is the index parameter type, which the property binding has no
                     // equivalent for.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, log4net.Core.Level> attached = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, log4net.Core.Level>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, log4net.Core.Level>), this, typeof(log4net.Core.LevelCollection), "Item", true, typeof(log4net.Core.Level), typeof(int))));
-                    observer.Enter(typeof(log4net.Core.LevelCollection), attached, index);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, log4net.Core.Level> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, log4net.Core.Level>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, log4net.Core.Level>), this, typeof(log4net.Core.LevelCollection), "Item", true, typeof(log4net.Core.Level), typeof(int))));
+                    observer.Enter(typeof(log4net.Core.LevelCollection), handler, index);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, log4net.Core.Level> func = this.ItemGetInt32;
                 if ((func != null))
@@ -716,8 +716,8 @@ namespace log4net.Core.Fakes
                 {
                     // The setter is reported with both the index and the value, in that order, to
                     // match the Action<int, Level> delegate.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, log4net.Core.Level> attached = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, log4net.Core.Level>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, log4net.Core.Level>), this, typeof(log4net.Core.LevelCollection), "Item", false, typeof(log4net.Core.Level), typeof(int))));
-                    observer.Enter(typeof(log4net.Core.LevelCollection), attached, index, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, log4net.Core.Level> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, log4net.Core.Level>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, log4net.Core.Level>), this, typeof(log4net.Core.LevelCollection), "Item", false, typeof(log4net.Core.Level), typeof(int))));
+                    observer.Enter(typeof(log4net.Core.LevelCollection), handler, index, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, log4net.Core.Level> action = this.ItemSetInt32Level;
                 if ((action != null))
@@ -743,8 +743,8 @@ namespace log4net.Core.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.Level> attached = this.Remove;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached, item);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.Level> handler = this.Remove;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler, item);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.Level> action = this.RemoveLevel;
             if ((action != null))
@@ -769,8 +769,8 @@ namespace log4net.Core.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> attached = this.RemoveAt;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached, index);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.RemoveAt;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler, index);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> action = this.RemoveAtInt32;
             if ((action != null))
@@ -797,8 +797,8 @@ namespace log4net.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> attached = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(log4net.Core.LevelCollection), "SyncRoot", true, typeof(object))));
-                    observer.Enter(typeof(log4net.Core.LevelCollection), attached);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(log4net.Core.LevelCollection), "SyncRoot", true, typeof(object))));
+                    observer.Enter(typeof(log4net.Core.LevelCollection), handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.SyncRootGet;
                 if ((func != null))
@@ -820,8 +820,8 @@ namespace log4net.Core.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action attached = this.TrimToSize;
-                observer.Enter(typeof(log4net.Core.LevelCollection), attached);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.TrimToSize;
+                observer.Enter(typeof(log4net.Core.LevelCollection), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.TrimToSize01;
             if ((action != null))

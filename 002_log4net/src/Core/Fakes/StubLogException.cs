@@ -130,8 +130,8 @@ namespace log4net.Core.Fakes
                 {
                     // The observer is told of the call before any delegate, base or behavior runs,
                     // so every access is reported whichever branch answers it.
-                    var item = (FakesDelegates.Func<System.Collections.IDictionary>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Collections.IDictionary>), this, typeof(global::System.Exception), "Data", true, typeof(System.Collections.IDictionary));
-                    instanceObserver.Enter(typeof(global::System.Exception), item);
+                    var handler = (FakesDelegates.Func<System.Collections.IDictionary>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Collections.IDictionary>), this, typeof(global::System.Exception), "Data", true, typeof(System.Collections.IDictionary));
+                    instanceObserver.Enter(typeof(global::System.Exception), handler);
                 }
                 var dataGet = this.DataGet;
                 if (dataGet != null)
@@ -160,8 +160,8 @@ namespace log4net.Core.Fakes
             {
                 // The observer receives a delegate to this same method, so invoking it from the
                 // observer would pass through the stub again.
-                var item = new FakesDelegates.Func<System.Exception>(GetBaseException);
-                instanceObserver.Enter(typeof(global::System.Exception), item);
+                var handler = new FakesDelegates.Func<System.Exception>(GetBaseException);
+                instanceObserver.Enter(typeof(global::System.Exception), handler);
             }
             var getBaseException01 = this.GetBaseException01;
             if (getBaseException01 != null)
@@ -183,10 +183,10 @@ namespace log4net.Core.Fakes
             var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                var item = new FakesDelegates.Action<System.Runtime.Serialization.SerializationInfo, System.Runtime.Serialization.StreamingContext>(GetObjectData);
+                var handler = new FakesDelegates.Action<System.Runtime.Serialization.SerializationInfo, System.Runtime.Serialization.StreamingContext>(GetObjectData);
                 // The arguments are passed to the observer along with the delegate so the observed
                 // call records what was supplied.
-                instanceObserver.Enter(typeof(global::System.Exception), item, info, context);
+                instanceObserver.Enter(typeof(global::System.Exception), handler, info, context);
             }
             var getObjectDataSerializationInfoStreamingContext = this.GetObjectDataSerializationInfoStreamingContext;
             if (getObjectDataSerializationInfoStreamingContext != null)
@@ -218,8 +218,8 @@ namespace log4net.Core.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var item = (FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Exception), "HelpLink", true, typeof(string));
-                    instanceObserver.Enter(typeof(global::System.Exception), item);
+                    var handler = (FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Exception), "HelpLink", true, typeof(string));
+                    instanceObserver.Enter(typeof(global::System.Exception), handler);
                 }
                 var helpLinkGet = this.HelpLinkGet;
                 if (helpLinkGet != null)
@@ -271,8 +271,8 @@ namespace log4net.Core.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var item = (FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Exception), "Message", true, typeof(string));
-                    instanceObserver.Enter(typeof(global::System.Exception), item);
+                    var handler = (FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Exception), "Message", true, typeof(string));
+                    instanceObserver.Enter(typeof(global::System.Exception), handler);
                 }
                 var messageGet = this.MessageGet;
                 if (messageGet != null)
@@ -302,8 +302,8 @@ namespace log4net.Core.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var item = (FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Exception), "Source", true, typeof(string));
-                    instanceObserver.Enter(typeof(global::System.Exception), item);
+                    var handler = (FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Exception), "Source", true, typeof(string));
+                    instanceObserver.Enter(typeof(global::System.Exception), handler);
                 }
                 var sourceGet = this.SourceGet;
                 if (sourceGet != null)
@@ -352,8 +352,8 @@ namespace log4net.Core.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var item = (FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Exception), "StackTrace", true, typeof(string));
-                    instanceObserver.Enter(typeof(global::System.Exception), item);
+                    var handler = (FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Exception), "StackTrace", true, typeof(string));
+                    instanceObserver.Enter(typeof(global::System.Exception), handler);
                 }
                 var stackTraceGet = this.StackTraceGet;
                 if (stackTraceGet != null)
@@ -380,8 +380,8 @@ namespace log4net.Core.Fakes
             if (instanceObserver != null)
             {
                 // As with GetBaseException, the reported delegate points back at this override.
-                var item = new FakesDelegates.Func<string>(ToString);
-                instanceObserver.Enter(typeof(global::System.Exception), item);
+                var handler = new FakesDelegates.Func<string>(ToString);
+                instanceObserver.Enter(typeof(global::System.Exception), handler);
             }
             var toString01 = this.ToString01;
             if (toString01 != null)

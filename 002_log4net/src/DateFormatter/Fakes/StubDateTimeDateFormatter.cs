@@ -24,8 +24,8 @@ namespace log4net.DateFormatter.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.IO.TextWriter> ___a = this.FormatDate;
-                observer.Enter(typeof(AbsoluteTimeDateFormatter), ___a, dateToFormat, writer);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.IO.TextWriter> handler = this.FormatDate;
+                observer.Enter(typeof(AbsoluteTimeDateFormatter), handler, dateToFormat, writer);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.IO.TextWriter> action = this.FormatDateDateTimeTextWriter;
             if (action != null)
@@ -46,8 +46,8 @@ namespace log4net.DateFormatter.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.Text.StringBuilder> ___a = this.FormatDateWithoutMillis;
-                observer.Enter(typeof(DateTimeDateFormatter), ___a, dateToFormat, buffer);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.Text.StringBuilder> handler = this.FormatDateWithoutMillis;
+                observer.Enter(typeof(DateTimeDateFormatter), handler, dateToFormat, buffer);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.Text.StringBuilder> action = this.FormatDateWithoutMillisDateTimeStringBuilder;
             if (action != null)

@@ -51,14 +51,14 @@ namespace log4net.Filter.Fakes
             // even if the delegate throws.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action by = new FakesDelegates.Action(this.ActivateOptions);
-                observer.Enter(typeof(log4net.Filter.FilterSkeleton), by);
+                FakesDelegates.Action handler = new FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(log4net.Filter.FilterSkeleton), handler);
             }
             // Copying to a local means a delegate cleared by another thread between the null check
             // and the call cannot cause a null reference.
-            FakesDelegates.Action ActivateOptions01 = this.ActivateOptions01;
-            if ((ActivateOptions01 != null)) {
-                ActivateOptions01();
+            FakesDelegates.Action hook = this.ActivateOptions01;
+            if ((hook != null)) {
+                hook();
                 return;
             }
             // Order matters here. A set delegate wins over CallBase, and CallBase wins over the
@@ -74,14 +74,14 @@ namespace log4net.Filter.Fakes
         public override log4net.Filter.FilterDecision Decide(log4net.Core.LoggingEvent loggingEvent) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<LoggingEvent, FilterDecision> by = new FakesDelegates.Func<LoggingEvent, FilterDecision>(this.Decide);
-                observer.Enter(typeof(log4net.Filter.FilterSkeleton), by, loggingEvent);
+                FakesDelegates.Func<LoggingEvent, FilterDecision> handler = new FakesDelegates.Func<LoggingEvent, FilterDecision>(this.Decide);
+                observer.Enter(typeof(log4net.Filter.FilterSkeleton), handler, loggingEvent);
             }
             // Decide has no CallBase branch, so without a delegate the instance behavior supplies
             // the result even when CallBase is true.
-            FakesDelegates.Func<LoggingEvent, FilterDecision> DecideLoggingEvent = this.DecideLoggingEvent;
-            if ((DecideLoggingEvent != null)) {
-                return DecideLoggingEvent(loggingEvent);
+            FakesDelegates.Func<LoggingEvent, FilterDecision> hook = this.DecideLoggingEvent;
+            if ((hook != null)) {
+                return hook(loggingEvent);
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubFilterSkeleton, log4net.Filter.FilterDecision>(this, "Decide");
         }

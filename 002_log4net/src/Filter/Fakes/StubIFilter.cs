@@ -45,9 +45,9 @@ namespace log4net.Filter.Fakes
             if (((this.NextSetIFilter == null) 
                         && (this.NextGet == null) 
                         && behavior.TryGetValue(this, out backingValue))) {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Filter.IFilter> backingField = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Filter.IFilter>(backingValue);
-                this.NextGet = backingField.GetGetter();
-                this.NextSetIFilter = backingField.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Filter.IFilter> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<log4net.Filter.IFilter>(backingValue);
+                this.NextGet = holder.GetGetter();
+                this.NextSetIFilter = holder.GetSetter();
             }
         }
         
@@ -67,9 +67,9 @@ namespace log4net.Filter.Fakes
                     FakesDelegates.Func<log4net.Filter.IFilter> nextGetBinding = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(log4net.Filter.IFilter), "Next", true, typeof(log4net.Filter.IFilter))));
                     observer.Enter(typeof(log4net.Filter.IFilter), nextGetBinding);
                 }
-                FakesDelegates.Func<log4net.Filter.IFilter> NextGet = this.NextGet;
-                if ((NextGet != null)) {
-                    return NextGet();
+                FakesDelegates.Func<log4net.Filter.IFilter> hook = this.NextGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 // The explicit member name is passed so the behavior can report which member had
                 // no delegate.
@@ -84,9 +84,9 @@ namespace log4net.Filter.Fakes
                     FakesDelegates.Action<log4net.Filter.IFilter> nextSetIFilterBinding = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>), this, typeof(log4net.Filter.IFilter), "Next", false, typeof(log4net.Filter.IFilter))));
                     observer.Enter(typeof(log4net.Filter.IFilter), nextSetIFilterBinding, value);
                 }
-                FakesDelegates.Action<log4net.Filter.IFilter> NextSetIFilter = this.NextSetIFilter;
-                if ((NextSetIFilter != null)) {
-                    NextSetIFilter(value);
+                FakesDelegates.Action<log4net.Filter.IFilter> hook = this.NextSetIFilter;
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIFilter>(this, "log4net.Filter.IFilter.set_Next");
@@ -96,14 +96,14 @@ namespace log4net.Filter.Fakes
         void log4net.Core.IOptionHandler.ActivateOptions() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action by = new FakesDelegates.Action(((log4net.Core.IOptionHandler)(this)).ActivateOptions);
-                observer.Enter(typeof(log4net.Core.IOptionHandler), by);
+                FakesDelegates.Action handler = new FakesDelegates.Action(((log4net.Core.IOptionHandler)(this)).ActivateOptions);
+                observer.Enter(typeof(log4net.Core.IOptionHandler), handler);
             }
             // Copying to a local means a delegate cleared by another thread between the null check
             // and the call cannot cause a null reference.
-            FakesDelegates.Action ActivateOptions = this.ActivateOptions;
-            if ((ActivateOptions != null)) {
-                ActivateOptions();
+            FakesDelegates.Action hook = this.ActivateOptions;
+            if ((hook != null)) {
+                hook();
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIFilter>(this, "log4net.Core.IOptionHandler.ActivateOptions");
@@ -112,12 +112,12 @@ namespace log4net.Filter.Fakes
         log4net.Filter.FilterDecision log4net.Filter.IFilter.Decide(LoggingEvent loggingEvent) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<LoggingEvent, FilterDecision> by = new FakesDelegates.Func<LoggingEvent, FilterDecision>(((log4net.Filter.IFilter)(this)).Decide);
-                observer.Enter(typeof(log4net.Filter.IFilter), by, loggingEvent);
+                FakesDelegates.Func<LoggingEvent, FilterDecision> handler = new FakesDelegates.Func<LoggingEvent, FilterDecision>(((log4net.Filter.IFilter)(this)).Decide);
+                observer.Enter(typeof(log4net.Filter.IFilter), handler, loggingEvent);
             }
-            FakesDelegates.Func<LoggingEvent, FilterDecision> DecideLoggingEvent = this.DecideLoggingEvent;
-            if ((DecideLoggingEvent != null)) {
-                return DecideLoggingEvent(loggingEvent);
+            FakesDelegates.Func<LoggingEvent, FilterDecision> hook = this.DecideLoggingEvent;
+            if ((hook != null)) {
+                return hook(loggingEvent);
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIFilter, log4net.Filter.FilterDecision>(this, "log4net.Filter.IFilter.Decide");
         }

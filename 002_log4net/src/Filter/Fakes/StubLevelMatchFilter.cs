@@ -53,8 +53,8 @@ namespace log4net.Filter.Fakes
         public override void ActivateOptions() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action ___a = this.ActivateOptions;
-                observer.Enter(typeof(log4net.Filter.FilterSkeleton), ___a);
+                FakesDelegates.Action handler = this.ActivateOptions;
+                observer.Enter(typeof(log4net.Filter.FilterSkeleton), handler);
             }
             FakesDelegates.Action action = this.ActivateOptions01;
             if ((action != null)) {
@@ -82,8 +82,8 @@ namespace log4net.Filter.Fakes
         public override FilterDecision Decide(LoggingEvent loggingEvent) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<LoggingEvent, FilterDecision> ___f = this.Decide;
-                observer.Enter(typeof(log4net.Filter.LevelMatchFilter), ___f, loggingEvent);
+                FakesDelegates.Func<LoggingEvent, FilterDecision> handler = this.Decide;
+                observer.Enter(typeof(log4net.Filter.LevelMatchFilter), handler, loggingEvent);
             }
             FakesDelegates.Func<LoggingEvent, FilterDecision> func = this.DecideLoggingEvent;
             if ((func != null)) {

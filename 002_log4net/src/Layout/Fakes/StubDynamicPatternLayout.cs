@@ -104,12 +104,12 @@ namespace log4net.Layout.Fakes
         /// <summary>Sets the backing field for Footer to be used in AttachBackingField method.</summary>
         public void AttachBackingFieldToFooter()
         {
-            var statefulStubs1 = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             string backingField;
             // Attaches a value holder only when neither Footer delegate is set, CallBase is off
             // and the behavior yields a value for this instance, so a user-supplied getter or
             // setter is never overwritten.
-            if (this.FooterGet == null && this.FooterSetString == null && !this.___callBase && statefulStubs1.TryGetValue(this, out backingField))
+            if (this.FooterGet == null && this.FooterSetString == null && !this.___callBase && behavior.TryGetValue(this, out backingField))
             {
                 // Getter and setter come from the same holder, so a value written through
                 // FooterSetString is what FooterGet later returns.
@@ -122,11 +122,11 @@ namespace log4net.Layout.Fakes
         /// <summary>Sets the backing field for Header to be used in AttachBackingField method.</summary>
         public void AttachBackingFieldToHeader()
         {
-            var statefulStubs1 = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             string backingField;
             // Same rule as for Footer: an existing Header delegate or CallBase being on leaves the
             // stub as it is, and TryGetValue returning false leaves both delegates null.
-            if (this.HeaderGet == null && this.HeaderSetString == null && !this.___callBase && statefulStubs1.TryGetValue(this, out backingField))
+            if (this.HeaderGet == null && this.HeaderSetString == null && !this.___callBase && behavior.TryGetValue(this, out backingField))
             {
                 var stubValueHolder = new StubValueHolder<string>(backingField);
                 this.HeaderGet = stubValueHolder.GetGetter();
@@ -137,9 +137,9 @@ namespace log4net.Layout.Fakes
         /// <summary>Sets the backing field for IgnoresException to be used in AttachBackingField method.</summary>
         public void AttachBackingFieldToIgnoresException()
         {
-            var statefulStubs1 = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             bool backingField;
-            if (this.IgnoresExceptionGet == null && this.IgnoresExceptionSetBoolean == null && !this.___callBase && statefulStubs1.TryGetValue(this, out backingField))
+            if (this.IgnoresExceptionGet == null && this.IgnoresExceptionSetBoolean == null && !this.___callBase && behavior.TryGetValue(this, out backingField))
             {
                 // The holder begins with the value the behavior supplied and then keeps
                 // IgnoresException state for this stub alone.
@@ -153,17 +153,17 @@ namespace log4net.Layout.Fakes
         /// <summary>Sets the stub of PatternLayout.ActivateOptions()</summary>
         public override void ActivateOptions()
         {
-            var statefulStubs = this.InstanceObserver;
-            if (statefulStubs != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action _delegate = this.ActivateOptions;
-                statefulStubs.Enter(typeof(PatternLayout), _delegate);
+                FakesDelegates.Action handler = this.ActivateOptions;
+                observer.Enter(typeof(PatternLayout), handler);
             }
 
-            var backingAction = this.ActivateOptions01;
-            if (backingAction != null)
+            var hook = this.ActivateOptions01;
+            if (hook != null)
             {
-                backingAction();
+                hook();
                 return;
             }
 
@@ -181,22 +181,22 @@ namespace log4net.Layout.Fakes
         {
             get
             {
-                var statefulStubs = this.InstanceObserver;
-                if (statefulStubs != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     // The observer is told about the access before the value is resolved, so the
                     // access is recorded even when the backing delegate throws or the behavior
                     // result is used.
-                    var _delegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "ContentType", true, typeof(string));
-                    statefulStubs.Enter(typeof(LayoutSkeleton), _delegate);
+                    var handler = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "ContentType", true, typeof(string));
+                    observer.Enter(typeof(LayoutSkeleton), handler);
                 }
 
                 // Resolution order: a ContentTypeGet delegate wins over CallBase, and the instance
                 // behavior is used only when both are absent.
-                var backingFunc = this.ContentTypeGet;
-                if (backingFunc != null)
+                var hook = this.ContentTypeGet;
+                if (hook != null)
                 {
-                    return backingFunc();
+                    return hook();
                 }
 
                 if (this.___callBase)
@@ -211,17 +211,17 @@ namespace log4net.Layout.Fakes
         /// <summary>Sets the stub of PatternLayout.CreatePatternParser(String pattern)</summary>
         protected override PatternParser CreatePatternParser(string pattern)
         {
-            var statefulStubs = this.InstanceObserver;
-            if (statefulStubs != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<string, PatternParser> _delegate = this.CreatePatternParser;
-                statefulStubs.Enter(typeof(PatternLayout), _delegate, pattern);
+                FakesDelegates.Func<string, PatternParser> handler = this.CreatePatternParser;
+                observer.Enter(typeof(PatternLayout), handler, pattern);
             }
 
-            var backingFunc = this.CreatePatternParserString;
-            if (backingFunc != null)
+            var hook = this.CreatePatternParserString;
+            if (hook != null)
             {
-                return backingFunc(pattern);
+                return hook(pattern);
             }
 
             if (this.___callBase)
@@ -241,19 +241,19 @@ namespace log4net.Layout.Fakes
                 // the state-keeping delegates that the lookup below then uses.
                 this.AttachBackingFieldToFooter();
 
-                var statefulStubs = this.InstanceObserver;
-                if (statefulStubs != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     // Bound against DynamicPatternLayout with true marking the getter; the Footer
                     // setter below passes false and the same declaring type.
-                    var _delegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(DynamicPatternLayout), "Footer", true, typeof(string));
-                    statefulStubs.Enter(typeof(DynamicPatternLayout), _delegate);
+                    var handler = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(DynamicPatternLayout), "Footer", true, typeof(string));
+                    observer.Enter(typeof(DynamicPatternLayout), handler);
                 }
 
-                var backingFunc = this.FooterGet;
-                if (backingFunc != null)
+                var hook = this.FooterGet;
+                if (hook != null)
                 {
-                    return backingFunc();
+                    return hook();
                 }
 
                 if (this.___callBase)
@@ -272,19 +272,19 @@ namespace log4net.Layout.Fakes
                 // the holder rather than passed to the behavior.
                 this.AttachBackingFieldToFooter();
 
-                var statefulStubs = this.InstanceObserver;
-                if (statefulStubs != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    var _delegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(DynamicPatternLayout), "Footer", false, typeof(string));
+                    var handler = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(DynamicPatternLayout), "Footer", false, typeof(string));
                     // The assigned value is handed to the observer together with the bound setter
                     // delegate.
-                    statefulStubs.Enter(typeof(DynamicPatternLayout), _delegate, value);
+                    observer.Enter(typeof(DynamicPatternLayout), handler, value);
                 }
 
-                var backingFunc = this.FooterSetString;
-                if (backingFunc != null)
+                var hook = this.FooterSetString;
+                if (hook != null)
                 {
-                    backingFunc(value);
+                    hook(value);
                     // Returning here keeps the base setter from running while a fake setter is
                     // attached, even with CallBase on.
                     return;
@@ -305,17 +305,17 @@ namespace log4net.Layout.Fakes
         /// <summary>Sets the stub of PatternLayout.Format(TextWriter writer, LoggingEvent loggingEvent)</summary>
         public override void Format(TextWriter writer, LoggingEvent loggingEvent)
         {
-            var statefulStubs = this.InstanceObserver;
-            if (statefulStubs != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<TextWriter, LoggingEvent> _delegate = this.Format;
-                statefulStubs.Enter(typeof(PatternLayout), _delegate, writer, loggingEvent);
+                FakesDelegates.Action<TextWriter, LoggingEvent> handler = this.Format;
+                observer.Enter(typeof(PatternLayout), handler, writer, loggingEvent);
             }
 
-            var backingAction = this.FormatTextWriterLoggingEvent;
-            if (backingAction != null)
+            var hook = this.FormatTextWriterLoggingEvent;
+            if (hook != null)
             {
-                backingAction(writer, loggingEvent);
+                hook(writer, loggingEvent);
                 return;
             }
 
@@ -335,17 +335,17 @@ namespace log4net.Layout.Fakes
             {
                 this.AttachBackingFieldToHeader();
 
-                var statefulStubs = this.InstanceObserver;
-                if (statefulStubs != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    var _delegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(DynamicPatternLayout), "Header", true, typeof(string));
-                    statefulStubs.Enter(typeof(DynamicPatternLayout), _delegate);
+                    var handler = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(DynamicPatternLayout), "Header", true, typeof(string));
+                    observer.Enter(typeof(DynamicPatternLayout), handler);
                 }
 
-                var backingFunc = this.HeaderGet;
-                if (backingFunc != null)
+                var hook = this.HeaderGet;
+                if (hook != null)
                 {
-                    return backingFunc();
+                    return hook();
                 }
 
                 if (this.___callBase)
@@ -362,17 +362,17 @@ namespace log4net.Layout.Fakes
                 // behavior.
                 this.AttachBackingFieldToHeader();
 
-                var statefulStubs = this.InstanceObserver;
-                if (statefulStubs != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    var _delegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(DynamicPatternLayout), "Header", false, typeof(string));
-                    statefulStubs.Enter(typeof(DynamicPatternLayout), _delegate, value);
+                    var handler = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(DynamicPatternLayout), "Header", false, typeof(string));
+                    observer.Enter(typeof(DynamicPatternLayout), handler, value);
                 }
 
-                var backingFunc = this.HeaderSetString;
-                if (backingFunc != null)
+                var hook = this.HeaderSetString;
+                if (hook != null)
                 {
-                    backingFunc(value);
+                    hook(value);
                     return;
                 }
 
@@ -393,19 +393,19 @@ namespace log4net.Layout.Fakes
             {
                 this.AttachBackingFieldToIgnoresException();
 
-                var statefulStubs = this.InstanceObserver;
-                if (statefulStubs != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     // ContentType and IgnoresException are bound against LayoutSkeleton, while
                     // Footer and Header in this class are bound against DynamicPatternLayout.
-                    var _delegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(LayoutSkeleton), "IgnoresException", true, typeof(bool));
-                    statefulStubs.Enter(typeof(LayoutSkeleton), _delegate);
+                    var handler = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(LayoutSkeleton), "IgnoresException", true, typeof(bool));
+                    observer.Enter(typeof(LayoutSkeleton), handler);
                 }
 
-                var backingFunc = this.IgnoresExceptionGet;
-                if (backingFunc != null)
+                var hook = this.IgnoresExceptionGet;
+                if (hook != null)
                 {
-                    return backingFunc();
+                    return hook();
                 }
 
                 if (this.___callBase)
@@ -423,17 +423,17 @@ namespace log4net.Layout.Fakes
                 // behavior.
                 this.AttachBackingFieldToIgnoresException();
 
-                var statefulStubs = this.InstanceObserver;
-                if (statefulStubs != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    var _delegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(LayoutSkeleton), "IgnoresException", false, typeof(bool));
-                    statefulStubs.Enter(typeof(LayoutSkeleton), _delegate, value);
+                    var handler = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(LayoutSkeleton), "IgnoresException", false, typeof(bool));
+                    observer.Enter(typeof(LayoutSkeleton), handler, value);
                 }
 
-                var backingFunc = this.IgnoresExceptionSetBoolean;
-                if (backingFunc != null)
+                var hook = this.IgnoresExceptionSetBoolean;
+                if (hook != null)
                 {
-                    backingFunc(value);
+                    hook(value);
                     return;
                 }
 

@@ -82,11 +82,11 @@ namespace log4net.Layout.Fakes
         /// <summary>Sets the backing field for Footer to be used in AttachBackingField method.</summary>
         public void AttachBackingFieldToFooter()
         {
-            var statefulStubs1 = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             string backingField;
             // A holder is attached only when both Footer delegates are null, CallBase is off and
             // the behavior yields a value; otherwise the existing setup is left unchanged.
-            if (this.FooterGet == null && this.FooterSetString == null && !this.___callBase && statefulStubs1.TryGetValue(this, out backingField))
+            if (this.FooterGet == null && this.FooterSetString == null && !this.___callBase && behavior.TryGetValue(this, out backingField))
             {
                 var stubValueHolder = new StubValueHolder<string>(backingField);
                 this.FooterGet = stubValueHolder.GetGetter();
@@ -97,11 +97,11 @@ namespace log4net.Layout.Fakes
         /// <summary>Sets the backing field for Header to be used in AttachBackingField method.</summary>
         public void AttachBackingFieldToHeader()
         {
-            var statefulStubs1 = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             string backingField;
             // Header follows the same rule; a getter set on its own still blocks the holder, so
             // its setter stays null.
-            if (this.HeaderGet == null && this.HeaderSetString == null && !this.___callBase && statefulStubs1.TryGetValue(this, out backingField))
+            if (this.HeaderGet == null && this.HeaderSetString == null && !this.___callBase && behavior.TryGetValue(this, out backingField))
             {
                 var stubValueHolder = new StubValueHolder<string>(backingField);
                 this.HeaderGet = stubValueHolder.GetGetter();
@@ -112,11 +112,11 @@ namespace log4net.Layout.Fakes
         /// <summary>Sets the backing field for IgnoresException to be used in AttachBackingField method.</summary>
         public void AttachBackingFieldToIgnoresException()
         {
-            var statefulStubs1 = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             bool backingField;
             // When TryGetValue fails, both IgnoresException delegates stay null and accesses fall
             // through to base or the behavior.
-            if (this.IgnoresExceptionGet == null && this.IgnoresExceptionSetBoolean == null && !this.___callBase && statefulStubs1.TryGetValue(this, out backingField))
+            if (this.IgnoresExceptionGet == null && this.IgnoresExceptionSetBoolean == null && !this.___callBase && behavior.TryGetValue(this, out backingField))
             {
                 var stubValueHolder = new StubValueHolder<bool>(backingField);
                 this.IgnoresExceptionGet = stubValueHolder.GetGetter();
@@ -128,17 +128,17 @@ namespace log4net.Layout.Fakes
         /// <summary>Sets the stub of ExceptionLayout.ActivateOptions()</summary>
         public override void ActivateOptions()
         {
-            var statefulStubs = this.InstanceObserver;
-            if (statefulStubs != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action _delegate = this.ActivateOptions;
-                statefulStubs.Enter(typeof(ExceptionLayout), _delegate);
+                FakesDelegates.Action handler = this.ActivateOptions;
+                observer.Enter(typeof(ExceptionLayout), handler);
             }
 
-            var backingAction = this.ActivateOptions01;
-            if (backingAction != null)
+            var hook = this.ActivateOptions01;
+            if (hook != null)
             {
-                backingAction();
+                hook();
                 return;
             }
 
@@ -156,19 +156,19 @@ namespace log4net.Layout.Fakes
         {
             get
             {
-                var statefulStubs = this.InstanceObserver;
-                if (statefulStubs != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     // The observer sees each read before resolution, in the order delegate, then
                     // base when CallBase is on, then behavior.
-                    var _delegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "ContentType", true, typeof(string));
-                    statefulStubs.Enter(typeof(LayoutSkeleton), _delegate);
+                    var handler = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "ContentType", true, typeof(string));
+                    observer.Enter(typeof(LayoutSkeleton), handler);
                 }
 
-                var backingFunc = this.ContentTypeGet;
-                if (backingFunc != null)
+                var hook = this.ContentTypeGet;
+                if (hook != null)
                 {
-                    return backingFunc();
+                    return hook();
                 }
 
                 if (this.___callBase)
@@ -189,19 +189,19 @@ namespace log4net.Layout.Fakes
                 // created during this same call.
                 this.AttachBackingFieldToFooter();
 
-                var statefulStubs = this.InstanceObserver;
-                if (statefulStubs != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     // In this class Footer and Header are bound against LayoutSkeleton, the
                     // declaring type passed both here and to Enter.
-                    var _delegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "Footer", true, typeof(string));
-                    statefulStubs.Enter(typeof(LayoutSkeleton), _delegate);
+                    var handler = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "Footer", true, typeof(string));
+                    observer.Enter(typeof(LayoutSkeleton), handler);
                 }
 
-                var backingFunc = this.FooterGet;
-                if (backingFunc != null)
+                var hook = this.FooterGet;
+                if (hook != null)
                 {
-                    return backingFunc();
+                    return hook();
                 }
 
                 if (this.___callBase)
@@ -219,18 +219,18 @@ namespace log4net.Layout.Fakes
                 // stored.
                 this.AttachBackingFieldToFooter();
 
-                var statefulStubs = this.InstanceObserver;
-                if (statefulStubs != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    var _delegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(LayoutSkeleton), "Footer", false, typeof(string));
+                    var handler = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(LayoutSkeleton), "Footer", false, typeof(string));
                     // The observer receives the written value along with the setter delegate.
-                    statefulStubs.Enter(typeof(LayoutSkeleton), _delegate, value);
+                    observer.Enter(typeof(LayoutSkeleton), handler, value);
                 }
 
-                var backingFunc = this.FooterSetString;
-                if (backingFunc != null)
+                var hook = this.FooterSetString;
+                if (hook != null)
                 {
-                    backingFunc(value);
+                    hook(value);
                     return;
                 }
 
@@ -249,17 +249,17 @@ namespace log4net.Layout.Fakes
         /// <summary>Sets the stub of ExceptionLayout.Format(TextWriter writer, LoggingEvent loggingEvent)</summary>
         public override void Format(TextWriter writer, LoggingEvent loggingEvent)
         {
-            var statefulStubs = this.InstanceObserver;
-            if (statefulStubs != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<TextWriter, LoggingEvent> _delegate = this.Format;
-                statefulStubs.Enter(typeof(ExceptionLayout), _delegate, writer, loggingEvent);
+                FakesDelegates.Action<TextWriter, LoggingEvent> handler = this.Format;
+                observer.Enter(typeof(ExceptionLayout), handler, writer, loggingEvent);
             }
 
-            var backingAction = this.FormatTextWriterLoggingEvent;
-            if (backingAction != null)
+            var hook = this.FormatTextWriterLoggingEvent;
+            if (hook != null)
             {
-                backingAction(writer, loggingEvent);
+                hook(writer, loggingEvent);
                 return;
             }
 
@@ -279,17 +279,17 @@ namespace log4net.Layout.Fakes
             {
                 this.AttachBackingFieldToHeader();
 
-                var statefulStubs = this.InstanceObserver;
-                if (statefulStubs != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    var _delegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "Header", true, typeof(string));
-                    statefulStubs.Enter(typeof(LayoutSkeleton), _delegate);
+                    var handler = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "Header", true, typeof(string));
+                    observer.Enter(typeof(LayoutSkeleton), handler);
                 }
 
-                var backingFunc = this.HeaderGet;
-                if (backingFunc != null)
+                var hook = this.HeaderGet;
+                if (hook != null)
                 {
-                    return backingFunc();
+                    return hook();
                 }
 
                 if (this.___callBase)
@@ -306,17 +306,17 @@ namespace log4net.Layout.Fakes
                 // then behavior.
                 this.AttachBackingFieldToHeader();
 
-                var statefulStubs = this.InstanceObserver;
-                if (statefulStubs != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    var _delegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(LayoutSkeleton), "Header", false, typeof(string));
-                    statefulStubs.Enter(typeof(LayoutSkeleton), _delegate, value);
+                    var handler = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(LayoutSkeleton), "Header", false, typeof(string));
+                    observer.Enter(typeof(LayoutSkeleton), handler, value);
                 }
 
-                var backingFunc = this.HeaderSetString;
-                if (backingFunc != null)
+                var hook = this.HeaderSetString;
+                if (hook != null)
                 {
-                    backingFunc(value);
+                    hook(value);
                     return;
                 }
 
@@ -337,17 +337,17 @@ namespace log4net.Layout.Fakes
             {
                 this.AttachBackingFieldToIgnoresException();
 
-                var statefulStubs = this.InstanceObserver;
-                if (statefulStubs != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    var _delegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(LayoutSkeleton), "IgnoresException", true, typeof(bool));
-                    statefulStubs.Enter(typeof(LayoutSkeleton), _delegate);
+                    var handler = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(LayoutSkeleton), "IgnoresException", true, typeof(bool));
+                    observer.Enter(typeof(LayoutSkeleton), handler);
                 }
 
-                var backingFunc = this.IgnoresExceptionGet;
-                if (backingFunc != null)
+                var hook = this.IgnoresExceptionGet;
+                if (hook != null)
                 {
-                    return backingFunc();
+                    return hook();
                 }
 
                 if (this.___callBase)
@@ -364,17 +364,17 @@ namespace log4net.Layout.Fakes
                 // instead of the base result.
                 this.AttachBackingFieldToIgnoresException();
 
-                var statefulStubs = this.InstanceObserver;
-                if (statefulStubs != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    var _delegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(LayoutSkeleton), "IgnoresException", false, typeof(bool));
-                    statefulStubs.Enter(typeof(LayoutSkeleton), _delegate, value);
+                    var handler = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(LayoutSkeleton), "IgnoresException", false, typeof(bool));
+                    observer.Enter(typeof(LayoutSkeleton), handler, value);
                 }
 
-                var backingFunc = this.IgnoresExceptionSetBoolean;
-                if (backingFunc != null)
+                var hook = this.IgnoresExceptionSetBoolean;
+                if (hook != null)
                 {
-                    backingFunc(value);
+                    hook(value);
                     return;
                 }
 

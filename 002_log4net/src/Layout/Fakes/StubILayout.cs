@@ -57,23 +57,23 @@ namespace log4net.Layout.Fakes {
             {
                 // The observer is read on every call rather than cached, so a test can attach or
                 // swap one at any time between calls.
-                IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__testValue != null))
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     // The observer is given a delegate bound to the ContentType getter by name.
                     // That string has to match the interface property, or the binding points at
                     // nothing.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__testDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(ILayout), "ContentType", true, typeof(string))));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(ILayout), "ContentType", true, typeof(string))));
                     // The observer sees the call before any stub delegate runs. It is recorded
                     // even when the delegate or the behavior later throws.
-                    @__testValue.Enter(typeof(ILayout), @__testDelegate);
+                    observer.Enter(typeof(ILayout), handler);
                 }
                 // The field is copied to a local before the null check, so a test that clears the
                 // field on another thread cannot make the call hit a null delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__testFunction = ContentTypeGet;
-                if ((@__testFunction != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = ContentTypeGet;
+                if ((hook != null))
                 {
-                    return @__testFunction();
+                    return hook();
                 }
                 else
                 {
@@ -93,16 +93,16 @@ namespace log4net.Layout.Fakes {
         {
             get
             {
-                IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__testValue != null))
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__testDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(ILayout), "Footer", true, typeof(string))));
-                    @__testValue.Enter(typeof(ILayout), @__testDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(ILayout), "Footer", true, typeof(string))));
+                    observer.Enter(typeof(ILayout), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__testFunction = FooterGet;
-                if ((@__testFunction != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = FooterGet;
+                if ((hook != null))
                 {
-                    return @__testFunction();
+                    return hook();
                 }
                 else
                 {
@@ -119,16 +119,16 @@ namespace log4net.Layout.Fakes {
         {
             get
             {
-                IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__testValue != null))
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__testDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(ILayout), "Header", true, typeof(string))));
-                    @__testValue.Enter(typeof(ILayout), @__testDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(ILayout), "Header", true, typeof(string))));
+                    observer.Enter(typeof(ILayout), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__testFunction = HeaderGet;
-                if ((@__testFunction != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = HeaderGet;
+                if ((hook != null))
                 {
-                    return @__testFunction();
+                    return hook();
                 }
                 else
                 {
@@ -145,16 +145,16 @@ namespace log4net.Layout.Fakes {
         {
             get
             {
-                IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__testValue != null))
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__testDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ILayout), "IgnoresException", true, typeof(bool))));
-                    @__testValue.Enter(typeof(ILayout), @__testDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ILayout), "IgnoresException", true, typeof(bool))));
+                    observer.Enter(typeof(ILayout), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__testFunction = IgnoresExceptionGet;
-                if ((@__testFunction != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = IgnoresExceptionGet;
+                if ((hook != null))
                 {
-                    return @__testFunction();
+                    return hook();
                 }
                 else
                 {
@@ -168,22 +168,22 @@ namespace log4net.Layout.Fakes {
         /// result. Nothing is written to the writer unless FormatTextWriterLoggingEvent writes it.
         /// </summary>
         void ILayout.Format(System.IO.TextWriter writer, log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__testValue != null))
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 // Format is a method, not a property, so the observer gets a delegate to this same
                 // explicit interface method instead of one bound by name.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent> @__testDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent>(((ILayout)(this)).Format);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent>(((ILayout)(this)).Format);
                 // The writer and event are passed to the observer as they are, so a recorded call
                 // keeps the exact arguments the test made.
-                @__testValue.Enter(typeof(ILayout), @__testDelegate, writer, loggingEvent);
+                observer.Enter(typeof(ILayout), handler, writer, loggingEvent);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent> @__testFunction = FormatTextWriterLoggingEvent;
-            if ((@__testFunction != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent> hook = FormatTextWriterLoggingEvent;
+            if ((hook != null))
             {
                 // The stub delegate gets the caller's writer and event unchanged. The return right
                 // after it means the behavior is never consulted once a delegate exists.
-                @__testFunction(writer, loggingEvent);
+                hook(writer, loggingEvent);
                 return;
             }
             else

@@ -30,20 +30,20 @@ namespace log4net.Layout.Fakes {
         /// whatever the current behavior yields for an object result.
         /// </summary>
         object IRawLayout.Format(log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__testValue != null))
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 // The observer delegate points back at this same explicit Format, so a replayed
                 // call goes through the stub again.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, object> @__testDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, object>(((IRawLayout)(this)).Format);
-                @__testValue.Enter(typeof(IRawLayout), @__testDelegate, loggingEvent);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, object> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, object>(((IRawLayout)(this)).Format);
+                observer.Enter(typeof(IRawLayout), handler, loggingEvent);
             }
             // The field is copied to a local before the null check, so a delegate cleared between
             // the check and the call cannot cause a null call.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, object> @__testFunction = FormatLoggingEvent;
-            if ((@__testFunction != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, object> hook = FormatLoggingEvent;
+            if ((hook != null))
             {
-                return @__testFunction(loggingEvent);
+                return hook(loggingEvent);
             }
             else
             {

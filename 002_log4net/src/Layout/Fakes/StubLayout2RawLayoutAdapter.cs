@@ -65,18 +65,18 @@ namespace log4net.Layout.Fakes {
         /// true, and otherwise the behavior's default.
         /// </summary>
         public override object Format(log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__testValue != null))
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 // The observer gets a delegate to this override. Invoking it goes through the stub
                 // again, not straight to the base.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, object> @__testDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, object>(this.Format);
-                @__testValue.Enter(typeof(Layout2RawLayoutAdapter), @__testDelegate, loggingEvent);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, object> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, object>(this.Format);
+                observer.Enter(typeof(Layout2RawLayoutAdapter), handler, loggingEvent);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, object> @__testFunction = FormatLoggingEvent;
-            if ((@__testFunction != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, object> hook = FormatLoggingEvent;
+            if ((hook != null))
             {
-                return @__testFunction(loggingEvent);
+                return hook(loggingEvent);
             }
             else
             {

@@ -78,16 +78,16 @@ namespace log4net.Layout.Fakes {
         /// runs ActivateOptions01 or asks the behavior for a void result.
         /// </summary>
         public override void ActivateOptions() {
-            IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__testValue != null))
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__testDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
-                @__testValue.Enter(typeof(LayoutSkeleton), @__testDelegate);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
+                observer.Enter(typeof(LayoutSkeleton), handler);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__testFunction = ActivateOptions01;
-            if ((@__testFunction != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = ActivateOptions01;
+            if ((hook != null))
             {
-                @__testFunction();
+                hook();
                 return;
             }
             else
@@ -103,8 +103,8 @@ namespace log4net.Layout.Fakes {
         public void AttachBackingFieldToFooter() {
             // The behavior is read before the checks, but it is only used when a value can be
             // obtained for this stub.
-            IStubBehavior @__stub = ((IStub)(this)).InstanceBehavior;
-            string @__value;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            string value;
             // A backing field is attached only if neither the getter nor the setter delegate is
             // set. A test that supplied either one keeps full control of Footer.
             if (((this.FooterGet == null) 
@@ -116,13 +116,13 @@ namespace log4net.Layout.Fakes {
                 {
                     // If the behavior has no value for this stub, nothing is attached. Footer then
                     // keeps falling through to the behavior on every access.
-                    if (@__stub.TryGetValue<string>(this, out @__value))
+                    if (behavior.TryGetValue<string>(this, out value))
                     {
                         // The getter and setter both use one holder, so a value written through
                         // the Footer setter is what the getter returns next.
-                        Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> @__holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(@__value);
-                        this.FooterGet = @__holder.GetGetter();
-                        this.FooterSetString = @__holder.GetSetter();
+                        Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(value);
+                        this.FooterGet = holder.GetGetter();
+                        this.FooterSetString = holder.GetSetter();
                     }
                 }
             }
@@ -134,8 +134,8 @@ namespace log4net.Layout.Fakes {
         public void AttachBackingFieldToHeader() {
             // Same rules as for Footer: attach only when both Header delegates are null, CallBase
             // is off, and the behavior supplies a value.
-            IStubBehavior @__stub = ((IStub)(this)).InstanceBehavior;
-            string @__value;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            string value;
             if (((this.HeaderGet == null) 
                         && (this.HeaderSetString == null)))
             {
@@ -143,11 +143,11 @@ namespace log4net.Layout.Fakes {
                 {
                     // The holder is seeded with the behavior's value, so Header starts out with
                     // that value until the setter changes it.
-                    if (@__stub.TryGetValue<string>(this, out @__value))
+                    if (behavior.TryGetValue<string>(this, out value))
                     {
-                        Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> @__holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(@__value);
-                        this.HeaderGet = @__holder.GetGetter();
-                        this.HeaderSetString = @__holder.GetSetter();
+                        Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(value);
+                        this.HeaderGet = holder.GetGetter();
+                        this.HeaderSetString = holder.GetSetter();
                     }
                 }
             }
@@ -159,18 +159,18 @@ namespace log4net.Layout.Fakes {
         public void AttachBackingFieldToIgnoresException() {
             // Same rules as for Footer, with a bool holder. The first value comes from the
             // behavior, not from the base class.
-            IStubBehavior @__stub = ((IStub)(this)).InstanceBehavior;
-            bool @__value;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            bool value;
             if (((this.IgnoresExceptionGet == null) 
                         && (this.IgnoresExceptionSetBoolean == null)))
             {
                 if ((this.___callBase == false))
                 {
-                    if (@__stub.TryGetValue<bool>(this, out @__value))
+                    if (behavior.TryGetValue<bool>(this, out value))
                     {
-                        Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> @__holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(@__value);
-                        this.IgnoresExceptionGet = @__holder.GetGetter();
-                        this.IgnoresExceptionSetBoolean = @__holder.GetSetter();
+                        Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
+                        this.IgnoresExceptionGet = holder.GetGetter();
+                        this.IgnoresExceptionSetBoolean = holder.GetSetter();
                     }
                 }
             }
@@ -195,16 +195,16 @@ namespace log4net.Layout.Fakes {
         {
             get
             {
-                IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__testValue != null))
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__testDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "ContentType", true, typeof(string))));
-                    @__testValue.Enter(typeof(LayoutSkeleton), @__testDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "ContentType", true, typeof(string))));
+                    observer.Enter(typeof(LayoutSkeleton), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__testFunction = ContentTypeGet;
-                if ((@__testFunction != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = ContentTypeGet;
+                if ((hook != null))
                 {
-                    return @__testFunction();
+                    return hook();
                 }
                 else
                 {
@@ -229,16 +229,16 @@ namespace log4net.Layout.Fakes {
                 // This is tried on every get and set. It attaches at most once, because after that
                 // the delegates are no longer null.
                 this.AttachBackingFieldToFooter();
-                IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__testValue != null))
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__testDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "Footer", true, typeof(string))));
-                    @__testValue.Enter(typeof(LayoutSkeleton), @__testDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "Footer", true, typeof(string))));
+                    observer.Enter(typeof(LayoutSkeleton), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__testFunction = FooterGet;
-                if ((@__testFunction != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = FooterGet;
+                if ((hook != null))
                 {
-                    return @__testFunction();
+                    return hook();
                 }
                 else
                 {
@@ -259,16 +259,16 @@ namespace log4net.Layout.Fakes {
                 // Attaching before the setter runs means the first write already goes into the
                 // holder rather than to the behavior.
                 this.AttachBackingFieldToFooter();
-                IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__testValue != null))
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> @__testDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(LayoutSkeleton), "Footer", false, typeof(string))));
-                    @__testValue.Enter(typeof(LayoutSkeleton), @__testDelegate, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(LayoutSkeleton), "Footer", false, typeof(string))));
+                    observer.Enter(typeof(LayoutSkeleton), handler, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> @__testFunction = FooterSetString;
-                if ((@__testFunction != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> hook = FooterSetString;
+                if ((hook != null))
                 {
-                    @__testFunction(value);
+                    hook(value);
                     return;
                 }
                 else
@@ -294,16 +294,16 @@ namespace log4net.Layout.Fakes {
         /// delegate it only asks the behavior for a void result.
         /// </summary>
         public override void Format(System.IO.TextWriter writer, log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-            if ((@__testValue != null))
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent> @__testDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent>(this.Format);
-                @__testValue.Enter(typeof(LayoutSkeleton), @__testDelegate, writer, loggingEvent);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent>(this.Format);
+                observer.Enter(typeof(LayoutSkeleton), handler, writer, loggingEvent);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent> @__testFunction = FormatTextWriterLoggingEvent;
-            if ((@__testFunction != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent> hook = FormatTextWriterLoggingEvent;
+            if ((hook != null))
             {
-                @__testFunction(writer, loggingEvent);
+                hook(writer, loggingEvent);
                 return;
             }
             else
@@ -320,16 +320,16 @@ namespace log4net.Layout.Fakes {
                 // The same lazy attach as Footer. The holder's value is used from the first get or
                 // set onward.
                 this.AttachBackingFieldToHeader();
-                IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__testValue != null))
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__testDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "Header", true, typeof(string))));
-                    @__testValue.Enter(typeof(LayoutSkeleton), @__testDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "Header", true, typeof(string))));
+                    observer.Enter(typeof(LayoutSkeleton), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__testFunction = HeaderGet;
-                if ((@__testFunction != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = HeaderGet;
+                if ((hook != null))
                 {
-                    return @__testFunction();
+                    return hook();
                 }
                 else
                 {
@@ -348,16 +348,16 @@ namespace log4net.Layout.Fakes {
                 // Attaching before the write lets a set followed by a get round-trip through the
                 // holder.
                 this.AttachBackingFieldToHeader();
-                IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__testValue != null))
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> @__testDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(LayoutSkeleton), "Header", false, typeof(string))));
-                    @__testValue.Enter(typeof(LayoutSkeleton), @__testDelegate, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(LayoutSkeleton), "Header", false, typeof(string))));
+                    observer.Enter(typeof(LayoutSkeleton), handler, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> @__testFunction = HeaderSetString;
-                if ((@__testFunction != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> hook = HeaderSetString;
+                if ((hook != null))
                 {
-                    @__testFunction(value);
+                    hook(value);
                     return;
                 }
                 else
@@ -382,16 +382,16 @@ namespace log4net.Layout.Fakes {
             {
                 // The same lazy attach as Footer, holding a bool.
                 this.AttachBackingFieldToIgnoresException();
-                IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__testValue != null))
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__testDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(LayoutSkeleton), "IgnoresException", true, typeof(bool))));
-                    @__testValue.Enter(typeof(LayoutSkeleton), @__testDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(LayoutSkeleton), "IgnoresException", true, typeof(bool))));
+                    observer.Enter(typeof(LayoutSkeleton), handler);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__testFunction = IgnoresExceptionGet;
-                if ((@__testFunction != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = IgnoresExceptionGet;
+                if ((hook != null))
                 {
-                    return @__testFunction();
+                    return hook();
                 }
                 else
                 {
@@ -412,16 +412,16 @@ namespace log4net.Layout.Fakes {
                 // Attaching first means the assigned flag is kept in the holder when the behavior
                 // can supply a starting value.
                 this.AttachBackingFieldToIgnoresException();
-                IStubObserver @__testValue = ((IStubObservable)(this)).InstanceObserver;
-                if ((@__testValue != null))
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__testDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(LayoutSkeleton), "IgnoresException", false, typeof(bool))));
-                    @__testValue.Enter(typeof(LayoutSkeleton), @__testDelegate, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(LayoutSkeleton), "IgnoresException", false, typeof(bool))));
+                    observer.Enter(typeof(LayoutSkeleton), handler, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__testFunction = IgnoresExceptionSetBoolean;
-                if ((@__testFunction != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook = IgnoresExceptionSetBoolean;
+                if ((hook != null))
                 {
-                    @__testFunction(value);
+                    hook(value);
                     return;
                 }
                 else

@@ -92,16 +92,16 @@ namespace log4net.Layout.Fakes
         /// <summary>Attaches delegates to emulate <see cref="P:log4net.Layout.PatternLayout.Footer" /> as defined at the moment of the attachment.</summary>
         public void AttachBackingFieldToFooter()
         {
-            IStubBehavior ___instanceBehavior = ((IStub)this).InstanceBehavior;
-            string ___Footer;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            string value;
             // Only binds when neither Footer delegate is set and CallBase is off, so user
             // delegates and base calls are never replaced. It also requires the behavior to supply
             // a value through TryGetValue.
-            if (this.FooterGet == null && this.FooterSetString == null && (!this.___callBase && ___instanceBehavior.TryGetValue<string>((object)this, out ___Footer)))
+            if (this.FooterGet == null && this.FooterSetString == null && (!this.___callBase && behavior.TryGetValue<string>((object)this, out value)))
             {
                 // Both delegates share one holder, so a later set is seen by the next get, like a
                 // backing field starting at the behavior's value.
-                StubValueHolder<string> stubValueHolder = new StubValueHolder<string>(___Footer);
+                StubValueHolder<string> stubValueHolder = new StubValueHolder<string>(value);
                 this.FooterGet = stubValueHolder.GetGetter();
                 this.FooterSetString = stubValueHolder.GetSetter();
             }
@@ -109,15 +109,15 @@ namespace log4net.Layout.Fakes
         /// <summary>Attaches delegates to emulate <see cref="P:log4net.Layout.PatternLayout.Header" /> as defined at the moment of the attachment.</summary>
         public void AttachBackingFieldToHeader()
         {
-            IStubBehavior ___instanceBehavior = ((IStub)this).InstanceBehavior;
-            string ___Header;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            string value;
             // Same rule as for Footer: binds only when both Header delegates are null, CallBase is
             // off and the behavior yields a value.
-            if (this.HeaderGet == null && this.HeaderSetString == null && (!this.___callBase && ___instanceBehavior.TryGetValue<string>((object)this, out ___Header)))
+            if (this.HeaderGet == null && this.HeaderSetString == null && (!this.___callBase && behavior.TryGetValue<string>((object)this, out value)))
             {
                 // The shared holder makes Header act as a stored value: after Header = "h", the
                 // getter returns "h".
-                StubValueHolder<string> stubValueHolder = new StubValueHolder<string>(___Header);
+                StubValueHolder<string> stubValueHolder = new StubValueHolder<string>(value);
                 this.HeaderGet = stubValueHolder.GetGetter();
                 this.HeaderSetString = stubValueHolder.GetSetter();
             }
@@ -125,14 +125,14 @@ namespace log4net.Layout.Fakes
         /// <summary>Attaches delegates to emulate <see cref="P:log4net.Layout.PatternLayout.IgnoresException" /> as defined at the moment of the attachment.</summary>
         public void AttachBackingFieldToIgnoresException()
         {
-            IStubBehavior ___instanceBehavior = ((IStub)this).InstanceBehavior;
-            bool ___IgnoresException;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            bool value;
             // Same rule as for Footer: binds only when both IgnoresException delegates are null,
             // CallBase is off and the behavior yields a value.
-            if (this.IgnoresExceptionGet == null && this.IgnoresExceptionSetBoolean == null && (!this.___callBase && ___instanceBehavior.TryGetValue<bool>((object)this, out ___IgnoresException)))
+            if (this.IgnoresExceptionGet == null && this.IgnoresExceptionSetBoolean == null && (!this.___callBase && behavior.TryGetValue<bool>((object)this, out value)))
             {
                 // Starts at the behavior's bool and then keeps whatever the setter last stored.
-                StubValueHolder<bool> stubValueHolder = new StubValueHolder<bool>(___IgnoresException);
+                StubValueHolder<bool> stubValueHolder = new StubValueHolder<bool>(value);
                 this.IgnoresExceptionGet = stubValueHolder.GetGetter();
                 this.IgnoresExceptionSetBoolean = stubValueHolder.GetSetter();
             }
@@ -172,11 +172,11 @@ namespace log4net.Layout.Fakes
         /// <summary>Returns the value of the corresponding delegate if it has been set, or calls the base method if CallBase is true, or uses the default behavior.</summary>
         public override void ActivateOptions()
         {
-            IStubObserver ___instanceObserver = ((IStubObservable)this).InstanceObserver;
-            if (___instanceObserver != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action action = new FakesDelegates.Action(this.ActivateOptions);
-                ___instanceObserver.Enter(typeof(PatternLayout), (Delegate)action);
+                observer.Enter(typeof(PatternLayout), (Delegate)action);
             }
             FakesDelegates.Action callback = this.ActivateOptions01;
             if (callback != null)
@@ -191,13 +191,13 @@ namespace log4net.Layout.Fakes
         {
             get
             {
-                IStubObserver ___instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if (___instanceObserver != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The observer is told about the call before it is dispatched, so it records
                     // calls even when a delegate or the base then throws.
                     FakesDelegates.Func<string> action = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), (object)this, typeof(LayoutSkeleton), "ContentType", true, typeof(string));
-                    ___instanceObserver.Enter(typeof(LayoutSkeleton), (Delegate)action);
+                    observer.Enter(typeof(LayoutSkeleton), (Delegate)action);
                 }
                 // Order of precedence: the delegate, then the base getter if CallBase is set, then
                 // the instance behavior.
@@ -215,19 +215,19 @@ namespace log4net.Layout.Fakes
         /// <summary>Returns the value of the corresponding delegate if it has been set, or calls the base method if CallBase is true, or uses the default behavior.</summary>
         protected override PatternParser CreatePatternParser(string pattern)
         {
-            IStubObserver ___instanceObserver = ((IStubObservable)this).InstanceObserver;
-            if (___instanceObserver != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The observer receives a delegate bound to this method, with the pattern as its
                 // argument.
                 FakesDelegates.Func<string, PatternParser> action = new FakesDelegates.Func<string, PatternParser>(this.CreatePatternParser);
-                ___instanceObserver.Enter(typeof(PatternLayout), (Delegate)action, (object)pattern);
+                observer.Enter(typeof(PatternLayout), (Delegate)action, (object)pattern);
             }
             // A set delegate takes precedence over CallBase, so the base parser is skipped even
             // when CallBase is true.
-            FakesDelegates.Func<string, PatternParser> patternParser = this.CreatePatternParserString;
-            if (patternParser != null)
-                return patternParser(pattern);
+            FakesDelegates.Func<string, PatternParser> hook = this.CreatePatternParserString;
+            if (hook != null)
+                return hook(pattern);
             if (this.___callBase)
                 return base.CreatePatternParser(pattern);
             else
@@ -241,11 +241,11 @@ namespace log4net.Layout.Fakes
                 // Runs before observation and dispatch, so the first access can install the
                 // holder-backed delegates that the checks below then use.
                 this.AttachBackingFieldToFooter();
-                IStubObserver ___instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if (___instanceObserver != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<string> action = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), (object)this, typeof(LayoutSkeleton), "Footer", true, typeof(string));
-                    ___instanceObserver.Enter(typeof(LayoutSkeleton), (Delegate)action);
+                    observer.Enter(typeof(LayoutSkeleton), (Delegate)action);
                 }
                 FakesDelegates.Func<string> footerGet = this.FooterGet;
                 if (footerGet != null)
@@ -260,11 +260,11 @@ namespace log4net.Layout.Fakes
                 // The setter attaches as well, so a set made before any get still lands in the
                 // shared holder.
                 this.AttachBackingFieldToFooter();
-                IStubObserver ___instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if (___instanceObserver != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<string> action = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), (object)this, typeof(LayoutSkeleton), "Footer", false, typeof(string));
-                    ___instanceObserver.Enter(typeof(LayoutSkeleton), (Delegate)action, (object)value);
+                    observer.Enter(typeof(LayoutSkeleton), (Delegate)action, (object)value);
                 }
                 FakesDelegates.Action<string> footerSetString = this.FooterSetString;
                 if (footerSetString != null)
@@ -286,11 +286,11 @@ namespace log4net.Layout.Fakes
         /// <summary>Returns the value of the corresponding delegate if it has been set, or calls the base method if CallBase is true, or uses the default behavior.</summary>
         public override void Format(TextWriter writer, LoggingEvent loggingEvent)
         {
-            IStubObserver ___instanceObserver = ((IStubObservable)this).InstanceObserver;
-            if (___instanceObserver != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<TextWriter, LoggingEvent> action = new FakesDelegates.Action<TextWriter, LoggingEvent>(this.Format);
-                ___instanceObserver.Enter(typeof(PatternLayout), (Delegate)action, (object)writer, (object)loggingEvent);
+                observer.Enter(typeof(PatternLayout), (Delegate)action, (object)writer, (object)loggingEvent);
             }
             FakesDelegates.Action<TextWriter, LoggingEvent> callback = this.FormatTextWriterLoggingEvent;
             if (callback != null)
@@ -308,11 +308,11 @@ namespace log4net.Layout.Fakes
                 // Same attach-first order as Footer: the holder delegates must exist before
                 // HeaderGet is read.
                 this.AttachBackingFieldToHeader();
-                IStubObserver ___instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if (___instanceObserver != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<string> action = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), (object)this, typeof(LayoutSkeleton), "Header", true, typeof(string));
-                    ___instanceObserver.Enter(typeof(LayoutSkeleton), (Delegate)action);
+                    observer.Enter(typeof(LayoutSkeleton), (Delegate)action);
                 }
                 FakesDelegates.Func<string> headerGet = this.HeaderGet;
                 if (headerGet != null)
@@ -326,11 +326,11 @@ namespace log4net.Layout.Fakes
             {
                 // Attaching here keeps a set made before the first get visible to later gets.
                 this.AttachBackingFieldToHeader();
-                IStubObserver ___instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if (___instanceObserver != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<string> action = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), (object)this, typeof(LayoutSkeleton), "Header", false, typeof(string));
-                    ___instanceObserver.Enter(typeof(LayoutSkeleton), (Delegate)action, (object)value);
+                    observer.Enter(typeof(LayoutSkeleton), (Delegate)action, (object)value);
                 }
                 FakesDelegates.Action<string> headerSetString = this.HeaderSetString;
                 if (headerSetString != null)
@@ -355,11 +355,11 @@ namespace log4net.Layout.Fakes
                 // Same attach-first order as Footer, so a behavior-supplied bool becomes a stored
                 // value.
                 this.AttachBackingFieldToIgnoresException();
-                IStubObserver ___instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if (___instanceObserver != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<bool> action = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), (object)this, typeof(LayoutSkeleton), "IgnoresException", true, typeof(bool));
-                    ___instanceObserver.Enter(typeof(LayoutSkeleton), (Delegate)action);
+                    observer.Enter(typeof(LayoutSkeleton), (Delegate)action);
                 }
                 FakesDelegates.Func<bool> ignoresExceptionGet = this.IgnoresExceptionGet;
                 if (ignoresExceptionGet != null)
@@ -373,11 +373,11 @@ namespace log4net.Layout.Fakes
             {
                 // Attaching before the set lets a stored value survive between get and set calls.
                 this.AttachBackingFieldToIgnoresException();
-                IStubObserver ___instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if (___instanceObserver != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<bool> action = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), (object)this, typeof(LayoutSkeleton), "IgnoresException", false, typeof(bool));
-                    ___instanceObserver.Enter(typeof(LayoutSkeleton), (Delegate)action, (object)value);
+                    observer.Enter(typeof(LayoutSkeleton), (Delegate)action, (object)value);
                 }
                 FakesDelegates.Action<bool> ignoresExceptionSetBoolean = this.IgnoresExceptionSetBoolean;
                 if (ignoresExceptionSetBoolean != null)

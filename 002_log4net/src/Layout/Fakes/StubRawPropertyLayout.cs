@@ -52,13 +52,13 @@ namespace log4net.Layout.Fakes
         /// </summary>
         public override object Format(LoggingEvent loggingEvent)
         {
-            IStubObserver ___instanceObserver = ((IStubObservable)this).InstanceObserver;
-            if (___instanceObserver != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The observer receives a delegate bound to this override, with the event as its
                 // argument; it is notified before dispatch.
                 FakesDelegates.Func<LoggingEvent, object> action = new FakesDelegates.Func<LoggingEvent, object>(this.Format);
-                ___instanceObserver.Enter(typeof(RawPropertyLayout), (Delegate)action, (object)loggingEvent);
+                observer.Enter(typeof(RawPropertyLayout), (Delegate)action, (object)loggingEvent);
             }
             FakesDelegates.Func<LoggingEvent, object> formatLoggingEvent = this.FormatLoggingEvent;
             if (formatLoggingEvent != null)

@@ -65,8 +65,8 @@ namespace log4net.Layout.Fakes
                 {
                     // The observer receives a delegate bound to the XmlLayoutBase property, not to
                     // this stub, so replaying it reads the declared property itself.
-                    var @__firstArgument = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.XmlLayoutBase), "ContentType", true, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.XmlLayoutBase), @__firstArgument);
+                    var handler = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.XmlLayoutBase), "ContentType", true, typeof(System.String));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.XmlLayoutBase), handler);
                 }
                 // A test-supplied delegate takes priority over both CallBase and the instance
                 // behavior.
@@ -104,7 +104,7 @@ namespace log4net.Layout.Fakes
         {
             // The behavior is read once up front, so the global default is resolved even when
             // neither branch below uses it.
-            var instanceBehaviorType = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             System.String backingFieldValue;
             // The field is attached only when both accessors are unset, so a test that supplied
             // just one delegate keeps it and the other stays null.
@@ -112,15 +112,15 @@ namespace log4net.Layout.Fakes
             {
                 // The behavior decides whether a backing field is used at all; with CallBase true
                 // the base property keeps its own storage.
-                if ((!this.CallBase && instanceBehaviorType.TryGetValue(this, out backingFieldValue))) // Property with public getter and setter
+                if ((!this.CallBase && behavior.TryGetValue(this, out backingFieldValue))) // Property with public getter and setter
                 {
                     // The holder starts with the value the behavior supplied, so the first read
                     // returns it before any write.
-                    var backingField = new StubValueHolder<System.String>(backingFieldValue);
+                    var holder = new StubValueHolder<System.String>(backingFieldValue);
                     // After this, Footer reads and writes go to the holder, and later calls skip
                     // attachment because the delegates are no longer null.
-                    this.FooterGet = backingField.GetGetter();
-                    this.FooterSetString = backingField.GetSetter();
+                    this.FooterGet = holder.GetGetter();
+                    this.FooterSetString = holder.GetSetter();
                 }
             }
         }
@@ -138,8 +138,8 @@ namespace log4net.Layout.Fakes
                 // A read is recorded before the delegate decides the value.
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    var @__firstArgument = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Footer", true, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), @__firstArgument);
+                    var handler = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Footer", true, typeof(System.String));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
                 }
                 // If a backing field was just attached, this branch serves it.
                 if ((this.FooterGet != null))
@@ -165,8 +165,8 @@ namespace log4net.Layout.Fakes
                 {
                     // The false flag binds the setter, and the assigned value is passed as the
                     // observed argument.
-                    var @__firstArgument = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Footer", false, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), @__firstArgument, value);
+                    var handler = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Footer", false, typeof(System.String));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
                 }
                 if ((this.FooterSetString != null))
                 {
@@ -205,8 +205,8 @@ namespace log4net.Layout.Fakes
             {
                 // The observer is given a delegate to this override, so replaying the call comes
                 // back through the stub.
-                var @__firstArgument = new FakesDelegates.Action<System.Xml.XmlWriter, global::log4net.Core.LoggingEvent>(this.FormatXml);
-                ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.XmlLayoutBase), @__firstArgument, writer, loggingEvent);
+                var handler = new FakesDelegates.Action<System.Xml.XmlWriter, global::log4net.Core.LoggingEvent>(this.FormatXml);
+                ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.XmlLayoutBase), handler, writer, loggingEvent);
             }
             if ((this.FormatXmlXmlWriterLoggingEvent != null))
             {
@@ -235,15 +235,15 @@ namespace log4net.Layout.Fakes
         {
             // Header attachment follows the same rules as Footer: once only, and only when both
             // accessors are null and CallBase is false.
-            var instanceBehaviorType = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             System.String backingFieldValue;
             if (((this.HeaderGet == null) && (this.HeaderSetString == null)))
             {
-                if ((!this.CallBase && instanceBehaviorType.TryGetValue(this, out backingFieldValue))) // Property with public getter and setter
+                if ((!this.CallBase && behavior.TryGetValue(this, out backingFieldValue))) // Property with public getter and setter
                 {
-                    var backingField = new StubValueHolder<System.String>(backingFieldValue);
-                    this.HeaderGet = backingField.GetGetter();
-                    this.HeaderSetString = backingField.GetSetter();
+                    var holder = new StubValueHolder<System.String>(backingFieldValue);
+                    this.HeaderGet = holder.GetGetter();
+                    this.HeaderSetString = holder.GetSetter();
                 }
             }
         }
@@ -258,8 +258,8 @@ namespace log4net.Layout.Fakes
                 this.AttachBackingFieldToHeader();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    var @__firstArgument = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Header", true, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), @__firstArgument);
+                    var handler = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Header", true, typeof(System.String));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
                 }
                 if ((this.HeaderGet != null))
                 {
@@ -281,8 +281,8 @@ namespace log4net.Layout.Fakes
                 this.AttachBackingFieldToHeader();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    var @__firstArgument = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Header", false, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), @__firstArgument, value);
+                    var handler = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Header", false, typeof(System.String));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
                 }
                 if ((this.HeaderSetString != null))
                 {
@@ -314,15 +314,15 @@ namespace log4net.Layout.Fakes
         {
             // The same attachment rule holds for a bool: the holder starts with the behavior's
             // value, not with false.
-            var instanceBehaviorType = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             System.Boolean backingFieldValue;
             if (((this.IgnoresExceptionGet == null) && (this.IgnoresExceptionSetBoolean == null)))
             {
-                if ((!this.CallBase && instanceBehaviorType.TryGetValue(this, out backingFieldValue))) // Property with public getter and setter
+                if ((!this.CallBase && behavior.TryGetValue(this, out backingFieldValue))) // Property with public getter and setter
                 {
-                    var backingField = new StubValueHolder<System.Boolean>(backingFieldValue);
-                    this.IgnoresExceptionGet = backingField.GetGetter();
-                    this.IgnoresExceptionSetBoolean = backingField.GetSetter();
+                    var holder = new StubValueHolder<System.Boolean>(backingFieldValue);
+                    this.IgnoresExceptionGet = holder.GetGetter();
+                    this.IgnoresExceptionSetBoolean = holder.GetSetter();
                 }
             }
         }
@@ -336,8 +336,8 @@ namespace log4net.Layout.Fakes
                 this.AttachBackingFieldToIgnoresException();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    var @__firstArgument = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(global::log4net.Layout.LayoutSkeleton), "IgnoresException", true, typeof(System.Boolean));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), @__firstArgument);
+                    var handler = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(global::log4net.Layout.LayoutSkeleton), "IgnoresException", true, typeof(System.Boolean));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
                 }
                 if ((this.IgnoresExceptionGet != null))
                 {
@@ -359,8 +359,8 @@ namespace log4net.Layout.Fakes
                 this.AttachBackingFieldToIgnoresException();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    var @__firstArgument = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(global::log4net.Layout.LayoutSkeleton), "IgnoresException", false, typeof(System.Boolean));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), @__firstArgument, value);
+                    var handler = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(global::log4net.Layout.LayoutSkeleton), "IgnoresException", false, typeof(System.Boolean));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
                 }
                 if ((this.IgnoresExceptionSetBoolean != null))
                 {

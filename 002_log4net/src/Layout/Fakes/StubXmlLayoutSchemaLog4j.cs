@@ -69,8 +69,8 @@ namespace log4net.Layout.Fakes
                 {
                     // ContentType is bound on XmlLayoutBase, the type that declares the override,
                     // not on XmlLayoutSchemaLog4j.
-                    var @__firstArgument = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.XmlLayoutBase), "ContentType", true, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.XmlLayoutBase), @__firstArgument);
+                    var handler = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.XmlLayoutBase), "ContentType", true, typeof(System.String));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.XmlLayoutBase), handler);
                 }
                 // A delegate wins over CallBase and over the behavior.
                 if ((this.ContentTypeGet != null))
@@ -103,7 +103,7 @@ namespace log4net.Layout.Fakes
         public void AttachBackingFieldToFooter()
         {
             // This reads the effective behavior, falling back to the global one when none is set.
-            var instanceBehaviorType = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             System.String backingFieldValue;
             // The field is attached only if neither accessor was set, so one custom delegate is
             // never paired with a holder.
@@ -111,14 +111,14 @@ namespace log4net.Layout.Fakes
             {
                 // The behavior returning false means no backing field, and calls then fall through
                 // to the behavior result.
-                if ((!this.CallBase && instanceBehaviorType.TryGetValue(this, out backingFieldValue))) // Property with public getter and setter
+                if ((!this.CallBase && behavior.TryGetValue(this, out backingFieldValue))) // Property with public getter and setter
                 {
                     // The holder's first value comes from the behavior, so reads before any write
                     // see it.
-                    var backingField = new StubValueHolder<System.String>(backingFieldValue);
+                    var holder = new StubValueHolder<System.String>(backingFieldValue);
                     // Once these are set, this method does nothing on later calls.
-                    this.FooterGet = backingField.GetGetter();
-                    this.FooterSetString = backingField.GetSetter();
+                    this.FooterGet = holder.GetGetter();
+                    this.FooterSetString = holder.GetSetter();
                 }
             }
         }
@@ -135,8 +135,8 @@ namespace log4net.Layout.Fakes
                 {
                     // Footer belongs to LayoutSkeleton, so the observer is given that declaring
                     // type.
-                    var @__firstArgument = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Footer", true, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), @__firstArgument);
+                    var handler = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Footer", true, typeof(System.String));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
                 }
                 if ((this.FooterGet != null))
                 {
@@ -157,8 +157,8 @@ namespace log4net.Layout.Fakes
                 this.AttachBackingFieldToFooter();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    var @__firstArgument = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Footer", false, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), @__firstArgument, value);
+                    var handler = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Footer", false, typeof(System.String));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
                 }
                 if ((this.FooterSetString != null))
                 {
@@ -201,15 +201,15 @@ namespace log4net.Layout.Fakes
         public void AttachBackingFieldToHeader()
         {
             // Header follows the same attach-once rule as Footer.
-            var instanceBehaviorType = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             System.String backingFieldValue;
             if (((this.HeaderGet == null) && (this.HeaderSetString == null)))
             {
-                if ((!this.CallBase && instanceBehaviorType.TryGetValue(this, out backingFieldValue))) // Property with public getter and setter
+                if ((!this.CallBase && behavior.TryGetValue(this, out backingFieldValue))) // Property with public getter and setter
                 {
-                    var backingField = new StubValueHolder<System.String>(backingFieldValue);
-                    this.HeaderGet = backingField.GetGetter();
-                    this.HeaderSetString = backingField.GetSetter();
+                    var holder = new StubValueHolder<System.String>(backingFieldValue);
+                    this.HeaderGet = holder.GetGetter();
+                    this.HeaderSetString = holder.GetSetter();
                 }
             }
         }
@@ -223,8 +223,8 @@ namespace log4net.Layout.Fakes
                 this.AttachBackingFieldToHeader();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    var @__firstArgument = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Header", true, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), @__firstArgument);
+                    var handler = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Header", true, typeof(System.String));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
                 }
                 if ((this.HeaderGet != null))
                 {
@@ -245,8 +245,8 @@ namespace log4net.Layout.Fakes
                 this.AttachBackingFieldToHeader();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    var @__firstArgument = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Header", false, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), @__firstArgument, value);
+                    var handler = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Header", false, typeof(System.String));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
                 }
                 if ((this.HeaderSetString != null))
                 {
@@ -278,15 +278,15 @@ namespace log4net.Layout.Fakes
         {
             // For a bool, the starting value comes from the behavior rather than defaulting to
             // false.
-            var instanceBehaviorType = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             System.Boolean backingFieldValue;
             if (((this.IgnoresExceptionGet == null) && (this.IgnoresExceptionSetBoolean == null)))
             {
-                if ((!this.CallBase && instanceBehaviorType.TryGetValue(this, out backingFieldValue))) // Property with public getter and setter
+                if ((!this.CallBase && behavior.TryGetValue(this, out backingFieldValue))) // Property with public getter and setter
                 {
-                    var backingField = new StubValueHolder<System.Boolean>(backingFieldValue);
-                    this.IgnoresExceptionGet = backingField.GetGetter();
-                    this.IgnoresExceptionSetBoolean = backingField.GetSetter();
+                    var holder = new StubValueHolder<System.Boolean>(backingFieldValue);
+                    this.IgnoresExceptionGet = holder.GetGetter();
+                    this.IgnoresExceptionSetBoolean = holder.GetSetter();
                 }
             }
         }
@@ -301,8 +301,8 @@ namespace log4net.Layout.Fakes
                 this.AttachBackingFieldToIgnoresException();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    var @__firstArgument = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(global::log4net.Layout.LayoutSkeleton), "IgnoresException", true, typeof(System.Boolean));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), @__firstArgument);
+                    var handler = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(global::log4net.Layout.LayoutSkeleton), "IgnoresException", true, typeof(System.Boolean));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
                 }
                 if ((this.IgnoresExceptionGet != null))
                 {
@@ -323,8 +323,8 @@ namespace log4net.Layout.Fakes
                 this.AttachBackingFieldToIgnoresException();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    var @__firstArgument = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(global::log4net.Layout.LayoutSkeleton), "IgnoresException", false, typeof(System.Boolean));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), @__firstArgument, value);
+                    var handler = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(global::log4net.Layout.LayoutSkeleton), "IgnoresException", false, typeof(System.Boolean));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
                 }
                 if ((this.IgnoresExceptionSetBoolean != null))
                 {

@@ -32,8 +32,8 @@ namespace log4net.Plugin.Fakes
                 {
                     // A property getter cannot be taken as a method group, so BindProperty builds
                     // the delegate that is handed to the observer.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> member = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::log4net.Plugin.IPlugin), "Name", true, typeof(string))));
-                    observer.Enter(typeof(global::log4net.Plugin.IPlugin), member);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::log4net.Plugin.IPlugin), "Name", true, typeof(string))));
+                    observer.Enter(typeof(global::log4net.Plugin.IPlugin), handler);
                 }
                 // The observer is told before the hook runs, so it records calls whether or not a
                 // delegate is set. The local copy keeps the null check and the call on the same
@@ -55,8 +55,8 @@ namespace log4net.Plugin.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository> member = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository>(((global::log4net.Plugin.IPlugin)(this)).Attach);
-                observer.Enter(typeof(global::log4net.Plugin.IPlugin), member, repository);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository>(((global::log4net.Plugin.IPlugin)(this)).Attach);
+                observer.Enter(typeof(global::log4net.Plugin.IPlugin), handler, repository);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository> hook = this.AttachILoggerRepository;
             if ((hook != null))
@@ -73,8 +73,8 @@ namespace log4net.Plugin.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action member = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::log4net.Plugin.IPlugin)(this)).Shutdown);
-                observer.Enter(typeof(global::log4net.Plugin.IPlugin), member);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::log4net.Plugin.IPlugin)(this)).Shutdown);
+                observer.Enter(typeof(global::log4net.Plugin.IPlugin), handler);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Shutdown;
             if ((hook != null))

@@ -22,8 +22,8 @@ namespace log4net.Plugin.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin> member = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin>(((global::log4net.Plugin.IPluginFactory)(this)).CreatePlugin);
-                observer.Enter(typeof(global::log4net.Plugin.IPluginFactory), member);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin>(((global::log4net.Plugin.IPluginFactory)(this)).CreatePlugin);
+                observer.Enter(typeof(global::log4net.Plugin.IPluginFactory), handler);
             }
             // The observer has already seen the call. The local copy ensures that the delegate
             // checked for null is the one invoked.

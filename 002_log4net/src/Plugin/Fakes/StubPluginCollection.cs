@@ -143,8 +143,8 @@ namespace log4net.Plugin.Fakes
             {
                 // The delegate type picks which overload this names, so the observer is handed
                 // this very Add, not a lookalike.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin, int> addIPlugin = this.Add;
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), addIPlugin, item);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin, int> handler = this.Add;
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler, item);
             }
 
             // A delegate set by the test wins over CallBase: with both set, the base list is never
@@ -171,8 +171,8 @@ namespace log4net.Plugin.Fakes
                 // Three AddRange overloads exist; the declared delegate type is what selects the
                 // array overload here, so changing it would silently report a different method to
                 // the observer.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin[], int> addRangeIPluginArray = this.AddRange;
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), addRangeIPluginArray, x);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin[], int> handler = this.AddRange;
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler, x);
             }
 
             var func = this.AddRangeIPluginArray;
@@ -193,8 +193,8 @@ namespace log4net.Plugin.Fakes
 
             if (instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, int> addRangePluginCollection = this.AddRange;
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), addRangePluginCollection, x);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection, int> handler = this.AddRange;
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler, x);
             }
 
             var func = this.AddRangePluginCollection;
@@ -213,8 +213,8 @@ namespace log4net.Plugin.Fakes
 
             if (instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection, int> addRangeICollection = this.AddRange;
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), addRangeICollection, col);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection, int> handler = this.AddRange;
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler, col);
             }
 
             var func = this.AddRangeICollection;
@@ -232,7 +232,7 @@ namespace log4net.Plugin.Fakes
         {
             // Reading InstanceBehavior never gives back the private field directly; when no
             // behaviour was set on this instance, the current shared one is used instead.
-            var backingValue = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             var value = default(int);
             // A backing value is attached only when the test has set neither Capacity delegate,
             // CallBase is off, and the behaviour actually supplies a value. If any test delegate
@@ -241,7 +241,7 @@ namespace log4net.Plugin.Fakes
                                     this.CapacityGet == null
                 && this.CapacitySetInt32 == null
                 && !___callBase
-                && backingValue.TryGetValue(this, out value))
+                && behavior.TryGetValue(this, out value))
             {
                 // Getter and setter come from one holder, so a value written through the setter is
                 // what the getter returns next, like a plain field. Example: set Capacity to 16,
@@ -288,8 +288,8 @@ namespace log4net.Plugin.Fakes
                     // A property has no method group to convert, so the getter is bound by name
                     // through the runtime to give the observer a delegate of the same shape as
                     // CapacityGet.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> capacityGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::log4net.Plugin.PluginCollection), "Capacity", true, typeof(int));
-                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), capacityGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::log4net.Plugin.PluginCollection), "Capacity", true, typeof(int));
+                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler);
                 }
 
                 var func = this.CapacityGet;
@@ -315,8 +315,8 @@ namespace log4net.Plugin.Fakes
                 {
                     // The false argument binds the set side of Capacity, and the new value is
                     // passed to the observer along with it.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> capacitySetInt32 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::log4net.Plugin.PluginCollection), "Capacity", false, typeof(int));
-                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), capacitySetInt32, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::log4net.Plugin.PluginCollection), "Capacity", false, typeof(int));
+                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler, value);
                 }
 
                 var func = this.CapacitySetInt32;
@@ -346,8 +346,8 @@ namespace log4net.Plugin.Fakes
 
             if (instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action clear01 = this.Clear;
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), clear01);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Clear;
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler);
             }
 
             var func = this.Clear01;
@@ -375,8 +375,8 @@ namespace log4net.Plugin.Fakes
 
             if (instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> clone01 = this.Clone;
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), clone01);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.Clone;
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler);
             }
 
             var func = this.Clone01;
@@ -397,8 +397,8 @@ namespace log4net.Plugin.Fakes
 
             if (instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin, bool> containsIPlugin = this.Contains;
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), containsIPlugin, item);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin, bool> handler = this.Contains;
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler, item);
             }
 
             var func = this.ContainsIPlugin;
@@ -417,8 +417,8 @@ namespace log4net.Plugin.Fakes
 
             if (instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.IPlugin[]> copyToIPluginArray = this.CopyTo;
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), copyToIPluginArray, array);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.IPlugin[]> handler = this.CopyTo;
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler, array);
             }
 
             var func = this.CopyToIPluginArray;
@@ -447,10 +447,10 @@ namespace log4net.Plugin.Fakes
             {
                 // The two-argument delegate type selects the CopyTo overload that takes a start
                 // index.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.IPlugin[], int> copyToIPluginArrayInt32 = this.CopyTo;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.IPlugin[], int> handler = this.CopyTo;
                 // Both the array and the start index are reported, in that order, matching the
                 // parameter list.
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), copyToIPluginArrayInt32, array, start);
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler, array, start);
             }
 
             var func = this.CopyToIPluginArrayInt32;
@@ -481,8 +481,8 @@ namespace log4net.Plugin.Fakes
 
                 if (instanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> countGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::log4net.Plugin.PluginCollection), "Count", true, typeof(int));
-                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), countGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::log4net.Plugin.PluginCollection), "Count", true, typeof(int));
+                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler);
                 }
 
                 var func = this.CountGet;
@@ -504,8 +504,8 @@ namespace log4net.Plugin.Fakes
 
             if (instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection.IPluginCollectionEnumerator> getEnumerator01 = this.GetEnumerator;
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), getEnumerator01);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginCollection.IPluginCollectionEnumerator> handler = this.GetEnumerator;
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler);
             }
 
             // With a GetEnumerator delegate set, iteration yields whatever that delegate returns,
@@ -526,8 +526,8 @@ namespace log4net.Plugin.Fakes
 
             if (instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin, int> indexOfIPlugin = this.IndexOf;
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), indexOfIPlugin, item);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin, int> handler = this.IndexOf;
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler, item);
             }
 
             var func = this.IndexOfIPlugin;
@@ -551,8 +551,8 @@ namespace log4net.Plugin.Fakes
             {
                 // The delegate type with an int first and a plugin second is what ties this to
                 // Insert; argument order reported to the observer follows it.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::log4net.Plugin.IPlugin> insertInt32IPlugin = this.Insert;
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), insertInt32IPlugin, index, item);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::log4net.Plugin.IPlugin> handler = this.Insert;
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler, index, item);
             }
 
             var func = this.InsertInt32IPlugin;
@@ -615,8 +615,8 @@ namespace log4net.Plugin.Fakes
 
                 if (instanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> isFixedSizeGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Plugin.PluginCollection), "IsFixedSize", true, typeof(bool));
-                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), isFixedSizeGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Plugin.PluginCollection), "IsFixedSize", true, typeof(bool));
+                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler);
                 }
 
                 var func = this.IsFixedSizeGet;
@@ -639,8 +639,8 @@ namespace log4net.Plugin.Fakes
 
                 if (instanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> isReadOnlyGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Plugin.PluginCollection), "IsReadOnly", true, typeof(bool));
-                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), isReadOnlyGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Plugin.PluginCollection), "IsReadOnly", true, typeof(bool));
+                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler);
                 }
 
                 var func = this.IsReadOnlyGet;
@@ -663,8 +663,8 @@ namespace log4net.Plugin.Fakes
 
                 if (instanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> isSynchronizedGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Plugin.PluginCollection), "IsSynchronized", true, typeof(bool));
-                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), isSynchronizedGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Plugin.PluginCollection), "IsSynchronized", true, typeof(bool));
+                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler);
                 }
 
                 var func = this.IsSynchronizedGet;
@@ -689,8 +689,8 @@ namespace log4net.Plugin.Fakes
                 {
                     // Indexers are bound by the name "Item" with the index type listed after the
                     // value type; the observer receives the index it was called with.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::log4net.Plugin.IPlugin> itemGetInt32 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::log4net.Plugin.IPlugin>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::log4net.Plugin.IPlugin>), this, typeof(global::log4net.Plugin.PluginCollection), "Item", true, typeof(global::log4net.Plugin.IPlugin), typeof(int));
-                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), itemGetInt32, index);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::log4net.Plugin.IPlugin> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::log4net.Plugin.IPlugin>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::log4net.Plugin.IPlugin>), this, typeof(global::log4net.Plugin.PluginCollection), "Item", true, typeof(global::log4net.Plugin.IPlugin), typeof(int));
+                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler, index);
                 }
 
                 var func = this.ItemGetInt32;
@@ -710,8 +710,8 @@ namespace log4net.Plugin.Fakes
                 {
                     // The set side is bound with false and reports both index and new value, index
                     // first.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::log4net.Plugin.IPlugin> itemSetInt32IPlugin = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::log4net.Plugin.IPlugin>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::log4net.Plugin.IPlugin>), this, typeof(global::log4net.Plugin.PluginCollection), "Item", false, typeof(global::log4net.Plugin.IPlugin), typeof(int));
-                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), itemSetInt32IPlugin, index, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::log4net.Plugin.IPlugin> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::log4net.Plugin.IPlugin>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::log4net.Plugin.IPlugin>), this, typeof(global::log4net.Plugin.PluginCollection), "Item", false, typeof(global::log4net.Plugin.IPlugin), typeof(int));
+                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler, index, value);
                 }
 
                 var func = this.ItemSetInt32IPlugin;
@@ -741,8 +741,8 @@ namespace log4net.Plugin.Fakes
 
             if (instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.IPlugin> removeIPlugin = this.Remove;
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), removeIPlugin, item);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Plugin.IPlugin> handler = this.Remove;
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler, item);
             }
 
             var func = this.RemoveIPlugin;
@@ -770,8 +770,8 @@ namespace log4net.Plugin.Fakes
 
             if (instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> removeAtInt32 = this.RemoveAt;
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), removeAtInt32, index);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.RemoveAt;
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler, index);
             }
 
             var func = this.RemoveAtInt32;
@@ -802,8 +802,8 @@ namespace log4net.Plugin.Fakes
 
                 if (instanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> syncRootGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::log4net.Plugin.PluginCollection), "SyncRoot", true, typeof(object));
-                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), syncRootGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::log4net.Plugin.PluginCollection), "SyncRoot", true, typeof(object));
+                    instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler);
                 }
 
                 var func = this.SyncRootGet;
@@ -825,8 +825,8 @@ namespace log4net.Plugin.Fakes
 
             if (instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action trimToSize01 = this.TrimToSize;
-                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), trimToSize01);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.TrimToSize;
+                instanceObserver.Enter(typeof(global::log4net.Plugin.PluginCollection), handler);
             }
 
             var func = this.TrimToSize01;

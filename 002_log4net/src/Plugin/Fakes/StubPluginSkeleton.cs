@@ -70,19 +70,19 @@ namespace log4net.Plugin.Fakes
         {
             // This is read through IStub so that an unset instance behavior resolves to the
             // current global behavior.
-            IStubBehavior @this = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             ILoggerRepository value;
             // The value holder is installed only when neither accessor delegate is set, CallBase
             // is off and the behavior supplies a value. Once installed, both delegates are
             // non-null, so later calls never replace it, and turning CallBase on afterwards does
             // not remove it.
-            if ((this.LoggerRepositoryGet == null) && (this.LoggerRepositorySetILoggerRepository == null) && (!___callBase) && (@this.TryGetValue(this, out value)))
+            if ((this.LoggerRepositoryGet == null) && (this.LoggerRepositorySetILoggerRepository == null) && (!___callBase) && (behavior.TryGetValue(this, out value)))
             {
                 // Getter and setter share one holder, so a value set through the property is what
                 // the next get returns.
-                StubValueHolder<ILoggerRepository> vh = new StubValueHolder<ILoggerRepository>(value);
-                this.LoggerRepositoryGet = vh.GetGetter();
-                this.LoggerRepositorySetILoggerRepository = vh.GetSetter();
+                StubValueHolder<ILoggerRepository> holder = new StubValueHolder<ILoggerRepository>(value);
+                this.LoggerRepositoryGet = holder.GetGetter();
+                this.LoggerRepositorySetILoggerRepository = holder.GetSetter();
             }
         }
 
@@ -91,15 +91,15 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public void AttachBackingFieldToName()
         {
-            IStubBehavior @this = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string value;
             // This uses the same rule as the repository field: it runs only when both Name
             // delegates are null, CallBase is false and the behavior yields a value.
-            if ((this.NameGet == null) && (this.NameSetString == null) && (!___callBase) && (@this.TryGetValue(this, out value)))
+            if ((this.NameGet == null) && (this.NameSetString == null) && (!___callBase) && (behavior.TryGetValue(this, out value)))
             {
-                StubValueHolder<string> vh = new StubValueHolder<string>(value);
-                this.NameGet = vh.GetGetter();
-                this.NameSetString = vh.GetSetter();
+                StubValueHolder<string> holder = new StubValueHolder<string>(value);
+                this.NameGet = holder.GetGetter();
+                this.NameSetString = holder.GetSetter();
             }
         }
 
@@ -166,10 +166,10 @@ namespace log4net.Plugin.Fakes
             }
             // The delegate is copied to a local so that the null check and the call see the same
             // delegate even if the field is reassigned in between.
-            var attachILoggerRepository = this.AttachILoggerRepository;
-            if (attachILoggerRepository != null)
+            var hook = this.AttachILoggerRepository;
+            if (hook != null)
             {
-                attachILoggerRepository(repository);
+                hook(repository);
                 return;
             }
             // The order is: a delegate if set, then the base logic when CallBase is on, and
@@ -192,15 +192,15 @@ namespace log4net.Plugin.Fakes
             if (observer != null)
             {
                 FakesDelegates.Action
- shutdown = this.Shutdown;
-                observer.Enter(typeof(PluginSkeleton), shutdown);
+ handler = this.Shutdown;
+                observer.Enter(typeof(PluginSkeleton), handler);
             }
             // Shutdown01 takes precedence over CallBase, so setting both never reaches
             // base.Shutdown.
-            var shutdown01 = this.Shutdown01;
-            if (shutdown01 != null)
+            var hook = this.Shutdown01;
+            if (hook != null)
             {
-                shutdown01();
+                hook();
                 return;
             }
             if (___callBase)
@@ -226,14 +226,14 @@ namespace log4net.Plugin.Fakes
                 {
                     // The bound delegate stands for the property getter and lets the observer
                     // identify which member was entered.
-                    FakesDelegates.Func<ILoggerRepository> loggerRepository2 = (FakesDelegates.Func<ILoggerRepository>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ILoggerRepository>), this, typeof(PluginSkeleton), "LoggerRepository", true, typeof(ILoggerRepository));
-                    observer.Enter(typeof(PluginSkeleton), loggerRepository2);
+                    FakesDelegates.Func<ILoggerRepository> handler = (FakesDelegates.Func<ILoggerRepository>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ILoggerRepository>), this, typeof(PluginSkeleton), "LoggerRepository", true, typeof(ILoggerRepository));
+                    observer.Enter(typeof(PluginSkeleton), handler);
                 }
-                var loggerRepository = this.LoggerRepositoryGet;
-                if (loggerRepository != null)
+                var hook = this.LoggerRepositoryGet;
+                if (hook != null)
                 {
                     return
- loggerRepository();
+ hook();
                 }
                 if (___callBase)
                 {
@@ -251,13 +251,13 @@ namespace log4net.Plugin.Fakes
                 IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
                 if (@observer != null)
                 {
-                    FakesDelegates.Action<ILoggerRepository> loggerRepository4 = (FakesDelegates.Action<ILoggerRepository>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ILoggerRepository>), this, typeof(PluginSkeleton), "LoggerRepository", false, typeof(ILoggerRepository));
-                    observer.Enter(typeof(PluginSkeleton), loggerRepository4, value);
+                    FakesDelegates.Action<ILoggerRepository> handler = (FakesDelegates.Action<ILoggerRepository>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ILoggerRepository>), this, typeof(PluginSkeleton), "LoggerRepository", false, typeof(ILoggerRepository));
+                    observer.Enter(typeof(PluginSkeleton), handler, value);
                 }
-                var loggerRepository = this.LoggerRepositorySetILoggerRepository;
-                if (loggerRepository != null)
+                var hook = this.LoggerRepositorySetILoggerRepository;
+                if (hook != null)
                 {
-                    loggerRepository(value);
+                    hook(value);
                     return;
                 }
                 if (___callBase)
@@ -283,13 +283,13 @@ namespace log4net.Plugin.Fakes
                 IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
                 if (@observer != null)
                 {
-                    FakesDelegates.Func<string> name2 = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(PluginSkeleton), "Name", true, typeof(string));
-                    observer.Enter(typeof(PluginSkeleton), name2);
+                    FakesDelegates.Func<string> handler = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(PluginSkeleton), "Name", true, typeof(string));
+                    observer.Enter(typeof(PluginSkeleton), handler);
                 }
-                var name = this.NameGet;
-                if (name != null)
+                var hook = this.NameGet;
+                if (hook != null)
                 {
-                    return name();
+                    return hook();
                 }
                 if (___callBase)
                 {
@@ -307,13 +307,13 @@ namespace log4net.Plugin.Fakes
                 IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
                 if (@observer != null)
                 {
-                    FakesDelegates.Action<string> name4 = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(PluginSkeleton), "Name", false, typeof(string));
-                    observer.Enter(typeof(PluginSkeleton), name4, value);
+                    FakesDelegates.Action<string> handler = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(PluginSkeleton), "Name", false, typeof(string));
+                    observer.Enter(typeof(PluginSkeleton), handler, value);
                 }
-                var name = this.NameSetString;
-                if (name != null)
+                var hook = this.NameSetString;
+                if (hook != null)
                 {
-                    name(value);
+                    hook(value);
                     return;
                 }
                 if (___callBase)

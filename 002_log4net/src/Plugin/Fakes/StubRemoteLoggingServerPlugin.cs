@@ -91,8 +91,8 @@ namespace log4net.Plugin.Fakes
             IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
             if (@observer != null)
             {
-                FakesDelegates.Action<ILoggerRepository> method = this.Attach;
-                observer.Enter(typeof(RemoteLoggingServerPlugin), method, repository);
+                FakesDelegates.Action<ILoggerRepository> handler = this.Attach;
+                observer.Enter(typeof(RemoteLoggingServerPlugin), handler, repository);
             }
             var action = this.AttachILoggerRepository;
             if (action != null)
@@ -113,16 +113,16 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public void AttachBackingFieldToLoggerRepository()
         {
-            IStubBehavior @this = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             ILoggerRepository value;
             // Both delegates must be null, CallBase off and a behavior value present. The holder
             // installed here then permanently shadows CallBase for this property.
-            if ((this.LoggerRepositoryGet == null) && (this.LoggerRepositorySetILoggerRepository == null) && (!___callBase) && (@this.TryGetValue(this, out value)))
+            if ((this.LoggerRepositoryGet == null) && (this.LoggerRepositorySetILoggerRepository == null) && (!___callBase) && (behavior.TryGetValue(this, out value)))
             {
                 // One shared holder makes a set followed by a get return the same repository.
-                StubValueHolder<ILoggerRepository> vh = new StubValueHolder<ILoggerRepository>(value);
-                this.LoggerRepositoryGet = vh.GetGetter();
-                this.LoggerRepositorySetILoggerRepository = vh.GetSetter();
+                StubValueHolder<ILoggerRepository> holder = new StubValueHolder<ILoggerRepository>(value);
+                this.LoggerRepositoryGet = holder.GetGetter();
+                this.LoggerRepositorySetILoggerRepository = holder.GetSetter();
             }
         }
 
@@ -131,13 +131,13 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public void AttachBackingFieldToName()
         {
-            IStubBehavior @this = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if ((this.NameGet == null) && (this.NameSetString == null) && (!___callBase) && (@this.TryGetValue(this, out value)))
+            if ((this.NameGet == null) && (this.NameSetString == null) && (!___callBase) && (behavior.TryGetValue(this, out value)))
             {
-                StubValueHolder<string> vh = new StubValueHolder<string>(value);
-                this.NameGet = vh.GetGetter();
-                this.NameSetString = vh.GetSetter();
+                StubValueHolder<string> holder = new StubValueHolder<string>(value);
+                this.NameGet = holder.GetGetter();
+                this.NameSetString = holder.GetSetter();
             }
         }
 
@@ -146,17 +146,17 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public void AttachBackingFieldToSinkUri()
         {
-            IStubBehavior @this = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string value;
             // SinkUri uses the same attach rule: the holder is created at most once, on the first
             // get or set that meets all four conditions.
-            if ((this.SinkUriGet == null) && (this.SinkUriSetString == null) && (!___callBase) && (@this.TryGetValue(this, out value)))
+            if ((this.SinkUriGet == null) && (this.SinkUriSetString == null) && (!___callBase) && (behavior.TryGetValue(this, out value)))
             {
                 // Sharing the holder means values written through SinkUriSetString are the ones
                 // SinkUriGet returns.
-                StubValueHolder<string> vh = new StubValueHolder<string>(value);
-                this.SinkUriGet = vh.GetGetter();
-                this.SinkUriSetString = vh.GetSetter();
+                StubValueHolder<string> holder = new StubValueHolder<string>(value);
+                this.SinkUriGet = holder.GetGetter();
+                this.SinkUriSetString = holder.GetSetter();
             }
         }
 
@@ -220,15 +220,15 @@ namespace log4net.Plugin.Fakes
                 {
                     // Inherited members are reported against PluginSkeleton, the declaring type,
                     // not this stub's base type.
-                    FakesDelegates.Func<ILoggerRepository> loggerRepository2 = (FakesDelegates.Func<ILoggerRepository>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ILoggerRepository>), this, typeof(PluginSkeleton), "LoggerRepository", true, typeof(ILoggerRepository));
-                    observer.Enter(typeof(PluginSkeleton), loggerRepository2);
+                    FakesDelegates.Func<ILoggerRepository> handler = (FakesDelegates.Func<ILoggerRepository>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ILoggerRepository>), this, typeof(PluginSkeleton), "LoggerRepository", true, typeof(ILoggerRepository));
+                    observer.Enter(typeof(PluginSkeleton), handler);
                 }
                 // Copying the field to a local keeps the null test and the invocation consistent.
-                var loggerRepository = this.LoggerRepositoryGet;
-                if (loggerRepository != null)
+                var hook = this.LoggerRepositoryGet;
+                if (hook != null)
                 {
                     return
- loggerRepository();
+ hook();
                 }
                 if (___callBase)
                 {
@@ -246,13 +246,13 @@ namespace log4net.Plugin.Fakes
                 IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
                 if (@observer != null)
                 {
-                    FakesDelegates.Action<ILoggerRepository> loggerRepository4 = (FakesDelegates.Action<ILoggerRepository>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ILoggerRepository>), this, typeof(PluginSkeleton), "LoggerRepository", false, typeof(ILoggerRepository));
-                    observer.Enter(typeof(PluginSkeleton), loggerRepository4, value);
+                    FakesDelegates.Action<ILoggerRepository> handler = (FakesDelegates.Action<ILoggerRepository>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ILoggerRepository>), this, typeof(PluginSkeleton), "LoggerRepository", false, typeof(ILoggerRepository));
+                    observer.Enter(typeof(PluginSkeleton), handler, value);
                 }
-                var loggerRepository = this.LoggerRepositorySetILoggerRepository;
-                if (loggerRepository != null)
+                var hook = this.LoggerRepositorySetILoggerRepository;
+                if (hook != null)
                 {
-                    loggerRepository(value);
+                    hook(value);
                     return;
                 }
                 if (___callBase)
@@ -278,13 +278,13 @@ namespace log4net.Plugin.Fakes
                 IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
                 if (@observer != null)
                 {
-                    FakesDelegates.Func<string> name2 = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(PluginSkeleton), "Name", true, typeof(string));
-                    observer.Enter(typeof(PluginSkeleton), name2);
+                    FakesDelegates.Func<string> handler = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(PluginSkeleton), "Name", true, typeof(string));
+                    observer.Enter(typeof(PluginSkeleton), handler);
                 }
-                var name = this.NameGet;
-                if (name != null)
+                var hook = this.NameGet;
+                if (hook != null)
                 {
-                    return name();
+                    return hook();
                 }
                 if (___callBase)
                 {
@@ -300,13 +300,13 @@ namespace log4net.Plugin.Fakes
                 IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
                 if (@observer != null)
                 {
-                    FakesDelegates.Action<string> name4 = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(PluginSkeleton), "Name", false, typeof(string));
-                    observer.Enter(typeof(PluginSkeleton), name4, value);
+                    FakesDelegates.Action<string> handler = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(PluginSkeleton), "Name", false, typeof(string));
+                    observer.Enter(typeof(PluginSkeleton), handler, value);
                 }
-                var name = this.NameSetString;
-                if (name != null)
+                var hook = this.NameSetString;
+                if (hook != null)
                 {
-                    name(value);
+                    hook(value);
                     return;
                 }
                 if (___callBase)
@@ -327,8 +327,8 @@ namespace log4net.Plugin.Fakes
             IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
             if (@observer != null)
             {
-                FakesDelegates.Action method = this.Shutdown;
-                observer.Enter(typeof(RemoteLoggingServerPlugin), method);
+                FakesDelegates.Action handler = this.Shutdown;
+                observer.Enter(typeof(RemoteLoggingServerPlugin), handler);
             }
             var action = this.Shutdown01;
             if (action != null)
@@ -358,14 +358,14 @@ namespace log4net.Plugin.Fakes
                 {
                     // SinkUri is declared on RemoteLoggingServerPlugin, so the observer is told
                     // that type rather than PluginSkeleton.
-                    FakesDelegates.Func<string> sinkUri2 = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(RemoteLoggingServerPlugin), "SinkUri", true, typeof(string));
-                    observer.Enter(typeof(RemoteLoggingServerPlugin), sinkUri2);
+                    FakesDelegates.Func<string> handler = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(RemoteLoggingServerPlugin), "SinkUri", true, typeof(string));
+                    observer.Enter(typeof(RemoteLoggingServerPlugin), handler);
                 }
-                var sinkUri = this.SinkUriGet;
-                if (sinkUri != null)
+                var hook = this.SinkUriGet;
+                if (hook != null)
                 {
                     return
- sinkUri();
+ hook();
                 }
                 // Only with CallBase does the value given to the constructor come back from the
                 // base property.
@@ -385,13 +385,13 @@ namespace log4net.Plugin.Fakes
                 IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
                 if (@observer != null)
                 {
-                    FakesDelegates.Action<string> sinkUri4 = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(RemoteLoggingServerPlugin), "SinkUri", false, typeof(string));
-                    observer.Enter(typeof(RemoteLoggingServerPlugin), sinkUri4, value);
+                    FakesDelegates.Action<string> handler = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(RemoteLoggingServerPlugin), "SinkUri", false, typeof(string));
+                    observer.Enter(typeof(RemoteLoggingServerPlugin), handler, value);
                 }
-                var sinkUri = this.SinkUriSetString;
-                if (sinkUri != null)
+                var hook = this.SinkUriSetString;
+                if (hook != null)
                 {
-                    sinkUri(value);
+                    hook(value);
                     return;
                 }
                 if (___callBase)

@@ -33,8 +33,8 @@ namespace log4net.Repository.Fakes
             {
                 // Passes the explicit interface method itself so the observer can tell which
                 // overload was entered.
-                FakesDelegates.Action<log4net.Appender.IAppender> inst = new FakesDelegates.Action<log4net.Appender.IAppender>(((log4net.Repository.IBasicRepositoryConfigurator)this).Configure);
-                observer.Enter(typeof(log4net.Repository.IBasicRepositoryConfigurator), inst, (object)appender);
+                FakesDelegates.Action<log4net.Appender.IAppender> handler = new FakesDelegates.Action<log4net.Appender.IAppender>(((log4net.Repository.IBasicRepositoryConfigurator)this).Configure);
+                observer.Enter(typeof(log4net.Repository.IBasicRepositoryConfigurator), handler, (object)appender);
             }
             FakesDelegates.Action<log4net.Appender.IAppender> hook = this.ConfigureIAppender;
             // When a hook is set it replaces the default behaviour entirely; the return skips the
@@ -56,10 +56,10 @@ namespace log4net.Repository.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<log4net.Appender.IAppender[]> inst = new FakesDelegates.Action<log4net.Appender.IAppender[]>(((log4net.Repository.IBasicRepositoryConfigurator)this).Configure);
+                FakesDelegates.Action<log4net.Appender.IAppender[]> handler = new FakesDelegates.Action<log4net.Appender.IAppender[]>(((log4net.Repository.IBasicRepositoryConfigurator)this).Configure);
                 // The whole array is recorded as one argument; a params call with no appenders
                 // arrives as an empty array.
-                observer.Enter(typeof(log4net.Repository.IBasicRepositoryConfigurator), inst, (object)appenders);
+                observer.Enter(typeof(log4net.Repository.IBasicRepositoryConfigurator), handler, (object)appenders);
             }
             FakesDelegates.Action<log4net.Appender.IAppender[]> hook = this.ConfigureIAppenderArray;
             // With no hook set, the instance behaviour decides the outcome; both overloads report

@@ -152,10 +152,10 @@ namespace log4net.Repository.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Type, log4net.ObjectRenderer.IObjectRenderer> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Type, log4net.ObjectRenderer.IObjectRenderer>(this.AddRenderer);
                 observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed, typeToRender, rendererInstance);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Type, log4net.ObjectRenderer.IObjectRenderer> behavior = this.AddRendererTypeIObjectRenderer;
-            if ((behavior != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Type, log4net.ObjectRenderer.IObjectRenderer> hook = this.AddRendererTypeIObjectRenderer;
+            if ((hook != null))
             {
-                behavior(typeToRender, rendererInstance);
+                hook(typeToRender, rendererInstance);
                 return;
             }
             if (___callBase)
@@ -288,10 +288,10 @@ namespace log4net.Repository.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "ConfigurationMessages", true, typeof(global::System.Collections.ICollection))));
                     observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection> behavior = this.ConfigurationMessagesGet;
-                if ((behavior != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection> hook = this.ConfigurationMessagesGet;
+                if ((hook != null))
                 {
-                    return behavior();
+                    return hook();
                 }
                 if (___callBase)
                 {
@@ -312,10 +312,10 @@ namespace log4net.Repository.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "ConfigurationMessages", false, typeof(global::System.Collections.ICollection))));
                     observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection> behavior = this.ConfigurationMessagesSetICollection;
-                if ((behavior != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection> hook = this.ConfigurationMessagesSetICollection;
+                if ((hook != null))
                 {
-                    behavior(value);
+                    hook(value);
                     return;
                 }
                 if (___callBase)
@@ -340,10 +340,10 @@ namespace log4net.Repository.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "Configured", true, typeof(bool))));
                     observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior = this.ConfiguredGet;
-                if ((behavior != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.ConfiguredGet;
+                if ((hook != null))
                 {
-                    return behavior();
+                    return hook();
                 }
                 if (___callBase)
                 {
@@ -362,10 +362,10 @@ namespace log4net.Repository.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "Configured", false, typeof(bool))));
                     observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behavior = this.ConfiguredSetBoolean;
-                if ((behavior != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook = this.ConfiguredSetBoolean;
+                if ((hook != null))
                 {
-                    behavior(value);
+                    hook(value);
                     return;
                 }
                 if (___callBase)
@@ -390,10 +390,10 @@ namespace log4net.Repository.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Core.ILogger> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Core.ILogger>(this.Exists);
                 observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed, name);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Core.ILogger> behavior = this.ExistsString;
-            if ((behavior != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Core.ILogger> hook = this.ExistsString;
+            if ((hook != null))
             {
-                return behavior(name);
+                return hook(name);
             }
             // With no ExistsString delegate, the result comes entirely from the instance
             // behaviour, whatever CallBase holds.
@@ -412,10 +412,10 @@ namespace log4net.Repository.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.IAppender[]> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.IAppender[]>(this.GetAppenders);
                 observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.IAppender[]> behavior = this.GetAppenders01;
-            if ((behavior != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.IAppender[]> hook = this.GetAppenders01;
+            if ((hook != null))
             {
-                return behavior();
+                return hook();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Appender.IAppender[]>(this, "GetAppenders");
         }
@@ -432,10 +432,10 @@ namespace log4net.Repository.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger[]> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger[]>(this.GetCurrentLoggers);
                 observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger[]> behavior = this.GetCurrentLoggers01;
-            if ((behavior != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger[]> hook = this.GetCurrentLoggers01;
+            if ((hook != null))
             {
-                return behavior();
+                return hook();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Core.ILogger[]>(this, "GetCurrentLoggers");
         }
@@ -452,10 +452,10 @@ namespace log4net.Repository.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Core.ILogger> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Core.ILogger>(this.GetLogger);
                 observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed, name);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Core.ILogger> behavior = this.GetLoggerString;
-            if ((behavior != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Core.ILogger> hook = this.GetLoggerString;
+            if ((hook != null))
             {
-                return behavior(name);
+                return hook(name);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Core.ILogger>(this, "GetLogger");
         }
@@ -478,10 +478,10 @@ namespace log4net.Repository.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LevelMap> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LevelMap>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LevelMap>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "LevelMap", true, typeof(global::log4net.Core.LevelMap))));
                     observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LevelMap> behavior = this.LevelMapGet;
-                if ((behavior != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LevelMap> hook = this.LevelMapGet;
+                if ((hook != null))
                 {
-                    return behavior();
+                    return hook();
                 }
                 if (___callBase)
                 {
@@ -503,10 +503,10 @@ namespace log4net.Repository.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent>(this.Log);
                 observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed, logEvent);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> behavior = this.LogLoggingEvent;
-            if ((behavior != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> hook = this.LogLoggingEvent;
+            if ((hook != null))
             {
-                behavior(logEvent);
+                hook(logEvent);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "Log");
@@ -525,10 +525,10 @@ namespace log4net.Repository.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "Name", true, typeof(string))));
                     observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> behavior = this.NameGet;
-                if ((behavior != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.NameGet;
+                if ((hook != null))
                 {
-                    return behavior();
+                    return hook();
                 }
                 if (___callBase)
                 {
@@ -547,10 +547,10 @@ namespace log4net.Repository.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "Name", false, typeof(string))));
                     observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> behavior = this.NameSetString;
-                if ((behavior != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> hook = this.NameSetString;
+                if ((hook != null))
                 {
-                    behavior(value);
+                    hook(value);
                     return;
                 }
                 if (___callBase)
@@ -575,10 +575,10 @@ namespace log4net.Repository.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnConfigurationChanged);
                 observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> behavior = this.OnConfigurationChangedEventArgs;
-            if ((behavior != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnConfigurationChangedEventArgs;
+            if ((hook != null))
             {
-                behavior(e);
+                hook(e);
                 return;
             }
             if (___callBase)
@@ -601,10 +601,10 @@ namespace log4net.Repository.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnConfigurationReset);
                 observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> behavior = this.OnConfigurationResetEventArgs;
-            if ((behavior != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnConfigurationResetEventArgs;
+            if ((hook != null))
             {
-                behavior(e);
+                hook(e);
                 return;
             }
             if (___callBase)
@@ -627,10 +627,10 @@ namespace log4net.Repository.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnShutdown);
                 observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> behavior = this.OnShutdownEventArgs;
-            if ((behavior != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnShutdownEventArgs;
+            if ((hook != null))
             {
-                behavior(e);
+                hook(e);
                 return;
             }
             if (___callBase)
@@ -655,10 +655,10 @@ namespace log4net.Repository.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginMap> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginMap>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginMap>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "PluginMap", true, typeof(global::log4net.Plugin.PluginMap))));
                     observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginMap> behavior = this.PluginMapGet;
-                if ((behavior != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginMap> hook = this.PluginMapGet;
+                if ((hook != null))
                 {
-                    return behavior();
+                    return hook();
                 }
                 if (___callBase)
                 {
@@ -682,10 +682,10 @@ namespace log4net.Repository.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.ObjectRenderer.RendererMap> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.ObjectRenderer.RendererMap>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.ObjectRenderer.RendererMap>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "RendererMap", true, typeof(global::log4net.ObjectRenderer.RendererMap))));
                     observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.ObjectRenderer.RendererMap> behavior = this.RendererMapGet;
-                if ((behavior != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.ObjectRenderer.RendererMap> hook = this.RendererMapGet;
+                if ((hook != null))
                 {
-                    return behavior();
+                    return hook();
                 }
                 if (___callBase)
                 {
@@ -707,10 +707,10 @@ namespace log4net.Repository.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetConfiguration);
                 observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behavior = this.ResetConfiguration01;
-            if ((behavior != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.ResetConfiguration01;
+            if ((hook != null))
             {
-                behavior();
+                hook();
                 return;
             }
             if (___callBase)
@@ -732,10 +732,10 @@ namespace log4net.Repository.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Shutdown);
                 observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behavior = this.Shutdown01;
-            if ((behavior != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Shutdown01;
+            if ((hook != null))
             {
-                behavior();
+                hook();
                 return;
             }
             if (___callBase)
@@ -759,10 +759,10 @@ namespace log4net.Repository.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "Threshold", true, typeof(global::log4net.Core.Level))));
                     observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level> behavior = this.ThresholdGet;
-                if ((behavior != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level> hook = this.ThresholdGet;
+                if ((hook != null))
                 {
-                    return behavior();
+                    return hook();
                 }
                 if (___callBase)
                 {
@@ -781,10 +781,10 @@ namespace log4net.Repository.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.Level> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.Level>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.Level>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "Threshold", false, typeof(global::log4net.Core.Level))));
                     observer.Enter(typeof(global::log4net.Repository.LoggerRepositorySkeleton), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.Level> behavior = this.ThresholdSetLevel;
-                if ((behavior != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.Level> hook = this.ThresholdSetLevel;
+                if ((hook != null))
                 {
-                    behavior(value);
+                    hook(value);
                     return;
                 }
                 if (___callBase)

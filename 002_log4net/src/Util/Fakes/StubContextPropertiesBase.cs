@@ -91,10 +91,10 @@ namespace log4net.Util.Fakes
 
                 // The delegate is copied to a local, so a delegate cleared between the null check
                 // and the call cannot be invoked as null.
-                var defaultDelegate = this.ItemGetString;
-                if (defaultDelegate != null)
+                var hook = this.ItemGetString;
+                if (hook != null)
                 {
-                    return defaultDelegate(key);
+                    return hook(key);
                 }
 
                 // This indexer has no CallBase branch. Without ItemGetString the value always
@@ -113,10 +113,10 @@ namespace log4net.Util.Fakes
                     observer.Enter(typeof(global::log4net.Util.ContextPropertiesBase), enter, key, value);
                 }
 
-                var defaultDelegate = this.ItemSetStringObject;
-                if (defaultDelegate != null)
+                var hook = this.ItemSetStringObject;
+                if (hook != null)
                 {
-                    defaultDelegate(key, value);
+                    hook(key, value);
                     // Returning here keeps InstanceBehavior from also running once the delegate
                     // has handled the write.
                     return;

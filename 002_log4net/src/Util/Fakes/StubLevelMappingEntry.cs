@@ -64,10 +64,10 @@ namespace log4net.Util.Fakes
 
             // The delegate is copied to a local, so clearing ActivateOptions01 between the check
             // and the call cannot cause a null invocation.
-            var defaultDelegateInstance = this.ActivateOptions01;
-            if (defaultDelegateInstance != null)
+            var hook = this.ActivateOptions01;
+            if (hook != null)
             {
-                defaultDelegateInstance();
+                hook();
                 return;
             }
 

@@ -76,10 +76,10 @@ namespace log4net.Util.Fakes
 
             // The delegate is copied to a local so it cannot become null between the check and the
             // call, and a set delegate takes precedence over CallBase.
-            var defaultDelegateInstance = this.FirstErrorStringExceptionErrorCode;
-            if (defaultDelegateInstance != null)
+            var hook = this.FirstErrorStringExceptionErrorCode;
+            if (hook != null)
             {
-                defaultDelegateInstance(message, e, errorCode);
+                hook(message, e, errorCode);
                 return;
             }
 

@@ -66,12 +66,12 @@ namespace log4net.Util.Fakes
         /// </summary>
         public void AttachBackingFieldToFormattingInfo()
         {
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             global::log4net.Util.FormattingInfo value;
             // All four conditions must hold: a delegate set by the test, or CallBase, always wins
             // over the backing field, and the behavior must supply a starting value. If
             // TryGetValue fails, nothing is attached and the next access checks again.
-            if (this.FormattingInfoGet == null && this.FormattingInfoSetFormattingInfo == null && !___callBase && instance.TryGetValue(this, out value))
+            if (this.FormattingInfoGet == null && this.FormattingInfoSetFormattingInfo == null && !___callBase && behavior.TryGetValue(this, out value))
             {
                 // One holder serves both the getter and the setter, so a value written through the
                 // setter is the one the getter returns next.
@@ -87,11 +87,11 @@ namespace log4net.Util.Fakes
         /// </summary>
         public void AttachBackingFieldToOption()
         {
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             global::System.String value;
             // For example, if the behavior supplies "a", the first read returns "a". After setting
             // "b", later reads return "b" from the same holder.
-            if (this.OptionGet == null && this.OptionSetString == null && !___callBase && instance.TryGetValue(this, out value))
+            if (this.OptionGet == null && this.OptionSetString == null && !___callBase && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<global::System.String>(value);
                 this.OptionGet = holder.GetGetter();
@@ -129,11 +129,11 @@ namespace log4net.Util.Fakes
 
             // This is read once into a local, so the null check and the call use the same delegate
             // even if the field is reassigned in between.
-            var del = this.ConvertTextWriterObject;
+            var hook = this.ConvertTextWriterObject;
             // Unlike Format, there is no CallBase branch here. Without a delegate, the instance
             // behavior always decides the outcome, whatever CallBase is set to.
-            if (del != null)
-                del(writer, state);
+            if (hook != null)
+                hook(writer, state);
             else
                 ((IStub)this).InstanceBehavior.VoidResult<StubPatternConverter>(this, "Convert");
         }
@@ -147,11 +147,11 @@ namespace log4net.Util.Fakes
             if (observer != null)
                 observer.Enter(typeof(global::log4net.Util.PatternConverter), (FakesDelegates.Action<global::System.IO.TextWriter, global::System.Object>)this.Format, writer, state);
 
-            var del = this.FormatTextWriterObject;
+            var hook = this.FormatTextWriterObject;
             // The order of precedence is the delegate first, then the base member when CallBase is
             // true, then the instance behavior.
-            if (del != null)
-                del(writer, state);
+            if (hook != null)
+                hook(writer, state);
             else if (___callBase)
                 base.Format(writer, state);
             else
@@ -175,9 +175,9 @@ namespace log4net.Util.Fakes
                 if (observer != null)
                     observer.Enter(typeof(global::log4net.Util.PatternConverter), (FakesDelegates.Func<global::log4net.Util.FormattingInfo>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Util.FormattingInfo>), this, typeof(global::log4net.Util.PatternConverter), "FormattingInfo", true, typeof(global::log4net.Util.FormattingInfo)));
 
-                var del = this.FormattingInfoGet;
-                if (del != null)
-                    return del();
+                var hook = this.FormattingInfoGet;
+                if (hook != null)
+                    return hook();
                 else
                     return ___callBase ? base.FormattingInfo : ((IStub)this).InstanceBehavior.Result<StubPatternConverter, global::log4net.Util.FormattingInfo>(this, "get_FormattingInfo");
             }
@@ -191,9 +191,9 @@ namespace log4net.Util.Fakes
                 if (observer != null)
                     observer.Enter(typeof(global::log4net.Util.PatternConverter), (FakesDelegates.Action<global::log4net.Util.FormattingInfo>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::log4net.Util.FormattingInfo>), this, typeof(global::log4net.Util.PatternConverter), "FormattingInfo", false, typeof(global::log4net.Util.FormattingInfo)), value);
 
-                var del = this.FormattingInfoSetFormattingInfo;
-                if (del != null)
-                    del(value);
+                var hook = this.FormattingInfoSetFormattingInfo;
+                if (hook != null)
+                    hook(value);
                 else if (___callBase)
                     base.FormattingInfo = value;
                 else
@@ -255,9 +255,9 @@ namespace log4net.Util.Fakes
 
                 // Next has only a getter and no backing field. Without a delegate or CallBase, the
                 // behavior supplies the value.
-                var del = this.NextGet;
-                if (del != null)
-                    return del();
+                var hook = this.NextGet;
+                if (hook != null)
+                    return hook();
                 else
                     return ___callBase ? base.Next : ((IStub)this).InstanceBehavior.Result<StubPatternConverter, global::log4net.Util.PatternConverter>(this, "get_Next");
             }
@@ -275,9 +275,9 @@ namespace log4net.Util.Fakes
                 if (observer != null)
                     observer.Enter(typeof(global::log4net.Util.PatternConverter), (FakesDelegates.Func<global::System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.String>), this, typeof(global::log4net.Util.PatternConverter), "Option", true, typeof(global::System.String)));
 
-                var del = this.OptionGet;
-                if (del != null)
-                    return del();
+                var hook = this.OptionGet;
+                if (hook != null)
+                    return hook();
                 else
                     return ___callBase ? base.Option : ((IStub)this).InstanceBehavior.Result<StubPatternConverter, global::System.String>(this, "get_Option");
             }
@@ -289,9 +289,9 @@ namespace log4net.Util.Fakes
                 if (observer != null)
                     observer.Enter(typeof(global::log4net.Util.PatternConverter), (FakesDelegates.Action<global::System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.String>), this, typeof(global::log4net.Util.PatternConverter), "Option", false, typeof(global::System.String)), value);
 
-                var del = this.OptionSetString;
-                if (del != null)
-                    del(value);
+                var hook = this.OptionSetString;
+                if (hook != null)
+                    hook(value);
                 else if (___callBase)
                     base.Option = value;
                 else
@@ -308,11 +308,11 @@ namespace log4net.Util.Fakes
             if (observer != null)
                 observer.Enter(typeof(global::log4net.Util.PatternConverter), (FakesDelegates.Func<global::log4net.Util.PatternConverter, global::log4net.Util.PatternConverter>)this.SetNext, patternConverter);
 
-            var del = this.SetNextPatternConverter;
+            var hook = this.SetNextPatternConverter;
             // The string passed to the behavior is the member name, and accessors use the get_ and
             // set_ forms.
-            if (del != null)
-                return del(patternConverter);
+            if (hook != null)
+                return hook(patternConverter);
             else
                 return ___callBase ? base.SetNext(patternConverter) : ((IStub)this).InstanceBehavior.Result<StubPatternConverter, global::log4net.Util.PatternConverter>(this, "SetNext");
         }
@@ -366,9 +366,9 @@ namespace log4net.Util.Fakes
             if (observer != null)
                 observer.Enter(typeof(global::log4net.Util.PatternString), (FakesDelegates.Action)this.ActivateOptions);
 
-            var del = this.ActivateOptions01;
-            if (del != null)
-                del();
+            var hook = this.ActivateOptions01;
+            if (hook != null)
+                hook();
             else if (___callBase)
                 base.ActivateOptions();
             else
@@ -517,9 +517,9 @@ namespace log4net.Util.Fakes
                 observer.Enter(typeof(global::log4net.Util.PropertyEntry), (FakesDelegates.Func<global::System.String>)this.ToString);
 
             // Without a delegate or CallBase, the behavior decides the string that is returned.
-            var del = this.ToString01;
-            if (del != null)
-                return del();
+            var hook = this.ToString01;
+            if (hook != null)
+                return hook();
             else
                 return ___callBase ? base.ToString() : ((IStub)this).InstanceBehavior.Result<StubPropertyEntry, global::System.String>(this, "ToString");
         }
@@ -605,9 +605,9 @@ namespace log4net.Util.Fakes
             if (observer != null)
                 observer.Enter(typeof(global::log4net.Util.ReadOnlyPropertiesDictionary), (FakesDelegates.Action)this.Clear);
 
-            var del = this.Clear01;
-            if (del != null)
-                del();
+            var hook = this.Clear01;
+            if (hook != null)
+                hook();
             else if (___callBase)
                 base.Clear();
             else
@@ -625,9 +625,9 @@ namespace log4net.Util.Fakes
 
             // Without a delegate or CallBase, the behavior decides the outcome and the base data
             // is not written.
-            var del = this.GetObjectDataSerializationInfoStreamingContext;
-            if (del != null)
-                del(info, context);
+            var hook = this.GetObjectDataSerializationInfoStreamingContext;
+            if (hook != null)
+                hook(info, context);
             else if (___callBase)
                 base.GetObjectData(info, context);
             else
@@ -684,9 +684,9 @@ namespace log4net.Util.Fakes
 
                 // The key is passed to the delegate but not to the behavior fallback, so the
                 // behavior cannot tell one key from another.
-                var del = this.ItemGetString;
-                if (del != null)
-                    return del(key);
+                var hook = this.ItemGetString;
+                if (hook != null)
+                    return hook(key);
                 else
                     return ___callBase ? base[key] : ((IStub)this).InstanceBehavior.Result<StubReadOnlyPropertiesDictionary, global::System.Object>(this, "get_Item");
             }
@@ -698,9 +698,9 @@ namespace log4net.Util.Fakes
                     observer.Enter(typeof(global::log4net.Util.ReadOnlyPropertiesDictionary), (FakesDelegates.Action<global::System.String, global::System.Object>)StubRuntime.BindIndexer(typeof(FakesDelegates.Action<global::System.String, global::System.Object>), this, typeof(global::log4net.Util.ReadOnlyPropertiesDictionary), "Item", false, typeof(global::System.Object), typeof(global::System.String)), key, value);
 
                 // Writes reach the base indexer only when CallBase is true and no delegate is set.
-                var del = this.ItemSetStringObject;
-                if (del != null)
-                    del(key, value);
+                var hook = this.ItemSetStringObject;
+                if (hook != null)
+                    hook(key, value);
                 else if (___callBase)
                     base[key] = value;
                 else
@@ -758,9 +758,9 @@ namespace log4net.Util.Fakes
             if (observer != null)
                 observer.Enter(typeof(global::log4net.Util.WindowsSecurityContext), (FakesDelegates.Func<global::System.Object, global::System.IDisposable>)this.Impersonate, state);
 
-            var del = this.ImpersonateObject;
-            if (del != null)
-                return del(state);
+            var hook = this.ImpersonateObject;
+            if (hook != null)
+                return hook(state);
             else
                 return ___callBase ? base.Impersonate(state) : ((IStub)this).InstanceBehavior.Result<StubWindowsSecurityContext, global::System.IDisposable>(this, "Impersonate");
         }

@@ -84,13 +84,13 @@ namespace log4net.Repository.Hierarchy.Fakes
 
 		public void AttachBackingFieldToConfigurationMessages()
 		{
-			var ___instance = (this as IStub).InstanceBehavior;
+			var behavior = (this as IStub).InstanceBehavior;
 			System.Collections.ICollection value;
 			// Runs only when neither delegate is set, CallBase is off and the behavior supplies a
 			// value; it then installs a getter and setter pair sharing one holder, so a later set
 			// is seen by the next get. Once installed, the null checks fail and the holder is
 			// never replaced.
-			if (ConfigurationMessagesGet == null && ConfigurationMessagesSetICollection == null && CallBase == false && ___instance.TryGetValue(this, out value))
+			if (ConfigurationMessagesGet == null && ConfigurationMessagesSetICollection == null && CallBase == false && behavior.TryGetValue(this, out value))
 			{
 				var holder = new StubValueHolder<System.Collections.ICollection>(value);
 				ConfigurationMessagesGet = holder.GetGetter();
@@ -100,11 +100,11 @@ namespace log4net.Repository.Hierarchy.Fakes
 
 		public void AttachBackingFieldToConfigured()
 		{
-			var ___instance = (this as IStub).InstanceBehavior;
+			var behavior = (this as IStub).InstanceBehavior;
 			bool value;
 			// Same rule as for ConfigurationMessages: one shared holder seeded from the behavior,
 			// attached at most once and skipped when the test set either delegate or CallBase.
-			if (ConfiguredGet == null && ConfiguredSetBoolean == null && CallBase == false && ___instance.TryGetValue(this, out value))
+			if (ConfiguredGet == null && ConfiguredSetBoolean == null && CallBase == false && behavior.TryGetValue(this, out value))
 			{
 				var holder = new StubValueHolder<bool>(value);
 				ConfiguredGet = holder.GetGetter();
@@ -114,11 +114,11 @@ namespace log4net.Repository.Hierarchy.Fakes
 
 		public void AttachBackingFieldToName()
 		{
-			var ___instance = (this as IStub).InstanceBehavior;
+			var behavior = (this as IStub).InstanceBehavior;
 			string value;
 			// Same rule again; a holder is attached only if the behavior's TryGetValue succeeds,
 			// otherwise Name keeps falling through to CallBase or the behavior's Result.
-			if (NameGet == null && NameSetString == null && CallBase == false && ___instance.TryGetValue(this, out value))
+			if (NameGet == null && NameSetString == null && CallBase == false && behavior.TryGetValue(this, out value))
 			{
 				var holder = new StubValueHolder<string>(value);
 				NameGet = holder.GetGetter();
@@ -128,11 +128,11 @@ namespace log4net.Repository.Hierarchy.Fakes
 
 		public void AttachBackingFieldToThreshold()
 		{
-			var ___instance = (this as IStub).InstanceBehavior;
+			var behavior = (this as IStub).InstanceBehavior;
 			log4net.Core.Level value;
 			// Same rule as the other backing fields, seeded with whatever Level the behavior
 			// returns.
-			if (ThresholdGet == null && ThresholdSetLevel == null && CallBase == false && ___instance.TryGetValue(this, out value))
+			if (ThresholdGet == null && ThresholdSetLevel == null && CallBase == false && behavior.TryGetValue(this, out value))
 			{
 				var holder = new StubValueHolder<log4net.Core.Level>(value);
 				ThresholdGet = holder.GetGetter();
@@ -167,23 +167,23 @@ namespace log4net.Repository.Hierarchy.Fakes
 				// ConfigurationMessagesGet delegate before the lookup below, so the first read
 				// already returns the stored value.
 				AttachBackingFieldToConfigurationMessages();
-				var ___observer = (this as IStubObservable).InstanceObserver;
-				if (___observer != null)
+				var observer = (this as IStubObservable).InstanceObserver;
+				if (observer != null)
 				{
 					// The observer is told about the call before any behavior runs, so a call is
 					// recorded even when the delegate or base call then throws.
-					FakesDelegates.Func<System.Collections.ICollection> ___observer_ConfigurationMessagesGet = (FakesDelegates.Func<System.Collections.ICollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Collections.ICollection>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "ConfigurationMessages", true, typeof(System.Collections.ICollection));
-					___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_ConfigurationMessagesGet);
+					FakesDelegates.Func<System.Collections.ICollection> handler = (FakesDelegates.Func<System.Collections.ICollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Collections.ICollection>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "ConfigurationMessages", true, typeof(System.Collections.ICollection));
+					observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler);
 				}
 				// ConfigurationMessages is a read-write property. There are the three following way we can set up a behavior
 
 				// set stub.ConfigurationMessagesGet & stub.ConfigurationMessagesSetICollection delegates
-				var _ConfigurationMessagesGet = ConfigurationMessagesGet;
+				var hook = ConfigurationMessagesGet;
 				// Order of precedence is delegate, then CallBase, then InstanceBehavior; a set
 				// delegate wins even when CallBase is true.
-				if (_ConfigurationMessagesGet != null)
+				if (hook != null)
 				{
-					return _ConfigurationMessagesGet();
+					return hook();
 				}
 
 				// set stub.CallBase == true so base. property will be used by default for all calls
@@ -200,21 +200,21 @@ namespace log4net.Repository.Hierarchy.Fakes
 				// The setter attaches too, so a write made before any read still lands in the
 				// shared holder.
 				AttachBackingFieldToConfigurationMessages();
-				var ___observer = (this as IStubObservable).InstanceObserver;
-				if (___observer != null)
+				var observer = (this as IStubObservable).InstanceObserver;
+				if (observer != null)
 				{
-					FakesDelegates.Action<System.Collections.ICollection> ___observer_ConfigurationMessagesSet = (FakesDelegates.Action<System.Collections.ICollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Collections.ICollection>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "ConfigurationMessages", false, typeof(System.Collections.ICollection));
-					___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_ConfigurationMessagesSet, value);
+					FakesDelegates.Action<System.Collections.ICollection> handler = (FakesDelegates.Action<System.Collections.ICollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Collections.ICollection>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "ConfigurationMessages", false, typeof(System.Collections.ICollection));
+					observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler, value);
 				}
 
 				// set stub.ConfigurationMessagesGet & stub.ConfigurationMessagesSetICollection delegates
-				var _ConfigurationMessagesSet = ConfigurationMessagesSetICollection;
+				var hook = ConfigurationMessagesSetICollection;
 				// Only the setter delegate is checked here; a test that sets only
 				// ConfigurationMessagesGet gets writes handled by CallBase or the behavior, not by
 				// its getter.
-				if (_ConfigurationMessagesSet != null)
+				if (hook != null)
 				{
-					_ConfigurationMessagesSet(value);
+					hook(value);
 					return;
 				}
 
@@ -250,20 +250,20 @@ namespace log4net.Repository.Hierarchy.Fakes
 				// Attached before the delegate lookup for the same reason as
 				// ConfigurationMessages, so the first read uses the holder.
 				AttachBackingFieldToConfigured();
-				var ___observer = (this as IStubObservable).InstanceObserver;
-				if (___observer != null)
+				var observer = (this as IStubObservable).InstanceObserver;
+				if (observer != null)
 				{
-					FakesDelegates.Func<bool> ___observer_ConfiguredGet = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Configured", true, typeof(bool));
-					___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_ConfiguredGet);
+					FakesDelegates.Func<bool> handler = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Configured", true, typeof(bool));
+					observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler);
 				}
 				// Configured is a read-write property. There are the three following way we can set up a behavior
 
 				// set stub.ConfiguredGet & stub.ConfiguredSetBoolean delegates
-				var _ConfiguredGet = ConfiguredGet;
+				var hook = ConfiguredGet;
 				// Delegate first, then CallBase, then the behavior's default bool result.
-				if (_ConfiguredGet != null)
+				if (hook != null)
 				{
-					return _ConfiguredGet();
+					return hook();
 				}
 
 				// set stub.CallBase == true so base. property will be used by default for all calls
@@ -278,20 +278,20 @@ namespace log4net.Repository.Hierarchy.Fakes
 			set
 			{
 				AttachBackingFieldToConfigured();
-				var ___observer = (this as IStubObservable).InstanceObserver;
-				if (___observer != null)
+				var observer = (this as IStubObservable).InstanceObserver;
+				if (observer != null)
 				{
-					FakesDelegates.Action<bool> ___observer_ConfiguredSet = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Configured", false, typeof(bool));
-					___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_ConfiguredSet, value);
+					FakesDelegates.Action<bool> handler = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Configured", false, typeof(bool));
+					observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler, value);
 				}
 
 				// set stub.ConfiguredGet & stub.ConfiguredSetBoolean delegates
-				var _ConfiguredSet = ConfiguredSetBoolean;
+				var hook = ConfiguredSetBoolean;
 				// A setter delegate alone intercepts writes; without it a set with CallBase off is
 				// passed to the behavior's VoidResult.
-				if (_ConfiguredSet != null)
+				if (hook != null)
 				{
-					_ConfiguredSet(value);
+					hook(value);
 					return;
 				}
 
@@ -346,19 +346,19 @@ namespace log4net.Repository.Hierarchy.Fakes
 			{
 				// LevelMap is read-only and has no backing-field attach, so without LevelMapGet or
 				// CallBase every read goes to the behavior's Result.
-				var ___observer = (this as IStubObservable).InstanceObserver;
-				if (___observer != null)
+				var observer = (this as IStubObservable).InstanceObserver;
+				if (observer != null)
 				{
-					FakesDelegates.Func<log4net.Core.LevelMap> ___observer_LevelMapGet = (FakesDelegates.Func<log4net.Core.LevelMap>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.LevelMap>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "LevelMap", true, typeof(log4net.Core.LevelMap));
-					___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_LevelMapGet);
+					FakesDelegates.Func<log4net.Core.LevelMap> handler = (FakesDelegates.Func<log4net.Core.LevelMap>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.LevelMap>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "LevelMap", true, typeof(log4net.Core.LevelMap));
+					observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler);
 				}
 				// LevelMap is a read-only property. There are the two following way we can set up a behavior
 
 				// set stub.LevelMapGet delegate
-				var _LevelMapGet = LevelMapGet;
-				if (_LevelMapGet != null)
+				var hook = LevelMapGet;
+				if (hook != null)
 				{
-					return _LevelMapGet();
+					return hook();
 				}
 
 				// set stub.CallBase == true so base. property will be used by default for all calls
@@ -392,19 +392,19 @@ namespace log4net.Repository.Hierarchy.Fakes
 				// Attached before the lookup so a behavior-backed Name is served from the holder
 				// on the first read.
 				AttachBackingFieldToName();
-				var ___observer = (this as IStubObservable).InstanceObserver;
-				if (___observer != null)
+				var observer = (this as IStubObservable).InstanceObserver;
+				if (observer != null)
 				{
-					FakesDelegates.Func<string> ___observer_NameGet = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Name", true, typeof(string));
-					___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_NameGet);
+					FakesDelegates.Func<string> handler = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Name", true, typeof(string));
+					observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler);
 				}
 				// Name is a read-write property. There are the three following way we can set up a behavior
 
 				// set stub.NameGet & stub.NameSetString delegates
-				var _NameGet = NameGet;
-				if (_NameGet != null)
+				var hook = NameGet;
+				if (hook != null)
 				{
-					return _NameGet();
+					return hook();
 				}
 
 				// set stub.CallBase == true so base. property will be used by default for all calls
@@ -421,18 +421,18 @@ namespace log4net.Repository.Hierarchy.Fakes
 				// Attaching on set means the first assignment is stored in the holder and later
 				// reads return it.
 				AttachBackingFieldToName();
-				var ___observer = (this as IStubObservable).InstanceObserver;
-				if (___observer != null)
+				var observer = (this as IStubObservable).InstanceObserver;
+				if (observer != null)
 				{
-					FakesDelegates.Action<string> ___observer_NameSet = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Name", false, typeof(string));
-					___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_NameSet, value);
+					FakesDelegates.Action<string> handler = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Name", false, typeof(string));
+					observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler, value);
 				}
 
 				// set stub.NameGet & stub.NameSetString delegates
-				var _NameSet = NameSetString;
-				if (_NameSet != null)
+				var hook = NameSetString;
+				if (hook != null)
 				{
-					_NameSet(value);
+					hook(value);
 					return;
 				}
 
@@ -463,18 +463,18 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		protected override void OnConfigurationChanged(EventArgs e)
 		{
-			var ___observer = (this as IStubObservable).InstanceObserver;
-			if (___observer != null)
+			var observer = (this as IStubObservable).InstanceObserver;
+			if (observer != null)
 			{
-				FakesDelegates.Action<EventArgs> ___observer_OnConfigurationChanged = (FakesDelegates.Action<EventArgs>)OnConfigurationChanged;
-				___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_OnConfigurationChanged, e);
+				FakesDelegates.Action<EventArgs> handler = (FakesDelegates.Action<EventArgs>)OnConfigurationChanged;
+				observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler, e);
 			}
 
 
-			var _OnConfigurationChanged = OnConfigurationChangedEventArgs;
-			if (_OnConfigurationChanged != null)
+			var hook = OnConfigurationChangedEventArgs;
+			if (hook != null)
 			{
-				_OnConfigurationChanged(e);
+				hook(e);
 				return;
 			}
 
@@ -497,18 +497,18 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		protected override void OnConfigurationReset(EventArgs e)
 		{
-			var ___observer = (this as IStubObservable).InstanceObserver;
-			if (___observer != null)
+			var observer = (this as IStubObservable).InstanceObserver;
+			if (observer != null)
 			{
-				FakesDelegates.Action<EventArgs> ___observer_OnConfigurationReset = (FakesDelegates.Action<EventArgs>)OnConfigurationReset;
-				___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_OnConfigurationReset, e);
+				FakesDelegates.Action<EventArgs> handler = (FakesDelegates.Action<EventArgs>)OnConfigurationReset;
+				observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler, e);
 			}
 
 
-			var _OnConfigurationReset = OnConfigurationResetEventArgs;
-			if (_OnConfigurationReset != null)
+			var hook = OnConfigurationResetEventArgs;
+			if (hook != null)
 			{
-				_OnConfigurationReset(e);
+				hook(e);
 				return;
 			}
 
@@ -531,22 +531,22 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		protected override void OnLoggerCreationEvent(Logger logger)
 		{
-			var ___observer = (this as IStubObservable).InstanceObserver;
-			if (___observer != null)
+			var observer = (this as IStubObservable).InstanceObserver;
+			if (observer != null)
 			{
 				// This cast binds the observer entry to the overriding method on this instance, so
 				// a recorded call replays through the stub rather than the base.
-				FakesDelegates.Action<Logger> ___observer_OnLoggerCreationEvent = (FakesDelegates.Action<Logger>)OnLoggerCreationEvent;
-				___observer.Enter(typeof(log4net.Repository.Hierarchy.Hierarchy), ___observer_OnLoggerCreationEvent, logger);
+				FakesDelegates.Action<Logger> handler = (FakesDelegates.Action<Logger>)OnLoggerCreationEvent;
+				observer.Enter(typeof(log4net.Repository.Hierarchy.Hierarchy), handler, logger);
 			}
 
 
 			// Delegate first, then CallBase; otherwise the creation notification goes to the
 			// behavior's VoidResult and the base event is not raised.
-			var _OnLoggerCreationEvent = OnLoggerCreationEventLogger;
-			if (_OnLoggerCreationEvent != null)
+			var hook = OnLoggerCreationEventLogger;
+			if (hook != null)
 			{
-				_OnLoggerCreationEvent(logger);
+				hook(logger);
 				return;
 			}
 
@@ -569,18 +569,18 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		protected override void OnShutdown(EventArgs e)
 		{
-			var ___observer = (this as IStubObservable).InstanceObserver;
-			if (___observer != null)
+			var observer = (this as IStubObservable).InstanceObserver;
+			if (observer != null)
 			{
-				FakesDelegates.Action<EventArgs> ___observer_OnShutdown = (FakesDelegates.Action<EventArgs>)OnShutdown;
-				___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_OnShutdown, e);
+				FakesDelegates.Action<EventArgs> handler = (FakesDelegates.Action<EventArgs>)OnShutdown;
+				observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler, e);
 			}
 
 
-			var _OnShutdown = OnShutdownEventArgs;
-			if (_OnShutdown != null)
+			var hook = OnShutdownEventArgs;
+			if (hook != null)
 			{
-				_OnShutdown(e);
+				hook(e);
 				return;
 			}
 
@@ -607,19 +607,19 @@ namespace log4net.Repository.Hierarchy.Fakes
 			{
 				// Read-only like LevelMap: no holder, so the delegate, CallBase or the behavior
 				// decides every read.
-				var ___observer = (this as IStubObservable).InstanceObserver;
-				if (___observer != null)
+				var observer = (this as IStubObservable).InstanceObserver;
+				if (observer != null)
 				{
-					FakesDelegates.Func<log4net.Plugin.PluginMap> ___observer_PluginMapGet = (FakesDelegates.Func<log4net.Plugin.PluginMap>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Plugin.PluginMap>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "PluginMap", true, typeof(log4net.Plugin.PluginMap));
-					___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_PluginMapGet);
+					FakesDelegates.Func<log4net.Plugin.PluginMap> handler = (FakesDelegates.Func<log4net.Plugin.PluginMap>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Plugin.PluginMap>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "PluginMap", true, typeof(log4net.Plugin.PluginMap));
+					observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler);
 				}
 				// PluginMap is a read-only property. There are the two following way we can set up a behavior
 
 				// set stub.PluginMapGet delegate
-				var _PluginMapGet = PluginMapGet;
-				if (_PluginMapGet != null)
+				var hook = PluginMapGet;
+				if (hook != null)
 				{
-					return _PluginMapGet();
+					return hook();
 				}
 
 				// set stub.CallBase == true so base. property will be used by default for all calls
@@ -646,19 +646,19 @@ namespace log4net.Repository.Hierarchy.Fakes
 			get
 			{
 				// Read-only; resolved by RendererMapGet, then CallBase, then the behavior.
-				var ___observer = (this as IStubObservable).InstanceObserver;
-				if (___observer != null)
+				var observer = (this as IStubObservable).InstanceObserver;
+				if (observer != null)
 				{
-					FakesDelegates.Func<log4net.ObjectRenderer.RendererMap> ___observer_RendererMapGet = (FakesDelegates.Func<log4net.ObjectRenderer.RendererMap>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.ObjectRenderer.RendererMap>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "RendererMap", true, typeof(log4net.ObjectRenderer.RendererMap));
-					___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_RendererMapGet);
+					FakesDelegates.Func<log4net.ObjectRenderer.RendererMap> handler = (FakesDelegates.Func<log4net.ObjectRenderer.RendererMap>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.ObjectRenderer.RendererMap>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "RendererMap", true, typeof(log4net.ObjectRenderer.RendererMap));
+					observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler);
 				}
 				// RendererMap is a read-only property. There are the two following way we can set up a behavior
 
 				// set stub.RendererMapGet delegate
-				var _RendererMapGet = RendererMapGet;
-				if (_RendererMapGet != null)
+				var hook = RendererMapGet;
+				if (hook != null)
 				{
-					return _RendererMapGet();
+					return hook();
 				}
 
 				// set stub.CallBase == true so base. property will be used by default for all calls
@@ -682,18 +682,18 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public override void ResetConfiguration()
 		{
-			var ___observer = (this as IStubObservable).InstanceObserver;
-			if (___observer != null)
+			var observer = (this as IStubObservable).InstanceObserver;
+			if (observer != null)
 			{
-				FakesDelegates.Action ___observer_ResetConfiguration = (FakesDelegates.Action)ResetConfiguration;
-				___observer.Enter(typeof(log4net.Repository.Hierarchy.Hierarchy), ___observer_ResetConfiguration);
+				FakesDelegates.Action handler = (FakesDelegates.Action)ResetConfiguration;
+				observer.Enter(typeof(log4net.Repository.Hierarchy.Hierarchy), handler);
 			}
 
 
-			var _ResetConfiguration = ResetConfiguration01;
-			if (_ResetConfiguration != null)
+			var hook = ResetConfiguration01;
+			if (hook != null)
 			{
-				_ResetConfiguration();
+				hook();
 				return;
 			}
 
@@ -716,18 +716,18 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public override void Shutdown()
 		{
-			var ___observer = (this as IStubObservable).InstanceObserver;
-			if (___observer != null)
+			var observer = (this as IStubObservable).InstanceObserver;
+			if (observer != null)
 			{
-				FakesDelegates.Action ___observer_Shutdown = (FakesDelegates.Action)Shutdown;
-				___observer.Enter(typeof(log4net.Repository.Hierarchy.Hierarchy), ___observer_Shutdown);
+				FakesDelegates.Action handler = (FakesDelegates.Action)Shutdown;
+				observer.Enter(typeof(log4net.Repository.Hierarchy.Hierarchy), handler);
 			}
 
 
-			var _Shutdown = Shutdown01;
-			if (_Shutdown != null)
+			var hook = Shutdown01;
+			if (hook != null)
 			{
-				_Shutdown();
+				hook();
 				return;
 			}
 
@@ -755,19 +755,19 @@ namespace log4net.Repository.Hierarchy.Fakes
 				// Attached before the lookup so a behavior-supplied Level is returned from the
 				// holder on the first read.
 				AttachBackingFieldToThreshold();
-				var ___observer = (this as IStubObservable).InstanceObserver;
-				if (___observer != null)
+				var observer = (this as IStubObservable).InstanceObserver;
+				if (observer != null)
 				{
-					FakesDelegates.Func<log4net.Core.Level> ___observer_ThresholdGet = (FakesDelegates.Func<log4net.Core.Level>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.Level>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Threshold", true, typeof(log4net.Core.Level));
-					___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_ThresholdGet);
+					FakesDelegates.Func<log4net.Core.Level> handler = (FakesDelegates.Func<log4net.Core.Level>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.Level>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Threshold", true, typeof(log4net.Core.Level));
+					observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler);
 				}
 				// Threshold is a read-write property. There are the three following way we can set up a behavior
 
 				// set stub.ThresholdGet & stub.ThresholdSetLevel delegates
-				var _ThresholdGet = ThresholdGet;
-				if (_ThresholdGet != null)
+				var hook = ThresholdGet;
+				if (hook != null)
 				{
-					return _ThresholdGet();
+					return hook();
 				}
 
 				// set stub.CallBase == true so base. property will be used by default for all calls
@@ -784,20 +784,20 @@ namespace log4net.Repository.Hierarchy.Fakes
 				// The setter attaches too, so assigning a Level before any read is kept for later
 				// reads.
 				AttachBackingFieldToThreshold();
-				var ___observer = (this as IStubObservable).InstanceObserver;
-				if (___observer != null)
+				var observer = (this as IStubObservable).InstanceObserver;
+				if (observer != null)
 				{
-					FakesDelegates.Action<log4net.Core.Level> ___observer_ThresholdSet = (FakesDelegates.Action<log4net.Core.Level>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.Level>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Threshold", false, typeof(log4net.Core.Level));
-					___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_ThresholdSet, value);
+					FakesDelegates.Action<log4net.Core.Level> handler = (FakesDelegates.Action<log4net.Core.Level>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.Level>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Threshold", false, typeof(log4net.Core.Level));
+					observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler, value);
 				}
 
 				// set stub.ThresholdGet & stub.ThresholdSetLevel delegates
-				var _ThresholdSet = ThresholdSetLevel;
+				var hook = ThresholdSetLevel;
 				// Only ThresholdSetLevel intercepts writes; with it unset and CallBase off the
 				// value goes to the behavior's VoidResult.
-				if (_ThresholdSet != null)
+				if (hook != null)
 				{
-					_ThresholdSet(value);
+					hook(value);
 					return;
 				}
 
@@ -828,18 +828,18 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public override void AddRenderer(System.Type typeToRender, log4net.ObjectRenderer.IObjectRenderer rendererInstance)
 		{
-			var ___observer = (this as IStubObservable).InstanceObserver;
-			if (___observer != null)
+			var observer = (this as IStubObservable).InstanceObserver;
+			if (observer != null)
 			{
-				FakesDelegates.Action<System.Type, log4net.ObjectRenderer.IObjectRenderer> ___observer_AddRenderer = (FakesDelegates.Action<System.Type, log4net.ObjectRenderer.IObjectRenderer>)AddRenderer;
-				___observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), ___observer_AddRenderer, typeToRender, rendererInstance);
+				FakesDelegates.Action<System.Type, log4net.ObjectRenderer.IObjectRenderer> handler = (FakesDelegates.Action<System.Type, log4net.ObjectRenderer.IObjectRenderer>)AddRenderer;
+				observer.Enter(typeof(log4net.Repository.LoggerRepositorySkeleton), handler, typeToRender, rendererInstance);
 			}
 
 
-			var _AddRenderer = AddRendererTypeIObjectRenderer;
-			if (_AddRenderer != null)
+			var hook = AddRendererTypeIObjectRenderer;
+			if (hook != null)
 			{
-				_AddRenderer(typeToRender, rendererInstance);
+				hook(typeToRender, rendererInstance);
 				return;
 			}
 

@@ -27,22 +27,22 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		Logger ILoggerFactory.CreateLogger(log4net.Repository.ILoggerRepository repository, string name)
 		{
-			var ___observer = (this as IStubObservable).InstanceObserver;
-			if (___observer != null)
+			var observer = (this as IStubObservable).InstanceObserver;
+			if (observer != null)
 			{
 				// The observer receives a delegate to this explicit interface method, so a
 				// recorded call replays through the stub.
-				FakesDelegates.Func<log4net.Repository.ILoggerRepository, string, Logger> ___observer_CreateLogger = new FakesDelegates.Func<log4net.Repository.ILoggerRepository, string, Logger>(((ILoggerFactory)this).CreateLogger);
-				___observer.Enter(typeof(ILoggerFactory), ___observer_CreateLogger, repository, name);
+				FakesDelegates.Func<log4net.Repository.ILoggerRepository, string, Logger> handler = new FakesDelegates.Func<log4net.Repository.ILoggerRepository, string, Logger>(((ILoggerFactory)this).CreateLogger);
+				observer.Enter(typeof(ILoggerFactory), handler, repository, name);
 			}
 
 
-			var _CreateLogger = CreateLoggerILoggerRepositoryString;
-			if (_CreateLogger != null)
+			var hook = CreateLoggerILoggerRepositoryString;
+			if (hook != null)
 			{
 				// There is no CallBase path on an interface stub: without this delegate the
 				// behavior alone decides the returned Logger.
-				return _CreateLogger(repository, name);
+				return hook(repository, name);
 			}
 
 			return (this as IStub).InstanceBehavior.Result<StubILoggerFactory, Logger>(this, "log4net.Repository.Hierarchy.ILoggerFactory.CreateLogger");

@@ -253,14 +253,14 @@ namespace log4net.Repository.Hierarchy.Fakes
                 AttachBackingFieldToAdditivity();
                 // The observer is told of every call, even one that a delegate or the base then
                 // handles.
-                var partial = ((IStubObservable)this).InstanceObserver;
-                if (partial != null) {
-                    var bound = (FakesDelegates.Func<Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(Logger), "Additivity", true, typeof(Boolean));
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
+                    var handler = (FakesDelegates.Func<Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(Logger), "Additivity", true, typeof(Boolean));
 
-                    partial.Enter(typeof(Logger), bound);
+                    observer.Enter(typeof(Logger), handler);
                 }
-                var delegator = AdditivityGet;
-                if (delegator != null) { return delegator(); }
+                var hook = AdditivityGet;
+                if (hook != null) { return hook(); }
                 // With no delegate and CallBase false, the result comes entirely from whichever
                 // behavior is in effect.
                 return ___callBase ? base.Additivity : ((IStub)this).InstanceBehavior.Result<StubRootLogger, Boolean>(this, "get_Additivity");
@@ -269,16 +269,16 @@ namespace log4net.Repository.Hierarchy.Fakes
                 // The setter attaches too, so a set made before any get can install the value
                 // holder, and a later get returns that value.
                 AttachBackingFieldToAdditivity();
-                var partial = ((IStubObservable)this).InstanceObserver;
-                if (partial != null) {
-                    var bound = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Boolean>), this, typeof(Logger), "Additivity", false, typeof(Boolean));
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
+                    var handler = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Boolean>), this, typeof(Logger), "Additivity", false, typeof(Boolean));
 
-                    partial.Enter(typeof(Logger), bound, value);
+                    observer.Enter(typeof(Logger), handler, value);
                 }
-                var delegator = AdditivitySetBoolean;
+                var hook = AdditivitySetBoolean;
                 // The early return keeps the base setter and the behavior from running after a
                 // delegate has handled the value.
-                if (delegator != null) { delegator(value); return; }
+                if (hook != null) { hook(value); return; }
                 // Without a delegate or CallBase the value is not stored by this stub; VoidResult
                 // is given only the stub and the member name, not the value.
                 if (___callBase) { base.Additivity = value; return; }
@@ -294,14 +294,14 @@ namespace log4net.Repository.Hierarchy.Fakes
             // Read-only, so no backing field is attached; the value comes only from the delegate,
             // the base property or the behavior.
             get {
-                var partial = ((IStubObservable)this).InstanceObserver;
-                if (partial != null) {
-                    var bound = (FakesDelegates.Func<AppenderCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<AppenderCollection>), this, typeof(Logger), "Appenders", true, typeof(AppenderCollection));
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
+                    var handler = (FakesDelegates.Func<AppenderCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<AppenderCollection>), this, typeof(Logger), "Appenders", true, typeof(AppenderCollection));
 
-                    partial.Enter(typeof(Logger), bound);
+                    observer.Enter(typeof(Logger), handler);
                 }
-                var delegator = AppendersGet;
-                if (delegator != null) { return delegator(); }
+                var hook = AppendersGet;
+                if (hook != null) { return hook(); }
                 return ___callBase ? base.Appenders : ((IStub)this).InstanceBehavior.Result<StubRootLogger, AppenderCollection>(this, "get_Appenders");
             }
         }
@@ -380,16 +380,16 @@ namespace log4net.Repository.Hierarchy.Fakes
         public override Level EffectiveLevel
         {
             get {
-                var partial = ((IStubObservable)this).InstanceObserver;
-                if (partial != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     // The observer sees this as a RootLogger member, whereas Additivity,
                     // Appenders, Hierarchy, Name and Parent are reported as Logger members.
-                    var bound = (FakesDelegates.Func<Level>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Level>), this, typeof(RootLogger), "EffectiveLevel", true, typeof(Level));
+                    var handler = (FakesDelegates.Func<Level>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Level>), this, typeof(RootLogger), "EffectiveLevel", true, typeof(Level));
 
-                    partial.Enter(typeof(RootLogger), bound);
+                    observer.Enter(typeof(RootLogger), handler);
                 }
-                var delegator = EffectiveLevelGet;
-                if (delegator != null) { return delegator(); }
+                var hook = EffectiveLevelGet;
+                if (hook != null) { return hook(); }
                 return ___callBase ? base.EffectiveLevel : ((IStub)this).InstanceBehavior.Result<StubRootLogger, Level>(this, "get_EffectiveLevel");
             }
         }
@@ -403,26 +403,26 @@ namespace log4net.Repository.Hierarchy.Fakes
                 // Attaching before the delegate check lets a freshly installed holder answer this
                 // very call.
                 AttachBackingFieldToHierarchy();
-                var partial = ((IStubObservable)this).InstanceObserver;
-                if (partial != null) {
-                    var bound = (FakesDelegates.Func<Hierarchy>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Hierarchy>), this, typeof(Logger), "Hierarchy", true, typeof(Hierarchy));
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
+                    var handler = (FakesDelegates.Func<Hierarchy>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Hierarchy>), this, typeof(Logger), "Hierarchy", true, typeof(Hierarchy));
 
-                    partial.Enter(typeof(Logger), bound);
+                    observer.Enter(typeof(Logger), handler);
                 }
-                var delegator = HierarchyGet;
-                if (delegator != null) { return delegator(); }
+                var hook = HierarchyGet;
+                if (hook != null) { return hook(); }
                 return ___callBase ? base.Hierarchy : ((IStub)this).InstanceBehavior.Result<StubRootLogger, Hierarchy>(this, "get_Hierarchy");
             }
             set {
                 AttachBackingFieldToHierarchy();
-                var partial = ((IStubObservable)this).InstanceObserver;
-                if (partial != null) {
-                    var bound = (FakesDelegates.Action<Hierarchy>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Hierarchy>), this, typeof(Logger), "Hierarchy", false, typeof(Hierarchy));
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
+                    var handler = (FakesDelegates.Action<Hierarchy>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Hierarchy>), this, typeof(Logger), "Hierarchy", false, typeof(Hierarchy));
 
-                    partial.Enter(typeof(Logger), bound, value);
+                    observer.Enter(typeof(Logger), handler, value);
                 }
-                var delegator = HierarchySetHierarchy;
-                if (delegator != null) { delegator(value); return; }
+                var hook = HierarchySetHierarchy;
+                if (hook != null) { hook(value); return; }
                 // As with Additivity, with neither delegate nor CallBase the assigned hierarchy is
                 // not kept.
                 if (___callBase) { base.Hierarchy = value; return; }
@@ -455,28 +455,28 @@ namespace log4net.Repository.Hierarchy.Fakes
                 // Attaching before the delegate check lets a freshly installed holder answer this
                 // very call.
                 AttachBackingFieldToLevel();
-                var partial = ((IStubObservable)this).InstanceObserver;
-                if (partial != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     // Reported as a RootLogger member, matching EffectiveLevel and unlike the
                     // other properties here.
-                    var bound = (FakesDelegates.Func<Level>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Level>), this, typeof(RootLogger), "Level", true, typeof(Level));
+                    var handler = (FakesDelegates.Func<Level>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Level>), this, typeof(RootLogger), "Level", true, typeof(Level));
 
-                    partial.Enter(typeof(RootLogger), bound);
+                    observer.Enter(typeof(RootLogger), handler);
                 }
-                var delegator = LevelGet;
-                if (delegator != null) { return delegator(); }
+                var hook = LevelGet;
+                if (hook != null) { return hook(); }
                 return ___callBase ? base.Level : ((IStub)this).InstanceBehavior.Result<StubRootLogger, Level>(this, "get_Level");
             }
             set {
                 AttachBackingFieldToLevel();
-                var partial = ((IStubObservable)this).InstanceObserver;
-                if (partial != null) {
-                    var bound = (FakesDelegates.Action<Level>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Level>), this, typeof(RootLogger), "Level", false, typeof(Level));
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
+                    var handler = (FakesDelegates.Action<Level>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Level>), this, typeof(RootLogger), "Level", false, typeof(Level));
 
-                    partial.Enter(typeof(RootLogger), bound, value);
+                    observer.Enter(typeof(RootLogger), handler, value);
                 }
-                var delegator = LevelSetLevel;
-                if (delegator != null) { delegator(value); return; }
+                var hook = LevelSetLevel;
+                if (hook != null) { hook(value); return; }
                 // With neither delegate nor CallBase the assigned level is not kept, so a later
                 // get does not return it.
                 if (___callBase) { base.Level = value; return; }
@@ -492,14 +492,14 @@ namespace log4net.Repository.Hierarchy.Fakes
             // Read-only, so there is no backing field; a test fixes the name through NameGet or
             // CallBase.
             get {
-                var partial = ((IStubObservable)this).InstanceObserver;
-                if (partial != null) {
-                    var bound = (FakesDelegates.Func<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<String>), this, typeof(Logger), "Name", true, typeof(String));
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
+                    var handler = (FakesDelegates.Func<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<String>), this, typeof(Logger), "Name", true, typeof(String));
 
-                    partial.Enter(typeof(Logger), bound);
+                    observer.Enter(typeof(Logger), handler);
                 }
-                var delegator = NameGet;
-                if (delegator != null) { return delegator(); }
+                var hook = NameGet;
+                if (hook != null) { return hook(); }
                 return ___callBase ? base.Name : ((IStub)this).InstanceBehavior.Result<StubRootLogger, String>(this, "get_Name");
             }
         }
@@ -513,26 +513,26 @@ namespace log4net.Repository.Hierarchy.Fakes
                 // Attaching before the delegate check lets a freshly installed holder answer this
                 // very call.
                 AttachBackingFieldToParent();
-                var partial = ((IStubObservable)this).InstanceObserver;
-                if (partial != null) {
-                    var bound = (FakesDelegates.Func<Logger>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Logger>), this, typeof(Logger), "Parent", true, typeof(Logger));
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
+                    var handler = (FakesDelegates.Func<Logger>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Logger>), this, typeof(Logger), "Parent", true, typeof(Logger));
 
-                    partial.Enter(typeof(Logger), bound);
+                    observer.Enter(typeof(Logger), handler);
                 }
-                var delegator = ParentGet;
-                if (delegator != null) { return delegator(); }
+                var hook = ParentGet;
+                if (hook != null) { return hook(); }
                 return ___callBase ? base.Parent : ((IStub)this).InstanceBehavior.Result<StubRootLogger, Logger>(this, "get_Parent");
             }
             set {
                 AttachBackingFieldToParent();
-                var partial = ((IStubObservable)this).InstanceObserver;
-                if (partial != null) {
-                    var bound = (FakesDelegates.Action<Logger>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Logger>), this, typeof(Logger), "Parent", false, typeof(Logger));
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
+                    var handler = (FakesDelegates.Action<Logger>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Logger>), this, typeof(Logger), "Parent", false, typeof(Logger));
 
-                    partial.Enter(typeof(Logger), bound, value);
+                    observer.Enter(typeof(Logger), handler, value);
                 }
-                var delegator = ParentSetLogger;
-                if (delegator != null) { delegator(value); return; }
+                var hook = ParentSetLogger;
+                if (hook != null) { hook(value); return; }
                 // With neither delegate nor CallBase the assigned parent is not kept.
                 if (___callBase) { base.Parent = value; return; }
                 else { ((IStub)this).InstanceBehavior.VoidResult<StubRootLogger>(this, "set_Parent"); return; }

@@ -113,12 +113,12 @@ namespace log4net.Util.TypeConverters.Fakes
         {
             // Read once so that a single behavior answers the check and the lookup even if the
             // property is swapped meanwhile.
-            var instance = InstanceBehavior;
+            var behavior = InstanceBehavior;
             string value;
             // Only acts when neither accessor delegate is set, CallBase is off and the behavior
             // supplies a starting value; otherwise any existing delegates or the base
             // implementation stay in charge.
-            if (HelpLinkGet == null && HelpLinkSetString == null && !___callBase && instance.TryGetValue(this, out value))
+            if (HelpLinkGet == null && HelpLinkSetString == null && !___callBase && behavior.TryGetValue(this, out value))
             {
                 // Getter and setter share one holder, so a value set through HelpLink is what the
                 // next get returns.
@@ -151,11 +151,11 @@ namespace log4net.Util.TypeConverters.Fakes
         /// </summary>
         public void AttachBackingFieldToSource()
         {
-            var instance = InstanceBehavior;
+            var behavior = InstanceBehavior;
             string value;
             // Same rule as for HelpLink: delegates already set, or CallBase on, are never
             // replaced.
-            if (SourceGet == null && SourceSetString == null && !___callBase && instance.TryGetValue(this, out value))
+            if (SourceGet == null && SourceSetString == null && !___callBase && behavior.TryGetValue(this, out value))
             {
                 // One holder backs both accessors, so a set followed by a get round-trips the
                 // value.
