@@ -37,7 +37,7 @@ namespace log4net.Fakes {
                     // The observer is read on every call, so one attached or removed mid-test
                     // affects only later calls. When it is null, nothing is recorded and no bound
                     // delegate is built.
-                    IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                    IStubObserver observer = this.InstanceObserver;
                     if ((observer != null)) {
                         // The delegate points back at the ILog getter, not at IsDebugEnabledGet.
                         // Invoking what the observer recorded therefore runs the full stub path
@@ -59,7 +59,7 @@ namespace log4net.Fakes {
                 // This is reached only when no handler is set. What it returns, or whether it
                 // throws, depends on the InstanceBehavior in use. The string is the key the
                 // behaviour uses to identify the getter.
-                return ((IStub)(this)).InstanceBehavior.Result<StubILog, bool>(this, "log4net.ILog.get_IsDebugEnabled");
+                return this.InstanceBehavior.Result<StubILog, bool>(this, "log4net.ILog.get_IsDebugEnabled");
             }
         }
         
@@ -72,7 +72,7 @@ namespace log4net.Fakes {
         bool ILog.IsErrorEnabled {
             get {
                 {
-                    IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                    IStubObserver observer = this.InstanceObserver;
                     if ((observer != null)) {
                         FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ILog), "IsErrorEnabled", true, typeof(bool))));
                         observer.Enter(typeof(ILog), callback);
@@ -82,7 +82,7 @@ namespace log4net.Fakes {
                 if ((hook != null)) {
                     return hook();
                 }
-                return ((IStub)(this)).InstanceBehavior.Result<StubILog, bool>(this, "log4net.ILog.get_IsErrorEnabled");
+                return this.InstanceBehavior.Result<StubILog, bool>(this, "log4net.ILog.get_IsErrorEnabled");
             }
         }
         
@@ -95,7 +95,7 @@ namespace log4net.Fakes {
         bool ILog.IsFatalEnabled {
             get {
                 {
-                    IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                    IStubObserver observer = this.InstanceObserver;
                     if ((observer != null)) {
                         FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ILog), "IsFatalEnabled", true, typeof(bool))));
                         observer.Enter(typeof(ILog), callback);
@@ -105,7 +105,7 @@ namespace log4net.Fakes {
                 if ((hook != null)) {
                     return hook();
                 }
-                return ((IStub)(this)).InstanceBehavior.Result<StubILog, bool>(this, "log4net.ILog.get_IsFatalEnabled");
+                return this.InstanceBehavior.Result<StubILog, bool>(this, "log4net.ILog.get_IsFatalEnabled");
             }
         }
         
@@ -118,7 +118,7 @@ namespace log4net.Fakes {
         bool ILog.IsInfoEnabled {
             get {
                 {
-                    IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                    IStubObserver observer = this.InstanceObserver;
                     if ((observer != null)) {
                         FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ILog), "IsInfoEnabled", true, typeof(bool))));
                         observer.Enter(typeof(ILog), callback);
@@ -128,7 +128,7 @@ namespace log4net.Fakes {
                 if ((hook != null)) {
                     return hook();
                 }
-                return ((IStub)(this)).InstanceBehavior.Result<StubILog, bool>(this, "log4net.ILog.get_IsInfoEnabled");
+                return this.InstanceBehavior.Result<StubILog, bool>(this, "log4net.ILog.get_IsInfoEnabled");
             }
         }
         
@@ -141,7 +141,7 @@ namespace log4net.Fakes {
         bool ILog.IsWarnEnabled {
             get {
                 {
-                    IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                    IStubObserver observer = this.InstanceObserver;
                     if ((observer != null)) {
                         FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ILog), "IsWarnEnabled", true, typeof(bool))));
                         observer.Enter(typeof(ILog), callback);
@@ -151,7 +151,7 @@ namespace log4net.Fakes {
                 if ((hook != null)) {
                     return hook();
                 }
-                return ((IStub)(this)).InstanceBehavior.Result<StubILog, bool>(this, "log4net.ILog.get_IsWarnEnabled");
+                return this.InstanceBehavior.Result<StubILog, bool>(this, "log4net.ILog.get_IsWarnEnabled");
             }
         }
         
@@ -169,7 +169,7 @@ namespace log4net.Fakes {
         ILogger ILoggerWrapper.Logger {
             get {
                 {
-                    IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                    IStubObserver observer = this.InstanceObserver;
                     if ((observer != null)) {
                         FakesDelegates.Func<ILogger> callback = ((FakesDelegates.Func<ILogger>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ILogger>), this, typeof(ILoggerWrapper), "Logger", true, typeof(ILogger))));
                         // The interface type passed here is ILoggerWrapper, unlike every other
@@ -183,7 +183,7 @@ namespace log4net.Fakes {
                     return hook();
                 }
                 // The key uses the ILoggerWrapper namespace and type name, not ILog.
-                return ((IStub)(this)).InstanceBehavior.Result<StubILog, ILogger>(this, "log4net.Core.ILoggerWrapper.get_Logger");
+                return this.InstanceBehavior.Result<StubILog, ILogger>(this, "log4net.Core.ILoggerWrapper.get_Logger");
             }
         }
         
@@ -196,7 +196,7 @@ namespace log4net.Fakes {
         
         void ILog.Debug(object message) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The recorded delegate targets the interface method, so replaying it goes
                     // through this stub again rather than calling DebugObject directly.
@@ -215,7 +215,7 @@ namespace log4net.Fakes {
                 // absorbs the call, whatever the default behaviour would have done.
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Debug");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Debug");
         }
         
         /// <summary>
@@ -227,7 +227,7 @@ namespace log4net.Fakes {
         
         void ILog.Debug(object message, Exception exception) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<object, Exception> callback = new FakesDelegates.Action<object, Exception>(((ILog)(this)).Debug);
                     observer.Enter(typeof(ILog), callback, message, exception);
@@ -238,7 +238,7 @@ namespace log4net.Fakes {
                 hook(message, exception);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Debug");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Debug");
         }
         
         /// <summary>
@@ -249,7 +249,7 @@ namespace log4net.Fakes {
         
         void ILog.DebugFormat(string format, object[] args) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object[]> callback = new FakesDelegates.Action<string, object[]>(((ILog)(this)).DebugFormat);
                     // The argument array is handed to the observer as one recorded argument
@@ -262,7 +262,7 @@ namespace log4net.Fakes {
                 hook(format, args);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
         }
         
         /// <summary>
@@ -273,7 +273,7 @@ namespace log4net.Fakes {
         
         void ILog.DebugFormat(string format, object arg0) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object> callback = new FakesDelegates.Action<string, object>(((ILog)(this)).DebugFormat);
                     observer.Enter(typeof(ILog), callback, format, arg0);
@@ -284,7 +284,7 @@ namespace log4net.Fakes {
                 hook(format, arg0);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
         }
         
         /// <summary>
@@ -295,7 +295,7 @@ namespace log4net.Fakes {
         
         void ILog.DebugFormat(System.IFormatProvider provider, string format, object[] args) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<System.IFormatProvider, string, object[]> callback = new FakesDelegates.Action<System.IFormatProvider, string, object[]>(((ILog)(this)).DebugFormat);
                     observer.Enter(typeof(ILog), callback, provider, format, args);
@@ -306,7 +306,7 @@ namespace log4net.Fakes {
                 hook(provider, format, args);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
         }
         
         /// <summary>
@@ -317,7 +317,7 @@ namespace log4net.Fakes {
         
         void ILog.DebugFormat(string format, object arg0, object arg1) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object, object> callback = new FakesDelegates.Action<string, object, object>(((ILog)(this)).DebugFormat);
                     observer.Enter(typeof(ILog), callback, format, arg0, arg1);
@@ -328,7 +328,7 @@ namespace log4net.Fakes {
                 hook(format, arg0, arg1);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
         }
         
         /// <summary>
@@ -338,7 +338,7 @@ namespace log4net.Fakes {
         
         void ILog.DebugFormat(string format, object arg0, object arg1, object arg2) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object, object, object> callback = new FakesDelegates.Action<string, object, object, object>(((ILog)(this)).DebugFormat);
                     // The four values are packed into an explicit array, so the observer receives
@@ -355,7 +355,7 @@ namespace log4net.Fakes {
                 hook(format, arg0, arg1, arg2);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.DebugFormat");
         }
         
         /// <summary>
@@ -366,7 +366,7 @@ namespace log4net.Fakes {
         
         void ILog.Error(object message) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<object> callback = new FakesDelegates.Action<object>(((ILog)(this)).Error);
                     observer.Enter(typeof(ILog), callback, message);
@@ -377,7 +377,7 @@ namespace log4net.Fakes {
                 hook(message);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Error");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Error");
         }
         
         /// <summary>
@@ -392,7 +392,7 @@ namespace log4net.Fakes {
         /// </summary>
         void ILog.Error(object message, Exception exception) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<object, Exception> callback = new FakesDelegates.Action<object, Exception>(((ILog)(this)).Error);
                     observer.Enter(typeof(ILog), callback, message, exception);
@@ -403,7 +403,7 @@ namespace log4net.Fakes {
                 hook(message, exception);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Error");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Error");
         }
         
         /// <summary>
@@ -414,7 +414,7 @@ namespace log4net.Fakes {
         
         void ILog.ErrorFormat(string format, object[] args) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object[]> callback = new FakesDelegates.Action<string, object[]>(((ILog)(this)).ErrorFormat);
                     observer.Enter(typeof(ILog), callback, format, args);
@@ -425,14 +425,14 @@ namespace log4net.Fakes {
                 hook(format, args);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
         }
         
         public FakesDelegates.Action<string, object> ErrorFormatStringObject;
         
         void ILog.ErrorFormat(string format, object arg0) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object> callback = new FakesDelegates.Action<string, object>(((ILog)(this)).ErrorFormat);
                     observer.Enter(typeof(ILog), callback, format, arg0);
@@ -443,14 +443,14 @@ namespace log4net.Fakes {
                 hook(format, arg0);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
         }
         
         public FakesDelegates.Action<IFormatProvider, string, object[]> ErrorFormatIFormatProviderStringObjectArray;
         
         void ILog.ErrorFormat(System.IFormatProvider provider, string format, object[] args) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<System.IFormatProvider, string, object[]> callback = new FakesDelegates.Action<System.IFormatProvider, string, object[]>(((ILog)(this)).ErrorFormat);
                     observer.Enter(typeof(ILog), callback, provider, format, args);
@@ -461,14 +461,14 @@ namespace log4net.Fakes {
                 hook(provider, format, args);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
         }
         
         public FakesDelegates.Action<string, object, object> ErrorFormatStringObjectObject;
         
         void ILog.ErrorFormat(string format, object arg0, object arg1) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object, object> callback = new FakesDelegates.Action<string, object, object>(((ILog)(this)).ErrorFormat);
                     observer.Enter(typeof(ILog), callback, format, arg0, arg1);
@@ -479,14 +479,14 @@ namespace log4net.Fakes {
                 hook(format, arg0, arg1);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
         }
         
         public FakesDelegates.Action<string, object, object, object> ErrorFormatStringObjectObjectObject;
         
         void ILog.ErrorFormat(string format, object arg0, object arg1, object arg2) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object, object, object> callback = new FakesDelegates.Action<string, object, object, object>(((ILog)(this)).ErrorFormat);
                     // As in the other three-argument format overloads, an explicit array keeps all
@@ -503,7 +503,7 @@ namespace log4net.Fakes {
                 hook(format, arg0, arg1, arg2);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.ErrorFormat");
         }
         
         /// <summary>
@@ -514,7 +514,7 @@ namespace log4net.Fakes {
         
         void ILog.Fatal(object message) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<object> callback = new FakesDelegates.Action<object>(((ILog)(this)).Fatal);
                     observer.Enter(typeof(ILog), callback, message);
@@ -525,7 +525,7 @@ namespace log4net.Fakes {
                 hook(message);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Fatal");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Fatal");
         }
         
         /// <summary>
@@ -536,7 +536,7 @@ namespace log4net.Fakes {
         
         void ILog.Fatal(object message, Exception exception) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<object, Exception> callback = new FakesDelegates.Action<object, Exception>(((ILog)(this)).Fatal);
                     observer.Enter(typeof(ILog), callback, message, exception);
@@ -547,7 +547,7 @@ namespace log4net.Fakes {
                 hook(message, exception);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Fatal");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Fatal");
         }
         
         /// <summary>
@@ -558,7 +558,7 @@ namespace log4net.Fakes {
         
         void ILog.FatalFormat(string format, object[] args) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object[]> callback = new FakesDelegates.Action<string, object[]>(((ILog)(this)).FatalFormat);
                     observer.Enter(typeof(ILog), callback, format, args);
@@ -569,14 +569,14 @@ namespace log4net.Fakes {
                 hook(format, args);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
         }
         
         public FakesDelegates.Action<string, object> FatalFormatStringObject;
         
         void ILog.FatalFormat(string format, object arg0) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object> callback = new FakesDelegates.Action<string, object>(((ILog)(this)).FatalFormat);
                     observer.Enter(typeof(ILog), callback, format, arg0);
@@ -587,14 +587,14 @@ namespace log4net.Fakes {
                 hook(format, arg0);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
         }
         
         public FakesDelegates.Action<IFormatProvider, string, object[]> FatalFormatIFormatProviderStringObjectArray;
         
         void ILog.FatalFormat(System.IFormatProvider provider, string format, object[] args) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<System.IFormatProvider, string, object[]> callback = new FakesDelegates.Action<System.IFormatProvider, string, object[]>(((ILog)(this)).FatalFormat);
                     observer.Enter(typeof(ILog), callback, provider, format, args);
@@ -605,14 +605,14 @@ namespace log4net.Fakes {
                 hook(provider, format, args);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
         }
         
         public FakesDelegates.Action<string, object, object> FatalFormatStringObjectObject;
         
         void ILog.FatalFormat(string format, object arg0, object arg1) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object, object> callback = new FakesDelegates.Action<string, object, object>(((ILog)(this)).FatalFormat);
                     observer.Enter(typeof(ILog), callback, format, arg0, arg1);
@@ -623,14 +623,14 @@ namespace log4net.Fakes {
                 hook(format, arg0, arg1);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
         }
         
         public FakesDelegates.Action<string, object, object, object> FatalFormatStringObjectObjectObject;
         
         void ILog.FatalFormat(string format, object arg0, object arg1, object arg2) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object, object, object> callback = new FakesDelegates.Action<string, object, object, object>(((ILog)(this)).FatalFormat);
                     // The four values are passed to the observer as one explicit array, in
@@ -647,7 +647,7 @@ namespace log4net.Fakes {
                 hook(format, arg0, arg1, arg2);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.FatalFormat");
         }
         
         /// <summary>
@@ -658,7 +658,7 @@ namespace log4net.Fakes {
         
         void ILog.Info(object message) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<object> callback = new FakesDelegates.Action<object>(((ILog)(this)).Info);
                     observer.Enter(typeof(ILog), callback, message);
@@ -669,7 +669,7 @@ namespace log4net.Fakes {
                 hook(message);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Info");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Info");
         }
         
         /// <summary>
@@ -679,7 +679,7 @@ namespace log4net.Fakes {
         
         void ILog.Info(object message, Exception exception) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<object, Exception> callback = new FakesDelegates.Action<object, Exception>(((ILog)(this)).Info);
                     observer.Enter(typeof(ILog), callback, message, exception);
@@ -690,7 +690,7 @@ namespace log4net.Fakes {
                 hook(message, exception);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Info");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Info");
         }
         
         /// <summary>
@@ -701,7 +701,7 @@ namespace log4net.Fakes {
         
         void ILog.InfoFormat(string format, object[] args) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object[]> callback = new FakesDelegates.Action<string, object[]>(((ILog)(this)).InfoFormat);
                     observer.Enter(typeof(ILog), callback, format, args);
@@ -712,14 +712,14 @@ namespace log4net.Fakes {
                 hook(format, args);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
         }
         
         public FakesDelegates.Action<string, object> InfoFormatStringObject;
         
         void ILog.InfoFormat(string format, object arg0) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object> callback = new FakesDelegates.Action<string, object>(((ILog)(this)).InfoFormat);
                     observer.Enter(typeof(ILog), callback, format, arg0);
@@ -730,14 +730,14 @@ namespace log4net.Fakes {
                 hook(format, arg0);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
         }
         
         public FakesDelegates.Action<IFormatProvider, string, object[]> InfoFormatIFormatProviderStringObjectArray;
         
         void ILog.InfoFormat(System.IFormatProvider provider, string format, object[] args) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<System.IFormatProvider, string, object[]> callback = new FakesDelegates.Action<System.IFormatProvider, string, object[]>(((ILog)(this)).InfoFormat);
                     observer.Enter(typeof(ILog), callback, provider, format, args);
@@ -748,14 +748,14 @@ namespace log4net.Fakes {
                 hook(provider, format, args);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
         }
         
         public FakesDelegates.Action<string, object, object> InfoFormatStringObjectObject;
         
         void ILog.InfoFormat(string format, object arg0, object arg1) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object, object> callback = new FakesDelegates.Action<string, object, object>(((ILog)(this)).InfoFormat);
                     observer.Enter(typeof(ILog), callback, format, arg0, arg1);
@@ -766,14 +766,14 @@ namespace log4net.Fakes {
                 hook(format, arg0, arg1);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
         }
         
         public FakesDelegates.Action<string, object, object, object> InfoFormatStringObjectObjectObject;
         
         void ILog.InfoFormat(string format, object arg0, object arg1, object arg2) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object, object, object> callback = new FakesDelegates.Action<string, object, object, object>(((ILog)(this)).InfoFormat);
                     // The four values are packed explicitly into an array, so the observer gets
@@ -790,7 +790,7 @@ namespace log4net.Fakes {
                 hook(format, arg0, arg1, arg2);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.InfoFormat");
         }
         
         /// <summary>
@@ -801,7 +801,7 @@ namespace log4net.Fakes {
         
         void ILog.Warn(object message) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<object> callback = new FakesDelegates.Action<object>(((ILog)(this)).Warn);
                     observer.Enter(typeof(ILog), callback, message);
@@ -812,7 +812,7 @@ namespace log4net.Fakes {
                 hook(message);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Warn");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Warn");
         }
         
         /// <summary>
@@ -823,7 +823,7 @@ namespace log4net.Fakes {
         
         void ILog.Warn(object message, Exception exception) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<object, Exception> callback = new FakesDelegates.Action<object, Exception>(((ILog)(this)).Warn);
                     observer.Enter(typeof(ILog), callback, message, exception);
@@ -834,7 +834,7 @@ namespace log4net.Fakes {
                 hook(message, exception);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Warn");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.Warn");
         }
         
         /// <summary>
@@ -845,7 +845,7 @@ namespace log4net.Fakes {
         
         void ILog.WarnFormat(string format, object[] args) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object[]> callback = new FakesDelegates.Action<string, object[]>(((ILog)(this)).WarnFormat);
                     observer.Enter(typeof(ILog), callback, format, args);
@@ -856,14 +856,14 @@ namespace log4net.Fakes {
                 hook(format, args);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");
         }
         
         public FakesDelegates.Action<string, object> WarnFormatStringObject;
         
         void ILog.WarnFormat(string format, object arg0) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object> callback = new FakesDelegates.Action<string, object>(((ILog)(this)).WarnFormat);
                     observer.Enter(typeof(ILog), callback, format, arg0);
@@ -874,14 +874,14 @@ namespace log4net.Fakes {
                 hook(format, arg0);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");
         }
         
         public FakesDelegates.Action<IFormatProvider, string, object[]> WarnFormatIFormatProviderStringObjectArray;
         
         void ILog.WarnFormat(System.IFormatProvider provider, string format, object[] args) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<System.IFormatProvider, string, object[]> callback = new FakesDelegates.Action<System.IFormatProvider, string, object[]>(((ILog)(this)).WarnFormat);
                     observer.Enter(typeof(ILog), callback, provider, format, args);
@@ -892,14 +892,14 @@ namespace log4net.Fakes {
                 hook(provider, format, args);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");
         }
         
         public FakesDelegates.Action<string, object, object> WarnFormatStringObjectObject;
         
         void ILog.WarnFormat(string format, object arg0, object arg1) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object, object> callback = new FakesDelegates.Action<string, object, object>(((ILog)(this)).WarnFormat);
                     observer.Enter(typeof(ILog), callback, format, arg0, arg1);
@@ -910,14 +910,14 @@ namespace log4net.Fakes {
                 hook(format, arg0, arg1);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");
         }
         
         public FakesDelegates.Action<string, object, object, object> WarnFormatStringObjectObjectObject;
         
         void ILog.WarnFormat(string format, object arg0, object arg1, object arg2) {
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string, object, object, object> callback = new FakesDelegates.Action<string, object, object, object>(((ILog)(this)).WarnFormat);
                     // The explicit array keeps format, arg0, arg1 and arg2 in order for the
@@ -934,7 +934,7 @@ namespace log4net.Fakes {
                 hook(format, arg0, arg1, arg2);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");
+            this.InstanceBehavior.VoidResult<StubILog>(this, "log4net.ILog.WarnFormat");
         }
     }
 }

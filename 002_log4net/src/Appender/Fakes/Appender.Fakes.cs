@@ -99,7 +99,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Attaches delegates to emulate log4net.Appender.AppenderSkeleton.ErrorHandler</summary>
         public void AttachBackingFieldToErrorHandler() {
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             log4net.Core.IErrorHandler backingField;
             // Attach only when no ErrorHandler delegate is set, CallBase is false and the behavior
             // yields a value. Setting either delegate alone blocks the attach for both. Once
@@ -118,7 +118,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Attaches delegates to emulate log4net.Appender.AppenderSkeleton.Layout</summary>
         public void AttachBackingFieldToLayout() {
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             log4net.Layout.ILayout backingField;
             // Same rule as for ErrorHandler: no Layout delegates, CallBase false, and a value from
             // the behavior. Otherwise Layout is left to the dispatch below.
@@ -140,7 +140,7 @@ namespace log4net.Appender.Fakes {
             // false and the behavior supplies a value. Once attached, both delegates are non-null,
             // so this never runs again for the instance and later changes to CallBase no longer
             // reach base.Target.
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             string backingField;
             if (((((this.TargetGet == null) 
                         && (this.TargetSetString == null)) 
@@ -172,7 +172,7 @@ namespace log4net.Appender.Fakes {
                 // Attach runs on every access but acts at most once, because afterwards
                 // ErrorHandlerGet is non-null.
                 this.AttachBackingFieldToErrorHandler();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<log4net.Core.IErrorHandler> fakesDelegate = ((FakesDelegates.Func<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), fakesDelegate);
@@ -187,7 +187,7 @@ namespace log4net.Appender.Fakes {
                         return base.ErrorHandler;
                     }
                     else {
-                        return ((IStub)(this)).InstanceBehavior.Result<StubConsoleAppender, IErrorHandler>(this, "get_ErrorHandler");
+                        return this.InstanceBehavior.Result<StubConsoleAppender, IErrorHandler>(this, "get_ErrorHandler");
                     }
                 }
             }
@@ -195,7 +195,7 @@ namespace log4net.Appender.Fakes {
                 // The setter attaches too, so a first write before any read still lands in the
                 // holder and the next read sees it.
                 this.AttachBackingFieldToErrorHandler();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<log4net.Core.IErrorHandler> fakesDelegate = ((FakesDelegates.Action<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), fakesDelegate, value);
@@ -210,7 +210,7 @@ namespace log4net.Appender.Fakes {
                         return;
                     }
                     else {
-                        ((IStub)(this)).InstanceBehavior.VoidResult<StubConsoleAppender>(this, "set_ErrorHandler");
+                        this.InstanceBehavior.VoidResult<StubConsoleAppender>(this, "set_ErrorHandler");
                     }
                 }
             }
@@ -221,7 +221,7 @@ namespace log4net.Appender.Fakes {
             // FilterHead has no backing field; reads go only to FilterHeadGet, base or the
             // behavior, so nothing stored here survives between calls.
             get {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<log4net.Filter.IFilter> fakesDelegate = ((FakesDelegates.Func<log4net.Filter.IFilter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), fakesDelegate);
@@ -234,7 +234,7 @@ namespace log4net.Appender.Fakes {
                         return base.FilterHead;
                     }
                     else {
-                        return ((IStub)(this)).InstanceBehavior.Result<StubConsoleAppender, IFilter>(this, "get_FilterHead");
+                        return this.InstanceBehavior.Result<StubConsoleAppender, IFilter>(this, "get_FilterHead");
                     }
                 }
             }
@@ -274,7 +274,7 @@ namespace log4net.Appender.Fakes {
                 // Attaching first lets the LayoutGet check below see the holder's getter on the
                 // very first read.
                 this.AttachBackingFieldToLayout();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<log4net.Layout.ILayout> fakesDelegate = ((FakesDelegates.Func<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), fakesDelegate);
@@ -287,13 +287,13 @@ namespace log4net.Appender.Fakes {
                         return base.Layout;
                     }
                     else {
-                        return ((IStub)(this)).InstanceBehavior.Result<StubConsoleAppender, ILayout>(this, "get_Layout");
+                        return this.InstanceBehavior.Result<StubConsoleAppender, ILayout>(this, "get_Layout");
                     }
                 }
             }
             set {
                 this.AttachBackingFieldToLayout();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<log4net.Layout.ILayout> fakesDelegate = ((FakesDelegates.Action<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), fakesDelegate, value);
@@ -310,7 +310,7 @@ namespace log4net.Appender.Fakes {
                         return;
                     }
                     else {
-                        ((IStub)(this)).InstanceBehavior.VoidResult<StubConsoleAppender>(this, "set_Layout");
+                        this.InstanceBehavior.VoidResult<StubConsoleAppender>(this, "set_Layout");
                     }
                 }
             }
@@ -321,7 +321,7 @@ namespace log4net.Appender.Fakes {
             // RequiresLayout is reported to the observer against ConsoleAppender, the type whose
             // override is bound, not AppenderSkeleton.
             get {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<bool> fakesDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(log4net.Appender.ConsoleAppender), "RequiresLayout", true, typeof(bool))));
                     observer.Enter(typeof(log4net.Appender.ConsoleAppender), fakesDelegate);
@@ -336,7 +336,7 @@ namespace log4net.Appender.Fakes {
                         return base.RequiresLayout;
                     }
                     else {
-                        return ((IStub)(this)).InstanceBehavior.Result<StubConsoleAppender, bool>(this, "get_RequiresLayout");
+                        return this.InstanceBehavior.Result<StubConsoleAppender, bool>(this, "get_RequiresLayout");
                     }
                 }
             }
@@ -348,7 +348,7 @@ namespace log4net.Appender.Fakes {
                 // Attaching must come before the delegate check below; otherwise the first read
                 // would skip the holder and fall through to the behavior.
                 this.AttachBackingFieldToTarget();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 // The observer is told about every read before dispatch, even when a user delegate
                 // handles it. It receives a delegate bound to the ConsoleAppender member, not the
                 // stub delegate.
@@ -366,7 +366,7 @@ namespace log4net.Appender.Fakes {
                         return base.Target;
                     }
                     else {
-                        return ((IStub)(this)).InstanceBehavior.Result<StubConsoleAppender, string>(this, "get_Target");
+                        return this.InstanceBehavior.Result<StubConsoleAppender, string>(this, "get_Target");
                     }
                 }
             }
@@ -374,7 +374,7 @@ namespace log4net.Appender.Fakes {
                 // Setting only TargetGet blocks the attach, so a write then goes to base or to the
                 // behavior, and a later read does not see it.
                 this.AttachBackingFieldToTarget();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string> fakesDelegate = ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(log4net.Appender.ConsoleAppender), "Target", false, typeof(string))));
                     observer.Enter(typeof(log4net.Appender.ConsoleAppender), fakesDelegate, value);
@@ -389,7 +389,7 @@ namespace log4net.Appender.Fakes {
                         return;
                     }
                     else {
-                        ((IStub)(this)).InstanceBehavior.VoidResult<StubConsoleAppender>(this, "set_Target");
+                        this.InstanceBehavior.VoidResult<StubConsoleAppender>(this, "set_Target");
                     }
                 }
             }
@@ -473,7 +473,7 @@ namespace log4net.Appender.Fakes {
             // Attach only while both ErrorHandler delegates are null, CallBase is false and the
             // behavior provides a value. After that, the holder delegates win even if CallBase is
             // later set.
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             log4net.Core.IErrorHandler backingField;
             if (((((this.ErrorHandlerGet == null) 
                         && (this.ErrorHandlerSetIErrorHandler == null)) 
@@ -488,7 +488,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Attaches delegates to emulate log4net.Appender.AppenderSkeleton.Layout</summary>
         public void AttachBackingFieldToLayout() {
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             log4net.Layout.ILayout backingField;
             // Same attach rule for Layout: blocked by either delegate being set or by CallBase.
             if (((((this.LayoutGet == null) 
@@ -516,7 +516,7 @@ namespace log4net.Appender.Fakes {
             get {
                 // Attach before the null check so the first read already uses the holder.
                 this.AttachBackingFieldToErrorHandler();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<log4net.Core.IErrorHandler> fakesDelegate = ((FakesDelegates.Func<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", true, typeof(log4net.Core.IErrorHandler))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), fakesDelegate);
@@ -530,14 +530,14 @@ namespace log4net.Appender.Fakes {
                         return base.ErrorHandler;
                     }
                     else {
-                        return ((IStub)(this)).InstanceBehavior.Result<StubDebugAppender, IErrorHandler>(this, "get_ErrorHandler");
+                        return this.InstanceBehavior.Result<StubDebugAppender, IErrorHandler>(this, "get_ErrorHandler");
                     }
                 }
             }
             set {
                 // A write attaches too, so a set before any get is still stored.
                 this.AttachBackingFieldToErrorHandler();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<log4net.Core.IErrorHandler> fakesDelegate = ((FakesDelegates.Action<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), fakesDelegate, value);
@@ -552,7 +552,7 @@ namespace log4net.Appender.Fakes {
                         return;
                     }
                     else {
-                        ((IStub)(this)).InstanceBehavior.VoidResult<StubDebugAppender>(this, "set_ErrorHandler");
+                        this.InstanceBehavior.VoidResult<StubDebugAppender>(this, "set_ErrorHandler");
                     }
                 }
             }
@@ -563,7 +563,7 @@ namespace log4net.Appender.Fakes {
             // FilterHead has no holder; without FilterHeadGet or CallBase the behavior decides
             // every read.
             get {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<log4net.Filter.IFilter> fakesDelegate = ((FakesDelegates.Func<log4net.Filter.IFilter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), fakesDelegate);
@@ -576,7 +576,7 @@ namespace log4net.Appender.Fakes {
                         return base.FilterHead;
                     }
                     else {
-                        return ((IStub)(this)).InstanceBehavior.Result<StubDebugAppender, IFilter>(this, "get_FilterHead");
+                        return this.InstanceBehavior.Result<StubDebugAppender, IFilter>(this, "get_FilterHead");
                     }
                 }
             }
@@ -614,7 +614,7 @@ namespace log4net.Appender.Fakes {
             get {
                 // The holder is attached before dispatch so the LayoutGet check sees it.
                 this.AttachBackingFieldToLayout();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<log4net.Layout.ILayout> fakesDelegate = ((FakesDelegates.Func<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), fakesDelegate);
@@ -627,13 +627,13 @@ namespace log4net.Appender.Fakes {
                         return base.Layout;
                     }
                     else {
-                        return ((IStub)(this)).InstanceBehavior.Result<StubDebugAppender, ILayout>(this, "get_Layout");
+                        return this.InstanceBehavior.Result<StubDebugAppender, ILayout>(this, "get_Layout");
                     }
                 }
             }
             set {
                 this.AttachBackingFieldToLayout();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<log4net.Layout.ILayout> fakesDelegate = ((FakesDelegates.Action<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), fakesDelegate, value);
@@ -650,7 +650,7 @@ namespace log4net.Appender.Fakes {
                         return;
                     }
                     else {
-                        ((IStub)(this)).InstanceBehavior.VoidResult<StubDebugAppender>(this, "set_Layout");
+                        this.InstanceBehavior.VoidResult<StubDebugAppender>(this, "set_Layout");
                     }
                 }
             }
@@ -661,7 +661,7 @@ namespace log4net.Appender.Fakes {
             get {
                 // The observer records RequiresLayout against DebugAppender, the type whose
                 // override is bound.
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<bool> fakesDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(log4net.Appender.DebugAppender), "RequiresLayout", true, typeof(bool))));
                     observer.Enter(typeof(log4net.Appender.DebugAppender), fakesDelegate);
@@ -674,7 +674,7 @@ namespace log4net.Appender.Fakes {
                         return base.RequiresLayout;
                     }
                     else {
-                        return ((IStub)(this)).InstanceBehavior.Result<StubDebugAppender, bool>(this, "get_RequiresLayout");
+                        return this.InstanceBehavior.Result<StubDebugAppender, bool>(this, "get_RequiresLayout");
                     }
                 }
             }

@@ -111,7 +111,7 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of AdoNetAppender.ActivateOptions()</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public override void ActivateOptions() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
                 observer.Enter(typeof(global::log4net.Appender.AdoNetAppender), handler);
@@ -126,14 +126,14 @@ namespace log4net.Appender.Fakes {
                 return;
             }
             else {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "ActivateOptions");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "ActivateOptions");
             }
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public override void AddFilter(global::log4net.Filter.IFilter filter) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter>(this.AddFilter);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, filter);
@@ -148,14 +148,14 @@ namespace log4net.Appender.Fakes {
                 return;
             }
             else {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "AddFilter");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "AddFilter");
             }
         }
         
         /// <summary>Sets the stub of BufferingAppenderSkeleton.Append(LoggingEvent loggingEvent)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override void Append(global::log4net.Core.LoggingEvent loggingEvent) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent>(this.Append);
                 observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, loggingEvent);
@@ -170,14 +170,14 @@ namespace log4net.Appender.Fakes {
                 return;
             }
             else {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Append");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Append");
             }
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override void Append(global::log4net.Core.LoggingEvent[] loggingEvents) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]>(this.Append);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, loggingEvents);
@@ -192,15 +192,15 @@ namespace log4net.Appender.Fakes {
                 return;
             }
             else {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Append");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Append");
             }
         }
         
         /// <summary>Attaches delegates to emulate <see cref="global::log4net.Appender.StubAdoNetAppender.ErrorHandler" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToErrorHandler() {
-            // The behavior is read through the interface, so it is the per-instance behavior if
+            // InstanceBehavior is the per-instance behavior if
             // one was set and the shared current behavior otherwise.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Core.IErrorHandler value;
             // The backing field is attached only if the test has stubbed neither accessor and has
             // not asked for the base implementation. A test that sets just one accessor delegate
@@ -226,7 +226,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Attaches delegates to emulate <see cref="global::log4net.Appender.StubAdoNetAppender.Fix" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToFix() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Core.FixFlags value;
             // Same rule as for ErrorHandler: attach only when both Fix accessors are unstubbed and
             // CallBase is false.
@@ -245,7 +245,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Attaches delegates to emulate <see cref="global::log4net.Appender.StubAdoNetAppender.Layout" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToLayout() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Layout.ILayout value;
             // Same rule as for ErrorHandler: attach only when both Layout accessors are unstubbed
             // and CallBase is false.
@@ -262,7 +262,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Attaches delegates to emulate <see cref="global::log4net.Appender.StubAdoNetAppender.OnlyFixPartialEventData" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToOnlyFixPartialEventData() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::System.Boolean value;
             // Same rule as for ErrorHandler: attach only when both OnlyFixPartialEventData
             // accessors are unstubbed and CallBase is false.
@@ -292,7 +292,7 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public override void ClearFilters() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
@@ -307,7 +307,7 @@ namespace log4net.Appender.Fakes {
                 return;
             }
             else {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "ClearFilters");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "ClearFilters");
             }
         }
         
@@ -318,7 +318,7 @@ namespace log4net.Appender.Fakes {
             // an attached delegate wins, then the base implementation runs if CallBase is set, and
             // only otherwise does the instance behavior supply the result. The observer therefore
             // sees the call even when a delegate or the base handles it.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 // The handler is bound to this override, not to the base method, so replaying it
                 // through the observer re-enters the stub's own dispatch.
@@ -337,7 +337,7 @@ namespace log4net.Appender.Fakes {
             else {
                 // Reached only when no delegate is attached and CallBase is false. The method name
                 // passed here is the key the behavior uses to choose a result.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, global::System.Data.IDbConnection>(this, "CreateConnection");
+                return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, global::System.Data.IDbConnection>(this, "CreateConnection");
             }
         }
         
@@ -349,7 +349,7 @@ namespace log4net.Appender.Fakes {
                 // the first access where both accessor delegates are null and CallBase is false,
                 // and then only if the behavior supplies a value.
                 this.AttachBackingFieldToErrorHandler();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The final argument true binds the getter of the base property, and the
                     // setter below passes false. The declaring type is AppenderSkeleton because
@@ -367,13 +367,13 @@ namespace log4net.Appender.Fakes {
                 else {
                     // Accessor names such as "get_ErrorHandler" are used as keys so that getter
                     // and setter results can be told apart.
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                    return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
                 }
             }
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             set {
                 this.AttachBackingFieldToErrorHandler();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler))));
                     observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, value);
@@ -390,7 +390,7 @@ namespace log4net.Appender.Fakes {
                     return;
                 }
                 else {
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "set_ErrorHandler");
+                    this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "set_ErrorHandler");
                 }
             }
         }
@@ -398,7 +398,7 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override bool FilterEvent(global::log4net.Core.LoggingEvent loggingEvent) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool>(this.FilterEvent);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, loggingEvent);
@@ -411,7 +411,7 @@ namespace log4net.Appender.Fakes {
                 return base.FilterEvent(loggingEvent);
             }
             else {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "FilterEvent");
+                return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "FilterEvent");
             }
         }
         
@@ -422,7 +422,7 @@ namespace log4net.Appender.Fakes {
             // behavior.
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(global::log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter))));
                     observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
@@ -435,7 +435,7 @@ namespace log4net.Appender.Fakes {
                     return base.FilterHead;
                 }
                 else {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
+                    return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
                 }
             }
         }
@@ -445,7 +445,7 @@ namespace log4net.Appender.Fakes {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
                 this.AttachBackingFieldToFix();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.FixFlags> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.FixFlags>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.FixFlags>), this, typeof(global::log4net.Appender.BufferingAppenderSkeleton), "Fix", true, typeof(global::log4net.Core.FixFlags))));
                     observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler);
@@ -458,13 +458,13 @@ namespace log4net.Appender.Fakes {
                     return base.Fix;
                 }
                 else {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, global::log4net.Core.FixFlags>(this, "get_Fix");
+                    return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, global::log4net.Core.FixFlags>(this, "get_Fix");
                 }
             }
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             set {
                 this.AttachBackingFieldToFix();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.FixFlags> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.FixFlags>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.FixFlags>), this, typeof(global::log4net.Appender.BufferingAppenderSkeleton), "Fix", false, typeof(global::log4net.Core.FixFlags))));
                     observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, value);
@@ -481,7 +481,7 @@ namespace log4net.Appender.Fakes {
                     return;
                 }
                 else {
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "set_Fix");
+                    this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "set_Fix");
                 }
             }
         }
@@ -489,7 +489,7 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of BufferingAppenderSkeleton.Flush()</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public override void Flush() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Flush);
                 observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler);
@@ -504,14 +504,14 @@ namespace log4net.Appender.Fakes {
                 return;
             }
             else {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Flush");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Flush");
             }
         }
         
         /// <summary>Sets the stub of BufferingAppenderSkeleton.Flush(Boolean flushLossyBuffer)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public override void Flush(bool flushLossyBuffer) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Flush);
                 observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, flushLossyBuffer);
@@ -526,14 +526,14 @@ namespace log4net.Appender.Fakes {
                 return;
             }
             else {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Flush");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Flush");
             }
         }
         
         /// <summary>Sets the stub of BufferingAppenderSkeleton.Flush(Int32 millisecondsTimeout)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public override bool Flush(int millisecondsTimeout) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
                 observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, millisecondsTimeout);
@@ -546,14 +546,14 @@ namespace log4net.Appender.Fakes {
                 return base.Flush(millisecondsTimeout);
             }
             else {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "Flush");
+                return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "Flush");
             }
         }
         
         /// <summary>Sets the stub of AdoNetAppender.GetLogStatement(LoggingEvent logEvent)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override string GetLogStatement(global::log4net.Core.LoggingEvent logEvent) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, string> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, string>(this.GetLogStatement);
                 observer.Enter(typeof(global::log4net.Appender.AdoNetAppender), handler, logEvent);
@@ -566,7 +566,7 @@ namespace log4net.Appender.Fakes {
                 return base.GetLogStatement(logEvent);
             }
             else {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, string>(this, "GetLogStatement");
+                return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, string>(this, "GetLogStatement");
             }
         }
         
@@ -607,7 +607,7 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override bool IsAsSevereAsThreshold(global::log4net.Core.Level level) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, level);
@@ -620,7 +620,7 @@ namespace log4net.Appender.Fakes {
                 return base.IsAsSevereAsThreshold(level);
             }
             else {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "IsAsSevereAsThreshold");
+                return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "IsAsSevereAsThreshold");
             }
         }
         
@@ -629,7 +629,7 @@ namespace log4net.Appender.Fakes {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
                 this.AttachBackingFieldToLayout();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout))));
                     observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
@@ -642,13 +642,13 @@ namespace log4net.Appender.Fakes {
                     return base.Layout;
                 }
                 else {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
+                    return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
                 }
             }
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             set {
                 this.AttachBackingFieldToLayout();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout))));
                     observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, value);
@@ -663,7 +663,7 @@ namespace log4net.Appender.Fakes {
                     return;
                 }
                 else {
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "set_Layout");
+                    this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "set_Layout");
                 }
             }
         }
@@ -671,7 +671,7 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of AdoNetAppender.OnClose()</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override void OnClose() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
                 observer.Enter(typeof(global::log4net.Appender.AdoNetAppender), handler);
@@ -686,7 +686,7 @@ namespace log4net.Appender.Fakes {
                 return;
             }
             else {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "OnClose");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "OnClose");
             }
         }
         
@@ -696,7 +696,7 @@ namespace log4net.Appender.Fakes {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
                 this.AttachBackingFieldToOnlyFixPartialEventData();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.BufferingAppenderSkeleton), "OnlyFixPartialEventData", true, typeof(bool))));
                     observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler);
@@ -709,13 +709,13 @@ namespace log4net.Appender.Fakes {
                     return base.OnlyFixPartialEventData;
                 }
                 else {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "get_OnlyFixPartialEventData");
+                    return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "get_OnlyFixPartialEventData");
                 }
             }
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             set {
                 this.AttachBackingFieldToOnlyFixPartialEventData();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::log4net.Appender.BufferingAppenderSkeleton), "OnlyFixPartialEventData", false, typeof(bool))));
                     observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, value);
@@ -730,7 +730,7 @@ namespace log4net.Appender.Fakes {
                     return;
                 }
                 else {
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "set_OnlyFixPartialEventData");
+                    this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "set_OnlyFixPartialEventData");
                 }
             }
         }
@@ -738,7 +738,7 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override bool PreAppendCheck() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
@@ -751,7 +751,7 @@ namespace log4net.Appender.Fakes {
                 return base.PreAppendCheck();
             }
             else {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "PreAppendCheck");
+                return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "PreAppendCheck");
             }
         }
         
@@ -759,7 +759,7 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of AdoNetAppender.Prepare(IDbCommand dbCmd)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override void Prepare(global::System.Data.IDbCommand dbCmd) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Data.IDbCommand> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Data.IDbCommand>(this.Prepare);
                 observer.Enter(typeof(global::log4net.Appender.AdoNetAppender), handler, dbCmd);
@@ -776,7 +776,7 @@ namespace log4net.Appender.Fakes {
                 return;
             }
             else {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Prepare");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "Prepare");
             }
         }
 #endif
@@ -785,7 +785,7 @@ namespace log4net.Appender.Fakes {
         protected override bool RequiresLayout {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.AppenderSkeleton), "RequiresLayout", true, typeof(bool))));
                     observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
@@ -800,7 +800,7 @@ namespace log4net.Appender.Fakes {
                     return base.RequiresLayout;
                 }
                 else {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "get_RequiresLayout");
+                    return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, bool>(this, "get_RequiresLayout");
                 }
             }
         }
@@ -808,7 +808,7 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of AdoNetAppender.ResolveConnectionString(out String connectionStringContext)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override string ResolveConnectionString(out string connectionStringContext) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<string, string> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<string, string>(this.ResolveConnectionString);
                 // Null stands for the out argument because no value for it exists yet when the
@@ -825,7 +825,7 @@ namespace log4net.Appender.Fakes {
                 return base.ResolveConnectionString(out connectionStringContext);
             }
             else {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The out value is taken from the behavior first under its own key,
                 // "ResolveConnectionString.connectionStringContext", and the return value is taken
                 // second under "ResolveConnectionString". The out parameter must be assigned on
@@ -838,7 +838,7 @@ namespace log4net.Appender.Fakes {
         /// <summary>Sets the stub of AdoNetAppender.ResolveConnectionType()</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override global::System.Type ResolveConnectionType() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type>(this.ResolveConnectionType);
                 observer.Enter(typeof(global::log4net.Appender.AdoNetAppender), handler);
@@ -851,14 +851,14 @@ namespace log4net.Appender.Fakes {
                 return base.ResolveConnectionType();
             }
             else {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, global::System.Type>(this, "ResolveConnectionType");
+                return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubAdoNetAppender, global::System.Type>(this, "ResolveConnectionType");
             }
         }
         
         /// <summary>Sets the stub of AdoNetAppender.SendBuffer(IDbTransaction dbTran, LoggingEvent[] events)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override void SendBuffer(global::System.Data.IDbTransaction dbTran, global::log4net.Core.LoggingEvent[] events) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Data.IDbTransaction, global::log4net.Core.LoggingEvent[]> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Data.IDbTransaction, global::log4net.Core.LoggingEvent[]>(this.SendBuffer);
                 // The events array is passed to the observer as is, so anything the observer keeps
@@ -877,14 +877,14 @@ namespace log4net.Appender.Fakes {
                 return;
             }
             else {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "SendBuffer");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "SendBuffer");
             }
         }
         
         /// <summary>Sets the stub of AdoNetAppender.SendBuffer(LoggingEvent[] events)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override void SendBuffer(global::log4net.Core.LoggingEvent[] events) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]>(this.SendBuffer);
                 observer.Enter(typeof(global::log4net.Appender.AdoNetAppender), handler, events);
@@ -899,14 +899,14 @@ namespace log4net.Appender.Fakes {
                 return;
             }
             else {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "SendBuffer");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "SendBuffer");
             }
         }
         
         /// <summary>Sets the stub of BufferingAppenderSkeleton.SendFromBuffer(LoggingEvent firstLoggingEvent, CyclicBuffer buffer)</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         protected override void SendFromBuffer(global::log4net.Core.LoggingEvent firstLoggingEvent, global::log4net.Util.CyclicBuffer buffer) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Util.CyclicBuffer> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Util.CyclicBuffer>(this.SendFromBuffer);
                 observer.Enter(typeof(global::log4net.Appender.BufferingAppenderSkeleton), handler, firstLoggingEvent, buffer);
@@ -921,7 +921,7 @@ namespace log4net.Appender.Fakes {
                 return;
             }
             else {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "SendFromBuffer");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubAdoNetAppender>(this, "SendFromBuffer");
             }
         }
     }

@@ -47,7 +47,7 @@ namespace log4net.Appender.Fakes
         {
             // The observer is told of the call before any delegate, base call or behavior runs, so
             // it records even calls that later throw or return early.
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<IDbCommand, LoggingEvent> handler = new FakesDelegates.Action<IDbCommand, LoggingEvent>(this.FormatValue);
@@ -135,7 +135,7 @@ namespace log4net.Appender.Fakes
         /// <filterpriority>1</filterpriority>
         public override void Prepare(IDbCommand command)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<IDbCommand> handler = new FakesDelegates.Action<IDbCommand>(this.Prepare);

@@ -31,9 +31,9 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToErrorHandler()
         {
-            // The behavior is read through IStub, so the value store is the one InstanceBehavior
+            // The value store is the one InstanceBehavior
             // returns, including the default when none is set.
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             log4net.Core.IErrorHandler value;
             // A backing value is attached only when neither accessor delegate exists, CallBase is
             // off, and the behavior holds a stored value; otherwise the test's own setup is left
@@ -54,7 +54,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToLayout()
         {
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             log4net.Layout.ILayout value;
             // The same attach-once rule applies to Layout: existing delegates or CallBase mean no
             // change.
@@ -71,7 +71,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToTarget()
         {
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             string value;
             // The same attach-once rule applies to Target.
             if (this.TargetGet == null && this.TargetSetString == null && !___callBase && stubBehavior.TryGetValue(this, out value))
@@ -87,7 +87,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override void ActivateOptions()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action handler = this.ActivateOptions;
@@ -132,7 +132,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override void AddFilter(IFilter filter)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<IFilter> handler = this.AddFilter;
@@ -162,7 +162,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void Append(LoggingEvent loggingEvent)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<LoggingEvent> handler = this.Append;
@@ -192,7 +192,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void Append(LoggingEvent[] loggingEvents)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<LoggingEvent[]> handler = this.Append;
@@ -222,7 +222,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override void ClearFilters()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action handler = this.ClearFilters;
@@ -264,7 +264,7 @@ namespace log4net.Appender.Fakes
                 // Attaching runs before the observer and delegate checks, so a value supplied by
                 // the behavior is already wired into ErrorHandlerGet when it is read just below.
                 this.AttachBackingFieldToErrorHandler();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // The observer receives a delegate bound to the AppenderSkeleton getter, since
@@ -294,7 +294,7 @@ namespace log4net.Appender.Fakes
                 // The setter attaches too, so the first set on a fresh stub can be recorded in the
                 // shared holder instead of going to VoidResult.
                 this.AttachBackingFieldToErrorHandler();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     FakesDelegates.Action<log4net.Core.IErrorHandler> handler = (FakesDelegates.Action<log4net.Core.IErrorHandler>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler));
@@ -327,7 +327,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override bool FilterEvent(LoggingEvent loggingEvent)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Func<LoggingEvent, bool> handler = this.FilterEvent;
@@ -361,7 +361,7 @@ namespace log4net.Appender.Fakes
             {
                 // FilterHead has no backing-field attach, so a get without a delegate or CallBase
                 // always goes to the behavior.
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     FakesDelegates.Func<log4net.Filter.IFilter> handler = (FakesDelegates.Func<log4net.Filter.IFilter>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter));
@@ -390,7 +390,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override bool Flush(int millisecondsTimeout)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Func<int, bool> handler = this.Flush;
@@ -422,7 +422,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Func<log4net.Core.Level, bool> handler = this.IsAsSevereAsThreshold;
@@ -502,7 +502,7 @@ namespace log4net.Appender.Fakes
                 // Attaching happens first so that LayoutGet below sees any backing holder created
                 // from the behavior's value.
                 this.AttachBackingFieldToLayout();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     FakesDelegates.Func<log4net.Layout.ILayout> handler = (FakesDelegates.Func<log4net.Layout.ILayout>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout));
@@ -528,7 +528,7 @@ namespace log4net.Appender.Fakes
                 // Layout sets are kept in the holder once it is attached, and later gets return
                 // that value.
                 this.AttachBackingFieldToLayout();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     FakesDelegates.Action<log4net.Layout.ILayout> handler = (FakesDelegates.Action<log4net.Layout.ILayout>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout));
@@ -559,7 +559,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void OnClose()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action handler = this.OnClose;
@@ -589,7 +589,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override bool PreAppendCheck()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Func<bool> handler = this.PreAppendCheck;
@@ -621,7 +621,7 @@ namespace log4net.Appender.Fakes
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // RequiresLayout is reported against AnsiColorTerminalAppender rather than
@@ -660,7 +660,7 @@ namespace log4net.Appender.Fakes
                 // Target gets a string holder in the same way as Layout and ErrorHandler, so set
                 // and get agree once it is attached.
                 this.AttachBackingFieldToTarget();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     FakesDelegates.Func<string> handler = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(AnsiColorTerminalAppender), "Target", true, typeof(string));
@@ -688,7 +688,7 @@ namespace log4net.Appender.Fakes
                 // The setter attaches before dispatch, so a set on a fresh stub with a stored
                 // behavior value updates the shared holder.
                 this.AttachBackingFieldToTarget();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     FakesDelegates.Action<string> handler = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(AnsiColorTerminalAppender), "Target", false, typeof(string));

@@ -192,7 +192,7 @@ namespace log4net.Appender.Fakes
         override
         int Add(log4net.Appender.IAppender item)
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             // The observer is notified before any delegate, base call or behavior runs. It
             // therefore records the call even when the handler later throws.
             if (observer != null) {
@@ -216,7 +216,7 @@ namespace log4net.Appender.Fakes
             }
             // This is reached only with no delegate and CallBase off. The behavior decides the
             // result, for example a default value or an exception, keyed by the member name.
-            return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, System.Int32>(this, "Add");
+            return this.InstanceBehavior.Result<StubAppenderCollection, System.Int32>(this, "Add");
         }
 
         /// <summary>Sets the stub of AppenderCollection.AddRange(AppenderCollection x)</summary>
@@ -224,7 +224,7 @@ namespace log4net.Appender.Fakes
         override
         int AddRange(log4net.Appender.AppenderCollection x)
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Func<log4net.Appender.AppenderCollection, int> call;
                 // The local's delegate type selects the AppenderCollection overload of AddRange
@@ -241,7 +241,7 @@ namespace log4net.Appender.Fakes
             }
             // All three AddRange overloads report the same name, "AddRange", to the behavior. A
             // behavior keyed on the name alone cannot tell them apart.
-            return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, System.Int32>(this, "AddRange");
+            return this.InstanceBehavior.Result<StubAppenderCollection, System.Int32>(this, "AddRange");
         }
 
         /// <summary>Sets the stub of AppenderCollection.AddRange(System.Collections.ICollection col)</summary>
@@ -249,7 +249,7 @@ namespace log4net.Appender.Fakes
         override
         int AddRange(System.Collections.ICollection col)
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Func<System.Collections.ICollection, int> call;
                 // The ICollection-typed delegate makes the method group bind to this overload, not
@@ -266,7 +266,7 @@ namespace log4net.Appender.Fakes
             }
             // This uses the same "AddRange" name as the other overloads, so the fallback is shared
             // with them.
-            return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, System.Int32>(this, "AddRange");
+            return this.InstanceBehavior.Result<StubAppenderCollection, System.Int32>(this, "AddRange");
         }
 
         /// <summary>Sets the stub of AppenderCollection.AddRange(IAppender[] x)</summary>
@@ -274,7 +274,7 @@ namespace log4net.Appender.Fakes
         override
         int AddRange(log4net.Appender.IAppender[] x)
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Func<log4net.Appender.IAppender[], int> call;
                 call = this.AddRange;
@@ -287,7 +287,7 @@ namespace log4net.Appender.Fakes
             if (___callBase) {
                 return base.AddRange(x);
             }
-            return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, System.Int32>(this, "AddRange");
+            return this.InstanceBehavior.Result<StubAppenderCollection, System.Int32>(this, "AddRange");
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToCapacity()
         {
-            FS.IStubBehavior behavior = ((FS.IStub)this).InstanceBehavior;
+            FS.IStubBehavior behavior = this.InstanceBehavior;
             int defaultValue;
             // Backing storage is attached only when no getter or setter delegate has been set,
             // CallBase is off, and the behavior supplies a default value. A test's own delegates
@@ -336,7 +336,7 @@ namespace log4net.Appender.Fakes
                 // For example, if the behavior yields 0, reading gives 0; after setting Capacity
                 // to 8, reading gives 8 from the shared holder rather than from the base list.
                 this.AttachBackingFieldToCapacity();
-                FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+                FS.IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
                     FakesDelegates.Func<System.Int32> call;
                     // Property accessors cannot be taken as a method group. The runtime binds a
@@ -355,14 +355,14 @@ namespace log4net.Appender.Fakes
                 if (___callBase) {
                     return base.Capacity;
                 }
-                return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, System.Int32>(this, "get_Capacity");
+                return this.InstanceBehavior.Result<StubAppenderCollection, System.Int32>(this, "get_Capacity");
             }
             set {
                 // Attaching here too means a write made before any read is still stored. Without
                 // it the setter would fall through to the behavior's void result and the value
                 // would be lost.
                 this.AttachBackingFieldToCapacity();
-                FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+                FS.IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
                     FakesDelegates.Action<System.Int32> call;
                     // The false flag binds the setter instead of the getter, and the value being
@@ -381,7 +381,7 @@ namespace log4net.Appender.Fakes
                     base.Capacity = value;
                     return;
                 }
-                ((FS.IStub)this).InstanceBehavior.VoidResult<StubAppenderCollection>(this, "set_Capacity");
+                this.InstanceBehavior.VoidResult<StubAppenderCollection>(this, "set_Capacity");
             }
         }
 
@@ -390,7 +390,7 @@ namespace log4net.Appender.Fakes
         override
         void Clear()
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Action call;
                 call = this.Clear;
@@ -405,7 +405,7 @@ namespace log4net.Appender.Fakes
                 base.Clear();
                 return;
             }
-            ((FS.IStub)this).InstanceBehavior.VoidResult<StubAppenderCollection>(this, "Clear");
+            this.InstanceBehavior.VoidResult<StubAppenderCollection>(this, "Clear");
         }
 
         /// <summary>Sets the stub of AppenderCollection.Clone()</summary>
@@ -413,7 +413,7 @@ namespace log4net.Appender.Fakes
         override
         object Clone()
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Func<object> call;
                 call = this.Clone;
@@ -428,7 +428,7 @@ namespace log4net.Appender.Fakes
             if (___callBase) {
                 return base.Clone();
             }
-            return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, object>(this, "Clone");
+            return this.InstanceBehavior.Result<StubAppenderCollection, object>(this, "Clone");
         }
 
         /// <summary>Sets the stub of AppenderCollection.Contains(IAppender item)</summary>
@@ -436,7 +436,7 @@ namespace log4net.Appender.Fakes
         override
         bool Contains(log4net.Appender.IAppender item)
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Func<log4net.Appender.IAppender, bool> call;
                 call = this.Contains;
@@ -449,7 +449,7 @@ namespace log4net.Appender.Fakes
             if (___callBase) {
                 return base.Contains(item);
             }
-            return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, System.Boolean>(this, "Contains");
+            return this.InstanceBehavior.Result<StubAppenderCollection, System.Boolean>(this, "Contains");
         }
 
         /// <summary>Sets the stub of AppenderCollection.CopyTo(IAppender[] array)</summary>
@@ -457,7 +457,7 @@ namespace log4net.Appender.Fakes
         override
         void CopyTo(log4net.Appender.IAppender[] array)
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Action<log4net.Appender.IAppender[]> call;
                 call = this.CopyTo;
@@ -472,7 +472,7 @@ namespace log4net.Appender.Fakes
                 base.CopyTo(array);
                 return;
             }
-            ((FS.IStub)this).InstanceBehavior.VoidResult<StubAppenderCollection>(this, "CopyTo");
+            this.InstanceBehavior.VoidResult<StubAppenderCollection>(this, "CopyTo");
         }
 
         /// <summary>Sets the stub of AppenderCollection.CopyTo(IAppender[] array, Int32 start)</summary>
@@ -480,7 +480,7 @@ namespace log4net.Appender.Fakes
         override
         void CopyTo(log4net.Appender.IAppender[] array, int start)
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Action<log4net.Appender.IAppender[], int> call;
                 call = this.CopyTo;
@@ -495,7 +495,7 @@ namespace log4net.Appender.Fakes
                 base.CopyTo(array, start);
                 return;
             }
-            ((FS.IStub)this).InstanceBehavior.VoidResult<StubAppenderCollection>(this, "CopyTo");
+            this.InstanceBehavior.VoidResult<StubAppenderCollection>(this, "CopyTo");
         }
 
         /// <summary>Sets the stub of AppenderCollection.get_Count()</summary>
@@ -503,7 +503,7 @@ namespace log4net.Appender.Fakes
         override
         int Count {
             get {
-                FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+                FS.IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
                     FakesDelegates.Func<System.Int32> call;
                     call = ((FakesDelegates.Func<System.Int32>)(FS.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Int32>), this, typeof(log4net.Appender.AppenderCollection), "Count", true, typeof(System.Int32))));
@@ -518,7 +518,7 @@ namespace log4net.Appender.Fakes
                 if (___callBase) {
                     return base.Count;
                 }
-                return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, System.Int32>(this, "get_Count");
+                return this.InstanceBehavior.Result<StubAppenderCollection, System.Int32>(this, "get_Count");
             }
         }
 
@@ -527,7 +527,7 @@ namespace log4net.Appender.Fakes
         override
         log4net.Appender.AppenderCollection.IAppenderCollectionEnumerator GetEnumerator()
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Func<log4net.Appender.AppenderCollection.IAppenderCollectionEnumerator> call;
                 call = this.GetEnumerator;
@@ -542,7 +542,7 @@ namespace log4net.Appender.Fakes
             if (___callBase) {
                 return base.GetEnumerator();
             }
-            return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, log4net.Appender.AppenderCollection.IAppenderCollectionEnumerator>(this, "GetEnumerator");
+            return this.InstanceBehavior.Result<StubAppenderCollection, log4net.Appender.AppenderCollection.IAppenderCollectionEnumerator>(this, "GetEnumerator");
         }
 
         /// <summary>Sets the stub of AppenderCollection.IndexOf(IAppender item)</summary>
@@ -550,7 +550,7 @@ namespace log4net.Appender.Fakes
         override
         int IndexOf(log4net.Appender.IAppender item)
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Func<log4net.Appender.IAppender, int> call;
                 call = this.IndexOf;
@@ -563,7 +563,7 @@ namespace log4net.Appender.Fakes
             if (___callBase) {
                 return base.IndexOf(item);
             }
-            return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, System.Int32>(this, "IndexOf");
+            return this.InstanceBehavior.Result<StubAppenderCollection, System.Int32>(this, "IndexOf");
         }
 
         /// <summary>Initializes the stub.</summary>
@@ -575,7 +575,7 @@ namespace log4net.Appender.Fakes
         override
         void Insert(int index, log4net.Appender.IAppender item)
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Action<int, log4net.Appender.IAppender> call;
                 call = this.Insert;
@@ -590,7 +590,7 @@ namespace log4net.Appender.Fakes
                 base.Insert(index, item);
                 return;
             }
-            ((FS.IStub)this).InstanceBehavior.VoidResult<StubAppenderCollection>(this, "Insert");
+            this.InstanceBehavior.VoidResult<StubAppenderCollection>(this, "Insert");
         }
 
         /// <summary>Gets or sets the stub behavior.</summary>
@@ -622,7 +622,7 @@ namespace log4net.Appender.Fakes
         override
         bool IsFixedSize {
             get {
-                FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+                FS.IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
                     FakesDelegates.Func<System.Boolean> call;
                     call = ((FakesDelegates.Func<System.Boolean>)(FS.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(log4net.Appender.AppenderCollection), "IsFixedSize", true, typeof(System.Boolean))));
@@ -635,7 +635,7 @@ namespace log4net.Appender.Fakes
                 if (___callBase) {
                     return base.IsFixedSize;
                 }
-                return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, System.Boolean>(this, "get_IsFixedSize");
+                return this.InstanceBehavior.Result<StubAppenderCollection, System.Boolean>(this, "get_IsFixedSize");
             }
         }
 
@@ -644,7 +644,7 @@ namespace log4net.Appender.Fakes
         override
         bool IsReadOnly {
             get {
-                FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+                FS.IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
                     FakesDelegates.Func<System.Boolean> call;
                     call = ((FakesDelegates.Func<System.Boolean>)(FS.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(log4net.Appender.AppenderCollection), "IsReadOnly", true, typeof(System.Boolean))));
@@ -657,7 +657,7 @@ namespace log4net.Appender.Fakes
                 if (___callBase) {
                     return base.IsReadOnly;
                 }
-                return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, System.Boolean>(this, "get_IsReadOnly");
+                return this.InstanceBehavior.Result<StubAppenderCollection, System.Boolean>(this, "get_IsReadOnly");
             }
         }
 
@@ -666,7 +666,7 @@ namespace log4net.Appender.Fakes
         override
         bool IsSynchronized {
             get {
-                FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+                FS.IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
                     FakesDelegates.Func<System.Boolean> call;
                     call = ((FakesDelegates.Func<System.Boolean>)(FS.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(log4net.Appender.AppenderCollection), "IsSynchronized", true, typeof(System.Boolean))));
@@ -679,7 +679,7 @@ namespace log4net.Appender.Fakes
                 if (___callBase) {
                     return base.IsSynchronized;
                 }
-                return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, System.Boolean>(this, "get_IsSynchronized");
+                return this.InstanceBehavior.Result<StubAppenderCollection, System.Boolean>(this, "get_IsSynchronized");
             }
         }
 
@@ -688,7 +688,7 @@ namespace log4net.Appender.Fakes
         override
         log4net.Appender.IAppender this[int index] {
             get {
-                FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+                FS.IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
                     FakesDelegates.Func<System.Int32, log4net.Appender.IAppender> call;
                     // Indexers are bound by their metadata name "Item". The index type is given so
@@ -705,10 +705,10 @@ namespace log4net.Appender.Fakes
                 if (___callBase) {
                     return base[index];
                 }
-                return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, log4net.Appender.IAppender>(this, "get_Item");
+                return this.InstanceBehavior.Result<StubAppenderCollection, log4net.Appender.IAppender>(this, "get_Item");
             }
             set {
-                FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+                FS.IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
                     FakesDelegates.Action<System.Int32, log4net.Appender.IAppender> call;
                     // This binds the indexer's set accessor. The observer receives both the index
@@ -725,7 +725,7 @@ namespace log4net.Appender.Fakes
                     base[index] = value;
                     return;
                 }
-                ((FS.IStub)this).InstanceBehavior.VoidResult<StubAppenderCollection>(this, "set_Item");
+                this.InstanceBehavior.VoidResult<StubAppenderCollection>(this, "set_Item");
             }
         }
 
@@ -734,7 +734,7 @@ namespace log4net.Appender.Fakes
         override
         void Remove(log4net.Appender.IAppender item)
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Action<log4net.Appender.IAppender> call;
                 call = this.Remove;
@@ -749,7 +749,7 @@ namespace log4net.Appender.Fakes
                 base.Remove(item);
                 return;
             }
-            ((FS.IStub)this).InstanceBehavior.VoidResult<StubAppenderCollection>(this, "Remove");
+            this.InstanceBehavior.VoidResult<StubAppenderCollection>(this, "Remove");
         }
 
         /// <summary>Sets the stub of AppenderCollection.RemoveAt(Int32 index)</summary>
@@ -757,7 +757,7 @@ namespace log4net.Appender.Fakes
         override
         void RemoveAt(int index)
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Action<int> call;
                 call = this.RemoveAt;
@@ -774,7 +774,7 @@ namespace log4net.Appender.Fakes
                 base.RemoveAt(index);
                 return;
             }
-            ((FS.IStub)this).InstanceBehavior.VoidResult<StubAppenderCollection>(this, "RemoveAt");
+            this.InstanceBehavior.VoidResult<StubAppenderCollection>(this, "RemoveAt");
         }
 
         /// <summary>Sets the stub of AppenderCollection.get_SyncRoot()</summary>
@@ -782,7 +782,7 @@ namespace log4net.Appender.Fakes
         override
         object SyncRoot {
             get {
-                FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+                FS.IStubObserver observer = this.InstanceObserver;
                 if (observer != null) {
                     FakesDelegates.Func<object> call;
                     call = ((FakesDelegates.Func<object>)(FS.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(log4net.Appender.AppenderCollection), "SyncRoot", true, typeof(object))));
@@ -795,7 +795,7 @@ namespace log4net.Appender.Fakes
                 if (___callBase) {
                     return base.SyncRoot;
                 }
-                return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, object>(this, "get_SyncRoot");
+                return this.InstanceBehavior.Result<StubAppenderCollection, object>(this, "get_SyncRoot");
             }
         }
 
@@ -804,7 +804,7 @@ namespace log4net.Appender.Fakes
         override
         log4net.Appender.IAppender[] ToArray()
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Func<log4net.Appender.IAppender[]> call;
                 call = this.ToArray;
@@ -819,7 +819,7 @@ namespace log4net.Appender.Fakes
             if (___callBase) {
                 return base.ToArray();
             }
-            return ((FS.IStub)this).InstanceBehavior.Result<StubAppenderCollection, log4net.Appender.IAppender[]>(this, "ToArray");
+            return this.InstanceBehavior.Result<StubAppenderCollection, log4net.Appender.IAppender[]>(this, "ToArray");
         }
 
         /// <summary>Sets the stub of AppenderCollection.TrimToSize()</summary>
@@ -827,7 +827,7 @@ namespace log4net.Appender.Fakes
         override
         void TrimToSize()
         {
-            FS.IStubObserver observer = ((FS.IStubObservable)this).InstanceObserver;
+            FS.IStubObserver observer = this.InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Action call;
                 call = this.TrimToSize;
@@ -842,7 +842,7 @@ namespace log4net.Appender.Fakes
                 base.TrimToSize();
                 return;
             }
-            ((FS.IStub)this).InstanceBehavior.VoidResult<StubAppenderCollection>(this, "TrimToSize");
+            this.InstanceBehavior.VoidResult<StubAppenderCollection>(this, "TrimToSize");
         }
     }
 }

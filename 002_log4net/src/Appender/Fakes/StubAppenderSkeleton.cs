@@ -174,7 +174,7 @@ namespace log4net.Appender.Fakes
             else if (___callBase)
                 base.ActivateOptions();
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "ActivateOptions");
+                this.InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "ActivateOptions");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
@@ -192,7 +192,7 @@ namespace log4net.Appender.Fakes
             else if (___callBase)
                 base.AddFilter(filter);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "AddFilter");
+                this.InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "AddFilter");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent loggingEvent)</summary>
@@ -211,7 +211,7 @@ namespace log4net.Appender.Fakes
             if (hook != null)
                 hook(loggingEvent);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "Append");
+                this.InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "Append");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.Append(Array loggingEvents)</summary>
@@ -231,7 +231,7 @@ namespace log4net.Appender.Fakes
             else if (___callBase)
                 base.Append(loggingEvents);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "Append");
+                this.InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "Append");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
@@ -249,7 +249,7 @@ namespace log4net.Appender.Fakes
             else if (___callBase)
                 base.ClearFilters();
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "ClearFilters");
+                this.InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "ClearFilters");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.get_ErrorHandler()</summary>
@@ -277,7 +277,7 @@ namespace log4net.Appender.Fakes
                 else if (___callBase)
                     return base.ErrorHandler;
                 else
-                    return ((IStub)this).InstanceBehavior.Result<StubAppenderSkeleton, log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                    return this.InstanceBehavior.Result<StubAppenderSkeleton, log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
             }
             set
             {
@@ -297,7 +297,7 @@ namespace log4net.Appender.Fakes
                 else if (___callBase)
                     base.ErrorHandler = value;
                 else
-                    ((IStub)this).InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "set_ErrorHandler");
+                    this.InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "set_ErrorHandler");
             }
         }
 
@@ -316,7 +316,7 @@ namespace log4net.Appender.Fakes
             else if (___callBase)
                 return base.FilterEvent(loggingEvent);
             else
-                return ((IStub)this).InstanceBehavior.Result<StubAppenderSkeleton, bool>(this, "FilterEvent");
+                return this.InstanceBehavior.Result<StubAppenderSkeleton, bool>(this, "FilterEvent");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.get_FilterHead()</summary>
@@ -336,7 +336,7 @@ namespace log4net.Appender.Fakes
                 else if (___callBase)
                     return base.FilterHead;
                 else
-                    return ((IStub)this).InstanceBehavior.Result<StubAppenderSkeleton, log4net.Filter.IFilter>(this, "get_FilterHead");
+                    return this.InstanceBehavior.Result<StubAppenderSkeleton, log4net.Filter.IFilter>(this, "get_FilterHead");
             }
         }
 
@@ -355,7 +355,7 @@ namespace log4net.Appender.Fakes
             else if (___callBase)
                 return base.Flush(millisecondsTimeout);
             else
-                return ((IStub)this).InstanceBehavior.Result<StubAppenderSkeleton, bool>(this, "Flush");
+                return this.InstanceBehavior.Result<StubAppenderSkeleton, bool>(this, "Flush");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
@@ -373,7 +373,7 @@ namespace log4net.Appender.Fakes
             else if (___callBase)
                 return base.IsAsSevereAsThreshold(level);
             else
-                return ((IStub)this).InstanceBehavior.Result<StubAppenderSkeleton, bool>(this, "IsAsSevereAsThreshold");
+                return this.InstanceBehavior.Result<StubAppenderSkeleton, bool>(this, "IsAsSevereAsThreshold");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.get_Layout()</summary>
@@ -396,7 +396,7 @@ namespace log4net.Appender.Fakes
                 else if (___callBase)
                     return base.Layout;
                 else
-                    return ((IStub)this).InstanceBehavior.Result<StubAppenderSkeleton, log4net.Layout.ILayout>(this, "get_Layout");
+                    return this.InstanceBehavior.Result<StubAppenderSkeleton, log4net.Layout.ILayout>(this, "get_Layout");
             }
             set
             {
@@ -415,7 +415,7 @@ namespace log4net.Appender.Fakes
                 else if (___callBase)
                     base.Layout = value;
                 else
-                    ((IStub)this).InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "set_Layout");
+                    this.InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "set_Layout");
             }
         }
 
@@ -434,7 +434,7 @@ namespace log4net.Appender.Fakes
             else if (___callBase)
                 base.OnClose();
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "OnClose");
+                this.InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "OnClose");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
@@ -452,7 +452,7 @@ namespace log4net.Appender.Fakes
             else if (___callBase)
                 return base.PreAppendCheck();
             else
-                return ((IStub)this).InstanceBehavior.Result<StubAppenderSkeleton, bool>(this, "PreAppendCheck");
+                return this.InstanceBehavior.Result<StubAppenderSkeleton, bool>(this, "PreAppendCheck");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.get_RequiresLayout()</summary>
@@ -472,7 +472,7 @@ namespace log4net.Appender.Fakes
                 else if (___callBase)
                     return base.RequiresLayout;
                 else
-                    return ((IStub)this).InstanceBehavior.Result<StubAppenderSkeleton, bool>(this, "get_RequiresLayout");
+                    return this.InstanceBehavior.Result<StubAppenderSkeleton, bool>(this, "get_RequiresLayout");
             }
         }
 

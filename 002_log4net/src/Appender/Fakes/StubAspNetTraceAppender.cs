@@ -114,7 +114,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override void ActivateOptions()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = this.ActivateOptions;
@@ -133,7 +133,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "ActivateOptions");
+                    this.InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "ActivateOptions");
                 }
             }
         }
@@ -143,7 +143,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override void AddFilter(log4net.Filter.IFilter filter)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> observed = this.AddFilter;
@@ -162,7 +162,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "AddFilter");
+                    this.InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "AddFilter");
                 }
             }
         }
@@ -172,7 +172,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void Append(log4net.Core.LoggingEvent loggingEvent)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> observed = this.Append;
@@ -191,7 +191,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "Append");
+                    this.InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "Append");
                 }
             }
         }
@@ -201,7 +201,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> observed = this.Append;
@@ -220,7 +220,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "Append");
+                    this.InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "Append");
                 }
             }
         }
@@ -230,7 +230,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToErrorHandler()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior defaultBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior defaultBehavior = this.InstanceBehavior;
             log4net.Core.IErrorHandler backingFieldValue;
             // Only adopt a backing value when the test has set neither accessor and CallBase is
             // off, so a handler the test supplied, or a pass-through to the base class, is never
@@ -260,7 +260,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToLayout()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior defaultBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior defaultBehavior = this.InstanceBehavior;
             log4net.Layout.ILayout backingFieldValue;
             // Same rule as for ErrorHandler: the holder is created only while both Layout
             // delegates are null and CallBase is false, so handlers the test supplied win.
@@ -299,7 +299,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override void ClearFilters()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = this.ClearFilters;
@@ -318,7 +318,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "ClearFilters");
+                    this.InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "ClearFilters");
                 }
             }
         }
@@ -333,7 +333,7 @@ namespace log4net.Appender.Fakes
                 // This runs before the delegate is read, so on the first access the backing holder
                 // may install ErrorHandlerGet and the branch below then uses it.
                 this.AttachBackingFieldToErrorHandler();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 // The observer is told about the call before any handler runs, so a call is still
                 // recorded when the handler or the base getter throws.
                 if ((observer != null))
@@ -359,7 +359,7 @@ namespace log4net.Appender.Fakes
                         // With no delegate and CallBase off, the result comes from the instance
                         // behaviour under the accessor name "get_ErrorHandler". Whether that
                         // returns a default or throws is up to the behaviour.
-                        return ((log4net.Core.IErrorHandler)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAspNetTraceAppender, log4net.Core.IErrorHandler>(this, "get_ErrorHandler")));
+                        return ((log4net.Core.IErrorHandler)(this.InstanceBehavior.Result<StubAspNetTraceAppender, log4net.Core.IErrorHandler>(this, "get_ErrorHandler")));
                     }
                 }
             }
@@ -368,7 +368,7 @@ namespace log4net.Appender.Fakes
                 // The setter also attaches the backing field, so a first set with no handler can
                 // store its value in the shared holder.
                 this.AttachBackingFieldToErrorHandler();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     FakesDelegates.Action<log4net.Core.IErrorHandler> observed = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler))));
@@ -389,7 +389,7 @@ namespace log4net.Appender.Fakes
                     }
                     else
                     {
-                        ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "set_ErrorHandler");
+                        this.InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "set_ErrorHandler");
                     }
                 }
             }
@@ -400,7 +400,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> observed = this.FilterEvent;
@@ -419,7 +419,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAspNetTraceAppender, bool>(this, "FilterEvent")));
+                    return ((bool)(this.InstanceBehavior.Result<StubAspNetTraceAppender, bool>(this, "FilterEvent")));
                 }
             }
         }
@@ -433,7 +433,7 @@ namespace log4net.Appender.Fakes
             // then the delegate, then the fallback.
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     FakesDelegates.Func<log4net.Filter.IFilter> observed = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))));
@@ -452,7 +452,7 @@ namespace log4net.Appender.Fakes
                     }
                     else
                     {
-                        return ((log4net.Filter.IFilter)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAspNetTraceAppender, log4net.Filter.IFilter>(this, "get_FilterHead")));
+                        return ((log4net.Filter.IFilter)(this.InstanceBehavior.Result<StubAspNetTraceAppender, log4net.Filter.IFilter>(this, "get_FilterHead")));
                     }
                 }
             }
@@ -463,7 +463,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override bool Flush(int millisecondsTimeout)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> observed = this.Flush;
@@ -482,7 +482,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAspNetTraceAppender, bool>(this, "Flush")));
+                    return ((bool)(this.InstanceBehavior.Result<StubAspNetTraceAppender, bool>(this, "Flush")));
                 }
             }
         }
@@ -538,7 +538,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> observed = this.IsAsSevereAsThreshold;
@@ -557,7 +557,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAspNetTraceAppender, bool>(this, "IsAsSevereAsThreshold")));
+                    return ((bool)(this.InstanceBehavior.Result<StubAspNetTraceAppender, bool>(this, "IsAsSevereAsThreshold")));
                 }
             }
         }
@@ -572,7 +572,7 @@ namespace log4net.Appender.Fakes
                 // Attaching first lets the very first read of Layout use the behaviour's backing
                 // value rather than the fallback below.
                 this.AttachBackingFieldToLayout();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     FakesDelegates.Func<log4net.Layout.ILayout> observed = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout))));
@@ -593,7 +593,7 @@ namespace log4net.Appender.Fakes
                     }
                     else
                     {
-                        return ((log4net.Layout.ILayout)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAspNetTraceAppender, log4net.Layout.ILayout>(this, "get_Layout")));
+                        return ((log4net.Layout.ILayout)(this.InstanceBehavior.Result<StubAspNetTraceAppender, log4net.Layout.ILayout>(this, "get_Layout")));
                     }
                 }
             }
@@ -602,7 +602,7 @@ namespace log4net.Appender.Fakes
                 // Any write may set up the shared holder first. Later writes then go to the holder
                 // and never reach the base class.
                 this.AttachBackingFieldToLayout();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     FakesDelegates.Action<log4net.Layout.ILayout> observed = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout))));
@@ -621,7 +621,7 @@ namespace log4net.Appender.Fakes
                     }
                     else
                     {
-                        ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "set_Layout");
+                        this.InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "set_Layout");
                     }
                 }
             }
@@ -632,7 +632,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void OnClose()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = this.OnClose;
@@ -651,7 +651,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "OnClose");
+                    this.InstanceBehavior.VoidResult<StubAspNetTraceAppender>(this, "OnClose");
                 }
             }
         }
@@ -661,7 +661,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override bool PreAppendCheck()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = this.PreAppendCheck;
@@ -680,7 +680,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAspNetTraceAppender, bool>(this, "PreAppendCheck")));
+                    return ((bool)(this.InstanceBehavior.Result<StubAspNetTraceAppender, bool>(this, "PreAppendCheck")));
                 }
             }
         }
@@ -694,7 +694,7 @@ namespace log4net.Appender.Fakes
             // layout is required, so a test can force the answer through RequiresLayoutGet.
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // The property is bound against AspNetTraceAppender rather than
@@ -718,7 +718,7 @@ namespace log4net.Appender.Fakes
                     {
                         // The behaviour result is cast to bool. A behaviour that returned null
                         // here would throw on the unboxing cast.
-                        return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAspNetTraceAppender, bool>(this, "get_RequiresLayout")));
+                        return ((bool)(this.InstanceBehavior.Result<StubAspNetTraceAppender, bool>(this, "get_RequiresLayout")));
                     }
                 }
             }

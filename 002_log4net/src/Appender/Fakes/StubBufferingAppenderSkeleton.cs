@@ -175,7 +175,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of BufferingAppenderSkeleton.ActivateOptions()
         /// </summary>
         public override void ActivateOptions() {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action handler = new FakesDelegates.Action(this.ActivateOptions);
                 observer.Enter(typeof(BufferingAppenderSkeleton), handler);
@@ -196,7 +196,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)
         /// </summary>
         public override void AddFilter(log4net.Filter.IFilter filter) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<log4net.Filter.IFilter> handler = new FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
                 observer.Enter(typeof(AppenderSkeleton), handler, ((object)(filter)));
@@ -217,7 +217,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of BufferingAppenderSkeleton.Append(LoggingEvent loggingEvent)
         /// </summary>
         protected override void Append(log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<log4net.Core.LoggingEvent> handler = new FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
                 observer.Enter(typeof(BufferingAppenderSkeleton), handler, ((object)(loggingEvent)));
@@ -238,7 +238,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)
         /// </summary>
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = new FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
                 observer.Enter(typeof(AppenderSkeleton), handler, ((object)(loggingEvents)));
@@ -266,7 +266,7 @@ namespace log4net.Appender.Fakes {
             // getter or setter delegate exists and CallBase is off. A test that assigns its own
             // delegate or turns CallBase on first keeps full control, and its choice is never
             // overwritten here.
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             log4net.Core.IErrorHandler backingField;
             if (((this.ErrorHandlerGet == null) 
                         && ((this.ErrorHandlerSetIErrorHandler == null) 
@@ -294,7 +294,7 @@ namespace log4net.Appender.Fakes {
         public void AttachBackingFieldToFix() {
             // Same lazy rule as for ErrorHandler. It attaches only with no Fix delegates, CallBase
             // off, and a value from the behavior.
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             log4net.Core.FixFlags backingField;
             if (((this.FixGet == null) 
                         && ((this.FixSetFixFlags == null) 
@@ -317,7 +317,7 @@ namespace log4net.Appender.Fakes {
         /// </remarks>
         public void AttachBackingFieldToLayout() {
             // Same lazy rule as for ErrorHandler, applied to Layout.
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             log4net.Layout.ILayout backingField;
             if (((this.LayoutGet == null) 
                         && ((this.LayoutSetILayout == null) 
@@ -338,7 +338,7 @@ namespace log4net.Appender.Fakes {
         /// </remarks>
         public void AttachBackingFieldToOnlyFixPartialEventData() {
             // Same lazy rule as for ErrorHandler, applied to OnlyFixPartialEventData.
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             bool backingField;
             if (((this.OnlyFixPartialEventDataGet == null) 
                         && ((this.OnlyFixPartialEventDataSetBoolean == null) 
@@ -369,7 +369,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of AppenderSkeleton.ClearFilters()
         /// </summary>
         public override void ClearFilters() {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action handler = new FakesDelegates.Action(this.ClearFilters);
                 observer.Enter(typeof(AppenderSkeleton), handler);
@@ -391,7 +391,7 @@ namespace log4net.Appender.Fakes {
                 // Attaching comes before the observer and the delegate check, so the first access
                 // already sees the backing-field delegates when they are created.
                 this.AttachBackingFieldToErrorHandler();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The observer gets a delegate bound to the base property getter, not to the
                     // stub's delegate. It records the call before any behavior runs, even if the
@@ -416,7 +416,7 @@ namespace log4net.Appender.Fakes {
                 // The setter runs the same attach step, so a set made first also starts
                 // backing-field storage.
                 this.AttachBackingFieldToErrorHandler();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<log4net.Core.IErrorHandler> handler = ((FakesDelegates.Action<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(log4net.Appender.AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler))));
                     // The new value is passed to the observer, so tests can check what was
@@ -442,7 +442,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)
         /// </summary>
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = new FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
                 observer.Enter(typeof(AppenderSkeleton), handler, ((object)(loggingEvent)));
@@ -463,7 +463,7 @@ namespace log4net.Appender.Fakes {
         /// </summary>
         public override log4net.Filter.IFilter FilterHead {
             get {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<log4net.Filter.IFilter> handler = ((FakesDelegates.Func<log4net.Filter.IFilter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
@@ -485,7 +485,7 @@ namespace log4net.Appender.Fakes {
         public override log4net.Core.FixFlags Fix {
             get {
                 this.AttachBackingFieldToFix();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<log4net.Core.FixFlags> handler = ((FakesDelegates.Func<log4net.Core.FixFlags>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.FixFlags>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "Fix", true, typeof(log4net.Core.FixFlags))));
                     observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), handler);
@@ -503,7 +503,7 @@ namespace log4net.Appender.Fakes {
             }
             set {
                 this.AttachBackingFieldToFix();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<log4net.Core.FixFlags> handler = ((FakesDelegates.Action<log4net.Core.FixFlags>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.FixFlags>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "Fix", false, typeof(log4net.Core.FixFlags))));
                     observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), handler, ((object)(value)));
@@ -526,7 +526,7 @@ namespace log4net.Appender.Fakes {
         /// through the stub again.
         /// </summary>
         public override void Flush() {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action handler = new FakesDelegates.Action(this.Flush);
                 observer.Enter(typeof(BufferingAppenderSkeleton), handler);
@@ -549,7 +549,7 @@ namespace log4net.Appender.Fakes {
         /// The flag is boxed and passed to the observer unchanged.
         /// </summary>
         public override void Flush(bool flushLossyBuffer) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<bool> handler = new FakesDelegates.Action<bool>(this.Flush);
                 observer.Enter(typeof(BufferingAppenderSkeleton), handler, ((object)(flushLossyBuffer)));
@@ -570,7 +570,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of BufferingAppenderSkeleton.Flush(Int32 millisecondsTimeout)
         /// </summary>
         public override bool Flush(int millisecondsTimeout) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Func<int, bool> handler = new FakesDelegates.Func<int, bool>(this.Flush);
                 observer.Enter(typeof(BufferingAppenderSkeleton), handler, ((object)(millisecondsTimeout)));
@@ -617,7 +617,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)
         /// </summary>
         protected override bool IsAsSevereAsThreshold(log4net.Core.Level level) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Func<log4net.Core.Level, bool> handler = new FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
                 observer.Enter(typeof(AppenderSkeleton), handler, ((object)(level)));
@@ -638,7 +638,7 @@ namespace log4net.Appender.Fakes {
         public override log4net.Layout.ILayout Layout {
             get {
                 this.AttachBackingFieldToLayout();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<log4net.Layout.ILayout> handler = ((FakesDelegates.Func<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
@@ -654,7 +654,7 @@ namespace log4net.Appender.Fakes {
             }
             set {
                 this.AttachBackingFieldToLayout();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<log4net.Layout.ILayout> handler = ((FakesDelegates.Action<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler, ((object)(value)));
@@ -676,7 +676,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of BufferingAppenderSkeleton.OnClose()
         /// </summary>
         protected override void OnClose() {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action handler = new FakesDelegates.Action(this.OnClose);
                 observer.Enter(typeof(BufferingAppenderSkeleton), handler);
@@ -701,7 +701,7 @@ namespace log4net.Appender.Fakes {
         public override bool OnlyFixPartialEventData {
             get {
                 this.AttachBackingFieldToOnlyFixPartialEventData();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<bool> handler = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "OnlyFixPartialEventData", true, typeof(bool))));
                     observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), handler);
@@ -718,7 +718,7 @@ namespace log4net.Appender.Fakes {
             }
             set {
                 this.AttachBackingFieldToOnlyFixPartialEventData();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<bool> handler = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "OnlyFixPartialEventData", false, typeof(bool))));
                     observer.Enter(typeof(log4net.Appender.BufferingAppenderSkeleton), handler, ((object)(value)));
@@ -740,7 +740,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of AppenderSkeleton.PreAppendCheck()
         /// </summary>
         protected override bool PreAppendCheck() {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Func<bool> handler = new FakesDelegates.Func<bool>(this.PreAppendCheck);
                 observer.Enter(typeof(AppenderSkeleton), handler);
@@ -761,7 +761,7 @@ namespace log4net.Appender.Fakes {
         /// </summary>
         protected override bool RequiresLayout {
             get {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<bool> handler = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(log4net.Appender.AppenderSkeleton), "RequiresLayout", true, typeof(bool))));
                     observer.Enter(typeof(log4net.Appender.AppenderSkeleton), handler);
@@ -784,7 +784,7 @@ namespace log4net.Appender.Fakes {
         /// goes to the instance behavior, whatever CallBase is.
         /// </summary>
         protected override void SendBuffer(log4net.Core.LoggingEvent[] events) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = new FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.SendBuffer);
                 // The events array is passed as one object argument, not spread into separate
@@ -804,7 +804,7 @@ namespace log4net.Appender.Fakes {
         /// arguments.
         /// </summary>
         protected override void SendFromBuffer(log4net.Core.LoggingEvent firstLoggingEvent, log4net.Util.CyclicBuffer buffer) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> handler = new FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer>(this.SendFromBuffer);
                 observer.Enter(typeof(BufferingAppenderSkeleton), handler, ((object)(firstLoggingEvent)), ((object)(buffer)));

@@ -69,7 +69,7 @@ namespace log4net.Appender.Fakes
         
         public override void ActivateOptions()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
@@ -86,12 +86,12 @@ namespace log4net.Appender.Fakes
                 base.ActivateOptions();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "ActivateOptions");
         }
         
         public override void AddAppender(log4net.Appender.IAppender newAppender)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Appender.IAppender>(this.AddAppender);
@@ -115,12 +115,12 @@ namespace log4net.Appender.Fakes
                 base.AddAppender(newAppender);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "AddAppender");
+            this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "AddAppender");
         }
         
         public override void AddFilter(log4net.Filter.IFilter filter)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
@@ -137,12 +137,12 @@ namespace log4net.Appender.Fakes
                 base.AddFilter(filter);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "AddFilter");
+            this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "AddFilter");
         }
         
         protected override void Append(log4net.Core.LoggingEvent loggingEvent)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
@@ -159,12 +159,12 @@ namespace log4net.Appender.Fakes
                 base.Append(loggingEvent);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "Append");
         }
         
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
@@ -181,14 +181,14 @@ namespace log4net.Appender.Fakes
                 base.Append(loggingEvents);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "Append");
         }
         
         public override log4net.Appender.AppenderCollection Appenders
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // Appenders has only a getter, so only a getter handler is bound. The
@@ -207,13 +207,13 @@ namespace log4net.Appender.Fakes
                     // collection, so appenders added through base.AddAppender become visible here.
                     return base.Appenders;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Appender.AppenderCollection>(this, "get_Appenders");
+                return this.InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Appender.AppenderCollection>(this, "get_Appenders");
             }
         }
         
         public void AttachBackingFieldToErrorHandler()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             log4net.Core.IErrorHandler value;
             // The backing field is attached only when neither accessor delegate is set and
             // CallBase is false. A test's own getter or setter is never replaced, and real base
@@ -242,7 +242,7 @@ namespace log4net.Appender.Fakes
         
         public void AttachBackingFieldToFix()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             log4net.Core.FixFlags value;
             if ((((this.FixGet == null)
                         && (this.FixSetFixFlags == null))
@@ -259,7 +259,7 @@ namespace log4net.Appender.Fakes
         
         public void AttachBackingFieldToLayout()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             log4net.Layout.ILayout value;
             if ((((this.LayoutGet == null)
                         && (this.LayoutSetILayout == null))
@@ -276,7 +276,7 @@ namespace log4net.Appender.Fakes
         
         public void AttachBackingFieldToOnlyFixPartialEventData()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             bool value;
             if ((((this.OnlyFixPartialEventDataGet == null)
                         && (this.OnlyFixPartialEventDataSetBoolean == null))
@@ -310,7 +310,7 @@ namespace log4net.Appender.Fakes
         
         public override void ClearFilters()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
@@ -327,7 +327,7 @@ namespace log4net.Appender.Fakes
                 base.ClearFilters();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "ClearFilters");
+            this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "ClearFilters");
         }
         
         public override log4net.Core.IErrorHandler ErrorHandler
@@ -338,7 +338,7 @@ namespace log4net.Appender.Fakes
                 // the very first get can already be served by the holder's getter when the
                 // behaviour supplies a value.
                 this.AttachBackingFieldToErrorHandler();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // Unlike the method overrides, a property accessor cannot be passed as a
@@ -359,7 +359,7 @@ namespace log4net.Appender.Fakes
                 }
                 // Property accessors are reported to the behaviour by their accessor names, get_
                 // and set_ followed by the property name, and not by the property name alone.
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                return this.InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
             }
             set
             {
@@ -367,7 +367,7 @@ namespace log4net.Appender.Fakes
                 // still stores the value in the holder instead of reaching set_ErrorHandler's
                 // default behaviour.
                 this.AttachBackingFieldToErrorHandler();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // The false flag binds the setter, and the assigned value is passed to the
@@ -386,13 +386,13 @@ namespace log4net.Appender.Fakes
                     base.ErrorHandler = value;
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "set_ErrorHandler");
+                this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "set_ErrorHandler");
             }
         }
         
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
@@ -407,14 +407,14 @@ namespace log4net.Appender.Fakes
             {
                 return base.FilterEvent(loggingEvent);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "FilterEvent");
+            return this.InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "FilterEvent");
         }
         
         public override log4net.Filter.IFilter FilterHead
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // FilterHead is read-only here. Filters can only be influenced through
@@ -431,7 +431,7 @@ namespace log4net.Appender.Fakes
                 {
                     return base.FilterHead;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
+                return this.InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
             }
         }
         
@@ -442,7 +442,7 @@ namespace log4net.Appender.Fakes
                 // Attaches a holder-backed field for Fix under the same rules as ErrorHandler.
                 // After that, values set on Fix are read back unchanged.
                 this.AttachBackingFieldToFix();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // Fix is declared on BufferingAppenderSkeleton, so that type is reported to
@@ -459,12 +459,12 @@ namespace log4net.Appender.Fakes
                 {
                     return base.Fix;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Core.FixFlags>(this, "get_Fix");
+                return this.InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Core.FixFlags>(this, "get_Fix");
             }
             set
             {
                 this.AttachBackingFieldToFix();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.FixFlags> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.FixFlags>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.FixFlags>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "Fix", false, typeof(log4net.Core.FixFlags) )));
@@ -481,13 +481,13 @@ namespace log4net.Appender.Fakes
                     base.Fix = value;
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "set_Fix");
+                this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "set_Fix");
             }
         }
         
         public override void Flush()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Flush);
@@ -504,12 +504,12 @@ namespace log4net.Appender.Fakes
                 base.Flush();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "Flush");
+            this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "Flush");
         }
         
         public override void Flush(bool flushLossyBuffer)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Flush);
@@ -526,12 +526,12 @@ namespace log4net.Appender.Fakes
                 base.Flush(flushLossyBuffer);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "Flush");
+            this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "Flush");
         }
         
         public override bool Flush(int millisecondsTimeout)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
@@ -546,12 +546,12 @@ namespace log4net.Appender.Fakes
             {
                 return base.Flush(millisecondsTimeout);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "Flush");
+            return this.InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "Flush");
         }
         
         public override log4net.Appender.IAppender GetAppender(string name)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // The handler refers to this override, not to the base method, so invoking it from
@@ -568,7 +568,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.GetAppender(name);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Appender.IAppender>(this, "GetAppender");
+            return this.InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Appender.IAppender>(this, "GetAppender");
         }
         
         /// <summary>Initializes the stub</summary>
@@ -610,7 +610,7 @@ namespace log4net.Appender.Fakes
         
         protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
@@ -625,7 +625,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.IsAsSevereAsThreshold(level);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "IsAsSevereAsThreshold");
+            return this.InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "IsAsSevereAsThreshold");
         }
         
         public override log4net.Layout.ILayout Layout
@@ -634,7 +634,7 @@ namespace log4net.Appender.Fakes
             {
                 // Attaches a holder-backed field for Layout under the same rules as ErrorHandler.
                 this.AttachBackingFieldToLayout();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout) )));
@@ -649,12 +649,12 @@ namespace log4net.Appender.Fakes
                 {
                     return base.Layout;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Layout.ILayout>(this, "get_Layout");
+                return this.InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Layout.ILayout>(this, "get_Layout");
             }
             set
             {
                 this.AttachBackingFieldToLayout();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout) )));
@@ -671,13 +671,13 @@ namespace log4net.Appender.Fakes
                     base.Layout = value;
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "set_Layout");
+                this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "set_Layout");
             }
         }
         
         protected override void OnClose()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
@@ -694,7 +694,7 @@ namespace log4net.Appender.Fakes
                 base.OnClose();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "OnClose");
+            this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "OnClose");
         }
         
         [Obsolete()]
@@ -706,7 +706,7 @@ namespace log4net.Appender.Fakes
                 // as ErrorHandler. The override carries the same Obsolete marking as the property
                 // it overrides.
                 this.AttachBackingFieldToOnlyFixPartialEventData();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "OnlyFixPartialEventData", true, typeof(bool) )));
@@ -721,12 +721,12 @@ namespace log4net.Appender.Fakes
                 {
                     return base.OnlyFixPartialEventData;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "get_OnlyFixPartialEventData");
+                return this.InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "get_OnlyFixPartialEventData");
             }
             set
             {
                 this.AttachBackingFieldToOnlyFixPartialEventData();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(log4net.Appender.BufferingAppenderSkeleton), "OnlyFixPartialEventData", false, typeof(bool) )));
@@ -743,13 +743,13 @@ namespace log4net.Appender.Fakes
                     base.OnlyFixPartialEventData = value;
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "set_OnlyFixPartialEventData");
+                this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "set_OnlyFixPartialEventData");
             }
         }
         
         protected override bool PreAppendCheck()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
@@ -764,12 +764,12 @@ namespace log4net.Appender.Fakes
             {
                 return base.PreAppendCheck();
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "PreAppendCheck");
+            return this.InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "PreAppendCheck");
         }
         
         public override void RemoveAllAppenders()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // RemoveAllAppenders takes no arguments, so the observer receives only the
@@ -788,12 +788,12 @@ namespace log4net.Appender.Fakes
                 base.RemoveAllAppenders();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "RemoveAllAppenders");
+            this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "RemoveAllAppenders");
         }
         
         public override log4net.Appender.IAppender RemoveAppender(log4net.Appender.IAppender appender)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // The Func<IAppender, IAppender> type picks the IAppender overload of
@@ -810,7 +810,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.RemoveAppender(appender);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Appender.IAppender>(this, "RemoveAppender");
+            return this.InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Appender.IAppender>(this, "RemoveAppender");
         }
         
         /// <summary>
@@ -819,7 +819,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override log4net.Appender.IAppender RemoveAppender(string name)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // The delegate type selects the string overload from the method group. This way,
@@ -836,7 +836,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.RemoveAppender(name);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Appender.IAppender>(this, "RemoveAppender");
+            return this.InstanceBehavior.Result<StubBufferingForwardingAppender, log4net.Appender.IAppender>(this, "RemoveAppender");
         }
         
         /// <summary>
@@ -848,7 +848,7 @@ namespace log4net.Appender.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // RequiresLayout is declared on AppenderSkeleton, which is the type reported
@@ -865,13 +865,13 @@ namespace log4net.Appender.Fakes
                 {
                     return base.RequiresLayout;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "get_RequiresLayout");
+                return this.InstanceBehavior.Result<StubBufferingForwardingAppender, bool>(this, "get_RequiresLayout");
             }
         }
         
         protected override void SendBuffer(log4net.Core.LoggingEvent[] events)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.SendBuffer);
@@ -888,12 +888,12 @@ namespace log4net.Appender.Fakes
                 base.SendBuffer(events);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "SendBuffer");
+            this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "SendBuffer");
         }
         
         protected override void SendFromBuffer(log4net.Core.LoggingEvent firstLoggingEvent, log4net.Util.CyclicBuffer buffer)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer>(this.SendFromBuffer);
@@ -910,7 +910,7 @@ namespace log4net.Appender.Fakes
                 base.SendFromBuffer(firstLoggingEvent, buffer);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "SendFromBuffer");
+            this.InstanceBehavior.VoidResult<StubBufferingForwardingAppender>(this, "SendFromBuffer");
         }
     }
 }

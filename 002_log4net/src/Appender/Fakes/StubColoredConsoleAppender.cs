@@ -99,7 +99,7 @@ namespace log4net.Appender.Fakes {
                     return;
                 }
                 else {
-                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "ActivateOptions");
+                    this.InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "ActivateOptions");
                 }
             }
         }
@@ -121,7 +121,7 @@ namespace log4net.Appender.Fakes {
                     return;
                 }
                 else {
-                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "AddFilter");
+                    this.InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "AddFilter");
                 }
             }
         }
@@ -143,7 +143,7 @@ namespace log4net.Appender.Fakes {
                     return;
                 }
                 else {
-                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "Append");
+                    this.InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "Append");
                 }
             }
         }
@@ -165,7 +165,7 @@ namespace log4net.Appender.Fakes {
                     return;
                 }
                 else {
-                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "Append");
+                    this.InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "Append");
                 }
             }
         }
@@ -187,7 +187,7 @@ namespace log4net.Appender.Fakes {
                     return;
                 }
                 else {
-                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "ClearFilters");
+                    this.InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "ClearFilters");
                 }
             }
         }
@@ -217,7 +217,7 @@ namespace log4net.Appender.Fakes {
                         return base.ErrorHandler;
                     }
                     else {
-                        return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubColoredConsoleAppender, log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                        return this.InstanceBehavior.Result<StubColoredConsoleAppender, log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
                     }
                 }
             }
@@ -245,7 +245,7 @@ namespace log4net.Appender.Fakes {
                         return;
                     }
                     else {
-                        ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "set_ErrorHandler");
+                        this.InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "set_ErrorHandler");
                     }
                 }
             }
@@ -266,7 +266,7 @@ namespace log4net.Appender.Fakes {
                     return base.FilterEvent(loggingEvent);
                 }
                 else {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubColoredConsoleAppender, bool>(this, "FilterEvent");
+                    return this.InstanceBehavior.Result<StubColoredConsoleAppender, bool>(this, "FilterEvent");
                 }
             }
         }
@@ -289,7 +289,7 @@ namespace log4net.Appender.Fakes {
                         return base.FilterHead;
                     }
                     else {
-                        return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubColoredConsoleAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
+                        return this.InstanceBehavior.Result<StubColoredConsoleAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
                     }
                 }
             }
@@ -310,7 +310,7 @@ namespace log4net.Appender.Fakes {
                     return base.Flush(millisecondsTimeout);
                 }
                 else {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubColoredConsoleAppender, bool>(this, "Flush");
+                    return this.InstanceBehavior.Result<StubColoredConsoleAppender, bool>(this, "Flush");
                 }
             }
         }
@@ -350,7 +350,7 @@ namespace log4net.Appender.Fakes {
                     return base.IsAsSevereAsThreshold(level);
                 }
                 else {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubColoredConsoleAppender, bool>(this, "IsAsSevereAsThreshold");
+                    return this.InstanceBehavior.Result<StubColoredConsoleAppender, bool>(this, "IsAsSevereAsThreshold");
                 }
             }
         }
@@ -372,7 +372,7 @@ namespace log4net.Appender.Fakes {
                         return base.Layout;
                     }
                     else {
-                        return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubColoredConsoleAppender, log4net.Layout.ILayout>(this, "get_Layout");
+                        return this.InstanceBehavior.Result<StubColoredConsoleAppender, log4net.Layout.ILayout>(this, "get_Layout");
                     }
                 }
             }
@@ -394,7 +394,7 @@ namespace log4net.Appender.Fakes {
                         return;
                     }
                     else {
-                        ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "set_Layout");
+                        this.InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "set_Layout");
                     }
                 }
             }
@@ -417,7 +417,7 @@ namespace log4net.Appender.Fakes {
                     return;
                 }
                 else {
-                    ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "OnClose");
+                    this.InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "OnClose");
                 }
             }
         }
@@ -437,7 +437,7 @@ namespace log4net.Appender.Fakes {
                     return base.PreAppendCheck();
                 }
                 else {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubColoredConsoleAppender, bool>(this, "PreAppendCheck");
+                    return this.InstanceBehavior.Result<StubColoredConsoleAppender, bool>(this, "PreAppendCheck");
                 }
             }
         }
@@ -464,7 +464,7 @@ namespace log4net.Appender.Fakes {
                         // This property is protected, so only derived code and the appender's own
                         // logic reach it. A test that wants to control it must set
                         // RequiresLayoutGet.
-                        return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubColoredConsoleAppender, bool>(this, "get_RequiresLayout");
+                        return this.InstanceBehavior.Result<StubColoredConsoleAppender, bool>(this, "get_RequiresLayout");
                     }
                 }
             }
@@ -487,7 +487,7 @@ namespace log4net.Appender.Fakes {
                         return base.Target;
                     }
                     else {
-                        return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubColoredConsoleAppender, string>(this, "get_Target");
+                        return this.InstanceBehavior.Result<StubColoredConsoleAppender, string>(this, "get_Target");
                     }
                 }
             }
@@ -509,7 +509,7 @@ namespace log4net.Appender.Fakes {
                         return;
                     }
                     else {
-                        ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "set_Target");
+                        this.InstanceBehavior.VoidResult<StubColoredConsoleAppender>(this, "set_Target");
                     }
                 }
             }
@@ -529,7 +529,7 @@ namespace log4net.Appender.Fakes {
         /// the first get return H. After a set to H2, gets return H2.
         /// </summary>
         public void AttachBackingFieldToErrorHandler() {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             log4net.Core.IErrorHandler value;
             // All three conditions are needed. If a test has set either delegate, its code is
             // never overwritten. With CallBase on, the base property stays in charge. If the
@@ -551,7 +551,7 @@ namespace log4net.Appender.Fakes {
         /// Same rules as AttachBackingFieldToErrorHandler, applied to Layout.
         /// </summary>
         public void AttachBackingFieldToLayout() {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             log4net.Layout.ILayout value;
             if ((((this.LayoutGet == null) 
                         && (this.LayoutSetILayout == null)) 
@@ -567,7 +567,7 @@ namespace log4net.Appender.Fakes {
         /// be null, and a null is stored as-is.
         /// </summary>
         public void AttachBackingFieldToTarget() {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             string value;
             if ((((this.TargetGet == null) 
                         && (this.TargetSetString == null)) 

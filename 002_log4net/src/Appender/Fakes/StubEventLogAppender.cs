@@ -69,7 +69,7 @@ namespace log4net.Appender.Fakes
         
         public override void ActivateOptions()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
@@ -86,12 +86,12 @@ namespace log4net.Appender.Fakes
                 base.ActivateOptions();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubEventLogAppender>(this, "ActivateOptions");
         }
         
         public override void AddFilter(log4net.Filter.IFilter filter)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
@@ -108,12 +108,12 @@ namespace log4net.Appender.Fakes
                 base.AddFilter(filter);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "AddFilter");
+            this.InstanceBehavior.VoidResult<StubEventLogAppender>(this, "AddFilter");
         }
         
         protected override void Append(log4net.Core.LoggingEvent loggingEvent)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
@@ -130,12 +130,12 @@ namespace log4net.Appender.Fakes
                 base.Append(loggingEvent);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubEventLogAppender>(this, "Append");
         }
         
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
@@ -152,12 +152,12 @@ namespace log4net.Appender.Fakes
                 base.Append(loggingEvents);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubEventLogAppender>(this, "Append");
         }
         
         public void AttachBackingFieldToErrorHandler()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             log4net.Core.IErrorHandler value;
             // A backing field is attached only when no getter or setter delegate is already set
             // and CallBase is off. This keeps hand-set delegates and base calls in charge.
@@ -182,7 +182,7 @@ namespace log4net.Appender.Fakes
         
         public void AttachBackingFieldToLayout()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             log4net.Layout.ILayout value;
             // The same rule applies as for ErrorHandler: an existing LayoutGet or
             // LayoutSetILayout, or CallBase set to true, stops a backing field from replacing
@@ -220,7 +220,7 @@ namespace log4net.Appender.Fakes
         
         public override void ClearFilters()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
@@ -237,7 +237,7 @@ namespace log4net.Appender.Fakes
                 base.ClearFilters();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "ClearFilters");
+            this.InstanceBehavior.VoidResult<StubEventLogAppender>(this, "ClearFilters");
         }
         
         public override log4net.Core.IErrorHandler ErrorHandler
@@ -247,7 +247,7 @@ namespace log4net.Appender.Fakes
                 // This must run before the delegate is read below. On the first access it may fill
                 // ErrorHandlerGet from the behavior, and that changes which branch answers.
                 this.AttachBackingFieldToErrorHandler();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 // The observer sees the call before any delegate, base call or behavior runs. A
                 // call is recorded even if the answering branch later throws.
                 if ((observer != null))
@@ -270,14 +270,14 @@ namespace log4net.Appender.Fakes
                 }
                 // The member name "get_ErrorHandler" identifies the call to the behavior, which
                 // decides whether to return a default or throw.
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEventLogAppender, log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                return this.InstanceBehavior.Result<StubEventLogAppender, log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
             }
             set
             {
                 // A set also attaches the backing field first, so a write with no delegates can
                 // land in the holder instead of the behavior.
                 this.AttachBackingFieldToErrorHandler();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler))));
@@ -298,13 +298,13 @@ namespace log4net.Appender.Fakes
                     base.ErrorHandler = value;
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "set_ErrorHandler");
+                this.InstanceBehavior.VoidResult<StubEventLogAppender>(this, "set_ErrorHandler");
             }
         }
         
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
@@ -319,7 +319,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.FilterEvent(loggingEvent);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEventLogAppender, bool>(this, "FilterEvent");
+            return this.InstanceBehavior.Result<StubEventLogAppender, bool>(this, "FilterEvent");
         }
         
         public override log4net.Filter.IFilter FilterHead
@@ -328,7 +328,7 @@ namespace log4net.Appender.Fakes
             {
                 // FilterHead has no setter and no backing field, so a read is answered by
                 // FilterHeadGet, the base property or the behavior.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))));
@@ -343,13 +343,13 @@ namespace log4net.Appender.Fakes
                 {
                     return base.FilterHead;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEventLogAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
+                return this.InstanceBehavior.Result<StubEventLogAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
             }
         }
         
         public override bool Flush(int millisecondsTimeout)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
@@ -364,12 +364,12 @@ namespace log4net.Appender.Fakes
             {
                 return base.Flush(millisecondsTimeout);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEventLogAppender, bool>(this, "Flush");
+            return this.InstanceBehavior.Result<StubEventLogAppender, bool>(this, "Flush");
         }
         
         protected override System.Diagnostics.EventLogEntryType GetEntryType(log4net.Core.Level level)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // GetEntryType is declared on EventLogAppender itself, so the method group can be
@@ -388,7 +388,7 @@ namespace log4net.Appender.Fakes
             }
             // With no delegate and CallBase off, the level-to-entry-type mapping is decided
             // entirely by the behavior.
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEventLogAppender, System.Diagnostics.EventLogEntryType>(this, "GetEntryType");
+            return this.InstanceBehavior.Result<StubEventLogAppender, System.Diagnostics.EventLogEntryType>(this, "GetEntryType");
         }
         
         private void InitializeStub()
@@ -427,7 +427,7 @@ namespace log4net.Appender.Fakes
         
         protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
@@ -442,7 +442,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.IsAsSevereAsThreshold(level);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEventLogAppender, bool>(this, "IsAsSevereAsThreshold");
+            return this.InstanceBehavior.Result<StubEventLogAppender, bool>(this, "IsAsSevereAsThreshold");
         }
         
         public override log4net.Layout.ILayout Layout
@@ -452,7 +452,7 @@ namespace log4net.Appender.Fakes
                 // Attaching happens before observation, matching ErrorHandler, so the first access
                 // can switch Layout to a backing field.
                 this.AttachBackingFieldToLayout();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // Layout is bound to the AppenderSkeleton declaration, the type that declares
@@ -469,12 +469,12 @@ namespace log4net.Appender.Fakes
                 {
                     return base.Layout;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEventLogAppender, log4net.Layout.ILayout>(this, "get_Layout");
+                return this.InstanceBehavior.Result<StubEventLogAppender, log4net.Layout.ILayout>(this, "get_Layout");
             }
             set
             {
                 this.AttachBackingFieldToLayout();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // The false argument binds the setter of Layout rather than the getter.
@@ -492,13 +492,13 @@ namespace log4net.Appender.Fakes
                     base.Layout = value;
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "set_Layout");
+                this.InstanceBehavior.VoidResult<StubEventLogAppender>(this, "set_Layout");
             }
         }
         
         protected override void OnClose()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
@@ -515,12 +515,12 @@ namespace log4net.Appender.Fakes
                 base.OnClose();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEventLogAppender>(this, "OnClose");
+            this.InstanceBehavior.VoidResult<StubEventLogAppender>(this, "OnClose");
         }
         
         protected override bool PreAppendCheck()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
@@ -535,14 +535,14 @@ namespace log4net.Appender.Fakes
             {
                 return base.PreAppendCheck();
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEventLogAppender, bool>(this, "PreAppendCheck");
+            return this.InstanceBehavior.Result<StubEventLogAppender, bool>(this, "PreAppendCheck");
         }
         
         protected override bool RequiresLayout
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // RequiresLayout is bound to EventLogAppender, unlike Layout and ErrorHandler,
@@ -562,7 +562,7 @@ namespace log4net.Appender.Fakes
                 // The behavior supplies the bool when no delegate is set and CallBase is off. A
                 // default behavior may give false, so the appender then appears not to need a
                 // layout.
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEventLogAppender, bool>(this, "get_RequiresLayout");
+                return this.InstanceBehavior.Result<StubEventLogAppender, bool>(this, "get_RequiresLayout");
             }
         }
     }

@@ -30,7 +30,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Attaches a default stub to the set value of the ErrorHandler property</summary>
         public void AttachBackingFieldToErrorHandler()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             IErrorHandler backingField;
             // A value holder is attached only while both the getter and the setter delegates are
             // unset, CallBase is off, and the behavior supplies a value for this instance. If a
@@ -93,7 +93,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Attaches a default stub to the set value of the Layout property</summary>
         public void AttachBackingFieldToLayout()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             ILayout backingField;
             // This uses the same attach rule as ErrorHandler. LayoutSetILayout is declared above
             // LayoutGet, but both are checked together. Declaration order has no effect here.
@@ -123,7 +123,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Attaches a default stub to the set value of the File property</summary>
         public void AttachBackingFieldToFile()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             string backingField;
             // This uses the same attach rule for File. Once the holder is installed, setting File
             // stores the string and returns without reaching base.File. While that holder is
@@ -144,7 +144,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Attaches a default stub to the set value of the Writer property</summary>
         public void AttachBackingFieldToWriter()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             TextWriter backingField;
             // This uses the same attach rule for Writer. With the holder in place, the assigned
             // TextWriter is only stored, and base.Writer never receives it.
@@ -191,7 +191,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         public override void ActivateOptions()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
@@ -208,14 +208,14 @@ namespace log4net.Appender.Fakes
                 base.ActivateOptions();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "ActivateOptions");
             return;
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         public override void AddFilter(IFilter filter)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IFilter> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IFilter>(this.AddFilter);
@@ -232,14 +232,14 @@ namespace log4net.Appender.Fakes
                 base.AddFilter(filter);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "AddFilter");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "AddFilter");
             return;
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override void Append(LoggingEvent loggingEvent)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent>(this.Append);
@@ -256,14 +256,14 @@ namespace log4net.Appender.Fakes
                 base.Append(loggingEvent);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "Append");
             return;
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override void Append(LoggingEvent[] loggingEvents)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent[]> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LoggingEvent[]>(this.Append);
@@ -280,14 +280,14 @@ namespace log4net.Appender.Fakes
                 base.Append(loggingEvents);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "Append");
             return;
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         public override void ClearFilters()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
@@ -304,14 +304,14 @@ namespace log4net.Appender.Fakes
                 base.ClearFilters();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "ClearFilters");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "ClearFilters");
             return;
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override void CloseWriter()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.CloseWriter);
@@ -328,7 +328,7 @@ namespace log4net.Appender.Fakes
                 base.CloseWriter();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "CloseWriter");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "CloseWriter");
             return;
         }
 
@@ -341,7 +341,7 @@ namespace log4net.Appender.Fakes
                 // the order were reversed, the first get after a behavior supplies a value would
                 // miss the holder and fall through to InstanceBehavior.Result.
                 this.AttachBackingFieldToErrorHandler();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // The observer is told about the call before any handling is chosen. It
@@ -362,14 +362,14 @@ namespace log4net.Appender.Fakes
                 {
                     return base.ErrorHandler;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, IErrorHandler>(this, "get_ErrorHandler");
+                return this.InstanceBehavior.Result<StubFileAppender, IErrorHandler>(this, "get_ErrorHandler");
             }
             set
             {
                 // The setter attaches the holder as well, so the first write can already be stored
                 // and read back.
                 this.AttachBackingFieldToErrorHandler();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IErrorHandler> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IErrorHandler>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IErrorHandler>), this, typeof(TextWriterAppender), "ErrorHandler", false, typeof(IErrorHandler));
@@ -386,7 +386,7 @@ namespace log4net.Appender.Fakes
                     base.ErrorHandler = value;
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "set_ErrorHandler");
+                this.InstanceBehavior.VoidResult<StubFileAppender>(this, "set_ErrorHandler");
                 return;
             }
         }
@@ -399,7 +399,7 @@ namespace log4net.Appender.Fakes
                 // This follows the same attach-then-observe order as ErrorHandler. Here the string
                 // describes a file path, but the stub only passes it along and never checks it.
                 this.AttachBackingFieldToFile();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(FileAppender), "File", true, typeof(string));
@@ -416,12 +416,12 @@ namespace log4net.Appender.Fakes
                 }
                 // The value returned here for a string with no delegate and no CallBase comes from
                 // the behavior and may be null.
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, string>(this, "get_File");
+                return this.InstanceBehavior.Result<StubFileAppender, string>(this, "get_File");
             }
             set
             {
                 this.AttachBackingFieldToFile();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(FileAppender), "File", false, typeof(string));
@@ -438,7 +438,7 @@ namespace log4net.Appender.Fakes
                     base.File = value;
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "set_File");
+                this.InstanceBehavior.VoidResult<StubFileAppender>(this, "set_File");
                 return;
             }
         }
@@ -446,7 +446,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override bool FilterEvent(LoggingEvent loggingEvent)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LoggingEvent, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LoggingEvent, bool>(this.FilterEvent);
@@ -461,7 +461,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.FilterEvent(loggingEvent);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, bool>(this, "FilterEvent");
+            return this.InstanceBehavior.Result<StubFileAppender, bool>(this, "FilterEvent");
         }
 
         /// <summary>Gets the FilterHead through the stub delegate, the base implementation or the stub behavior.</summary>
@@ -472,7 +472,7 @@ namespace log4net.Appender.Fakes
                 // FilterHead has no getter or setter pair and no AttachBackingField method, so it
                 // never gets a holder. It is reached only through FilterHeadGet, base.FilterHead,
                 // or the behavior.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IFilter> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IFilter>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(IFilter));
@@ -487,14 +487,14 @@ namespace log4net.Appender.Fakes
                 {
                     return base.FilterHead;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, IFilter>(this, "get_FilterHead");
+                return this.InstanceBehavior.Result<StubFileAppender, IFilter>(this, "get_FilterHead");
             }
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         public override bool Flush(int millisecondsTimeout)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
@@ -509,7 +509,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.Flush(millisecondsTimeout);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, bool>(this, "Flush");
+            return this.InstanceBehavior.Result<StubFileAppender, bool>(this, "Flush");
         }
 
         /// <summary>Gets or sets the stub behavior that should be used when a stub method is invoked for the current instance</summary>
@@ -554,7 +554,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override bool IsAsSevereAsThreshold(Level level)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Level, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Level, bool>(this.IsAsSevereAsThreshold);
@@ -569,7 +569,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.IsAsSevereAsThreshold(level);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, bool>(this, "IsAsSevereAsThreshold");
+            return this.InstanceBehavior.Result<StubFileAppender, bool>(this, "IsAsSevereAsThreshold");
         }
 
         /// <summary>Gets or sets the Layout through the stub delegates, the base implementation or the stub behavior.</summary>
@@ -580,7 +580,7 @@ namespace log4net.Appender.Fakes
                 // This follows the same attach-then-observe order as ErrorHandler. The observer is
                 // given AppenderSkeleton as the type that declares Layout.
                 this.AttachBackingFieldToLayout();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ILayout> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ILayout>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(ILayout));
@@ -597,12 +597,12 @@ namespace log4net.Appender.Fakes
                 }
                 // The value returned here with no delegate and no CallBase is the behavior's
                 // result for "get_Layout".
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, ILayout>(this, "get_Layout");
+                return this.InstanceBehavior.Result<StubFileAppender, ILayout>(this, "get_Layout");
             }
             set
             {
                 this.AttachBackingFieldToLayout();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILayout> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILayout>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(ILayout));
@@ -619,7 +619,7 @@ namespace log4net.Appender.Fakes
                     base.Layout = value;
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "set_Layout");
+                this.InstanceBehavior.VoidResult<StubFileAppender>(this, "set_Layout");
                 return;
             }
         }
@@ -627,7 +627,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override void OnClose()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
@@ -644,14 +644,14 @@ namespace log4net.Appender.Fakes
                 base.OnClose();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "OnClose");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "OnClose");
             return;
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override void OpenFile(string fileName, bool append)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // For methods, the observer receives a delegate bound to this override rather than
@@ -675,14 +675,14 @@ namespace log4net.Appender.Fakes
                 base.OpenFile(fileName, append);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "OpenFile");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "OpenFile");
             return;
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override bool PreAppendCheck()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
@@ -697,13 +697,13 @@ namespace log4net.Appender.Fakes
             {
                 return base.PreAppendCheck();
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, bool>(this, "PreAppendCheck");
+            return this.InstanceBehavior.Result<StubFileAppender, bool>(this, "PreAppendCheck");
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override void PrepareWriter()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.PrepareWriter);
@@ -720,7 +720,7 @@ namespace log4net.Appender.Fakes
                 base.PrepareWriter();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "PrepareWriter");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "PrepareWriter");
             return;
         }
 
@@ -732,7 +732,7 @@ namespace log4net.Appender.Fakes
                 // RequiresLayout has no setter or holder. It is resolved through
                 // RequiresLayoutGet, then base.RequiresLayout, then the behavior's result for a
                 // bool.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(TextWriterAppender), "RequiresLayout", true, typeof(bool));
@@ -747,14 +747,14 @@ namespace log4net.Appender.Fakes
                 {
                     return base.RequiresLayout;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, bool>(this, "get_RequiresLayout");
+                return this.InstanceBehavior.Result<StubFileAppender, bool>(this, "get_RequiresLayout");
             }
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override void Reset()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Reset);
@@ -771,14 +771,14 @@ namespace log4net.Appender.Fakes
                 base.Reset();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "Reset");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "Reset");
             return;
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override void SafeOpenFile(string fileName, bool append)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // This uses the same self-bound descriptor pattern as OpenFile. If
@@ -797,14 +797,14 @@ namespace log4net.Appender.Fakes
                 base.SafeOpenFile(fileName, append);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "SafeOpenFile");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "SafeOpenFile");
             return;
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override void SetQWForFiles(Stream fileStream)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // Both SetQWForFiles overloads report "SetQWForFiles" to the behavior, and the
@@ -824,14 +824,14 @@ namespace log4net.Appender.Fakes
                 base.SetQWForFiles(fileStream);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "SetQWForFiles");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "SetQWForFiles");
             return;
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override void SetQWForFiles(TextWriter writer)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // The TextWriter overload has its own delegate, SetQWForFilesTextWriter. Setting
@@ -850,14 +850,14 @@ namespace log4net.Appender.Fakes
                 base.SetQWForFiles(writer);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "SetQWForFiles");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "SetQWForFiles");
             return;
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override void WriteFooter()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooter);
@@ -874,14 +874,14 @@ namespace log4net.Appender.Fakes
                 base.WriteFooter();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "WriteFooter");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "WriteFooter");
             return;
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override void WriteFooterAndCloseWriter()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooterAndCloseWriter);
@@ -898,14 +898,14 @@ namespace log4net.Appender.Fakes
                 base.WriteFooterAndCloseWriter();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "WriteFooterAndCloseWriter");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "WriteFooterAndCloseWriter");
             return;
         }
 
         /// <summary>Calls the stub delegate, the base implementation or the stub behavior.</summary>
         protected override void WriteHeader()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteHeader);
@@ -922,7 +922,7 @@ namespace log4net.Appender.Fakes
                 base.WriteHeader();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "WriteHeader");
+            this.InstanceBehavior.VoidResult<StubFileAppender>(this, "WriteHeader");
             return;
         }
 
@@ -935,7 +935,7 @@ namespace log4net.Appender.Fakes
                 // is attached, a TextWriter stored through Writer is only kept and returned, and
                 // the base appender never receives it.
                 this.AttachBackingFieldToWriter();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextWriter> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextWriter>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextWriter>), this, typeof(TextWriterAppender), "Writer", true, typeof(TextWriter));
@@ -950,12 +950,12 @@ namespace log4net.Appender.Fakes
                 {
                     return base.Writer;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFileAppender, TextWriter>(this, "get_Writer");
+                return this.InstanceBehavior.Result<StubFileAppender, TextWriter>(this, "get_Writer");
             }
             set
             {
                 this.AttachBackingFieldToWriter();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter> handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextWriter>), this, typeof(TextWriterAppender), "Writer", false, typeof(TextWriter));
@@ -974,7 +974,7 @@ namespace log4net.Appender.Fakes
                     base.Writer = value;
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubFileAppender>(this, "set_Writer");
+                this.InstanceBehavior.VoidResult<StubFileAppender>(this, "set_Writer");
                 return;
             }
         }

@@ -132,7 +132,7 @@ namespace log4net.Appender.Fakes {
         
         public override void ActivateOptions()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.ActivateOptions);
@@ -149,14 +149,14 @@ namespace log4net.Appender.Fakes {
                 base.ActivateOptions();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubForwardingAppender>(this, "ActivateOptions");
         }
         
         public override void AddAppender(log4net.Appender.IAppender newAppender)
         {
             // The observer is notified before the delegate or the base call runs, so a call is
             // recorded even if that code later throws.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // The observer receives this overridden method as the delegate, along with the
@@ -177,12 +177,12 @@ namespace log4net.Appender.Fakes {
                 base.AddAppender(newAppender);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "AddAppender");
+            this.InstanceBehavior.VoidResult<StubForwardingAppender>(this, "AddAppender");
         }
         
         public override void AddFilter(log4net.Filter.IFilter filter)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>)(this.AddFilter);
@@ -199,12 +199,12 @@ namespace log4net.Appender.Fakes {
                 base.AddFilter(filter);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "AddFilter");
+            this.InstanceBehavior.VoidResult<StubForwardingAppender>(this, "AddFilter");
         }
         
         protected override void Append(log4net.Core.LoggingEvent loggingEvent)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>)(this.Append);
@@ -221,12 +221,12 @@ namespace log4net.Appender.Fakes {
                 base.Append(loggingEvent);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubForwardingAppender>(this, "Append");
         }
         
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>)(this.Append);
@@ -243,14 +243,14 @@ namespace log4net.Appender.Fakes {
                 base.Append(loggingEvents);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubForwardingAppender>(this, "Append");
         }
         
         public override log4net.Appender.AppenderCollection Appenders
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // A property has no method group to cast, so StubRuntime.BindProperty builds
@@ -269,7 +269,7 @@ namespace log4net.Appender.Fakes {
                 }
                 // The member name "get_Appenders" is passed so the behavior can report or resolve
                 // the property getter by name.
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, log4net.Appender.AppenderCollection>(this, "get_Appenders");
+                return this.InstanceBehavior.Result<StubForwardingAppender, log4net.Appender.AppenderCollection>(this, "get_Appenders");
             }
         }
         
@@ -279,7 +279,7 @@ namespace log4net.Appender.Fakes {
         /// </summary>
         public void AttachBackingFieldToErrorHandler()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Core.IErrorHandler backingField;
             // The holder is attached only when neither delegate is set and CallBase is false, so a
             // delegate a test has assigned, or the real base property, is never replaced.
@@ -297,7 +297,7 @@ namespace log4net.Appender.Fakes {
         
         public void AttachBackingFieldToLayout()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Layout.ILayout backingField;
             if ((((this.LayoutGet == null) && (this.LayoutSetILayout == null)) 
                         && (this.___callBase == false)) 
@@ -311,7 +311,7 @@ namespace log4net.Appender.Fakes {
         
         public override void ClearFilters()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.ClearFilters);
@@ -328,7 +328,7 @@ namespace log4net.Appender.Fakes {
                 base.ClearFilters();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "ClearFilters");
+            this.InstanceBehavior.VoidResult<StubForwardingAppender>(this, "ClearFilters");
         }
         
         public override global::log4net.Core.IErrorHandler ErrorHandler
@@ -338,7 +338,7 @@ namespace log4net.Appender.Fakes {
                 // Called on every get and set, before the observer, so the holder is attached on
                 // first use and the first access already uses the stored value.
                 this.AttachBackingFieldToErrorHandler();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // The declaring type passed here is AppenderSkeleton, not ForwardingAppender,
@@ -355,12 +355,12 @@ namespace log4net.Appender.Fakes {
                 {
                     return base.ErrorHandler;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                return this.InstanceBehavior.Result<StubForwardingAppender, log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
             }
             set
             {
                 this.AttachBackingFieldToErrorHandler();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // False selects the setter, which matches the Action<IErrorHandler> delegate
@@ -379,13 +379,13 @@ namespace log4net.Appender.Fakes {
                     base.ErrorHandler = value;
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "set_ErrorHandler");
+                this.InstanceBehavior.VoidResult<StubForwardingAppender>(this, "set_ErrorHandler");
             }
         }
         
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>)(this.FilterEvent);
@@ -400,7 +400,7 @@ namespace log4net.Appender.Fakes {
             {
                 return base.FilterEvent(loggingEvent);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, bool>(this, "FilterEvent");
+            return this.InstanceBehavior.Result<StubForwardingAppender, bool>(this, "FilterEvent");
         }
         
         /// <summary>
@@ -411,7 +411,7 @@ namespace log4net.Appender.Fakes {
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))));
@@ -426,13 +426,13 @@ namespace log4net.Appender.Fakes {
                 {
                     return base.FilterHead;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
+                return this.InstanceBehavior.Result<StubForwardingAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
             }
         }
         
         public override bool Flush(int millisecondsTimeout)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>)(this.Flush);
@@ -447,12 +447,12 @@ namespace log4net.Appender.Fakes {
             {
                 return base.Flush(millisecondsTimeout);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, bool>(this, "Flush");
+            return this.InstanceBehavior.Result<StubForwardingAppender, bool>(this, "Flush");
         }
         
         public override log4net.Appender.IAppender GetAppender(string name)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender>)(this.GetAppender);
@@ -467,7 +467,7 @@ namespace log4net.Appender.Fakes {
             {
                 return base.GetAppender(name);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, log4net.Appender.IAppender>(this, "GetAppender");
+            return this.InstanceBehavior.Result<StubForwardingAppender, log4net.Appender.IAppender>(this, "GetAppender");
         }
         
         /// <summary>
@@ -480,7 +480,7 @@ namespace log4net.Appender.Fakes {
         
         protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>)(this.IsAsSevereAsThreshold);
@@ -495,7 +495,7 @@ namespace log4net.Appender.Fakes {
             {
                 return base.IsAsSevereAsThreshold(level);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, bool>(this, "IsAsSevereAsThreshold");
+            return this.InstanceBehavior.Result<StubForwardingAppender, bool>(this, "IsAsSevereAsThreshold");
         }
         
         public override log4net.Layout.ILayout Layout
@@ -505,7 +505,7 @@ namespace log4net.Appender.Fakes {
                 // Works the same way as the ErrorHandler hook: the holder is attached before the
                 // observer and the delegate check, so get and set share one value.
                 this.AttachBackingFieldToLayout();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout))));
@@ -520,12 +520,12 @@ namespace log4net.Appender.Fakes {
                 {
                     return base.Layout;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, log4net.Layout.ILayout>(this, "get_Layout");
+                return this.InstanceBehavior.Result<StubForwardingAppender, log4net.Layout.ILayout>(this, "get_Layout");
             }
             set
             {
                 this.AttachBackingFieldToLayout();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(log4net.Appender.AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout))));
@@ -542,13 +542,13 @@ namespace log4net.Appender.Fakes {
                     base.Layout = value;
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "set_Layout");
+                this.InstanceBehavior.VoidResult<StubForwardingAppender>(this, "set_Layout");
             }
         }
         
         protected override void OnClose()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.OnClose);
@@ -565,12 +565,12 @@ namespace log4net.Appender.Fakes {
                 base.OnClose();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "OnClose");
+            this.InstanceBehavior.VoidResult<StubForwardingAppender>(this, "OnClose");
         }
         
         protected override bool PreAppendCheck()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(this.PreAppendCheck);
@@ -585,12 +585,12 @@ namespace log4net.Appender.Fakes {
             {
                 return base.PreAppendCheck();
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, bool>(this, "PreAppendCheck");
+            return this.InstanceBehavior.Result<StubForwardingAppender, bool>(this, "PreAppendCheck");
         }
         
         public override void RemoveAllAppenders()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.RemoveAllAppenders);
@@ -607,7 +607,7 @@ namespace log4net.Appender.Fakes {
                 base.RemoveAllAppenders();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubForwardingAppender>(this, "RemoveAllAppenders");
+            this.InstanceBehavior.VoidResult<StubForwardingAppender>(this, "RemoveAllAppenders");
         }
         
         /// <summary>
@@ -616,7 +616,7 @@ namespace log4net.Appender.Fakes {
         /// </summary>
         public override log4net.Appender.IAppender RemoveAppender(log4net.Appender.IAppender appender)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender, log4net.Appender.IAppender>)(this.RemoveAppender);
@@ -631,12 +631,12 @@ namespace log4net.Appender.Fakes {
             {
                 return base.RemoveAppender(appender);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, log4net.Appender.IAppender>(this, "RemoveAppender");
+            return this.InstanceBehavior.Result<StubForwardingAppender, log4net.Appender.IAppender>(this, "RemoveAppender");
         }
         
         public override log4net.Appender.IAppender RemoveAppender(string name)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender>)(this.RemoveAppender);
@@ -651,7 +651,7 @@ namespace log4net.Appender.Fakes {
             {
                 return base.RemoveAppender(name);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, log4net.Appender.IAppender>(this, "RemoveAppender");
+            return this.InstanceBehavior.Result<StubForwardingAppender, log4net.Appender.IAppender>(this, "RemoveAppender");
         }
         
         /// <summary>
@@ -662,7 +662,7 @@ namespace log4net.Appender.Fakes {
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(log4net.Appender.AppenderSkeleton), "RequiresLayout", true, typeof(bool))));
@@ -677,7 +677,7 @@ namespace log4net.Appender.Fakes {
                 {
                     return base.RequiresLayout;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubForwardingAppender, bool>(this, "get_RequiresLayout");
+                return this.InstanceBehavior.Result<StubForwardingAppender, bool>(this, "get_RequiresLayout");
             }
         }
     }

@@ -29,7 +29,7 @@ namespace log4net.Appender.Fakes {
         /// </summary>
         public void AttachBackingFieldToName()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             string backingField;
             // A value holder is attached only when neither Name delegate is assigned, so a test's
             // own NameGet or NameSetString is left alone.
@@ -52,7 +52,7 @@ namespace log4net.Appender.Fakes {
             get
             {
                 this.AttachBackingFieldToName();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::log4net.Appender.IAppender), "Name", true, typeof(string))));
@@ -66,12 +66,12 @@ namespace log4net.Appender.Fakes {
                 // With no delegate set, the behavior receives the fully qualified name
                 // "log4net.Appender.IAppender.get_Name", which is what an explicit implementation
                 // is called.
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIAppender, System.String>(this, "log4net.Appender.IAppender.get_Name");
+                return this.InstanceBehavior.Result<StubIAppender, System.String>(this, "log4net.Appender.IAppender.get_Name");
             }
             set
             {
                 this.AttachBackingFieldToName();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::System.Delegate handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::log4net.Appender.IAppender), "Name", false, typeof(string))));
@@ -83,7 +83,7 @@ namespace log4net.Appender.Fakes {
                     hook(value);
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIAppender>(this, "log4net.Appender.IAppender.set_Name");
+                this.InstanceBehavior.VoidResult<StubIAppender>(this, "log4net.Appender.IAppender.set_Name");
             }
         }
         
@@ -94,7 +94,7 @@ namespace log4net.Appender.Fakes {
         /// </summary>
         void global::log4net.Appender.IAppender.Close()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // The cast to IAppender is required so the observer receives the interface method
@@ -108,7 +108,7 @@ namespace log4net.Appender.Fakes {
                 hook();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIAppender>(this, "log4net.Appender.IAppender.Close");
+            this.InstanceBehavior.VoidResult<StubIAppender>(this, "log4net.Appender.IAppender.Close");
         }
         
         /// <summary>
@@ -117,7 +117,7 @@ namespace log4net.Appender.Fakes {
         /// </summary>
         void global::log4net.Appender.IAppender.DoAppend(global::log4net.Core.LoggingEvent loggingEvent)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::System.Delegate handler = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>)(((global::log4net.Appender.IAppender)(this)).DoAppend);
@@ -129,7 +129,7 @@ namespace log4net.Appender.Fakes {
                 hook(loggingEvent);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIAppender>(this, "log4net.Appender.IAppender.DoAppend");
+            this.InstanceBehavior.VoidResult<StubIAppender>(this, "log4net.Appender.IAppender.DoAppend");
         }
     }
 }

@@ -166,7 +166,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToErrorHandler()
         {
-            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            var instanceBehavior = this.InstanceBehavior;
 
             log4net.Core.IErrorHandler backingField;
             // Backing-field emulation is attached only when neither accessor delegate has been
@@ -192,7 +192,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToLayout()
         {
-            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            var instanceBehavior = this.InstanceBehavior;
 
             log4net.Layout.ILayout backingField;
             // Same rule as for ErrorHandler: attaching happens at most once, and only while
@@ -213,7 +213,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToTarget()
         {
-            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            var instanceBehavior = this.InstanceBehavior;
 
             string backingField;
             // Same rule as for ErrorHandler: a test that sets TargetGet or TargetSetString, or
@@ -234,7 +234,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override void ActivateOptions()
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Action handler = this.ActivateOptions;
@@ -243,7 +243,7 @@ namespace log4net.Appender.Fakes
             FakesDelegates.Action fake = this.ActivateOptions01;
             if (fake != null) fake();
             else if (___callBase) base.ActivateOptions();
-            else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "ActivateOptions");
+            else this.InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "ActivateOptions");
         }
 
         /// <summary>
@@ -251,7 +251,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override void AddFilter(log4net.Filter.IFilter filter)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Action<log4net.Filter.IFilter> handler = this.AddFilter;
@@ -260,7 +260,7 @@ namespace log4net.Appender.Fakes
             FakesDelegates.Action<log4net.Filter.IFilter> fake = this.AddFilterIFilter;
             if (fake != null) fake(filter);
             else if (___callBase) base.AddFilter(filter);
-            else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "AddFilter");
+            else this.InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "AddFilter");
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void Append(log4net.Core.LoggingEvent loggingEvent)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Action<log4net.Core.LoggingEvent> handler = this.Append;
@@ -277,7 +277,7 @@ namespace log4net.Appender.Fakes
             FakesDelegates.Action<log4net.Core.LoggingEvent> fake = this.AppendLoggingEvent;
             if (fake != null) fake(loggingEvent);
             else if (___callBase) base.Append(loggingEvent);
-            else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "Append");
+            else this.InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "Append");
         }
 
         /// <summary>
@@ -285,7 +285,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = this.Append;
@@ -294,7 +294,7 @@ namespace log4net.Appender.Fakes
             FakesDelegates.Action<log4net.Core.LoggingEvent[]> fake = this.AppendLoggingEventArray;
             if (fake != null) fake(loggingEvents);
             else if (___callBase) base.Append(loggingEvents);
-            else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "Append");
+            else this.InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "Append");
         }
 
         /// <summary>
@@ -302,7 +302,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override void ClearFilters()
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Action handler = this.ClearFilters;
@@ -311,7 +311,7 @@ namespace log4net.Appender.Fakes
             FakesDelegates.Action fake = this.ClearFilters01;
             if (fake != null) fake();
             else if (___callBase) base.ClearFilters();
-            else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "ClearFilters");
+            else this.InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "ClearFilters");
         }
 
         /// <summary>
@@ -335,7 +335,7 @@ namespace log4net.Appender.Fakes
                 // access the emulated backing field is already in place and the call is served by
                 // it rather than by the instance behavior.
                 this.AttachBackingFieldToErrorHandler();
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 // The observer, when present, is told of the call before any delegate, base member
                 // or behavior runs, so it records the call even if the handling below throws.
                 if (instanceObserver != null)
@@ -352,14 +352,14 @@ namespace log4net.Appender.Fakes
                 FakesDelegates.Func<log4net.Core.IErrorHandler> fake = this.ErrorHandlerGet;
                 if (fake != null) return fake();
                 else if (___callBase) return base.ErrorHandler;
-                else return ((IStub)this).InstanceBehavior.Result<StubManagedColoredConsoleAppender, log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                else return this.InstanceBehavior.Result<StubManagedColoredConsoleAppender, log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
             }
             set
             {
                 // The setter attaches the backing field too, so a write made before any read is
                 // still kept for later reads.
                 this.AttachBackingFieldToErrorHandler();
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     FakesDelegates.Action<log4net.Core.IErrorHandler> handler = (FakesDelegates.Action<log4net.Core.IErrorHandler>)
@@ -371,7 +371,7 @@ namespace log4net.Appender.Fakes
                 FakesDelegates.Action<log4net.Core.IErrorHandler> fake = this.ErrorHandlerSetIErrorHandler;
                 if (fake != null) fake(value);
                 else if (___callBase) base.ErrorHandler = value;
-                else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "set_ErrorHandler");
+                else this.InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "set_ErrorHandler");
             }
         }
 
@@ -380,7 +380,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = this.FilterEvent;
@@ -389,7 +389,7 @@ namespace log4net.Appender.Fakes
             FakesDelegates.Func<log4net.Core.LoggingEvent, bool> fake = this.FilterEventLoggingEvent;
             if (fake != null) return fake(loggingEvent);
             else if (___callBase) return base.FilterEvent(loggingEvent);
-            else return ((IStub)this).InstanceBehavior.Result<StubManagedColoredConsoleAppender, bool>(this, "FilterEvent");
+            else return this.InstanceBehavior.Result<StubManagedColoredConsoleAppender, bool>(this, "FilterEvent");
         }
 
         /// <summary>
@@ -411,7 +411,7 @@ namespace log4net.Appender.Fakes
             {
                 // FilterHead is read-only and has no backing-field emulation, so without a
                 // delegate or CallBase every read goes to the instance behavior.
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     FakesDelegates.Func<log4net.Filter.IFilter> handler = (FakesDelegates.Func<log4net.Filter.IFilter>)
@@ -421,7 +421,7 @@ namespace log4net.Appender.Fakes
                 FakesDelegates.Func<log4net.Filter.IFilter> fake = this.FilterHeadGet;
                 if (fake != null) return fake();
                 else if (___callBase) return base.FilterHead;
-                else return ((IStub)this).InstanceBehavior.Result<StubManagedColoredConsoleAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
+                else return this.InstanceBehavior.Result<StubManagedColoredConsoleAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
             }
         }
 
@@ -430,7 +430,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override bool Flush(int millisecondsTimeout)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Func<int, bool> handler = this.Flush;
@@ -439,7 +439,7 @@ namespace log4net.Appender.Fakes
             FakesDelegates.Func<int, bool> fake = this.FlushInt32;
             if (fake != null) return fake(millisecondsTimeout);
             else if (___callBase) return base.Flush(millisecondsTimeout);
-            else return ((IStub)this).InstanceBehavior.Result<StubManagedColoredConsoleAppender, bool>(this, "Flush");
+            else return this.InstanceBehavior.Result<StubManagedColoredConsoleAppender, bool>(this, "Flush");
         }
 
         /// <summary>
@@ -454,7 +454,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Func<log4net.Core.Level, bool> handler = this.IsAsSevereAsThreshold;
@@ -463,7 +463,7 @@ namespace log4net.Appender.Fakes
             FakesDelegates.Func<log4net.Core.Level, bool> fake = this.IsAsSevereAsThresholdLevel;
             if (fake != null) return fake(level);
             else if (___callBase) return base.IsAsSevereAsThreshold(level);
-            else return ((IStub)this).InstanceBehavior.Result<StubManagedColoredConsoleAppender, bool>(this, "IsAsSevereAsThreshold");
+            else return this.InstanceBehavior.Result<StubManagedColoredConsoleAppender, bool>(this, "IsAsSevereAsThreshold");
         }
 
         /// <summary>
@@ -477,7 +477,7 @@ namespace log4net.Appender.Fakes
             get
             {
                 this.AttachBackingFieldToLayout();
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     FakesDelegates.Func<log4net.Layout.ILayout> handler = (FakesDelegates.Func<log4net.Layout.ILayout>)
@@ -487,12 +487,12 @@ namespace log4net.Appender.Fakes
                 FakesDelegates.Func<log4net.Layout.ILayout> fake = this.LayoutGet;
                 if (fake != null) return fake();
                 else if (___callBase) return base.Layout;
-                else return ((IStub)this).InstanceBehavior.Result<StubManagedColoredConsoleAppender, log4net.Layout.ILayout>(this, "get_Layout");
+                else return this.InstanceBehavior.Result<StubManagedColoredConsoleAppender, log4net.Layout.ILayout>(this, "get_Layout");
             }
             set
             {
                 this.AttachBackingFieldToLayout();
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     FakesDelegates.Action<log4net.Layout.ILayout> handler = (FakesDelegates.Action<log4net.Layout.ILayout>)
@@ -502,7 +502,7 @@ namespace log4net.Appender.Fakes
                 FakesDelegates.Action<log4net.Layout.ILayout> fake = this.LayoutSetILayout;
                 if (fake != null) fake(value);
                 else if (___callBase) base.Layout = value;
-                else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "set_Layout");
+                else this.InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "set_Layout");
             }
         }
 
@@ -511,7 +511,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void OnClose()
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Action handler = this.OnClose;
@@ -520,7 +520,7 @@ namespace log4net.Appender.Fakes
             FakesDelegates.Action fake = this.OnClose01;
             if (fake != null) fake();
             else if (___callBase) base.OnClose();
-            else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "OnClose");
+            else this.InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "OnClose");
         }
 
         /// <summary>
@@ -528,7 +528,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override bool PreAppendCheck()
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Func<bool> handler = this.PreAppendCheck;
@@ -537,7 +537,7 @@ namespace log4net.Appender.Fakes
             FakesDelegates.Func<bool> fake = this.PreAppendCheck01;
             if (fake != null) return fake();
             else if (___callBase) return base.PreAppendCheck();
-            else return ((IStub)this).InstanceBehavior.Result<StubManagedColoredConsoleAppender, bool>(this, "PreAppendCheck");
+            else return this.InstanceBehavior.Result<StubManagedColoredConsoleAppender, bool>(this, "PreAppendCheck");
         }
 
         /// <summary>
@@ -560,7 +560,7 @@ namespace log4net.Appender.Fakes
                 // RequiresLayout is protected, so tests can only influence it through
                 // RequiresLayoutGet, CallBase or the instance behavior; it is observed against
                 // ManagedColoredConsoleAppender rather than AppenderSkeleton.
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     FakesDelegates.Func<bool> handler = (FakesDelegates.Func<bool>)
@@ -570,7 +570,7 @@ namespace log4net.Appender.Fakes
                 FakesDelegates.Func<bool> fake = this.RequiresLayoutGet;
                 if (fake != null) return fake();
                 else if (___callBase) return base.RequiresLayout;
-                else return ((IStub)this).InstanceBehavior.Result<StubManagedColoredConsoleAppender, bool>(this, "get_RequiresLayout");
+                else return this.InstanceBehavior.Result<StubManagedColoredConsoleAppender, bool>(this, "get_RequiresLayout");
             }
         }
 
@@ -594,7 +594,7 @@ namespace log4net.Appender.Fakes
                 // Target is observed against ManagedColoredConsoleAppender, the type that declares
                 // it, while ErrorHandler and Layout are reported against AppenderSkeleton.
                 this.AttachBackingFieldToTarget();
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     FakesDelegates.Func<string> handler = (FakesDelegates.Func<string>)
@@ -604,12 +604,12 @@ namespace log4net.Appender.Fakes
                 FakesDelegates.Func<string> fake = this.TargetGet;
                 if (fake != null) return fake();
                 else if (___callBase) return base.Target;
-                else return ((IStub)this).InstanceBehavior.Result<StubManagedColoredConsoleAppender, string>(this, "get_Target");
+                else return this.InstanceBehavior.Result<StubManagedColoredConsoleAppender, string>(this, "get_Target");
             }
             set
             {
                 this.AttachBackingFieldToTarget();
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     FakesDelegates.Action<string> handler = (FakesDelegates.Action<string>)
@@ -621,7 +621,7 @@ namespace log4net.Appender.Fakes
                 FakesDelegates.Action<string> fake = this.TargetSetString;
                 if (fake != null) fake(value);
                 else if (___callBase) base.Target = value;
-                else ((IStub)this).InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "set_Target");
+                else this.InstanceBehavior.VoidResult<StubManagedColoredConsoleAppender>(this, "set_Target");
             }
         }
     }

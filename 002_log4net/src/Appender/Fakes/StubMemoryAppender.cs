@@ -34,7 +34,7 @@ namespace log4net.Appender.Fakes
         ///</summary>
         public override void ActivateOptions()
         {
-            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Action handler = this.ActivateOptions;
@@ -51,7 +51,7 @@ namespace log4net.Appender.Fakes
                 base.ActivateOptions();
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubMemoryAppender>(this, "ActivateOptions");
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace log4net.Appender.Fakes
         ///</summary>
         public override void AddFilter(log4net.Filter.IFilter filter)
         {
-            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Action<log4net.Filter.IFilter> handler = this.AddFilter;
@@ -76,7 +76,7 @@ namespace log4net.Appender.Fakes
                 base.AddFilter(filter);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "AddFilter");
+            this.InstanceBehavior.VoidResult<StubMemoryAppender>(this, "AddFilter");
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace log4net.Appender.Fakes
         ///</summary>
         protected override void Append(log4net.Core.LoggingEvent loggingEvent)
         {
-            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Action<log4net.Core.LoggingEvent> handler = this.Append;
@@ -101,7 +101,7 @@ namespace log4net.Appender.Fakes
                 base.Append(loggingEvent);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubMemoryAppender>(this, "Append");
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace log4net.Appender.Fakes
         ///</summary>
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
         {
-            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = this.Append;
@@ -126,7 +126,7 @@ namespace log4net.Appender.Fakes
                 base.Append(loggingEvents);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubMemoryAppender>(this, "Append");
         }
 
         /// <summary>
@@ -134,9 +134,9 @@ namespace log4net.Appender.Fakes
         ///</summary>
         public void AttachBackingFieldToErrorHandler()
         {
-            // The behavior is read through IStub, so a stub with no instance behavior of its own
+            // A stub with no instance behavior of its own
             // uses the current default from StubBehaviors.
-            IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior instanceBehavior = this.InstanceBehavior;
             log4net.Core.IErrorHandler errorHandlerValue;
             // A backing field is attached only when all four conditions hold: no getter delegate,
             // no setter delegate, CallBase off, and the behavior offers a value. Assigning either
@@ -161,7 +161,7 @@ namespace log4net.Appender.Fakes
         ///</summary>
         public void AttachBackingFieldToFix()
         {
-            IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior instanceBehavior = this.InstanceBehavior;
             log4net.Core.FixFlags fixValue;
             // The checks and the single attach are the same as for ErrorHandler. FixFlags is a
             // value type, so the holder starts from whatever FixFlags value the behavior returns.
@@ -180,7 +180,7 @@ namespace log4net.Appender.Fakes
         ///</summary>
         public void AttachBackingFieldToLayout()
         {
-            IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior instanceBehavior = this.InstanceBehavior;
             log4net.Layout.ILayout layoutValue;
             // The checks are the same as for the other properties. The attach happens only once,
             // and only when nothing else has been configured for Layout.
@@ -197,7 +197,7 @@ namespace log4net.Appender.Fakes
         ///</summary>
         public void AttachBackingFieldToOnlyFixPartialEventData()
         {
-            IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior instanceBehavior = this.InstanceBehavior;
             bool onlyFixPartialEventDataValue;
             // The attach rule is the same for this bool property. If the behavior gives no value,
             // the delegates stay null and each access falls through to the behavior's Result or
@@ -238,9 +238,9 @@ namespace log4net.Appender.Fakes
         ///</summary>
         public override void Clear()
         {
-            // The observer is read through IStubObservable, so the current default observer from
+            // The current default observer from
             // StubObservers applies when none was set on this instance.
-            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 // This binds to the override on this stub, not to base.Clear, so the observer
@@ -266,7 +266,7 @@ namespace log4net.Appender.Fakes
                 base.Clear();
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "Clear");
+            this.InstanceBehavior.VoidResult<StubMemoryAppender>(this, "Clear");
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace log4net.Appender.Fakes
         ///</summary>
         public override void ClearFilters()
         {
-            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Action handler = this.ClearFilters;
@@ -291,7 +291,7 @@ namespace log4net.Appender.Fakes
                 base.ClearFilters();
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "ClearFilters");
+            this.InstanceBehavior.VoidResult<StubMemoryAppender>(this, "ClearFilters");
         }
 
         /// <summary>
@@ -304,7 +304,7 @@ namespace log4net.Appender.Fakes
                 // The attach must run before ErrorHandlerGet is read. On the first access it may
                 // fill that field, and the read below then uses the new holder.
                 AttachBackingFieldToErrorHandler();
-                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                IStubObserver instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     // A getter delegate is bound to the AppenderSkeleton property, so the observer
@@ -326,14 +326,14 @@ namespace log4net.Appender.Fakes
                 }
                 // With no delegate and CallBase off, the result comes entirely from the instance
                 // behavior for the accessor name get_ErrorHandler.
-                return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                return this.InstanceBehavior.Result<StubMemoryAppender, log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
             }
             set
             {
                 // The setter also attaches first, so a first write with no prior read still lands
                 // in the shared holder.
                 AttachBackingFieldToErrorHandler();
-                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                IStubObserver instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     FakesDelegates.Action<log4net.Core.IErrorHandler> handler = (FakesDelegates.Action<log4net.Core.IErrorHandler>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), (object)this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler));
@@ -353,7 +353,7 @@ namespace log4net.Appender.Fakes
                     base.ErrorHandler = value;
                     return;
                 }
-                ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "set_ErrorHandler");
+                this.InstanceBehavior.VoidResult<StubMemoryAppender>(this, "set_ErrorHandler");
             }
         }
 
@@ -362,7 +362,7 @@ namespace log4net.Appender.Fakes
         ///</summary>
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
         {
-            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = this.FilterEvent;
@@ -377,7 +377,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.FilterEvent(loggingEvent);
             }
-            return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, bool>(this, "FilterEvent");
+            return this.InstanceBehavior.Result<StubMemoryAppender, bool>(this, "FilterEvent");
         }
 
         /// <summary>
@@ -389,7 +389,7 @@ namespace log4net.Appender.Fakes
             {
                 // FilterHead has no setter in the stub and no backing-field attach. Its value
                 // comes only from FilterHeadGet, from base, or from the behavior.
-                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                IStubObserver instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     FakesDelegates.Func<log4net.Filter.IFilter> handler = (FakesDelegates.Func<log4net.Filter.IFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), (object)this, typeof(AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter));
@@ -405,7 +405,7 @@ namespace log4net.Appender.Fakes
                     // With CallBase on, this returns the head of the base filter chain.
                     return base.FilterHead;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
+                return this.InstanceBehavior.Result<StubMemoryAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
             }
         }
 
@@ -419,7 +419,7 @@ namespace log4net.Appender.Fakes
                 // The attach comes first so that a value supplied by the behavior becomes a shared
                 // holder before FixGet is read.
                 AttachBackingFieldToFix();
-                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                IStubObserver instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     // Fix is declared on MemoryAppender, so that type is passed here and to Enter,
@@ -437,13 +437,13 @@ namespace log4net.Appender.Fakes
                     return base.Fix;
                 }
                 // The behavior is queried under the accessor name get_Fix.
-                return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, log4net.Core.FixFlags>(this, "get_Fix");
+                return this.InstanceBehavior.Result<StubMemoryAppender, log4net.Core.FixFlags>(this, "get_Fix");
             }
             set
             {
                 // The setter attaches first for the same reason as the getter.
                 AttachBackingFieldToFix();
-                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                IStubObserver instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     FakesDelegates.Action<log4net.Core.FixFlags> handler = (FakesDelegates.Action<log4net.Core.FixFlags>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.FixFlags>), (object)this, typeof(MemoryAppender), "Fix", false, typeof(log4net.Core.FixFlags));
@@ -461,7 +461,7 @@ namespace log4net.Appender.Fakes
                     base.Fix = value;
                     return;
                 }
-                ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "set_Fix");
+                this.InstanceBehavior.VoidResult<StubMemoryAppender>(this, "set_Fix");
             }
         }
 
@@ -470,7 +470,7 @@ namespace log4net.Appender.Fakes
         ///</summary>
         public override bool Flush(int millisecondsTimeout)
         {
-            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Func<int, bool> handler = this.Flush;
@@ -485,7 +485,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.Flush(millisecondsTimeout);
             }
-            return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, bool>(this, "Flush");
+            return this.InstanceBehavior.Result<StubMemoryAppender, bool>(this, "Flush");
         }
 
         /// <summary>
@@ -493,7 +493,7 @@ namespace log4net.Appender.Fakes
         ///</summary>
         public override log4net.Core.LoggingEvent[] GetEvents()
         {
-            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 // This binds to the stub's own override, so the observer records the stub's
@@ -516,7 +516,7 @@ namespace log4net.Appender.Fakes
             }
             // With no delegate and CallBase off, the array comes from the instance behavior under
             // the name GetEvents.
-            return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, log4net.Core.LoggingEvent[]>(this, "GetEvents");
+            return this.InstanceBehavior.Result<StubMemoryAppender, log4net.Core.LoggingEvent[]>(this, "GetEvents");
         }
 
         /// <summary>
@@ -570,7 +570,7 @@ namespace log4net.Appender.Fakes
         ///</summary>
         protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
         {
-            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Func<log4net.Core.Level, bool> handler = this.IsAsSevereAsThreshold;
@@ -585,7 +585,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.IsAsSevereAsThreshold(level);
             }
-            return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, bool>(this, "IsAsSevereAsThreshold");
+            return this.InstanceBehavior.Result<StubMemoryAppender, bool>(this, "IsAsSevereAsThreshold");
         }
 
         /// <summary>
@@ -598,7 +598,7 @@ namespace log4net.Appender.Fakes
                 // Layout attaches its backing field before reading LayoutGet, the same as
                 // ErrorHandler and Fix.
                 AttachBackingFieldToLayout();
-                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                IStubObserver instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     // Layout is declared on AppenderSkeleton, so that type is what the observer
@@ -616,13 +616,13 @@ namespace log4net.Appender.Fakes
                     // With CallBase on, this returns the layout stored by the base appender.
                     return base.Layout;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, log4net.Layout.ILayout>(this, "get_Layout");
+                return this.InstanceBehavior.Result<StubMemoryAppender, log4net.Layout.ILayout>(this, "get_Layout");
             }
             set
             {
                 // A first write to Layout attaches the holder before the setter delegate is read.
                 AttachBackingFieldToLayout();
-                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                IStubObserver instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     FakesDelegates.Action<log4net.Layout.ILayout> handler = (FakesDelegates.Action<log4net.Layout.ILayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), (object)this, typeof(AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout));
@@ -640,7 +640,7 @@ namespace log4net.Appender.Fakes
                     base.Layout = value;
                     return;
                 }
-                ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "set_Layout");
+                this.InstanceBehavior.VoidResult<StubMemoryAppender>(this, "set_Layout");
             }
         }
 
@@ -649,7 +649,7 @@ namespace log4net.Appender.Fakes
         ///</summary>
         protected override void OnClose()
         {
-            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Action handler = this.OnClose;
@@ -666,7 +666,7 @@ namespace log4net.Appender.Fakes
                 base.OnClose();
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "OnClose");
+            this.InstanceBehavior.VoidResult<StubMemoryAppender>(this, "OnClose");
         }
 
         /// <summary>
@@ -680,7 +680,7 @@ namespace log4net.Appender.Fakes
                 // The attach happens before the Obsolete base property is touched, so a test can
                 // supply the value without reaching the base.
                 AttachBackingFieldToOnlyFixPartialEventData();
-                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                IStubObserver instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     FakesDelegates.Func<bool> handler = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), (object)this, typeof(MemoryAppender), "OnlyFixPartialEventData", true, typeof(bool));
@@ -696,13 +696,13 @@ namespace log4net.Appender.Fakes
                     // This calls the base member, which is also marked Obsolete.
                     return base.OnlyFixPartialEventData;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, bool>(this, "get_OnlyFixPartialEventData");
+                return this.InstanceBehavior.Result<StubMemoryAppender, bool>(this, "get_OnlyFixPartialEventData");
             }
             set
             {
                 // The setter attaches first for the same reason as the getter.
                 AttachBackingFieldToOnlyFixPartialEventData();
-                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                IStubObserver instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     FakesDelegates.Action<bool> handler = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), (object)this, typeof(MemoryAppender), "OnlyFixPartialEventData", false, typeof(bool));
@@ -720,7 +720,7 @@ namespace log4net.Appender.Fakes
                     base.OnlyFixPartialEventData = value;
                     return;
                 }
-                ((IStub)this).InstanceBehavior.VoidResult<StubMemoryAppender>(this, "set_OnlyFixPartialEventData");
+                this.InstanceBehavior.VoidResult<StubMemoryAppender>(this, "set_OnlyFixPartialEventData");
             }
         }
 
@@ -731,7 +731,7 @@ namespace log4net.Appender.Fakes
         {
             // PopAllEvents is observed in the same way as GetEvents, bound to the stub's own
             // override.
-            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Func<log4net.Core.LoggingEvent[]> handler = this.PopAllEvents;
@@ -751,7 +751,7 @@ namespace log4net.Appender.Fakes
                 return base.PopAllEvents();
             }
             // The array comes from the instance behavior under the name PopAllEvents.
-            return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, log4net.Core.LoggingEvent[]>(this, "PopAllEvents");
+            return this.InstanceBehavior.Result<StubMemoryAppender, log4net.Core.LoggingEvent[]>(this, "PopAllEvents");
         }
 
         /// <summary>
@@ -759,7 +759,7 @@ namespace log4net.Appender.Fakes
         ///</summary>
         protected override bool PreAppendCheck()
         {
-            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 FakesDelegates.Func<bool> handler = this.PreAppendCheck;
@@ -774,7 +774,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.PreAppendCheck();
             }
-            return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, bool>(this, "PreAppendCheck");
+            return this.InstanceBehavior.Result<StubMemoryAppender, bool>(this, "PreAppendCheck");
         }
 
         /// <summary>
@@ -786,7 +786,7 @@ namespace log4net.Appender.Fakes
             {
                 // RequiresLayout is protected and read-only here. It is read from inside the
                 // appender, not by tests directly, so configure it through RequiresLayoutGet.
-                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                IStubObserver instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     FakesDelegates.Func<bool> handler = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), (object)this, typeof(AppenderSkeleton), "RequiresLayout", true, typeof(bool));
@@ -805,7 +805,7 @@ namespace log4net.Appender.Fakes
                     // layout is needed.
                     return base.RequiresLayout;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubMemoryAppender, bool>(this, "get_RequiresLayout");
+                return this.InstanceBehavior.Result<StubMemoryAppender, bool>(this, "get_RequiresLayout");
             }
         }
 

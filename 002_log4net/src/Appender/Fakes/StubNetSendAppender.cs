@@ -58,7 +58,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToErrorHandler()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             
             global::log4net.Core.IErrorHandler value;
             
@@ -109,7 +109,7 @@ namespace log4net.Appender.Fakes
                 }
                 // Reached only when no delegate is set and CallBase is false; the result depends
                 // wholly on the current behavior.
-                return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                return this.InstanceBehavior.Result<StubNetSendAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
             }
             set
             {
@@ -135,7 +135,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "set_ErrorHandler");
+                    this.InstanceBehavior.VoidResult<StubNetSendAppender>(this, "set_ErrorHandler");
                 }
             }
         }
@@ -170,7 +170,7 @@ namespace log4net.Appender.Fakes
                 {
                     return base.FilterHead;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
+                return this.InstanceBehavior.Result<StubNetSendAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
             }
         }
         #endregion
@@ -185,7 +185,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToLayout()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             
             global::log4net.Layout.ILayout value;
             
@@ -228,7 +228,7 @@ namespace log4net.Appender.Fakes
                     return base.Layout;
                 }
                 // Fallback when neither LayoutGet nor CallBase applies.
-                return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
+                return this.InstanceBehavior.Result<StubNetSendAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
             }
             set
             {
@@ -252,7 +252,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "set_Layout");
+                    this.InstanceBehavior.VoidResult<StubNetSendAppender>(this, "set_Layout");
                 }
             }
         }
@@ -289,7 +289,7 @@ namespace log4net.Appender.Fakes
                     // applies.
                     return base.RequiresLayout;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, bool>(this, "get_RequiresLayout");
+                return this.InstanceBehavior.Result<StubNetSendAppender, bool>(this, "get_RequiresLayout");
             }
         }
         #endregion
@@ -376,7 +376,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "ActivateOptions");
+                this.InstanceBehavior.VoidResult<StubNetSendAppender>(this, "ActivateOptions");
             }
         }
         
@@ -407,7 +407,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "AddFilter");
+                this.InstanceBehavior.VoidResult<StubNetSendAppender>(this, "AddFilter");
             }
         }
         
@@ -438,7 +438,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "Append");
+                this.InstanceBehavior.VoidResult<StubNetSendAppender>(this, "Append");
             }
         }
         
@@ -469,7 +469,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "Append");
+                this.InstanceBehavior.VoidResult<StubNetSendAppender>(this, "Append");
             }
         }
         
@@ -500,7 +500,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "ClearFilters");
+                this.InstanceBehavior.VoidResult<StubNetSendAppender>(this, "ClearFilters");
             }
         }
         
@@ -529,7 +529,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.FilterEvent(loggingEvent);
             }
-            return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, bool>(this, "FilterEvent");
+            return this.InstanceBehavior.Result<StubNetSendAppender, bool>(this, "FilterEvent");
         }
         
         /// <summary>
@@ -557,7 +557,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.Flush(millisecondsTimeout);
             }
-            return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, bool>(this, "Flush");
+            return this.InstanceBehavior.Result<StubNetSendAppender, bool>(this, "Flush");
         }
         
         /// <summary>
@@ -585,7 +585,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.IsAsSevereAsThreshold(level);
             }
-            return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, bool>(this, "IsAsSevereAsThreshold");
+            return this.InstanceBehavior.Result<StubNetSendAppender, bool>(this, "IsAsSevereAsThreshold");
         }
         
         /// <summary>
@@ -615,7 +615,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((IStub)this).InstanceBehavior.VoidResult<StubNetSendAppender>(this, "OnClose");
+                this.InstanceBehavior.VoidResult<StubNetSendAppender>(this, "OnClose");
             }
         }
         
@@ -646,7 +646,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.PreAppendCheck();
             }
-            return ((IStub)this).InstanceBehavior.Result<StubNetSendAppender, bool>(this, "PreAppendCheck");
+            return this.InstanceBehavior.Result<StubNetSendAppender, bool>(this, "PreAppendCheck");
         }
         /// <summary>
         /// Empty hook that the constructor calls after the base constructor; it sets no defaults.

@@ -58,7 +58,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToErrorHandler()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             
             global::log4net.Core.IErrorHandler value;
             
@@ -105,7 +105,7 @@ namespace log4net.Appender.Fakes
                     return base.ErrorHandler;
                 }
                 // Reached only when no delegate is set and CallBase is false.
-                return ((IStub)this).InstanceBehavior.Result<StubOutputDebugStringAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                return this.InstanceBehavior.Result<StubOutputDebugStringAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
             }
             set
             {
@@ -130,7 +130,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    ((IStub)this).InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "set_ErrorHandler");
+                    this.InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "set_ErrorHandler");
                 }
             }
         }
@@ -165,7 +165,7 @@ namespace log4net.Appender.Fakes
                 {
                     return base.FilterHead;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubOutputDebugStringAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
+                return this.InstanceBehavior.Result<StubOutputDebugStringAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
             }
         }
         #endregion
@@ -180,7 +180,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToLayout()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             
             global::log4net.Layout.ILayout value;
             
@@ -223,7 +223,7 @@ namespace log4net.Appender.Fakes
                     return base.Layout;
                 }
                 // Fallback when neither LayoutGet nor CallBase applies.
-                return ((IStub)this).InstanceBehavior.Result<StubOutputDebugStringAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
+                return this.InstanceBehavior.Result<StubOutputDebugStringAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
             }
             set
             {
@@ -247,7 +247,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    ((IStub)this).InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "set_Layout");
+                    this.InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "set_Layout");
                 }
             }
         }
@@ -284,7 +284,7 @@ namespace log4net.Appender.Fakes
                     // used.
                     return base.RequiresLayout;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubOutputDebugStringAppender, bool>(this, "get_RequiresLayout");
+                return this.InstanceBehavior.Result<StubOutputDebugStringAppender, bool>(this, "get_RequiresLayout");
             }
         }
         #endregion
@@ -370,7 +370,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((IStub)this).InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "ActivateOptions");
+                this.InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "ActivateOptions");
             }
         }
         
@@ -401,7 +401,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((IStub)this).InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "AddFilter");
+                this.InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "AddFilter");
             }
         }
         
@@ -432,7 +432,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((IStub)this).InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "Append");
+                this.InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "Append");
             }
         }
         
@@ -463,7 +463,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((IStub)this).InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "Append");
+                this.InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "Append");
             }
         }
         
@@ -494,7 +494,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((IStub)this).InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "ClearFilters");
+                this.InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "ClearFilters");
             }
         }
         
@@ -523,7 +523,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.FilterEvent(loggingEvent);
             }
-            return ((IStub)this).InstanceBehavior.Result<StubOutputDebugStringAppender, bool>(this, "FilterEvent");
+            return this.InstanceBehavior.Result<StubOutputDebugStringAppender, bool>(this, "FilterEvent");
         }
         
         /// <summary>
@@ -551,7 +551,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.Flush(millisecondsTimeout);
             }
-            return ((IStub)this).InstanceBehavior.Result<StubOutputDebugStringAppender, bool>(this, "Flush");
+            return this.InstanceBehavior.Result<StubOutputDebugStringAppender, bool>(this, "Flush");
         }
         
         /// <summary>
@@ -579,7 +579,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.IsAsSevereAsThreshold(level);
             }
-            return ((IStub)this).InstanceBehavior.Result<StubOutputDebugStringAppender, bool>(this, "IsAsSevereAsThreshold");
+            return this.InstanceBehavior.Result<StubOutputDebugStringAppender, bool>(this, "IsAsSevereAsThreshold");
         }
         
         /// <summary>
@@ -609,7 +609,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((IStub)this).InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "OnClose");
+                this.InstanceBehavior.VoidResult<StubOutputDebugStringAppender>(this, "OnClose");
             }
         }
         
@@ -640,7 +640,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.PreAppendCheck();
             }
-            return ((IStub)this).InstanceBehavior.Result<StubOutputDebugStringAppender, bool>(this, "PreAppendCheck");
+            return this.InstanceBehavior.Result<StubOutputDebugStringAppender, bool>(this, "PreAppendCheck");
         }
         /// <summary>
         /// Empty hook called from the constructor after the base constructor has run.

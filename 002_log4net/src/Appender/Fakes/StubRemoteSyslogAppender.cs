@@ -62,7 +62,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Sets the stub of RemoteSyslogAppender.ActivateOptions()</summary>
 		public override void ActivateOptions()
 		{
-			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 			if ((observer != null))
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler;
@@ -82,7 +82,7 @@ namespace log4net.Appender.Fakes
 				}
 				else
 				{
-					((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "ActivateOptions");
+					this.InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "ActivateOptions");
 				}
 			}
 		}
@@ -90,7 +90,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
 		public override void AddFilter(global::log4net.Filter.IFilter filter)
 		{
-			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 			if ((observer != null))
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> handler;
@@ -110,7 +110,7 @@ namespace log4net.Appender.Fakes
 				}
 				else
 				{
-					((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "AddFilter");
+					this.InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "AddFilter");
 				}
 			}
 		}
@@ -118,7 +118,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Sets the stub of RemoteSyslogAppender.Append(LoggingEvent loggingEvent)</summary>
 		protected override void Append(global::log4net.Core.LoggingEvent loggingEvent)
 		{
-			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 			if ((observer != null))
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> handler;
@@ -138,7 +138,7 @@ namespace log4net.Appender.Fakes
 				}
 				else
 				{
-					((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "Append");
+					this.InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "Append");
 				}
 			}
 		}
@@ -146,7 +146,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
 		protected override void Append(global::log4net.Core.LoggingEvent[] loggingEvents)
 		{
-			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 			if ((observer != null))
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> handler;
@@ -166,7 +166,7 @@ namespace log4net.Appender.Fakes
 				}
 				else
 				{
-					((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "Append");
+					this.InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "Append");
 				}
 			}
 		}
@@ -174,7 +174,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Attaches delegates to emulate StubRemoteSyslogAppender.ErrorHandler as backing field</summary>
 		public void AttachBackingFieldToErrorHandler()
 		{
-			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
 			global::log4net.Core.IErrorHandler backingField;
 			// Any user-set delegate, or CallBase being true, wins over the emulated backing field.
 			// The attach step is then skipped and those delegates are left untouched.
@@ -197,7 +197,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Attaches delegates to emulate StubRemoteSyslogAppender.Layout as backing field</summary>
 		public void AttachBackingFieldToLayout()
 		{
-			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
 			global::log4net.Layout.ILayout backingField;
 			if (((((this.LayoutGet == null) 
 						&& (this.LayoutSetILayout == null)) 
@@ -228,7 +228,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
 		public override void ClearFilters()
 		{
-			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 			if ((observer != null))
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler;
@@ -248,7 +248,7 @@ namespace log4net.Appender.Fakes
 				}
 				else
 				{
-					((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "ClearFilters");
+					this.InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "ClearFilters");
 				}
 			}
 		}
@@ -262,7 +262,7 @@ namespace log4net.Appender.Fakes
 				// already go through the holder. Without this, the first get would fall through to
 				// InstanceBehavior.Result.
 				this.AttachBackingFieldToErrorHandler();
-				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 				if ((observer != null))
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> handler;
@@ -290,7 +290,7 @@ namespace log4net.Appender.Fakes
 						// With no delegate and no CallBase, the result comes from
 						// InstanceBehavior. That behavior may return a default or throw, depending
 						// on what the test configured.
-						return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRemoteSyslogAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+						return this.InstanceBehavior.Result<StubRemoteSyslogAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
 					}
 				}
 			}
@@ -299,7 +299,7 @@ namespace log4net.Appender.Fakes
 				// The setter attaches too, so a write made before any read is still kept by the
 				// holder rather than passed to VoidResult.
 				this.AttachBackingFieldToErrorHandler();
-				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 				if ((observer != null))
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> handler;
@@ -321,7 +321,7 @@ namespace log4net.Appender.Fakes
 					}
 					else
 					{
-						((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "set_ErrorHandler");
+						this.InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "set_ErrorHandler");
 					}
 				}
 			}
@@ -330,7 +330,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
 		protected override bool FilterEvent(global::log4net.Core.LoggingEvent loggingEvent)
 		{
-			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 			if ((observer != null))
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> handler;
@@ -350,7 +350,7 @@ namespace log4net.Appender.Fakes
 				}
 				else
 				{
-					return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRemoteSyslogAppender, bool>(this, "FilterEvent");
+					return this.InstanceBehavior.Result<StubRemoteSyslogAppender, bool>(this, "FilterEvent");
 				}
 			}
 		}
@@ -362,7 +362,7 @@ namespace log4net.Appender.Fakes
 			// CallBase or the behavior can supply it.
 			get
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 				if ((observer != null))
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> handler;
@@ -382,7 +382,7 @@ namespace log4net.Appender.Fakes
 					}
 					else
 					{
-						return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRemoteSyslogAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
+						return this.InstanceBehavior.Result<StubRemoteSyslogAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
 					}
 				}
 			}
@@ -391,7 +391,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Sets the stub of AppenderSkeleton.Flush(Int32 millisecondsTimeout)</summary>
 		public override bool Flush(int millisecondsTimeout)
 		{
-			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 			if ((observer != null))
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler;
@@ -411,7 +411,7 @@ namespace log4net.Appender.Fakes
 				}
 				else
 				{
-					return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRemoteSyslogAppender, bool>(this, "Flush");
+					return this.InstanceBehavior.Result<StubRemoteSyslogAppender, bool>(this, "Flush");
 				}
 			}
 		}
@@ -419,7 +419,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Sets the stub of RemoteSyslogAppender.GetSeverity(Level level)</summary>
 		protected override global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity GetSeverity(global::log4net.Core.Level level)
 		{
-			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 			if ((observer != null))
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity> handler;
@@ -444,7 +444,7 @@ namespace log4net.Appender.Fakes
 				}
 				else
 				{
-					return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRemoteSyslogAppender, global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity>(this, "GetSeverity");
+					return this.InstanceBehavior.Result<StubRemoteSyslogAppender, global::log4net.Appender.RemoteSyslogAppender.SyslogSeverity>(this, "GetSeverity");
 				}
 			}
 		}
@@ -452,7 +452,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Sets the stub of UdpAppender.InitializeClientConnection()</summary>
 		protected override void InitializeClientConnection()
 		{
-			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 			if ((observer != null))
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler;
@@ -472,7 +472,7 @@ namespace log4net.Appender.Fakes
 				}
 				else
 				{
-					((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "InitializeClientConnection");
+					this.InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "InitializeClientConnection");
 				}
 			}
 		}
@@ -515,7 +515,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
 		protected override bool IsAsSevereAsThreshold(global::log4net.Core.Level level)
 		{
-			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 			if ((observer != null))
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> handler;
@@ -535,7 +535,7 @@ namespace log4net.Appender.Fakes
 				}
 				else
 				{
-					return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRemoteSyslogAppender, bool>(this, "IsAsSevereAsThreshold");
+					return this.InstanceBehavior.Result<StubRemoteSyslogAppender, bool>(this, "IsAsSevereAsThreshold");
 				}
 			}
 		}
@@ -548,7 +548,7 @@ namespace log4net.Appender.Fakes
 				// Attaching happens on every access, but it is a no-op once LayoutGet or
 				// LayoutSetILayout is non-null.
 				this.AttachBackingFieldToLayout();
-				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 				if ((observer != null))
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> handler;
@@ -568,7 +568,7 @@ namespace log4net.Appender.Fakes
 					}
 					else
 					{
-						return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRemoteSyslogAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
+						return this.InstanceBehavior.Result<StubRemoteSyslogAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
 					}
 				}
 			}
@@ -576,7 +576,7 @@ namespace log4net.Appender.Fakes
 			{
 				// Attaching on write as well keeps a value set before the first read.
 				this.AttachBackingFieldToLayout();
-				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 				if ((observer != null))
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> handler;
@@ -596,7 +596,7 @@ namespace log4net.Appender.Fakes
 					}
 					else
 					{
-						((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "set_Layout");
+						this.InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "set_Layout");
 					}
 				}
 			}
@@ -605,7 +605,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Sets the stub of UdpAppender.OnClose()</summary>
 		protected override void OnClose()
 		{
-			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 			if ((observer != null))
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler;
@@ -625,7 +625,7 @@ namespace log4net.Appender.Fakes
 				}
 				else
 				{
-					((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "OnClose");
+					this.InstanceBehavior.VoidResult<StubRemoteSyslogAppender>(this, "OnClose");
 				}
 			}
 		}
@@ -633,7 +633,7 @@ namespace log4net.Appender.Fakes
 		/// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
 		protected override bool PreAppendCheck()
 		{
-			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 			if ((observer != null))
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
@@ -653,7 +653,7 @@ namespace log4net.Appender.Fakes
 				}
 				else
 				{
-					return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRemoteSyslogAppender, bool>(this, "PreAppendCheck");
+					return this.InstanceBehavior.Result<StubRemoteSyslogAppender, bool>(this, "PreAppendCheck");
 				}
 			}
 		}
@@ -663,7 +663,7 @@ namespace log4net.Appender.Fakes
 		{
 			get
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
 				if ((observer != null))
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
@@ -686,7 +686,7 @@ namespace log4net.Appender.Fakes
 					}
 					else
 					{
-						return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRemoteSyslogAppender, bool>(this, "get_RequiresLayout");
+						return this.InstanceBehavior.Result<StubRemoteSyslogAppender, bool>(this, "get_RequiresLayout");
 					}
 				}
 			}

@@ -156,9 +156,9 @@ namespace log4net.Appender.Fakes {
         /// private backing field.
         /// </summary>
         public void AttachBackingFieldToErrorHandler() {
-            // Read through the IStub interface so the instance behavior falls back to the current
+            // The instance behavior falls back to the current
             // default when none was assigned to this stub.
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Core.IErrorHandler value;
             // The lazy backing field is attached only when no getter or setter delegate is set,
             // CallBase is off and the behavior supplies a value; otherwise the existing delegates,
@@ -180,7 +180,7 @@ namespace log4net.Appender.Fakes {
         /// private backing field.
         /// </summary>
         public void AttachBackingFieldToFix() {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Core.FixFlags value;
             if ((((this.FixGet == null) 
                         && (this.FixSetFixFlags == null)) 
@@ -197,7 +197,7 @@ namespace log4net.Appender.Fakes {
         /// private backing field.
         /// </summary>
         public void AttachBackingFieldToLayout() {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Layout.ILayout value;
             if ((((this.LayoutGet == null) 
                         && (this.LayoutSetILayout == null)) 
@@ -214,7 +214,7 @@ namespace log4net.Appender.Fakes {
         /// property with a private backing field.
         /// </summary>
         public void AttachBackingFieldToOnlyFixPartialEventData() {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             System.Boolean value;
             if ((((this.OnlyFixPartialEventDataGet == null) 
                         && (this.OnlyFixPartialEventDataSetBoolean == null)) 
@@ -244,7 +244,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of RemotingAppender.ActivateOptions()
         /// </summary>
         public override void ActivateOptions() {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action handler = this.ActivateOptions;
                 observer.Enter(typeof(RemotingAppender), handler);
@@ -258,14 +258,14 @@ namespace log4net.Appender.Fakes {
                 base.ActivateOptions();
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubRemotingAppender>(this, "ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubRemotingAppender>(this, "ActivateOptions");
         }
 
         /// <summary>
         /// Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)
         /// </summary>
         public override void AddFilter(log4net.Filter.IFilter filter) {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<log4net.Filter.IFilter> handler = this.AddFilter;
                 observer.Enter(typeof(AppenderSkeleton), handler, filter);
@@ -279,14 +279,14 @@ namespace log4net.Appender.Fakes {
                 base.AddFilter(filter);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubRemotingAppender>(this, "AddFilter");
+            this.InstanceBehavior.VoidResult<StubRemotingAppender>(this, "AddFilter");
         }
 
         /// <summary>
         /// Sets the stub of BufferingAppenderSkeleton.Append(LoggingEvent loggingEvent)
         /// </summary>
         protected override void Append(log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<log4net.Core.LoggingEvent> handler = this.Append;
                 observer.Enter(typeof(BufferingAppenderSkeleton), handler, loggingEvent);
@@ -300,14 +300,14 @@ namespace log4net.Appender.Fakes {
                 base.Append(loggingEvent);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubRemotingAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubRemotingAppender>(this, "Append");
         }
 
         /// <summary>
         /// Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)
         /// </summary>
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents) {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = this.Append;
                 observer.Enter(typeof(AppenderSkeleton), handler, loggingEvents);
@@ -321,14 +321,14 @@ namespace log4net.Appender.Fakes {
                 base.Append(loggingEvents);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubRemotingAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubRemotingAppender>(this, "Append");
         }
 
         /// <summary>
         /// Sets the stub of AppenderSkeleton.ClearFilters()
         /// </summary>
         public override void ClearFilters() {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action handler = this.ClearFilters;
                 observer.Enter(typeof(AppenderSkeleton), handler);
@@ -342,7 +342,7 @@ namespace log4net.Appender.Fakes {
                 base.ClearFilters();
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubRemotingAppender>(this, "ClearFilters");
+            this.InstanceBehavior.VoidResult<StubRemotingAppender>(this, "ClearFilters");
         }
 
         /// <summary>
@@ -362,7 +362,7 @@ namespace log4net.Appender.Fakes {
                 // before the delegate check below, so a stored value wins over the behavior
                 // result.
                 this.AttachBackingFieldToErrorHandler();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The observer receives a delegate bound to the base property getter, letting
                     // it record or replay the call against AppenderSkeleton rather than the stub.
@@ -380,13 +380,13 @@ namespace log4net.Appender.Fakes {
                 }
                 // With no delegate and CallBase false, the behavior decides the result by member
                 // name, so the name string must match the accessor name.
-                return ((IStub)this).InstanceBehavior.Result<StubRemotingAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                return this.InstanceBehavior.Result<StubRemotingAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
             }
             set {
                 // The setter also attaches the backing field, so a first write before any read
                 // still lands in the shared holder.
                 this.AttachBackingFieldToErrorHandler();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<log4net.Core.IErrorHandler> handler = ((FakesDelegates.Action<log4net.Core.IErrorHandler>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.IErrorHandler>), this, typeof(AppenderSkeleton), "ErrorHandler", false, typeof(log4net.Core.IErrorHandler))) as FakesDelegates.Action<log4net.Core.IErrorHandler>);
                     // The assigned value is passed to the observer along with the bound setter, so
@@ -404,7 +404,7 @@ namespace log4net.Appender.Fakes {
                     base.ErrorHandler = value;
                     return;
                 }
-                ((IStub)this).InstanceBehavior.VoidResult<StubRemotingAppender>(this, "set_ErrorHandler");
+                this.InstanceBehavior.VoidResult<StubRemotingAppender>(this, "set_ErrorHandler");
             }
         }
 
@@ -412,7 +412,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)
         /// </summary>
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = this.FilterEvent;
                 observer.Enter(typeof(AppenderSkeleton), handler, loggingEvent);
@@ -424,7 +424,7 @@ namespace log4net.Appender.Fakes {
             if ((___callBase == true)) {
                 return base.FilterEvent(loggingEvent);
             }
-            return ((IStub)this).InstanceBehavior.Result<StubRemotingAppender, bool>(this, "FilterEvent");
+            return this.InstanceBehavior.Result<StubRemotingAppender, bool>(this, "FilterEvent");
         }
 
         /// <summary>
@@ -434,7 +434,7 @@ namespace log4net.Appender.Fakes {
             get {
                 // FilterHead has no setter and no backing-field step; it always goes through
                 // delegate, base or behavior.
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<log4net.Filter.IFilter> handler = ((FakesDelegates.Func<log4net.Filter.IFilter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Filter.IFilter>), this, typeof(AppenderSkeleton), "FilterHead", true, typeof(log4net.Filter.IFilter))) as FakesDelegates.Func<log4net.Filter.IFilter>);
                     observer.Enter(typeof(AppenderSkeleton), handler);
@@ -447,7 +447,7 @@ namespace log4net.Appender.Fakes {
                     return base.FilterHead;
                 }
                 // The behavior is asked by accessor name, as in the other getters.
-                return ((IStub)this).InstanceBehavior.Result<StubRemotingAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
+                return this.InstanceBehavior.Result<StubRemotingAppender, log4net.Filter.IFilter>(this, "get_FilterHead");
             }
         }
 
@@ -463,7 +463,7 @@ namespace log4net.Appender.Fakes {
                 // Same attach-then-observe order as ErrorHandler; Fix is declared on
                 // BufferingAppenderSkeleton, so that type is what the observer sees.
                 this.AttachBackingFieldToFix();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<log4net.Core.FixFlags> handler = ((FakesDelegates.Func<log4net.Core.FixFlags>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.FixFlags>), this, typeof(BufferingAppenderSkeleton), "Fix", true, typeof(log4net.Core.FixFlags))) as FakesDelegates.Func<log4net.Core.FixFlags>);
                     observer.Enter(typeof(BufferingAppenderSkeleton), handler);
@@ -477,13 +477,13 @@ namespace log4net.Appender.Fakes {
                 }
                 // For a value type the behavior decides what is returned when nothing else is
                 // configured.
-                return ((IStub)this).InstanceBehavior.Result<StubRemotingAppender, log4net.Core.FixFlags>(this, "get_Fix");
+                return this.InstanceBehavior.Result<StubRemotingAppender, log4net.Core.FixFlags>(this, "get_Fix");
             }
             set {
                 // Writing before reading also creates the shared holder, keeping later reads
                 // consistent with this write.
                 this.AttachBackingFieldToFix();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<log4net.Core.FixFlags> handler = ((FakesDelegates.Action<log4net.Core.FixFlags>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.FixFlags>), this, typeof(BufferingAppenderSkeleton), "Fix", false, typeof(log4net.Core.FixFlags))) as FakesDelegates.Action<log4net.Core.FixFlags>);
                     observer.Enter(typeof(BufferingAppenderSkeleton), handler, value);
@@ -497,7 +497,7 @@ namespace log4net.Appender.Fakes {
                     base.Fix = value;
                     return;
                 }
-                ((IStub)this).InstanceBehavior.VoidResult<StubRemotingAppender>(this, "set_Fix");
+                this.InstanceBehavior.VoidResult<StubRemotingAppender>(this, "set_Fix");
             }
         }
 
@@ -505,7 +505,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of BufferingAppenderSkeleton.Flush()
         /// </summary>
         public override void Flush() {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action handler = this.Flush;
                 observer.Enter(typeof(BufferingAppenderSkeleton), handler);
@@ -519,14 +519,14 @@ namespace log4net.Appender.Fakes {
                 base.Flush();
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubRemotingAppender>(this, "Flush");
+            this.InstanceBehavior.VoidResult<StubRemotingAppender>(this, "Flush");
         }
 
         /// <summary>
         /// Sets the stub of BufferingAppenderSkeleton.Flush(Boolean flushLossyBuffer)
         /// </summary>
         public override void Flush(System.Boolean flushLossyBuffer) {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<System.Boolean> handler = this.Flush;
                 observer.Enter(typeof(BufferingAppenderSkeleton), handler, flushLossyBuffer);
@@ -540,14 +540,14 @@ namespace log4net.Appender.Fakes {
                 base.Flush(flushLossyBuffer);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubRemotingAppender>(this, "Flush");
+            this.InstanceBehavior.VoidResult<StubRemotingAppender>(this, "Flush");
         }
 
         /// <summary>
         /// Sets the stub of RemotingAppender.Flush(Int32 millisecondsTimeout)
         /// </summary>
         public override System.Boolean Flush(System.Int32 millisecondsTimeout) {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Func<System.Int32, System.Boolean> handler = this.Flush;
                 observer.Enter(typeof(RemotingAppender), handler, millisecondsTimeout);
@@ -559,14 +559,14 @@ namespace log4net.Appender.Fakes {
             if ((___callBase == true)) {
                 return base.Flush(millisecondsTimeout);
             }
-            return ((IStub)this).InstanceBehavior.Result<StubRemotingAppender, System.Boolean>(this, "Flush");
+            return this.InstanceBehavior.Result<StubRemotingAppender, System.Boolean>(this, "Flush");
         }
 
         /// <summary>
         /// Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)
         /// </summary>
         protected override System.Boolean IsAsSevereAsThreshold(log4net.Core.Level level) {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Func<log4net.Core.Level, System.Boolean> handler = this.IsAsSevereAsThreshold;
                 observer.Enter(typeof(AppenderSkeleton), handler, level);
@@ -578,7 +578,7 @@ namespace log4net.Appender.Fakes {
             if ((___callBase == true)) {
                 return base.IsAsSevereAsThreshold(level);
             }
-            return ((IStub)this).InstanceBehavior.Result<StubRemotingAppender, System.Boolean>(this, "IsAsSevereAsThreshold");
+            return this.InstanceBehavior.Result<StubRemotingAppender, System.Boolean>(this, "IsAsSevereAsThreshold");
         }
 
         /// <summary>
@@ -589,7 +589,7 @@ namespace log4net.Appender.Fakes {
                 // Layout is emulated as an auto-property only under the same conditions checked in
                 // AttachBackingFieldToLayout.
                 this.AttachBackingFieldToLayout();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<log4net.Layout.ILayout> handler = ((FakesDelegates.Func<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", true, typeof(log4net.Layout.ILayout))) as FakesDelegates.Func<log4net.Layout.ILayout>);
                     observer.Enter(typeof(AppenderSkeleton), handler);
@@ -601,13 +601,13 @@ namespace log4net.Appender.Fakes {
                 if ((___callBase == true)) {
                     return base.Layout;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubRemotingAppender, log4net.Layout.ILayout>(this, "get_Layout");
+                return this.InstanceBehavior.Result<StubRemotingAppender, log4net.Layout.ILayout>(this, "get_Layout");
             }
             set {
                 // The setter takes the same path as the getter, so both accessors share one holder
                 // once it exists.
                 this.AttachBackingFieldToLayout();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<log4net.Layout.ILayout> handler = ((FakesDelegates.Action<log4net.Layout.ILayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Layout.ILayout>), this, typeof(AppenderSkeleton), "Layout", false, typeof(log4net.Layout.ILayout))) as FakesDelegates.Action<log4net.Layout.ILayout>);
                     observer.Enter(typeof(AppenderSkeleton), handler, value);
@@ -621,7 +621,7 @@ namespace log4net.Appender.Fakes {
                     base.Layout = value;
                     return;
                 }
-                ((IStub)this).InstanceBehavior.VoidResult<StubRemotingAppender>(this, "set_Layout");
+                this.InstanceBehavior.VoidResult<StubRemotingAppender>(this, "set_Layout");
             }
         }
 
@@ -629,7 +629,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of RemotingAppender.OnClose()
         /// </summary>
         protected override void OnClose() {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action handler = this.OnClose;
                 observer.Enter(typeof(RemotingAppender), handler);
@@ -643,7 +643,7 @@ namespace log4net.Appender.Fakes {
                 base.OnClose();
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubRemotingAppender>(this, "OnClose");
+            this.InstanceBehavior.VoidResult<StubRemotingAppender>(this, "OnClose");
         }
 
         /// <summary>
@@ -658,7 +658,7 @@ namespace log4net.Appender.Fakes {
                 // This property is marked obsolete on the base; the stub still intercepts it in
                 // the same order so tests can control it.
                 this.AttachBackingFieldToOnlyFixPartialEventData();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<System.Boolean> handler = ((FakesDelegates.Func<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(BufferingAppenderSkeleton), "OnlyFixPartialEventData", true, typeof(System.Boolean))) as FakesDelegates.Func<System.Boolean>);
                     observer.Enter(typeof(BufferingAppenderSkeleton), handler);
@@ -670,11 +670,11 @@ namespace log4net.Appender.Fakes {
                 if ((___callBase == true)) {
                     return base.OnlyFixPartialEventData;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubRemotingAppender, System.Boolean>(this, "get_OnlyFixPartialEventData");
+                return this.InstanceBehavior.Result<StubRemotingAppender, System.Boolean>(this, "get_OnlyFixPartialEventData");
             }
             set {
                 this.AttachBackingFieldToOnlyFixPartialEventData();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<System.Boolean> handler = ((FakesDelegates.Action<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(BufferingAppenderSkeleton), "OnlyFixPartialEventData", false, typeof(System.Boolean))) as FakesDelegates.Action<System.Boolean>);
                     observer.Enter(typeof(BufferingAppenderSkeleton), handler, value);
@@ -688,7 +688,7 @@ namespace log4net.Appender.Fakes {
                     base.OnlyFixPartialEventData = value;
                     return;
                 }
-                ((IStub)this).InstanceBehavior.VoidResult<StubRemotingAppender>(this, "set_OnlyFixPartialEventData");
+                this.InstanceBehavior.VoidResult<StubRemotingAppender>(this, "set_OnlyFixPartialEventData");
             }
         }
 
@@ -696,7 +696,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of AppenderSkeleton.PreAppendCheck()
         /// </summary>
         protected override System.Boolean PreAppendCheck() {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Func<System.Boolean> handler = this.PreAppendCheck;
                 observer.Enter(typeof(AppenderSkeleton), handler);
@@ -708,7 +708,7 @@ namespace log4net.Appender.Fakes {
             if ((___callBase == true)) {
                 return base.PreAppendCheck();
             }
-            return ((IStub)this).InstanceBehavior.Result<StubRemotingAppender, System.Boolean>(this, "PreAppendCheck");
+            return this.InstanceBehavior.Result<StubRemotingAppender, System.Boolean>(this, "PreAppendCheck");
         }
 
         /// <summary>
@@ -718,7 +718,7 @@ namespace log4net.Appender.Fakes {
             // RequiresLayout is protected and read-only, so it is configured only through
             // RequiresLayoutGet, CallBase or the behavior.
             get {
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<System.Boolean> handler = ((FakesDelegates.Func<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(AppenderSkeleton), "RequiresLayout", true, typeof(System.Boolean))) as FakesDelegates.Func<System.Boolean>);
                     observer.Enter(typeof(AppenderSkeleton), handler);
@@ -732,7 +732,7 @@ namespace log4net.Appender.Fakes {
                 if ((___callBase == true)) {
                     return base.RequiresLayout;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubRemotingAppender, System.Boolean>(this, "get_RequiresLayout");
+                return this.InstanceBehavior.Result<StubRemotingAppender, System.Boolean>(this, "get_RequiresLayout");
             }
         }
 
@@ -740,7 +740,7 @@ namespace log4net.Appender.Fakes {
         /// Sets the stub of RemotingAppender.SendBuffer(LoggingEvent[] events)
         /// </summary>
         protected override void SendBuffer(log4net.Core.LoggingEvent[] events) {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = this.SendBuffer;
                 observer.Enter(typeof(RemotingAppender), handler, events);
@@ -754,14 +754,14 @@ namespace log4net.Appender.Fakes {
                 base.SendBuffer(events);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubRemotingAppender>(this, "SendBuffer");
+            this.InstanceBehavior.VoidResult<StubRemotingAppender>(this, "SendBuffer");
         }
 
         /// <summary>
         /// Sets the stub of BufferingAppenderSkeleton.SendFromBuffer(LoggingEvent firstLoggingEvent, CyclicBuffer buffer)
         /// </summary>
         protected override void SendFromBuffer(log4net.Core.LoggingEvent firstLoggingEvent, log4net.Util.CyclicBuffer buffer) {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<log4net.Core.LoggingEvent, log4net.Util.CyclicBuffer> handler = this.SendFromBuffer;
                 observer.Enter(typeof(BufferingAppenderSkeleton), handler, firstLoggingEvent, buffer);
@@ -775,7 +775,7 @@ namespace log4net.Appender.Fakes {
                 base.SendFromBuffer(firstLoggingEvent, buffer);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubRemotingAppender>(this, "SendFromBuffer");
+            this.InstanceBehavior.VoidResult<StubRemotingAppender>(this, "SendFromBuffer");
         }
 
         /// <summary>

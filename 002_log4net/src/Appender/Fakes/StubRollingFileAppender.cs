@@ -193,7 +193,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override void ActivateOptions()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
@@ -210,7 +210,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "ActivateOptions");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "ActivateOptions");
             }
         }
 
@@ -219,7 +219,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override void AddFilter(global::log4net.Filter.IFilter filter)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter>(this.AddFilter);
@@ -236,7 +236,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "AddFilter");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "AddFilter");
             }
         }
 
@@ -247,7 +247,7 @@ namespace log4net.Appender.Fakes
         {
             // The observer is told about the call before any delegate, base call or fallback runs.
             // A call is therefore recorded even when the handler that follows throws.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // This delegate is bound to the override on this instance, not to the base method.
@@ -275,7 +275,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "AdjustFileBeforeAppend");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "AdjustFileBeforeAppend");
             }
         }
 
@@ -284,7 +284,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void Append(global::log4net.Core.LoggingEvent loggingEvent)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent>(this.Append);
@@ -301,7 +301,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "Append");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "Append");
             }
         }
 
@@ -310,7 +310,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void Append(global::log4net.Core.LoggingEvent[] loggingEvents)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]>(this.Append);
@@ -327,7 +327,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "Append");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "Append");
             }
         }
 
@@ -336,7 +336,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToErrorHandler()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Core.IErrorHandler value;
             // A backing field is attached only when all of these hold: neither the getter nor the
             // setter delegate is set, CallBase is false, and the behavior supplies a value. If a
@@ -359,7 +359,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToFile()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             string value;
             // This uses the same rule as ErrorHandler: both File delegates must be null, CallBase
             // false, and the behavior must supply a string. Only then does File behave like an
@@ -379,7 +379,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToLayout()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Layout.ILayout value;
             // This is the same attach rule for Layout. If a test has assigned LayoutGet alone,
             // LayoutSetILayout stays null and sets go to the base or the behavior.
@@ -396,7 +396,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public void AttachBackingFieldToWriter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::System.IO.TextWriter value;
             // This is the same attach rule for Writer. Setting CallBase to true before the first
             // access keeps the real TextWriterAppender storage in use instead of a holder.
@@ -433,7 +433,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override void ClearFilters()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
@@ -450,7 +450,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "ClearFilters");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "ClearFilters");
             }
         }
 
@@ -459,7 +459,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void CloseWriter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.CloseWriter);
@@ -476,7 +476,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "CloseWriter");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "CloseWriter");
             }
         }
 
@@ -490,7 +490,7 @@ namespace log4net.Appender.Fakes
                 // The attach step runs before observation and dispatch. This way, the very first
                 // get can already be served by the holder when the behavior supplies a value.
                 this.AttachBackingFieldToErrorHandler();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // The bound delegate refers to the TextWriterAppender property getter. The
@@ -515,7 +515,7 @@ namespace log4net.Appender.Fakes
                     // This is the fallback when there is no delegate and CallBase is false. The
                     // behavior decides the result for "get_ErrorHandler": it may return a default
                     // or throw, depending on which behavior is active.
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                    return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
                 }
             }
             set
@@ -523,7 +523,7 @@ namespace log4net.Appender.Fakes
                 // A set also triggers the attach step. A set that comes before any get therefore
                 // stores into the holder rather than reaching the behavior.
                 this.AttachBackingFieldToErrorHandler();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler>), this, typeof(global::log4net.Appender.TextWriterAppender), "ErrorHandler", false, typeof(global::log4net.Core.IErrorHandler));
@@ -545,7 +545,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "set_ErrorHandler");
+                    this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "set_ErrorHandler");
                 }
             }
         }
@@ -560,7 +560,7 @@ namespace log4net.Appender.Fakes
                 // The attach step runs first here too, so File can be used as a plain stored
                 // property without configuring any delegate.
                 this.AttachBackingFieldToFile();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::log4net.Appender.FileAppender), "File", true, typeof(string));
@@ -582,13 +582,13 @@ namespace log4net.Appender.Fakes
                 {
                     // Under the fallback, the result for "get_File" comes from the behavior. It
                     // may be null or a default string; no file path is derived here.
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, string>(this, "get_File");
+                    return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, string>(this, "get_File");
                 }
             }
             set
             {
                 this.AttachBackingFieldToFile();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::log4net.Appender.FileAppender), "File", false, typeof(string));
@@ -607,7 +607,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "set_File");
+                    this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "set_File");
                 }
             }
         }
@@ -617,7 +617,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override bool FilterEvent(global::log4net.Core.LoggingEvent loggingEvent)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool>(this.FilterEvent);
@@ -635,7 +635,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "FilterEvent");
+                return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "FilterEvent");
             }
         }
 
@@ -648,7 +648,7 @@ namespace log4net.Appender.Fakes
             // base, or the behavior, and never by a holder.
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(global::log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter));
@@ -668,7 +668,7 @@ namespace log4net.Appender.Fakes
                 {
                     // Without a delegate or CallBase, the filter head comes from the behavior.
                     // That value need not match any filters added through AddFilter.
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
+                    return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
                 }
             }
         }
@@ -678,7 +678,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         public override bool Flush(int millisecondsTimeout)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
@@ -696,7 +696,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "Flush");
+                return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "Flush");
             }
         }
 
@@ -752,7 +752,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override bool IsAsSevereAsThreshold(global::log4net.Core.Level level)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
@@ -770,7 +770,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "IsAsSevereAsThreshold");
+                return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "IsAsSevereAsThreshold");
             }
         }
 
@@ -784,7 +784,7 @@ namespace log4net.Appender.Fakes
                 // Layout uses the same attach step, so a stub with no configuration can still keep
                 // a layout that was assigned to it.
                 this.AttachBackingFieldToLayout();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout));
@@ -806,13 +806,13 @@ namespace log4net.Appender.Fakes
                 {
                     // Without a delegate, holder or CallBase, the behavior supplies the layout,
                     // which may be null.
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
+                    return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
                 }
             }
             set
             {
                 this.AttachBackingFieldToLayout();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout));
@@ -830,7 +830,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "set_Layout");
+                    this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "set_Layout");
                 }
             }
         }
@@ -840,7 +840,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void OnClose()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
@@ -857,7 +857,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "OnClose");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "OnClose");
             }
         }
 
@@ -866,7 +866,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void OpenFile(string fileName, bool append)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool>(this.OpenFile);
@@ -883,7 +883,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "OpenFile");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "OpenFile");
             }
         }
 
@@ -892,7 +892,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override bool PreAppendCheck()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
@@ -910,7 +910,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "PreAppendCheck");
+                return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "PreAppendCheck");
             }
         }
 
@@ -919,7 +919,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void PrepareWriter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.PrepareWriter);
@@ -936,7 +936,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "PrepareWriter");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "PrepareWriter");
             }
         }
 
@@ -949,7 +949,7 @@ namespace log4net.Appender.Fakes
             // change its answer. Without either, the behavior's bool result is returned.
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.TextWriterAppender), "RequiresLayout", true, typeof(bool));
@@ -969,7 +969,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "get_RequiresLayout");
+                    return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, bool>(this, "get_RequiresLayout");
                 }
             }
         }
@@ -979,7 +979,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void Reset()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Reset);
@@ -996,7 +996,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "Reset");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "Reset");
             }
         }
 
@@ -1005,7 +1005,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void SafeOpenFile(string fileName, bool append)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool>(this.SafeOpenFile);
@@ -1022,7 +1022,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "SafeOpenFile");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "SafeOpenFile");
             }
         }
 
@@ -1031,7 +1031,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void SetQWForFiles(global::System.IO.Stream fileStream)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream>(this.SetQWForFiles);
@@ -1048,7 +1048,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "SetQWForFiles");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "SetQWForFiles");
             }
         }
 
@@ -1057,7 +1057,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void SetQWForFiles(global::System.IO.TextWriter writer)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter>(this.SetQWForFiles);
@@ -1074,7 +1074,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "SetQWForFiles");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "SetQWForFiles");
             }
         }
 
@@ -1083,7 +1083,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void WriteFooter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooter);
@@ -1100,7 +1100,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "WriteFooter");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "WriteFooter");
             }
         }
 
@@ -1109,7 +1109,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void WriteFooterAndCloseWriter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteFooterAndCloseWriter);
@@ -1126,7 +1126,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "WriteFooterAndCloseWriter");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "WriteFooterAndCloseWriter");
             }
         }
 
@@ -1135,7 +1135,7 @@ namespace log4net.Appender.Fakes
         /// </summary>
         protected override void WriteHeader()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.WriteHeader);
@@ -1152,7 +1152,7 @@ namespace log4net.Appender.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "WriteHeader");
+                this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "WriteHeader");
             }
         }
 
@@ -1166,7 +1166,7 @@ namespace log4net.Appender.Fakes
                 // Writer has a backing field attached on first access under the same rule. A
                 // writer set by the test is then returned by later gets.
                 this.AttachBackingFieldToWriter();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.TextWriter> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.TextWriter>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.TextWriter>), this, typeof(global::log4net.Appender.TextWriterAppender), "Writer", true, typeof(global::System.IO.TextWriter));
@@ -1188,13 +1188,13 @@ namespace log4net.Appender.Fakes
                 {
                     // Under the fallback, the writer comes from the behavior and may be null. Code
                     // that writes through it should not assume a usable stream.
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, global::System.IO.TextWriter>(this, "get_Writer");
+                    return this.InstanceBehavior.Result<global::log4net.Appender.Fakes.StubRollingFileAppender, global::System.IO.TextWriter>(this, "get_Writer");
                 }
             }
             set
             {
                 this.AttachBackingFieldToWriter();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter>), this, typeof(global::log4net.Appender.TextWriterAppender), "Writer", false, typeof(global::System.IO.TextWriter));
@@ -1213,7 +1213,7 @@ namespace log4net.Appender.Fakes
                 }
                 else
                 {
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "set_Writer");
+                    this.InstanceBehavior.VoidResult<global::log4net.Appender.Fakes.StubRollingFileAppender>(this, "set_Writer");
                 }
             }
         }

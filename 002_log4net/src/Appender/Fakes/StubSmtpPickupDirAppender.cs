@@ -261,7 +261,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the stub of SmtpPickupDirAppender.ActivateOptions()</summary>
         public override void ActivateOptions()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook;
             if (observer != null)
             {
@@ -279,13 +279,13 @@ namespace log4net.Appender.Fakes
                 base.ActivateOptions();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "ActivateOptions");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
         public override void AddFilter(log4net.Filter.IFilter filter)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> hook;
             if (observer != null)
             {
@@ -303,13 +303,13 @@ namespace log4net.Appender.Fakes
                 base.AddFilter(filter);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "AddFilter");
+            this.InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "AddFilter");
         }
 
         /// <summary>Sets the stub of BufferingAppenderSkeleton.Append(LoggingEvent loggingEvent)</summary>
         protected override void Append(log4net.Core.LoggingEvent loggingEvent)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> hook;
             if (observer != null)
             {
@@ -327,13 +327,13 @@ namespace log4net.Appender.Fakes
                 base.Append(loggingEvent);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "Append");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> hook;
             if (observer != null)
             {
@@ -351,13 +351,13 @@ namespace log4net.Appender.Fakes
                 base.Append(loggingEvents);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "Append");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
         public override void ClearFilters()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook;
             if (observer != null)
             {
@@ -375,7 +375,7 @@ namespace log4net.Appender.Fakes
                 base.ClearFilters();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "ClearFilters");
+            this.InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "ClearFilters");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.get_ErrorHandler()</summary>
@@ -387,7 +387,7 @@ namespace log4net.Appender.Fakes
                 // even the first access sees the backing-field delegates if the behavior provides
                 // a value.
                 this.AttachBackingFieldToErrorHandler();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.IErrorHandler> hook;
                 // The observer is told about the call before the stub, base or behavior runs, so a
                 // call is recorded even if the stub delegate or the behavior throws.
@@ -409,14 +409,14 @@ namespace log4net.Appender.Fakes
                 }
                 // Reached only when no delegate is set and CallBase is false; the method name
                 // string identifies the accessor to the behavior and must match the accessor name.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                return this.InstanceBehavior.Result<StubSmtpPickupDirAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
             }
             set
             {
                 // Binding also runs on set, so a first write goes into the backing holder when the
                 // behavior supplies a value, rather than to the base appender or the behavior.
                 this.AttachBackingFieldToErrorHandler();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.IErrorHandler> hook;
                 if (observer != null)
                 {
@@ -438,14 +438,14 @@ namespace log4net.Appender.Fakes
                     base.ErrorHandler = value;
                     return;
                 }
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "set_ErrorHandler");
+                this.InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "set_ErrorHandler");
             }
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
         protected override bool FilterEvent(global::log4net.Core.LoggingEvent loggingEvent)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> hook;
             if (observer != null)
             {
@@ -461,7 +461,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.FilterEvent(loggingEvent);
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "FilterEvent");
+            return this.InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "FilterEvent");
         }
 
         /// <summary>Sets the stub of AppenderSkeleton.get_FilterHead()</summary>
@@ -471,7 +471,7 @@ namespace log4net.Appender.Fakes
             {
                 // FilterHead is read-only and has no backing-field binding, so without
                 // FilterHeadGet or CallBase every read goes to the instance behavior.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> hook;
                 if (observer != null)
                 {
@@ -490,7 +490,7 @@ namespace log4net.Appender.Fakes
                 {
                     return base.FilterHead;
                 }
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
+                return this.InstanceBehavior.Result<StubSmtpPickupDirAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
             }
         }
 
@@ -502,7 +502,7 @@ namespace log4net.Appender.Fakes
                 // Binding runs first so the first read can return the behavior-supplied FixFlags
                 // through the holder rather than the base value.
                 this.AttachBackingFieldToFix();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.FixFlags> hook;
                 if (observer != null)
                 {
@@ -521,14 +521,14 @@ namespace log4net.Appender.Fakes
                     return base.Fix;
                 }
                 // Reached only when no Fix delegate is set or bound and CallBase is false.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, global::log4net.Core.FixFlags>(this, "get_Fix");
+                return this.InstanceBehavior.Result<StubSmtpPickupDirAppender, global::log4net.Core.FixFlags>(this, "get_Fix");
             }
             set
             {
                 // As with the getter, a first write can bind the holder and then store the new
                 // value in it through the setter delegate below.
                 this.AttachBackingFieldToFix();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.FixFlags> hook;
                 if (observer != null)
                 {
@@ -548,14 +548,14 @@ namespace log4net.Appender.Fakes
                     base.Fix = value;
                     return;
                 }
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "set_Fix");
+                this.InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "set_Fix");
             }
         }
         
         /// <summary>Sets the stub of BufferingAppenderSkeleton.Flush()</summary>
         public override void Flush()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook;
             if (observer != null)
             {
@@ -573,13 +573,13 @@ namespace log4net.Appender.Fakes
                 base.Flush();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "Flush");
+            this.InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "Flush");
         }
         
         /// <summary>Sets the stub of BufferingAppenderSkeleton.Flush(Boolean flushLossyBuffer)</summary>
         public override void Flush(bool flushLossyBuffer)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook;
             if (observer != null)
             {
@@ -597,13 +597,13 @@ namespace log4net.Appender.Fakes
                 base.Flush(flushLossyBuffer);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "Flush");
+            this.InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "Flush");
         }
         
         /// <summary>Sets the stub of BufferingAppenderSkeleton.Flush(Int32 millisecondsTimeout)</summary>
         public override bool Flush(int millisecondsTimeout)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> hook;
             if (observer != null)
             {
@@ -619,7 +619,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.Flush(millisecondsTimeout);
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "Flush");
+            return this.InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "Flush");
         }
         
         /// <summary>Initialize the stub</summary>
@@ -630,7 +630,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
         protected override bool IsAsSevereAsThreshold(global::log4net.Core.Level level)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> hook;
             if (observer != null)
             {
@@ -646,7 +646,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.IsAsSevereAsThreshold(level);
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "IsAsSevereAsThreshold");
+            return this.InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "IsAsSevereAsThreshold");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.get_Layout()</summary>
@@ -657,7 +657,7 @@ namespace log4net.Appender.Fakes
                 // Binding runs first so the first read can come from the holder when the behavior
                 // supplies a layout.
                 this.AttachBackingFieldToLayout();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> hook;
                 if (observer != null)
                 {
@@ -674,14 +674,14 @@ namespace log4net.Appender.Fakes
                     return base.Layout;
                 }
                 // Reached only when no Layout delegate is set or bound and CallBase is false.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
+                return this.InstanceBehavior.Result<StubSmtpPickupDirAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
             }
             set
             {
                 // A first write may bind the holder here and then store the new layout through its
                 // setter.
                 this.AttachBackingFieldToLayout();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> hook;
                 if (observer != null)
                 {
@@ -701,14 +701,14 @@ namespace log4net.Appender.Fakes
                     base.Layout = value;
                     return;
                 }
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "set_Layout");
+                this.InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "set_Layout");
             }
         }
         
         /// <summary>Sets the stub of BufferingAppenderSkeleton.OnClose()</summary>
         protected override void OnClose()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook;
             if (observer != null)
             {
@@ -726,7 +726,7 @@ namespace log4net.Appender.Fakes
                 base.OnClose();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "OnClose");
+            this.InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "OnClose");
         }
         
         /// <summary>Sets the stub of BufferingAppenderSkeleton.get_OnlyFixPartialEventData()</summary>
@@ -738,7 +738,7 @@ namespace log4net.Appender.Fakes
                 // The override keeps the Obsolete attribute, so test code reading this stub
                 // property gets the same compiler warning as the base member.
                 this.AttachBackingFieldToOnlyFixPartialEventData();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook;
                 if (observer != null)
                 {
@@ -755,14 +755,14 @@ namespace log4net.Appender.Fakes
                     return base.OnlyFixPartialEventData;
                 }
                 // Reached only when no delegate is set or bound and CallBase is false.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "get_OnlyFixPartialEventData");
+                return this.InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "get_OnlyFixPartialEventData");
             }
             set
             {
                 // A first write may bind the holder here and then store the flag through its
                 // setter.
                 this.AttachBackingFieldToOnlyFixPartialEventData();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook;
                 if (observer != null)
                 {
@@ -781,14 +781,14 @@ namespace log4net.Appender.Fakes
                     base.OnlyFixPartialEventData = value;
                     return;
                 }
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "set_OnlyFixPartialEventData");
+                this.InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "set_OnlyFixPartialEventData");
             }
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
         protected override bool PreAppendCheck()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook;
             if (observer != null)
             {
@@ -804,7 +804,7 @@ namespace log4net.Appender.Fakes
             {
                 return base.PreAppendCheck();
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "PreAppendCheck");
+            return this.InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "PreAppendCheck");
         }
         
         /// <summary>Sets the stub of SmtpPickupDirAppender.get_RequiresLayout()</summary>
@@ -814,7 +814,7 @@ namespace log4net.Appender.Fakes
             {
                 // RequiresLayout is protected and read-only, so tests can replace it only through
                 // RequiresLayoutGet; there is no backing-field binding for it.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook;
                 if (observer != null)
                 {
@@ -834,14 +834,14 @@ namespace log4net.Appender.Fakes
                 }
                 // Reached only when RequiresLayoutGet is null and CallBase is false; the answer
                 // then depends on the instance behavior.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "get_RequiresLayout");
+                return this.InstanceBehavior.Result<StubSmtpPickupDirAppender, bool>(this, "get_RequiresLayout");
             }
         }
         
         /// <summary>Sets the stub of SmtpPickupDirAppender.SendBuffer(LoggingEvent[] events)</summary>
         protected override void SendBuffer(global::log4net.Core.LoggingEvent[] events)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> hook;
             if (observer != null)
             {
@@ -859,13 +859,13 @@ namespace log4net.Appender.Fakes
                 base.SendBuffer(events);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "SendBuffer");
+            this.InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "SendBuffer");
         }
         
         /// <summary>Sets the stub of BufferingAppenderSkeleton.SendFromBuffer(LoggingEvent firstLoggingEvent, CyclicBuffer buffer)</summary>
         protected override void SendFromBuffer(global::log4net.Core.LoggingEvent firstLoggingEvent, global::log4net.Util.CyclicBuffer buffer)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent, global::log4net.Util.CyclicBuffer> hook;
             if (observer != null)
             {
@@ -883,7 +883,7 @@ namespace log4net.Appender.Fakes
                 base.SendFromBuffer(firstLoggingEvent, buffer);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "SendFromBuffer");
+            this.InstanceBehavior.VoidResult<StubSmtpPickupDirAppender>(this, "SendFromBuffer");
         }
     }
 }

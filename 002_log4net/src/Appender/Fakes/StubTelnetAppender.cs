@@ -115,7 +115,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Sets the stub of TelnetAppender.ActivateOptions()</summary>
         public override void ActivateOptions() {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
                 observer.Enter(typeof(global::log4net.Appender.TelnetAppender), handler);
@@ -135,7 +135,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
         public override void AddFilter(log4net.Filter.IFilter filter) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>(this.AddFilter);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, filter);
@@ -155,7 +155,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Sets the stub of TelnetAppender.Append(LoggingEvent loggingEvent)</summary>
         protected override void Append(log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(this.Append);
                 observer.Enter(typeof(global::log4net.Appender.TelnetAppender), handler, loggingEvent);
@@ -175,7 +175,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent[]>(this.Append);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, loggingEvents);
@@ -195,7 +195,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
         public override void ClearFilters() {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
@@ -220,7 +220,7 @@ namespace log4net.Appender.Fakes
                 // ErrorHandlerGet from the behavior. Without it, a stub with no delegates would
                 // ask the behavior on every get and never keep a value that was set.
                 this.AttachBackingFieldToErrorHandler();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The observer is told of the call before any delegate, base call or behavior
                     // runs, so it records the call whichever branch answers it. The binding names
@@ -248,7 +248,7 @@ namespace log4net.Appender.Fakes
                 // Done on set as well, so a set that comes before any get still lands in the
                 // shared holder rather than going to the behavior's VoidResult.
                 this.AttachBackingFieldToErrorHandler();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // false binds the setter, and value is passed on so the observer sees the
                     // assigned handler.
@@ -275,7 +275,7 @@ namespace log4net.Appender.Fakes
         
         /// <summary>Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(this.FilterEvent);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, loggingEvent);
@@ -295,7 +295,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Gets the value.</summary>
         public override global::log4net.Filter.IFilter FilterHead {
             get {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(global::log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter))));
                     observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
@@ -317,7 +317,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Sets the stub of AppenderSkeleton.Flush(Int32 millisecondsTimeout)</summary>
         public override bool Flush(int millisecondsTimeout) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, millisecondsTimeout);
@@ -336,7 +336,7 @@ namespace log4net.Appender.Fakes
 
         /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
         protected override bool IsAsSevereAsThreshold(log4net.Core.Level level) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, level);
@@ -359,7 +359,7 @@ namespace log4net.Appender.Fakes
                 // Must stay ahead of the LayoutGet check below, since it may be what assigns
                 // LayoutGet.
                 this.AttachBackingFieldToLayout();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout))));
                     observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
@@ -379,7 +379,7 @@ namespace log4net.Appender.Fakes
                 // Runs on set too, so a Layout assigned before the first get is kept by the
                 // holder.
                 this.AttachBackingFieldToLayout();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", false, typeof(global::log4net.Layout.ILayout))));
                     observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, value);
@@ -400,7 +400,7 @@ namespace log4net.Appender.Fakes
         
         /// <summary>Sets the stub of TelnetAppender.OnClose()</summary>
         protected override void OnClose() {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
                 observer.Enter(typeof(global::log4net.Appender.TelnetAppender), handler);
@@ -420,7 +420,7 @@ namespace log4net.Appender.Fakes
         
         /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
         protected override bool PreAppendCheck() {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler);
@@ -440,7 +440,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Gets the value.</summary>
         protected override bool RequiresLayout {
             get {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // Unlike the other members, this binding names TelnetAppender, because
                     // RequiresLayout is overridden there.
@@ -464,7 +464,7 @@ namespace log4net.Appender.Fakes
         
         /// <summary>Attaches a backing field to the ErrorHandler property when the behavior supplies a value.</summary>
         public void AttachBackingFieldToErrorHandler() {
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Core.IErrorHandler value;
             // Runs only while neither ErrorHandler delegate is set, CallBase is false, and the
             // behavior can supply a value. Once it succeeds, both delegates are non-null, so later
@@ -483,7 +483,7 @@ namespace log4net.Appender.Fakes
         
         /// <summary>Attaches a backing field to the Layout property when the behavior supplies a value.</summary>
         public void AttachBackingFieldToLayout() {
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Layout.ILayout value;
             // Same rule as for ErrorHandler: it attaches only when both Layout delegates are null,
             // CallBase is false, and TryGetValue succeeds. Assigning either delegate by hand stops

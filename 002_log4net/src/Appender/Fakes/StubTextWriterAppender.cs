@@ -211,7 +211,7 @@ namespace log4net.Appender.Fakes
         public override void ActivateOptions()
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
@@ -240,7 +240,7 @@ namespace log4net.Appender.Fakes
         public override void AddFilter(log4net.Filter.IFilter filter)
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Action<log4net.Filter.IFilter> hook;
             if ((stubObserver != null))
             {
@@ -269,7 +269,7 @@ namespace log4net.Appender.Fakes
         protected override void Append(log4net.Core.LoggingEvent loggingEvent)
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Action<log4net.Core.LoggingEvent> hook;
             if ((stubObserver != null))
             {
@@ -298,7 +298,7 @@ namespace log4net.Appender.Fakes
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Action<log4net.Core.LoggingEvent[]> hook;
             if ((stubObserver != null))
             {
@@ -327,7 +327,7 @@ namespace log4net.Appender.Fakes
         public override void ClearFilters()
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
@@ -356,7 +356,7 @@ namespace log4net.Appender.Fakes
         protected override void CloseWriter()
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Action hook;
             // Every overridden member follows the same order: notify the observer, then a test
             // delegate, then the real base member if CallBase is true, then the instance behavior.
@@ -401,7 +401,7 @@ namespace log4net.Appender.Fakes
                 // instead of the behavior's default.
                 this.AttachBackingFieldToErrorHandler();
                 IStubObserver stubObserver;
-                stubObserver = ((IStubObservable)(this)).InstanceObserver;
+                stubObserver = this.InstanceObserver;
                 FakesDelegates.Func<log4net.Core.IErrorHandler> hook;
                 if ((stubObserver != null))
                 {
@@ -437,7 +437,7 @@ namespace log4net.Appender.Fakes
                 // and is returned by later gets.
                 this.AttachBackingFieldToErrorHandler();
                 IStubObserver stubObserver;
-                stubObserver = ((IStubObservable)(this)).InstanceObserver;
+                stubObserver = this.InstanceObserver;
                 FakesDelegates.Action<log4net.Core.IErrorHandler> hook;
                 if ((stubObserver != null))
                 {
@@ -469,7 +469,7 @@ namespace log4net.Appender.Fakes
         protected override bool FilterEvent(log4net.Core.LoggingEvent loggingEvent)
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Func<log4net.Core.LoggingEvent, bool> hook;
             if ((stubObserver != null))
             {
@@ -502,7 +502,7 @@ namespace log4net.Appender.Fakes
             get
             {
                 IStubObserver stubObserver;
-                stubObserver = ((IStubObservable)(this)).InstanceObserver;
+                stubObserver = this.InstanceObserver;
                 FakesDelegates.Func<log4net.Filter.IFilter> hook;
                 if ((stubObserver != null))
                 {
@@ -534,7 +534,7 @@ namespace log4net.Appender.Fakes
         public override bool Flush(int millisecondsTimeout)
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Func<int, bool> hook;
             if ((stubObserver != null))
             {
@@ -602,7 +602,7 @@ namespace log4net.Appender.Fakes
         protected override bool IsAsSevereAsThreshold(log4net.Core.Level level)
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Func<log4net.Core.Level, bool> hook;
             if ((stubObserver != null))
             {
@@ -634,7 +634,7 @@ namespace log4net.Appender.Fakes
             {
                 this.AttachBackingFieldToLayout();
                 IStubObserver stubObserver;
-                stubObserver = ((IStubObservable)(this)).InstanceObserver;
+                stubObserver = this.InstanceObserver;
                 FakesDelegates.Func<log4net.Layout.ILayout> hook;
                 if ((stubObserver != null))
                 {
@@ -663,7 +663,7 @@ namespace log4net.Appender.Fakes
             {
                 this.AttachBackingFieldToLayout();
                 IStubObserver stubObserver;
-                stubObserver = ((IStubObservable)(this)).InstanceObserver;
+                stubObserver = this.InstanceObserver;
                 FakesDelegates.Action<log4net.Layout.ILayout> hook;
                 if ((stubObserver != null))
                 {
@@ -693,7 +693,7 @@ namespace log4net.Appender.Fakes
         protected override void OnClose()
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
@@ -722,7 +722,7 @@ namespace log4net.Appender.Fakes
         protected override bool PreAppendCheck()
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Func<bool> hook;
             if ((stubObserver != null))
             {
@@ -755,7 +755,7 @@ namespace log4net.Appender.Fakes
             // that member: calling WriteFooterAndCloseWriter does not route through WriteFooter01
             // or CloseWriter01 unless CallBase runs the base code, which then calls the overrides.
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
@@ -788,7 +788,7 @@ namespace log4net.Appender.Fakes
             get
             {
                 IStubObserver stubObserver;
-                stubObserver = ((IStubObservable)(this)).InstanceObserver;
+                stubObserver = this.InstanceObserver;
                 FakesDelegates.Func<bool> hook;
                 if ((stubObserver != null))
                 {
@@ -818,7 +818,7 @@ namespace log4net.Appender.Fakes
         protected override void Reset()
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
@@ -847,7 +847,7 @@ namespace log4net.Appender.Fakes
         protected override void WriteFooter()
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
@@ -876,7 +876,7 @@ namespace log4net.Appender.Fakes
         protected override void WriteFooterAndCloseWriter()
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
@@ -908,7 +908,7 @@ namespace log4net.Appender.Fakes
         protected override void WriteHeader()
         {
             IStubObserver stubObserver;
-            stubObserver = ((IStubObservable)(this)).InstanceObserver;
+            stubObserver = this.InstanceObserver;
             FakesDelegates.Action hook;
             if ((stubObserver != null))
             {
@@ -940,7 +940,7 @@ namespace log4net.Appender.Fakes
             {
                 this.AttachBackingFieldToWriter();
                 IStubObserver stubObserver;
-                stubObserver = ((IStubObservable)(this)).InstanceObserver;
+                stubObserver = this.InstanceObserver;
                 FakesDelegates.Func<System.IO.TextWriter> hook;
                 if ((stubObserver != null))
                 {
@@ -972,7 +972,7 @@ namespace log4net.Appender.Fakes
             {
                 this.AttachBackingFieldToWriter();
                 IStubObserver stubObserver;
-                stubObserver = ((IStubObservable)(this)).InstanceObserver;
+                stubObserver = this.InstanceObserver;
                 FakesDelegates.Action<System.IO.TextWriter> hook;
                 if ((stubObserver != null))
                 {

@@ -33,7 +33,7 @@ namespace log4net.Appender.Fakes {
         public void AttachBackingFieldToErrorHandler() {
             // The behavior is read before checking the delegates because TryGetValue needs it. It
             // falls back to the current behavior when none was set on this instance.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Core.IErrorHandler backingField;
             // A backing field is attached only when the test has set neither the getter nor the
             // setter. A delegate the test supplied for either side is never replaced.
@@ -56,7 +56,7 @@ namespace log4net.Appender.Fakes {
         /// <summary>Attaches delegates to emulate <see cref="P:log4net.Appender.Fakes.StubTraceAppender.Layout" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToLayout() {
             // This works the same way as AttachBackingFieldToErrorHandler, but for Layout.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Layout.ILayout backingField;
             // A Layout delegate set by the test for either the getter or the setter keeps both
             // sides as the test left them.
@@ -94,7 +94,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of TraceAppender.Append(LoggingEvent loggingEvent)</summary>
         protected override void Append(global::log4net.Core.LoggingEvent loggingEvent) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent>(this.Append);
                 observer.Enter(typeof(global::log4net.Appender.TraceAppender), handler, new object[] {
@@ -108,7 +108,7 @@ namespace log4net.Appender.Fakes {
                 base.Append(loggingEvent);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTraceAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubTraceAppender>(this, "Append");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
@@ -116,7 +116,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
         protected override void Append(global::log4net.Core.LoggingEvent[] loggingEvents) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]>(this.Append);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -130,7 +130,7 @@ namespace log4net.Appender.Fakes {
                 base.Append(loggingEvents);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTraceAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubTraceAppender>(this, "Append");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
@@ -138,7 +138,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
         public override void ClearFilters() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -152,7 +152,7 @@ namespace log4net.Appender.Fakes {
                 base.ClearFilters();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTraceAppender>(this, "ClearFilters");
+            this.InstanceBehavior.VoidResult<StubTraceAppender>(this, "ClearFilters");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.ErrorHandler.get()</summary>
@@ -167,7 +167,7 @@ namespace log4net.Appender.Fakes {
                 // Attaching comes first so that the delegate checks below can already see a
                 // backing field on the first call.
                 this.AttachBackingFieldToErrorHandler();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 // The observer is told about the call before any delegate or base call runs. It
                 // sees the call even if what follows throws.
                 if ((observer != null)) {
@@ -186,13 +186,13 @@ namespace log4net.Appender.Fakes {
                 }
                 // This is reached only when there is no delegate and CallBase is off. The value
                 // comes from the behavior, under the accessor name get_ErrorHandler.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTraceAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                return this.InstanceBehavior.Result<StubTraceAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
             }
             set {
                 // The setter attaches the backing field as well, so a set that comes before any
                 // get still stores the value.
                 this.AttachBackingFieldToErrorHandler();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The false argument binds the setter. The assigned value is passed to the
                     // observer as the only argument.
@@ -211,7 +211,7 @@ namespace log4net.Appender.Fakes {
                     base.ErrorHandler = value;
                     return;
                 }
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTraceAppender>(this, "set_ErrorHandler");
+                this.InstanceBehavior.VoidResult<StubTraceAppender>(this, "set_ErrorHandler");
             }
         }
         
@@ -220,7 +220,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
         protected override bool FilterEvent(global::log4net.Core.LoggingEvent loggingEvent) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool>(this.FilterEvent);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -232,7 +232,7 @@ namespace log4net.Appender.Fakes {
             if (this.___callBase) {
                 return base.FilterEvent(loggingEvent);
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTraceAppender, bool>(this, "FilterEvent");
+            return this.InstanceBehavior.Result<StubTraceAppender, bool>(this, "FilterEvent");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.FilterHead.get()</summary>
@@ -243,7 +243,7 @@ namespace log4net.Appender.Fakes {
             // FilterHead has no setter and no backing-field attach. Only a getter delegate,
             // CallBase or the behavior can supply it.
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The observer records the read against AppenderSkeleton, the type that
                     // declares FilterHead.
@@ -260,7 +260,7 @@ namespace log4net.Appender.Fakes {
                 }
                 // With no delegate and CallBase off, the filter chain head is whatever the
                 // behavior returns for get_FilterHead.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTraceAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
+                return this.InstanceBehavior.Result<StubTraceAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
             }
         }
         
@@ -269,7 +269,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of TraceAppender.Flush(Int32 millisecondsTimeout)</summary>
         public override bool Flush(int millisecondsTimeout) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
                 observer.Enter(typeof(global::log4net.Appender.TraceAppender), handler, new object[] {
@@ -281,7 +281,7 @@ namespace log4net.Appender.Fakes {
             if (this.___callBase) {
                 return base.Flush(millisecondsTimeout);
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTraceAppender, bool>(this, "Flush");
+            return this.InstanceBehavior.Result<StubTraceAppender, bool>(this, "Flush");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
@@ -289,7 +289,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
         protected override bool IsAsSevereAsThreshold(global::log4net.Core.Level level) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -301,7 +301,7 @@ namespace log4net.Appender.Fakes {
             if (this.___callBase) {
                 return base.IsAsSevereAsThreshold(level);
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTraceAppender, bool>(this, "IsAsSevereAsThreshold");
+            return this.InstanceBehavior.Result<StubTraceAppender, bool>(this, "IsAsSevereAsThreshold");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.Layout.get()</summary>
@@ -316,7 +316,7 @@ namespace log4net.Appender.Fakes {
                 // The backing field is attached before the observer and the delegate checks, for
                 // the same reasons as in ErrorHandler.
                 this.AttachBackingFieldToLayout();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The true argument binds the Layout getter for the observer.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout))));
@@ -331,13 +331,13 @@ namespace log4net.Appender.Fakes {
                     return base.Layout;
                 }
                 // Reached only when there is no delegate and CallBase is off.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTraceAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
+                return this.InstanceBehavior.Result<StubTraceAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
             }
             set {
                 // Attaching on set lets a Layout assigned before its first read be kept in the
                 // shared holder.
                 this.AttachBackingFieldToLayout();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The false argument binds the setter. The new layout is the one recorded
                     // argument.
@@ -356,7 +356,7 @@ namespace log4net.Appender.Fakes {
                     base.Layout = value;
                     return;
                 }
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTraceAppender>(this, "set_Layout");
+                this.InstanceBehavior.VoidResult<StubTraceAppender>(this, "set_Layout");
             }
         }
         
@@ -365,7 +365,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.OnClose()</summary>
         protected override void OnClose() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -379,7 +379,7 @@ namespace log4net.Appender.Fakes {
                 base.OnClose();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTraceAppender>(this, "OnClose");
+            this.InstanceBehavior.VoidResult<StubTraceAppender>(this, "OnClose");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
@@ -387,7 +387,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
         protected override bool PreAppendCheck() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -399,7 +399,7 @@ namespace log4net.Appender.Fakes {
             if (this.___callBase) {
                 return base.PreAppendCheck();
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTraceAppender, bool>(this, "PreAppendCheck");
+            return this.InstanceBehavior.Result<StubTraceAppender, bool>(this, "PreAppendCheck");
         }
         
         /// <summary>Sets the stub of TraceAppender.RequiresLayout.get()</summary>
@@ -410,7 +410,7 @@ namespace log4net.Appender.Fakes {
             // RequiresLayout is protected, so only the appender's own logic reads it. A test
             // controls it through RequiresLayoutGet or CallBase.
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The observer records this read against TraceAppender, because TraceAppender
                     // declares the override.
@@ -426,7 +426,7 @@ namespace log4net.Appender.Fakes {
                 }
                 // With no delegate and CallBase off, whether a layout is required is decided by
                 // the behavior.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTraceAppender, bool>(this, "get_RequiresLayout");
+                return this.InstanceBehavior.Result<StubTraceAppender, bool>(this, "get_RequiresLayout");
             }
         }
         
@@ -435,7 +435,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.ActivateOptions()</summary>
         public override void ActivateOptions() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -449,7 +449,7 @@ namespace log4net.Appender.Fakes {
                 base.ActivateOptions();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTraceAppender>(this, "ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubTraceAppender>(this, "ActivateOptions");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
@@ -457,7 +457,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
         public override void AddFilter(global::log4net.Filter.IFilter filter) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter>(this.AddFilter);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -471,7 +471,7 @@ namespace log4net.Appender.Fakes {
                 base.AddFilter(filter);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTraceAppender>(this, "AddFilter");
+            this.InstanceBehavior.VoidResult<StubTraceAppender>(this, "AddFilter");
         }
         
         /// <summary>Attaches IStubBehavior to instance</summary>

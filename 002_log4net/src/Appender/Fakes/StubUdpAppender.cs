@@ -24,7 +24,7 @@ namespace log4net.Appender.Fakes {
         public void AttachBackingFieldToErrorHandler() {
             // TryGetValue needs the behavior, which falls back to the current one when none is set
             // on the instance.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Core.IErrorHandler backingField;
             // This runs only if the test left both ErrorHandler delegates null. A delegate
             // supplied for either side is kept.
@@ -46,7 +46,7 @@ namespace log4net.Appender.Fakes {
         /// <summary>Attaches delegates to emulate <see cref="P:log4net.Appender.Fakes.StubUdpAppender.Layout" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToLayout() {
             // This works the same way as AttachBackingFieldToErrorHandler, applied to Layout.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Layout.ILayout backingField;
             // A Layout delegate set by the test for either side leaves both sides as they are.
             if (((this.LayoutGet == null) 
@@ -82,7 +82,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of UdpAppender.Append(LoggingEvent loggingEvent)</summary>
         protected override void Append(global::log4net.Core.LoggingEvent loggingEvent) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent>(this.Append);
                 observer.Enter(typeof(global::log4net.Appender.UdpAppender), handler, new object[] {
@@ -96,7 +96,7 @@ namespace log4net.Appender.Fakes {
                 base.Append(loggingEvent);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubUdpAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubUdpAppender>(this, "Append");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
@@ -104,7 +104,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
         protected override void Append(global::log4net.Core.LoggingEvent[] loggingEvents) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent[]>(this.Append);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -118,7 +118,7 @@ namespace log4net.Appender.Fakes {
                 base.Append(loggingEvents);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubUdpAppender>(this, "Append");
+            this.InstanceBehavior.VoidResult<StubUdpAppender>(this, "Append");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
@@ -126,7 +126,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
         public override void ClearFilters() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearFilters);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -140,7 +140,7 @@ namespace log4net.Appender.Fakes {
                 base.ClearFilters();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubUdpAppender>(this, "ClearFilters");
+            this.InstanceBehavior.VoidResult<StubUdpAppender>(this, "ClearFilters");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.ErrorHandler.get()</summary>
@@ -155,7 +155,7 @@ namespace log4net.Appender.Fakes {
                 // Attaching first lets the delegate checks below see a backing field on the very
                 // first call.
                 this.AttachBackingFieldToErrorHandler();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 // The observer hears of the call before any delegate or base call, so it records
                 // calls that later throw.
                 if ((observer != null)) {
@@ -174,12 +174,12 @@ namespace log4net.Appender.Fakes {
                 }
                 // With no delegate and CallBase off, the handler comes from the behavior for
                 // get_ErrorHandler.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubUdpAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
+                return this.InstanceBehavior.Result<StubUdpAppender, global::log4net.Core.IErrorHandler>(this, "get_ErrorHandler");
             }
             set {
                 // The setter also attaches, so a set made before any get is stored.
                 this.AttachBackingFieldToErrorHandler();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The false argument binds the setter. The assigned value is the observer's
                     // single argument.
@@ -198,7 +198,7 @@ namespace log4net.Appender.Fakes {
                     base.ErrorHandler = value;
                     return;
                 }
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubUdpAppender>(this, "set_ErrorHandler");
+                this.InstanceBehavior.VoidResult<StubUdpAppender>(this, "set_ErrorHandler");
             }
         }
         
@@ -207,7 +207,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.FilterEvent(LoggingEvent loggingEvent)</summary>
         protected override bool FilterEvent(global::log4net.Core.LoggingEvent loggingEvent) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LoggingEvent, bool>(this.FilterEvent);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -219,7 +219,7 @@ namespace log4net.Appender.Fakes {
             if (this.___callBase) {
                 return base.FilterEvent(loggingEvent);
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubUdpAppender, bool>(this, "FilterEvent");
+            return this.InstanceBehavior.Result<StubUdpAppender, bool>(this, "FilterEvent");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.FilterHead.get()</summary>
@@ -230,7 +230,7 @@ namespace log4net.Appender.Fakes {
             // There is no setter and no backing-field attach. FilterHead comes only from a
             // delegate, the base or the behavior.
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The read is recorded against AppenderSkeleton, which declares FilterHead.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Filter.IFilter>), this, typeof(global::log4net.Appender.AppenderSkeleton), "FilterHead", true, typeof(global::log4net.Filter.IFilter))));
@@ -244,7 +244,7 @@ namespace log4net.Appender.Fakes {
                     return base.FilterHead;
                 }
                 // With no delegate and CallBase off, the behavior decides the filter chain head.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubUdpAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
+                return this.InstanceBehavior.Result<StubUdpAppender, global::log4net.Filter.IFilter>(this, "get_FilterHead");
             }
         }
         
@@ -253,7 +253,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.Flush(Int32 millisecondsTimeout)</summary>
         public override bool Flush(int millisecondsTimeout) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.Flush);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -265,7 +265,7 @@ namespace log4net.Appender.Fakes {
             if (this.___callBase) {
                 return base.Flush(millisecondsTimeout);
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubUdpAppender, bool>(this, "Flush");
+            return this.InstanceBehavior.Result<StubUdpAppender, bool>(this, "Flush");
         }
         
         /// <summary>Sets the stub of UdpAppender.InitializeClientConnection()</summary>
@@ -275,7 +275,7 @@ namespace log4net.Appender.Fakes {
         protected override void InitializeClientConnection() {
             // This lets a test replace client connection setup. The real UdpAppender only runs it
             // when CallBase is on and InitializeClientConnection01 is null.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 // The observer receives a delegate bound to this overriding method, not to the
                 // base one. Invoking it runs the full stub logic again, including this observer
@@ -295,7 +295,7 @@ namespace log4net.Appender.Fakes {
                 base.InitializeClientConnection();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubUdpAppender>(this, "InitializeClientConnection");
+            this.InstanceBehavior.VoidResult<StubUdpAppender>(this, "InitializeClientConnection");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
@@ -303,7 +303,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.IsAsSevereAsThreshold(Level level)</summary>
         protected override bool IsAsSevereAsThreshold(global::log4net.Core.Level level) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level, bool>(this.IsAsSevereAsThreshold);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -315,7 +315,7 @@ namespace log4net.Appender.Fakes {
             if (this.___callBase) {
                 return base.IsAsSevereAsThreshold(level);
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubUdpAppender, bool>(this, "IsAsSevereAsThreshold");
+            return this.InstanceBehavior.Result<StubUdpAppender, bool>(this, "IsAsSevereAsThreshold");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.Layout.get()</summary>
@@ -330,7 +330,7 @@ namespace log4net.Appender.Fakes {
                 // The backing field is attached before the observer and the delegate checks, as in
                 // ErrorHandler.
                 this.AttachBackingFieldToLayout();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The true argument binds the Layout getter for the observer.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Layout.ILayout>), this, typeof(global::log4net.Appender.AppenderSkeleton), "Layout", true, typeof(global::log4net.Layout.ILayout))));
@@ -345,12 +345,12 @@ namespace log4net.Appender.Fakes {
                     return base.Layout;
                 }
                 // Reached only with no delegate and CallBase off.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubUdpAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
+                return this.InstanceBehavior.Result<StubUdpAppender, global::log4net.Layout.ILayout>(this, "get_Layout");
             }
             set {
                 // Attaching on set keeps a Layout assigned before its first read.
                 this.AttachBackingFieldToLayout();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The false argument binds the setter. The new layout is the recorded
                     // argument.
@@ -368,7 +368,7 @@ namespace log4net.Appender.Fakes {
                     base.Layout = value;
                     return;
                 }
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubUdpAppender>(this, "set_Layout");
+                this.InstanceBehavior.VoidResult<StubUdpAppender>(this, "set_Layout");
             }
         }
         
@@ -377,7 +377,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of UdpAppender.OnClose()</summary>
         protected override void OnClose() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnClose);
                 observer.Enter(typeof(global::log4net.Appender.UdpAppender), handler, new object[] {
@@ -391,7 +391,7 @@ namespace log4net.Appender.Fakes {
                 base.OnClose();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubUdpAppender>(this, "OnClose");
+            this.InstanceBehavior.VoidResult<StubUdpAppender>(this, "OnClose");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
@@ -399,7 +399,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.PreAppendCheck()</summary>
         protected override bool PreAppendCheck() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.PreAppendCheck);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -411,7 +411,7 @@ namespace log4net.Appender.Fakes {
             if (this.___callBase) {
                 return base.PreAppendCheck();
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubUdpAppender, bool>(this, "PreAppendCheck");
+            return this.InstanceBehavior.Result<StubUdpAppender, bool>(this, "PreAppendCheck");
         }
         
         /// <summary>Sets the stub of UdpAppender.RequiresLayout.get()</summary>
@@ -422,7 +422,7 @@ namespace log4net.Appender.Fakes {
             // This is protected, so only the appender's own logic reads it. Tests control it
             // through RequiresLayoutGet or CallBase.
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The read is recorded against UdpAppender, which declares this override.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Appender.UdpAppender), "RequiresLayout", true, typeof(bool))));
@@ -437,7 +437,7 @@ namespace log4net.Appender.Fakes {
                 }
                 // With no delegate and CallBase off, the behavior decides whether a layout is
                 // required.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubUdpAppender, bool>(this, "get_RequiresLayout");
+                return this.InstanceBehavior.Result<StubUdpAppender, bool>(this, "get_RequiresLayout");
             }
         }
         
@@ -446,7 +446,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of UdpAppender.ActivateOptions()</summary>
         public override void ActivateOptions() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
                 observer.Enter(typeof(global::log4net.Appender.UdpAppender), handler, new object[] {
@@ -460,7 +460,7 @@ namespace log4net.Appender.Fakes {
                 base.ActivateOptions();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubUdpAppender>(this, "ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubUdpAppender>(this, "ActivateOptions");
         }
         
         /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
@@ -468,7 +468,7 @@ namespace log4net.Appender.Fakes {
         
         /// <summary>Sets the stub of AppenderSkeleton.AddFilter(IFilter filter)</summary>
         public override void AddFilter(global::log4net.Filter.IFilter filter) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Filter.IFilter>(this.AddFilter);
                 observer.Enter(typeof(global::log4net.Appender.AppenderSkeleton), handler, new object[] {
@@ -482,7 +482,7 @@ namespace log4net.Appender.Fakes {
                 base.AddFilter(filter);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubUdpAppender>(this, "AddFilter");
+            this.InstanceBehavior.VoidResult<StubUdpAppender>(this, "AddFilter");
         }
         
         /// <summary>Attaches IStubBehavior to instance</summary>

@@ -59,7 +59,7 @@ namespace log4net.Config.Fakes
         /// <summary>AliasRepositoryAttribute.Equals(Object)</summary>
         public override bool Equals(object obj)
         {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 FakesDelegates.Func<object, bool> handler = new FakesDelegates.Func<object, bool>(this.Equals);
@@ -85,14 +85,14 @@ namespace log4net.Config.Fakes
             {
                 // With neither a hook nor CallBase, the result comes from the instance behavior,
                 // keyed by the member name.
-                return ((IStub)(this)).InstanceBehavior.Result<StubAliasRepositoryAttribute, bool>(this, "Equals");
+                return this.InstanceBehavior.Result<StubAliasRepositoryAttribute, bool>(this, "Equals");
             }
         }
         
         /// <summary>AliasRepositoryAttribute.GetHashCode()</summary>
         public override int GetHashCode()
         {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 FakesDelegates.Func<int> handler = new FakesDelegates.Func<int>(this.GetHashCode);
@@ -109,7 +109,7 @@ namespace log4net.Config.Fakes
             }
             else
             {
-                return ((IStub)(this)).InstanceBehavior.Result<StubAliasRepositoryAttribute, int>(this, "GetHashCode");
+                return this.InstanceBehavior.Result<StubAliasRepositoryAttribute, int>(this, "GetHashCode");
             }
         }
         
@@ -148,7 +148,7 @@ namespace log4net.Config.Fakes
         /// <summary>AliasRepositoryAttribute.IsDefaultAttribute()</summary>
         public override bool IsDefaultAttribute()
         {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 FakesDelegates.Func<bool> handler = new FakesDelegates.Func<bool>(this.IsDefaultAttribute);
@@ -165,14 +165,14 @@ namespace log4net.Config.Fakes
             }
             else
             {
-                return ((IStub)(this)).InstanceBehavior.Result<StubAliasRepositoryAttribute, bool>(this, "IsDefaultAttribute");
+                return this.InstanceBehavior.Result<StubAliasRepositoryAttribute, bool>(this, "IsDefaultAttribute");
             }
         }
         
         /// <summary>AliasRepositoryAttribute.Match(Object)</summary>
         public override bool Match(object obj)
         {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 FakesDelegates.Func<object, bool> handler = new FakesDelegates.Func<object, bool>(this.Match);
@@ -189,7 +189,7 @@ namespace log4net.Config.Fakes
             }
             else
             {
-                return ((IStub)(this)).InstanceBehavior.Result<StubAliasRepositoryAttribute, bool>(this, "Match");
+                return this.InstanceBehavior.Result<StubAliasRepositoryAttribute, bool>(this, "Match");
             }
         }
         
@@ -198,7 +198,7 @@ namespace log4net.Config.Fakes
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // TypeId is a property, so the callee is bound through its getter instead of a
@@ -219,7 +219,7 @@ namespace log4net.Config.Fakes
                 {
                     // Property getters are keyed by their runtime name, get_TypeId, not by the
                     // property name.
-                    return ((IStub)(this)).InstanceBehavior.Result<StubAliasRepositoryAttribute, object>(this, "get_TypeId");
+                    return this.InstanceBehavior.Result<StubAliasRepositoryAttribute, object>(this, "get_TypeId");
                 }
             }
         }

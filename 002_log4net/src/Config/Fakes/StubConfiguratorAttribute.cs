@@ -67,7 +67,7 @@ namespace log4net.Config.Fakes
         {
             // The observer is consulted first, so a call is recorded even when the hook or
             // fallback that follows throws.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // The callback is bound to this virtual method, so replaying it runs through this
@@ -86,7 +86,7 @@ namespace log4net.Config.Fakes
                 // Returning here keeps the hook from being followed by the default behavior.
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubConfiguratorAttribute>(this, "Configure");
+            this.InstanceBehavior.VoidResult<StubConfiguratorAttribute>(this, "Configure");
         }
         /// <summary>
         /// Sets the stub of Attribute.Equals(Object obj)
@@ -95,7 +95,7 @@ namespace log4net.Config.Fakes
         {
             // The order is observer, then hook, then CallBase, then InstanceBehavior. Only the
             // first of the last three that applies produces the result.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
@@ -112,7 +112,7 @@ namespace log4net.Config.Fakes
             {
                 return base.Equals(obj);
             }
-            return ((IStub)(this)).InstanceBehavior.Result<StubConfiguratorAttribute, bool>(this, "Equals");
+            return this.InstanceBehavior.Result<StubConfiguratorAttribute, bool>(this, "Equals");
         }
         /// <summary>
         /// Sets the stub of Attribute.GetHashCode()
@@ -121,7 +121,7 @@ namespace log4net.Config.Fakes
         {
             // Same order as Equals. Tests that put this stub in hashed collections should set
             // GetHashCode01 or CallBase, so the hash agrees with Equals.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
@@ -136,7 +136,7 @@ namespace log4net.Config.Fakes
             {
                 return base.GetHashCode();
             }
-            return ((IStub)(this)).InstanceBehavior.Result<StubConfiguratorAttribute, int>(this, "GetHashCode");
+            return this.InstanceBehavior.Result<StubConfiguratorAttribute, int>(this, "GetHashCode");
         }
         /// <summary>
         /// Empty, but called from every constructor, so per-instance setup added here applies
@@ -182,7 +182,7 @@ namespace log4net.Config.Fakes
         /// </summary>
         public override bool IsDefaultAttribute()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.IsDefaultAttribute);
@@ -199,14 +199,14 @@ namespace log4net.Config.Fakes
             }
             // The member name string must match the overridden member, so the behavior can report
             // or key its result by it.
-            return ((IStub)(this)).InstanceBehavior.Result<StubConfiguratorAttribute, bool>(this, "IsDefaultAttribute");
+            return this.InstanceBehavior.Result<StubConfiguratorAttribute, bool>(this, "IsDefaultAttribute");
         }
         /// <summary>
         /// Sets the stub of Attribute.Match(Object obj)
         /// </summary>
         public override bool Match(object obj)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Match);
@@ -221,7 +221,7 @@ namespace log4net.Config.Fakes
             {
                 return base.Match(obj);
             }
-            return ((IStub)(this)).InstanceBehavior.Result<StubConfiguratorAttribute, bool>(this, "Match");
+            return this.InstanceBehavior.Result<StubConfiguratorAttribute, bool>(this, "Match");
         }
         /// <summary>
         /// Sets the stub of Attribute.get_TypeId()
@@ -230,7 +230,7 @@ namespace log4net.Config.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // A property getter has no method group to bind, so the callback is built by
@@ -249,7 +249,7 @@ namespace log4net.Config.Fakes
                 }
                 // The getter is identified as get_TypeId, the runtime name of the accessor, not
                 // the property name.
-                return ((IStub)(this)).InstanceBehavior.Result<StubConfiguratorAttribute, object>(this, "get_TypeId");
+                return this.InstanceBehavior.Result<StubConfiguratorAttribute, object>(this, "get_TypeId");
             }
         }
     }

@@ -69,7 +69,7 @@ namespace log4net.Config.Fakes
         {
             // The observer is checked before the hook, so observed calls include those a hook then
             // answers.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // Bound to the virtual Equals, so a replay comes back through this stub and its
@@ -87,7 +87,7 @@ namespace log4net.Config.Fakes
             {
                 return base.Equals(obj);
             }
-            return ((IStub)(this)).InstanceBehavior.Result<StubRepositoryAttribute, bool>(this, "Equals");
+            return this.InstanceBehavior.Result<StubRepositoryAttribute, bool>(this, "Equals");
         }
         /// <summary>
         /// Sets the stub of Attribute.GetHashCode()
@@ -96,7 +96,7 @@ namespace log4net.Config.Fakes
         {
             // Same priority as Equals. Setting only one of EqualsObject and GetHashCode01 can
             // leave equality and hashing out of step.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
@@ -111,7 +111,7 @@ namespace log4net.Config.Fakes
             {
                 return base.GetHashCode();
             }
-            return ((IStub)(this)).InstanceBehavior.Result<StubRepositoryAttribute, int>(this, "GetHashCode");
+            return this.InstanceBehavior.Result<StubRepositoryAttribute, int>(this, "GetHashCode");
         }
         private void InitializeStub()
         {
@@ -152,7 +152,7 @@ namespace log4net.Config.Fakes
         /// </summary>
         public override bool IsDefaultAttribute()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.IsDefaultAttribute);
@@ -169,14 +169,14 @@ namespace log4net.Config.Fakes
             }
             // The name string identifies this member to the behavior and must stay in step with
             // the method name.
-            return ((IStub)(this)).InstanceBehavior.Result<StubRepositoryAttribute, bool>(this, "IsDefaultAttribute");
+            return this.InstanceBehavior.Result<StubRepositoryAttribute, bool>(this, "IsDefaultAttribute");
         }
         /// <summary>
         /// Sets the stub of Attribute.Match(Object obj)
         /// </summary>
         public override bool Match(object obj)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Match);
@@ -191,7 +191,7 @@ namespace log4net.Config.Fakes
             {
                 return base.Match(obj);
             }
-            return ((IStub)(this)).InstanceBehavior.Result<StubRepositoryAttribute, bool>(this, "Match");
+            return this.InstanceBehavior.Result<StubRepositoryAttribute, bool>(this, "Match");
         }
         /// <summary>
         /// Sets the stub of Attribute.get_TypeId()
@@ -200,7 +200,7 @@ namespace log4net.Config.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // Built through BindProperty because a getter cannot be taken as a method
@@ -218,7 +218,7 @@ namespace log4net.Config.Fakes
                     return base.TypeId;
                 }
                 // Uses the accessor name get_TypeId, not the property name.
-                return ((IStub)(this)).InstanceBehavior.Result<StubRepositoryAttribute, object>(this, "get_TypeId");
+                return this.InstanceBehavior.Result<StubRepositoryAttribute, object>(this, "get_TypeId");
             }
         }
     }

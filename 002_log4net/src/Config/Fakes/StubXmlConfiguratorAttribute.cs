@@ -58,7 +58,7 @@ namespace log4net.Config.Fakes
         /// </summary>
         public override void Configure(System.Reflection.Assembly sourceAssembly, log4net.Repository.ILoggerRepository targetRepository)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Reflection.Assembly, log4net.Repository.ILoggerRepository>(this.Configure);
@@ -75,7 +75,7 @@ namespace log4net.Config.Fakes
                 base.Configure(sourceAssembly, targetRepository);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.VoidResult<StubXmlConfiguratorAttribute>(this, "Configure");
+            this.InstanceBehavior.VoidResult<StubXmlConfiguratorAttribute>(this, "Configure");
         }
         /// <summary>
         /// Sets the stub of Attribute.Equals(Object obj)
@@ -84,7 +84,7 @@ namespace log4net.Config.Fakes
         {
             // The order is observer, hook, CallBase, behavior. Changing it would let unobserved
             // calls through or let CallBase override an explicit hook.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // The callback targets the virtual Equals, so replaying it dispatches through this
@@ -102,7 +102,7 @@ namespace log4net.Config.Fakes
             {
                 return base.Equals(obj);
             }
-            return ((IStub)(this)).InstanceBehavior.Result<StubXmlConfiguratorAttribute, bool>(this, "Equals");
+            return this.InstanceBehavior.Result<StubXmlConfiguratorAttribute, bool>(this, "Equals");
         }
         /// <summary>
         /// Sets the stub of Attribute.GetHashCode()
@@ -111,7 +111,7 @@ namespace log4net.Config.Fakes
         {
             // Keep GetHashCode01 consistent with EqualsObject when the stub is used as a
             // dictionary key.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
@@ -126,7 +126,7 @@ namespace log4net.Config.Fakes
             {
                 return base.GetHashCode();
             }
-            return ((IStub)(this)).InstanceBehavior.Result<StubXmlConfiguratorAttribute, int>(this, "GetHashCode");
+            return this.InstanceBehavior.Result<StubXmlConfiguratorAttribute, int>(this, "GetHashCode");
         }
         private void InitializeStub()
         {
@@ -166,7 +166,7 @@ namespace log4net.Config.Fakes
         /// </summary>
         public override bool IsDefaultAttribute()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.IsDefaultAttribute);
@@ -182,14 +182,14 @@ namespace log4net.Config.Fakes
                 return base.IsDefaultAttribute();
             }
             // The name string passed to the behavior must match this member.
-            return ((IStub)(this)).InstanceBehavior.Result<StubXmlConfiguratorAttribute, bool>(this, "IsDefaultAttribute");
+            return this.InstanceBehavior.Result<StubXmlConfiguratorAttribute, bool>(this, "IsDefaultAttribute");
         }
         /// <summary>
         /// Sets the stub of Attribute.Match(Object obj)
         /// </summary>
         public override bool Match(object obj)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Match);
@@ -204,7 +204,7 @@ namespace log4net.Config.Fakes
             {
                 return base.Match(obj);
             }
-            return ((IStub)(this)).InstanceBehavior.Result<StubXmlConfiguratorAttribute, bool>(this, "Match");
+            return this.InstanceBehavior.Result<StubXmlConfiguratorAttribute, bool>(this, "Match");
         }
         /// <summary>
         /// Sets the stub of Attribute.get_TypeId()
@@ -213,7 +213,7 @@ namespace log4net.Config.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // BindProperty resolves the getter by the string TypeId, so renaming the
@@ -231,7 +231,7 @@ namespace log4net.Config.Fakes
                     return base.TypeId;
                 }
                 // The accessor is named get_TypeId here, matching its runtime method name.
-                return ((IStub)(this)).InstanceBehavior.Result<StubXmlConfiguratorAttribute, object>(this, "get_TypeId");
+                return this.InstanceBehavior.Result<StubXmlConfiguratorAttribute, object>(this, "get_TypeId");
             }
         }
     }

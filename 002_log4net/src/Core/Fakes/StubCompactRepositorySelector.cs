@@ -81,7 +81,7 @@ namespace log4net.Core.Fakes {
         protected override void OnLoggerRepositoryCreatedEvent(log4net.Repository.ILoggerRepository repository) {
             // The observer is told first, so a call is recorded even when the delegate or base
             // method throws.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 var observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Repository.ILoggerRepository>(this.OnLoggerRepositoryCreatedEvent);
                 observer.Enter(typeof(global::log4net.Core.CompactRepositorySelector), observerDelegate, repository);

@@ -79,7 +79,7 @@ namespace log4net.Core.Fakes {
         /// <summary>Intercepts the invocation of log4net.Core.DefaultRepositorySelector.OnLoggerRepositoryCreatedEvent(ILoggerRepository repository)</summary>
         protected override void OnLoggerRepositoryCreatedEvent(log4net.Repository.ILoggerRepository repository) {
             // The observer sees the call before any delegate or base code runs.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 // The delegate is bound to this override, so an observer replaying it goes through
                 // the same interception again.

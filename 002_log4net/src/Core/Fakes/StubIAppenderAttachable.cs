@@ -36,7 +36,7 @@ namespace log4net.Core.Fakes {
             // IAppenderAttachable reference, not through the stub type.
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // A property getter cannot be taken as a method group, so BindProperty builds
                     // the delegate handed to the observer.
@@ -51,14 +51,14 @@ namespace log4net.Core.Fakes {
                 }
                 // With no delegate, the behavior produces the collection or fails. There is no
                 // CallBase here because an interface has no base code.
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<log4net.Core.Fakes.StubIAppenderAttachable, log4net.Appender.AppenderCollection>(this, "log4net.Core.IAppenderAttachable.get_Appenders");
+                return this.InstanceBehavior.Result<log4net.Core.Fakes.StubIAppenderAttachable, log4net.Appender.AppenderCollection>(this, "log4net.Core.IAppenderAttachable.get_Appenders");
             }
         }
         /// <summary>Adds an appender to a repository.</summary>
         void log4net.Core.IAppenderAttachable.AddAppender(log4net.Appender.IAppender appender) {
             // The observer is notified before the delegate, so the call is recorded even if the
             // delegate throws.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 // The cast through the interface is needed because AddAppender exists only as an
                 // explicit implementation.
@@ -78,7 +78,7 @@ namespace log4net.Core.Fakes {
         log4net.Appender.IAppender log4net.Core.IAppenderAttachable.GetAppender(string name) {
             // The name is passed on unchanged; null or an unknown name is left to the delegate or
             // behavior to handle.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 var observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender>(((log4net.Core.IAppenderAttachable)(this)).GetAppender);
                 observer.Enter(typeof(global::log4net.Core.IAppenderAttachable), observerDelegate, name);
@@ -88,11 +88,11 @@ namespace log4net.Core.Fakes {
                 return hook(name);
             }
             // The returned appender comes from the behavior, not from any appender added earlier.
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<log4net.Core.Fakes.StubIAppenderAttachable, log4net.Appender.IAppender>(this, "log4net.Core.IAppenderAttachable.GetAppender");
+            return this.InstanceBehavior.Result<log4net.Core.Fakes.StubIAppenderAttachable, log4net.Appender.IAppender>(this, "log4net.Core.IAppenderAttachable.GetAppender");
         }
         /// <summary>Removes all appenders</summary>
         void log4net.Core.IAppenderAttachable.RemoveAllAppenders() {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 var observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((log4net.Core.IAppenderAttachable)(this)).RemoveAllAppenders);
                 observer.Enter(typeof(global::log4net.Core.IAppenderAttachable), observerDelegate);
@@ -110,7 +110,7 @@ namespace log4net.Core.Fakes {
         log4net.Appender.IAppender log4net.Core.IAppenderAttachable.RemoveAppender(log4net.Appender.IAppender appender) {
             // The two RemoveAppender overloads have separate delegates, so setting one leaves the
             // other on the behavior.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 var observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Appender.IAppender, log4net.Appender.IAppender>(((log4net.Core.IAppenderAttachable)(this)).RemoveAppender);
                 observer.Enter(typeof(global::log4net.Core.IAppenderAttachable), observerDelegate, appender);
@@ -121,11 +121,11 @@ namespace log4net.Core.Fakes {
             }
             // Both overloads pass the same member name to the behavior. Only the observer
             // delegate's parameter types tell them apart.
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<log4net.Core.Fakes.StubIAppenderAttachable, log4net.Appender.IAppender>(this, "log4net.Core.IAppenderAttachable.RemoveAppender");
+            return this.InstanceBehavior.Result<log4net.Core.Fakes.StubIAppenderAttachable, log4net.Appender.IAppender>(this, "log4net.Core.IAppenderAttachable.RemoveAppender");
         }
         /// <summary>Removes the named appender from the repository.</summary>
         log4net.Appender.IAppender log4net.Core.IAppenderAttachable.RemoveAppender(string name) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 var observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Appender.IAppender>(((log4net.Core.IAppenderAttachable)(this)).RemoveAppender);
                 observer.Enter(typeof(global::log4net.Core.IAppenderAttachable), observerDelegate, name);
@@ -135,7 +135,7 @@ namespace log4net.Core.Fakes {
             if ((hook != null)) {
                 return hook(name);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<log4net.Core.Fakes.StubIAppenderAttachable, log4net.Appender.IAppender>(this, "log4net.Core.IAppenderAttachable.RemoveAppender");
+            return this.InstanceBehavior.Result<log4net.Core.Fakes.StubIAppenderAttachable, log4net.Appender.IAppender>(this, "log4net.Core.IAppenderAttachable.RemoveAppender");
         }
     }
 }

@@ -24,7 +24,7 @@ namespace log4net.Core.Fakes {
         void log4net.Core.IErrorHandler.Error(string message) {
             // The three Error overloads are separate members with separate delegates. Setting
             // ErrorString does not catch Error(message, e) or the three-argument form.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 var observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(((log4net.Core.IErrorHandler)(this)).Error);
                 observer.Enter(typeof(global::log4net.Core.IErrorHandler), observerDelegate, message);
@@ -41,7 +41,7 @@ namespace log4net.Core.Fakes {
         }
         /// <summary>Handles error messages.</summary>
         void log4net.Core.IErrorHandler.Error(string message, System.Exception e) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 // The explicit Action type picks the two-argument overload out of the three Error
                 // methods.
@@ -58,7 +58,7 @@ namespace log4net.Core.Fakes {
         }
         /// <summary>Handles error messages.</summary>
         void log4net.Core.IErrorHandler.Error(string message, System.Exception e, log4net.Core.ErrorCode errorCode) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 // The explicit Action type picks the three-argument overload; errorCode reaches
                 // the observer boxed with the other arguments.

@@ -18,7 +18,7 @@ namespace log4net.Core.Fakes {
         object log4net.Core.IFixingRequired.GetFixedObject() {
             // The observer sees the call before the delegate runs, so it is recorded even if the
             // delegate throws.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 var observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((log4net.Core.IFixingRequired)(this)).GetFixedObject);
                 observer.Enter(typeof(global::log4net.Core.IFixingRequired), observerDelegate);
@@ -31,7 +31,7 @@ namespace log4net.Core.Fakes {
             }
             // With no delegate, the fixed object comes from the behavior, which may return a
             // default or fail.
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<log4net.Core.Fakes.StubIFixingRequired, object>(this, "log4net.Core.IFixingRequired.GetFixedObject");
+            return this.InstanceBehavior.Result<log4net.Core.Fakes.StubIFixingRequired, object>(this, "log4net.Core.IFixingRequired.GetFixedObject");
         }
     }
 }

@@ -39,7 +39,7 @@ namespace log4net.Core.Fakes {
             get {
                 // The observer is read once into a local so the null check and the Enter call see
                 // the same instance.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The property getter is bound by name through StubRuntime because a property
                     // cannot be turned into a method-group delegate the way a method can.
@@ -55,7 +55,7 @@ namespace log4net.Core.Fakes {
                 else {
                     // With no getter set, the result comes from InstanceBehavior; the string key
                     // must match the accessor name "get_Name" to identify the member.
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubILogger, string>(this, "log4net.Core.ILogger.get_Name");
+                    return this.InstanceBehavior.Result<StubILogger, string>(this, "log4net.Core.ILogger.get_Name");
                 }
             }
         }
@@ -66,7 +66,7 @@ namespace log4net.Core.Fakes {
         /// </summary>
         log4net.Repository.ILoggerRepository log4net.Core.ILogger.Repository {
             get {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository>), this, typeof(log4net.Core.ILogger), "Repository", true, typeof(log4net.Repository.ILoggerRepository))));
                     observer.Enter(typeof(log4net.Core.ILogger), handler);
@@ -76,7 +76,7 @@ namespace log4net.Core.Fakes {
                     return hook();
                 }
                 else {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubILogger, log4net.Repository.ILoggerRepository>(this, "log4net.Core.ILogger.get_Repository");
+                    return this.InstanceBehavior.Result<StubILogger, log4net.Repository.ILoggerRepository>(this, "log4net.Core.ILogger.get_Repository");
                 }
             }
         }
@@ -86,7 +86,7 @@ namespace log4net.Core.Fakes {
         /// default behaviour runs.
         /// </summary>
         bool log4net.Core.ILogger.IsEnabledFor(log4net.Core.Level level) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 // The binding delegate points back at this explicit implementation so an observer
                 // can identify or replay the call.
@@ -98,7 +98,7 @@ namespace log4net.Core.Fakes {
                 return hook(level);
             }
             else {
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubILogger, bool>(this, "log4net.Core.ILogger.IsEnabledFor");
+                return this.InstanceBehavior.Result<StubILogger, bool>(this, "log4net.Core.ILogger.IsEnabledFor");
             }
         }
         
@@ -107,7 +107,7 @@ namespace log4net.Core.Fakes {
         /// behaviour keyed by name cannot tell them apart.
         /// </summary>
         void log4net.Core.ILogger.Log(log4net.Core.LoggingEvent logEvent) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Core.LoggingEvent>(((log4net.Core.ILogger)(this)).Log);
                 observer.Enter(typeof(log4net.Core.ILogger), handler, logEvent);
@@ -117,7 +117,7 @@ namespace log4net.Core.Fakes {
                 hook(logEvent);
             }
             else {
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubILogger>(this, "log4net.Core.ILogger.Log");
+                this.InstanceBehavior.VoidResult<StubILogger>(this, "log4net.Core.ILogger.Log");
             }
         }
         
@@ -126,7 +126,7 @@ namespace log4net.Core.Fakes {
         /// arguments are passed through unchanged.
         /// </summary>
         void log4net.Core.ILogger.Log(System.Type callerStackBoundaryDeclaringType, log4net.Core.Level level, object message, System.Exception exception) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Type, log4net.Core.Level, object, System.Exception> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Type, log4net.Core.Level, object, System.Exception>(((log4net.Core.ILogger)(this)).Log);
                 observer.Enter(typeof(log4net.Core.ILogger), handler, new object[] {
@@ -140,7 +140,7 @@ namespace log4net.Core.Fakes {
                 hook(callerStackBoundaryDeclaringType, level, message, exception);
             }
             else {
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubILogger>(this, "log4net.Core.ILogger.Log");
+                this.InstanceBehavior.VoidResult<StubILogger>(this, "log4net.Core.ILogger.Log");
             }
         }
     }

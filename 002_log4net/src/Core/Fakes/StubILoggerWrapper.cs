@@ -22,7 +22,7 @@ namespace log4net.Core.Fakes {
         /// </summary>
         log4net.Core.ILogger log4net.Core.ILoggerWrapper.Logger {
             get {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The property is bound by name with StubRuntime.BindProperty so the observer
                     // receives a callable delegate for the getter.
@@ -35,7 +35,7 @@ namespace log4net.Core.Fakes {
                 }
                 else {
                     // The fallback key uses the accessor name "get_Logger", not the property name.
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubILoggerWrapper, log4net.Core.ILogger>(this, "log4net.Core.ILoggerWrapper.get_Logger");
+                    return this.InstanceBehavior.Result<StubILoggerWrapper, log4net.Core.ILogger>(this, "log4net.Core.ILoggerWrapper.get_Logger");
                 }
             }
         }

@@ -21,7 +21,7 @@ namespace log4net.Core.Fakes {
         /// there depends on the configured behaviour.
         /// </summary>
         void log4net.Core.IOptionHandler.ActivateOptions() {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((log4net.Core.IOptionHandler)(this)).ActivateOptions);
                 observer.Enter(typeof(log4net.Core.IOptionHandler), handler);
@@ -31,7 +31,7 @@ namespace log4net.Core.Fakes {
                 hook();
             }
             else {
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIOptionHandler>(this, "log4net.Core.IOptionHandler.ActivateOptions");
+                this.InstanceBehavior.VoidResult<StubIOptionHandler>(this, "log4net.Core.IOptionHandler.ActivateOptions");
             }
         }
     }

@@ -49,7 +49,7 @@ namespace log4net.Core.Fakes {
         /// Overload keyed by repository name; it dispatches to CreateRepositoryStringType.
         /// </summary>
         log4net.Repository.ILoggerRepository log4net.Core.IRepositorySelector.CreateRepository(string repositoryName, System.Type repositoryType) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Type, log4net.Repository.ILoggerRepository> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Type, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).CreateRepository);
                 observer.Enter(typeof(log4net.Core.IRepositorySelector), handler, new object[] {
@@ -63,7 +63,7 @@ namespace log4net.Core.Fakes {
             else {
                 // Both CreateRepository overloads share one behaviour key, so the fallback cannot
                 // tell which overload was called.
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.CreateRepository");
+                return this.InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.CreateRepository");
             }
         }
         
@@ -71,7 +71,7 @@ namespace log4net.Core.Fakes {
         /// Overload keyed by assembly; it dispatches to CreateRepositoryAssemblyType.
         /// </summary>
         log4net.Repository.ILoggerRepository log4net.Core.IRepositorySelector.CreateRepository(System.Reflection.Assembly assembly, System.Type repositoryType) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Repository.ILoggerRepository> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, System.Type, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).CreateRepository);
                 observer.Enter(typeof(log4net.Core.IRepositorySelector), handler, new object[] {
@@ -83,7 +83,7 @@ namespace log4net.Core.Fakes {
                 return hook(assembly, repositoryType);
             }
             else {
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.CreateRepository");
+                return this.InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.CreateRepository");
             }
         }
         
@@ -92,7 +92,7 @@ namespace log4net.Core.Fakes {
         /// not from any stored repositories.
         /// </summary>
         bool log4net.Core.IRepositorySelector.ExistsRepository(string repositoryName) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((log4net.Core.IRepositorySelector)(this)).ExistsRepository);
                 observer.Enter(typeof(log4net.Core.IRepositorySelector), handler, repositoryName);
@@ -102,7 +102,7 @@ namespace log4net.Core.Fakes {
                 return hook(repositoryName);
             }
             else {
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, bool>(this, "log4net.Core.IRepositorySelector.ExistsRepository");
+                return this.InstanceBehavior.Result<StubIRepositorySelector, bool>(this, "log4net.Core.IRepositorySelector.ExistsRepository");
             }
         }
         
@@ -111,7 +111,7 @@ namespace log4net.Core.Fakes {
         /// InstanceBehavior returns.
         /// </summary>
         log4net.Repository.ILoggerRepository[] log4net.Core.IRepositorySelector.GetAllRepositories() {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository[]> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Repository.ILoggerRepository[]>(((log4net.Core.IRepositorySelector)(this)).GetAllRepositories);
                 observer.Enter(typeof(log4net.Core.IRepositorySelector), handler);
@@ -121,7 +121,7 @@ namespace log4net.Core.Fakes {
                 return hook();
             }
             else {
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository[]>(this, "log4net.Core.IRepositorySelector.GetAllRepositories");
+                return this.InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository[]>(this, "log4net.Core.IRepositorySelector.GetAllRepositories");
             }
         }
         
@@ -130,7 +130,7 @@ namespace log4net.Core.Fakes {
         /// overload below.
         /// </summary>
         log4net.Repository.ILoggerRepository log4net.Core.IRepositorySelector.GetRepository(string repositoryName) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Repository.ILoggerRepository> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).GetRepository);
                 observer.Enter(typeof(log4net.Core.IRepositorySelector), handler, repositoryName);
@@ -140,7 +140,7 @@ namespace log4net.Core.Fakes {
                 return hook(repositoryName);
             }
             else {
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.GetRepository");
+                return this.InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.GetRepository");
             }
         }
         
@@ -148,7 +148,7 @@ namespace log4net.Core.Fakes {
         /// The assembly overload; only its delegate field distinguishes it from the name overload.
         /// </summary>
         log4net.Repository.ILoggerRepository log4net.Core.IRepositorySelector.GetRepository(System.Reflection.Assembly assembly) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, log4net.Repository.ILoggerRepository> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.Assembly, log4net.Repository.ILoggerRepository>(((log4net.Core.IRepositorySelector)(this)).GetRepository);
                 observer.Enter(typeof(log4net.Core.IRepositorySelector), handler, assembly);
@@ -158,7 +158,7 @@ namespace log4net.Core.Fakes {
                 return hook(assembly);
             }
             else {
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.GetRepository");
+                return this.InstanceBehavior.Result<StubIRepositorySelector, log4net.Repository.ILoggerRepository>(this, "log4net.Core.IRepositorySelector.GetRepository");
             }
         }
     }

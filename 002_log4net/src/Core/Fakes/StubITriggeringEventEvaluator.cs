@@ -20,7 +20,7 @@ namespace log4net.Core.Fakes {
         /// still recorded when that delegate throws.
         /// </summary>
         bool log4net.Core.ITriggeringEventEvaluator.IsTriggeringEvent(log4net.Core.LoggingEvent loggingEvent) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.LoggingEvent, bool>(((log4net.Core.ITriggeringEventEvaluator)(this)).IsTriggeringEvent);
                 observer.Enter(typeof(log4net.Core.ITriggeringEventEvaluator), handler, loggingEvent);
@@ -32,7 +32,7 @@ namespace log4net.Core.Fakes {
             else {
                 // The fallback key names the interface method, so a default behaviour can target
                 // this member on its own.
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubITriggeringEventEvaluator, bool>(this, "log4net.Core.ITriggeringEventEvaluator.IsTriggeringEvent");
+                return this.InstanceBehavior.Result<StubITriggeringEventEvaluator, bool>(this, "log4net.Core.ITriggeringEventEvaluator.IsTriggeringEvent");
             }
         }
     }

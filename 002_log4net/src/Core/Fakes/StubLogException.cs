@@ -54,7 +54,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the stub of LogException.HelpLink()</summary>
         public void AttachBackingFieldToHelpLink()
         {
-            var instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var instanceBehavior = this.InstanceBehavior;
     // The backing field is attached only when neither accessor delegate is set, the real property
     // is not in use, and the behavior supplies a starting value; otherwise the existing delegates
     // or the base property stay in charge.
@@ -71,7 +71,7 @@ namespace log4net.Core.Fakes
         /// <summary>Sets the stub of LogException.Source()</summary>
         public void AttachBackingFieldToSource()
         {
-            var instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var instanceBehavior = this.InstanceBehavior;
     // Same rule as for HelpLink: an assigned getter or setter, or CallBase, stops the backing
     // field from replacing them.
     if (SourceGet == null && SourceSetString == null && (!___callBase && instanceBehavior.TryGetValue(this, out string backingField)))
@@ -125,7 +125,7 @@ namespace log4net.Core.Fakes
         {
             get
             {
-                var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     // The observer is told of the call before any delegate, base or behavior runs,
@@ -145,7 +145,7 @@ namespace log4net.Core.Fakes
                 }
                 // With no delegate and CallBase off, the instance behavior decides the result; the
                 // string names the member so the behavior can tell calls apart.
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubLogException, System.Collections.IDictionary>(this, "get_Data");
+                return this.InstanceBehavior.Result<StubLogException, System.Collections.IDictionary>(this, "get_Data");
             }
         }
 
@@ -155,7 +155,7 @@ namespace log4net.Core.Fakes
         /// </returns>
         public override System.Exception GetBaseException()
         {
-            var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 // The observer receives a delegate to this same method, so invoking it from the
@@ -172,7 +172,7 @@ namespace log4net.Core.Fakes
             {
                 return base.GetBaseException();
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubLogException, System.Exception>(this, "GetBaseException");
+            return this.InstanceBehavior.Result<StubLogException, System.Exception>(this, "GetBaseException");
         }
 
         /// <summary>When overridden in a derived class, sets the <see cref="T:System.Runtime.Serialization.SerializationInfo"/> with information about the exception.</summary>
@@ -180,7 +180,7 @@ namespace log4net.Core.Fakes
         /// <param name="context">The <see cref="T:System.Runtime.Serialization.StreamingContext"/> that contains contextual information about the source or destination. </param>
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
-            var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 var handler = new FakesDelegates.Action<System.Runtime.Serialization.SerializationInfo, System.Runtime.Serialization.StreamingContext>(GetObjectData);
@@ -201,7 +201,7 @@ namespace log4net.Core.Fakes
                 base.GetObjectData(info, context);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubLogException>(this, "GetObjectData");
+            this.InstanceBehavior.VoidResult<StubLogException>(this, "GetObjectData");
         }
 
         /// <summary>Gets or sets a link to the help file associated with this exception.</summary>
@@ -215,7 +215,7 @@ namespace log4net.Core.Fakes
                 // Attaching first means the first read can already come from the backing field;
                 // this has to happen before the delegate below is read.
                 AttachBackingFieldToHelpLink();
-                var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     var handler = (FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Exception), "HelpLink", true, typeof(string));
@@ -230,14 +230,14 @@ namespace log4net.Core.Fakes
                 {
                     return base.HelpLink;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubLogException, string>(this, "get_HelpLink");
+                return this.InstanceBehavior.Result<StubLogException, string>(this, "get_HelpLink");
             }
             set
             {
                 // Attaching before the write keeps set and get on the same holder, so a value
                 // written before any read is not lost.
                 AttachBackingFieldToHelpLink();
-                var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {   
                    // The new value is reported to the observer before it is stored or discarded.
@@ -256,7 +256,7 @@ namespace log4net.Core.Fakes
                     base.HelpLink = value;
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubLogException>(this, "set_HelpLink");
+                this.InstanceBehavior.VoidResult<StubLogException>(this, "set_HelpLink");
             }
         }
 
@@ -268,7 +268,7 @@ namespace log4net.Core.Fakes
         {
             get
             {
-                var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     var handler = (FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Exception), "Message", true, typeof(string));
@@ -284,7 +284,7 @@ namespace log4net.Core.Fakes
                     return base.Message;
                 }
                 // Falls to the behavior only when no delegate is set and CallBase is off.
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubLogException, string>(this, "get_Message");
+                return this.InstanceBehavior.Result<StubLogException, string>(this, "get_Message");
             }
         }
 
@@ -299,7 +299,7 @@ namespace log4net.Core.Fakes
                 // Attaching before the observer and delegate checks lets a behavior-supplied value
                 // back the property from the first access.
                 AttachBackingFieldToSource();
-                var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     var handler = (FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Exception), "Source", true, typeof(string));
@@ -314,14 +314,14 @@ namespace log4net.Core.Fakes
                 {
                     return base.Source;
                 }
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubLogException, string>(this, "get_Source");
+                return this.InstanceBehavior.Result<StubLogException, string>(this, "get_Source");
             }
             set
             {
                 // The write goes to the shared holder when one is attached, so a later read
                 // returns this value.
                 AttachBackingFieldToSource();
-                var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     instanceObserver.Enter(typeof(global::System.Exception), (FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::System.Exception), "Source", false, typeof(string)), value);
@@ -337,7 +337,7 @@ namespace log4net.Core.Fakes
                     base.Source = value;
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubLogException>(this, "set_Source");
+                this.InstanceBehavior.VoidResult<StubLogException>(this, "set_Source");
             }
         }
 
@@ -349,7 +349,7 @@ namespace log4net.Core.Fakes
         {
             get
             {
-                var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
                 if (instanceObserver != null)
                 {
                     var handler = (FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Exception), "StackTrace", true, typeof(string));
@@ -366,7 +366,7 @@ namespace log4net.Core.Fakes
                 }
                 // The real stack trace is returned only when CallBase is on and no delegate is
                 // assigned.
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubLogException, string>(this, "get_StackTrace");
+                return this.InstanceBehavior.Result<StubLogException, string>(this, "get_StackTrace");
             }
         }
 
@@ -376,7 +376,7 @@ namespace log4net.Core.Fakes
         /// </returns>
         public override System.String ToString()
         {
-            var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
                 // As with GetBaseException, the reported delegate points back at this override.
@@ -393,7 +393,7 @@ namespace log4net.Core.Fakes
                 return base.ToString();
             }
             // No delegate and CallBase off leaves the string to the instance behavior.
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubLogException, string>(this, "ToString");
+            return this.InstanceBehavior.Result<StubLogException, string>(this, "ToString");
         }
 
         /// <summary>Stubs the constructor of LogException</summary>

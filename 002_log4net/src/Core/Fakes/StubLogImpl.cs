@@ -120,10 +120,10 @@ namespace log4net.Core.Fakes
         public override void Debug(object message)
         {
             IStubObserver observer;
-            // The observer is fetched through the interface on every call. A per-instance observer
+            // The observer is fetched on every call. A per-instance observer
             // therefore wins, and otherwise the current ambient one applies. Swapping either one
             // takes effect immediately.
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> observerHandler;
@@ -155,7 +155,7 @@ namespace log4net.Core.Fakes
                 base.Debug(message);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "Debug");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "Debug");
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace log4net.Core.Fakes
         public override void Debug(object message, global::System.Exception exception)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Exception> observerHandler;
@@ -187,7 +187,7 @@ namespace log4net.Core.Fakes
                 base.Debug(message, exception);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "Debug");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "Debug");
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace log4net.Core.Fakes
         public override void DebugFormat(string format, params object[] args)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object[]> observerHandler;
@@ -219,7 +219,7 @@ namespace log4net.Core.Fakes
                 base.DebugFormat(format, args);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "DebugFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "DebugFormat");
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace log4net.Core.Fakes
         public override void DebugFormat(string format, object arg0)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> observerHandler;
@@ -249,7 +249,7 @@ namespace log4net.Core.Fakes
                 base.DebugFormat(format, arg0);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "DebugFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "DebugFormat");
         }
 
         /// <summary>
@@ -258,7 +258,7 @@ namespace log4net.Core.Fakes
         public override void DebugFormat(global::System.IFormatProvider provider, string format, params object[] args)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IFormatProvider, string, object[]> observerHandler;
@@ -278,7 +278,7 @@ namespace log4net.Core.Fakes
                 base.DebugFormat(provider, format, args);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "DebugFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "DebugFormat");
         }
 
         /// <summary>
@@ -287,7 +287,7 @@ namespace log4net.Core.Fakes
         public override void DebugFormat(string format, object arg0, object arg1)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object, object> observerHandler;
@@ -307,7 +307,7 @@ namespace log4net.Core.Fakes
                 base.DebugFormat(format, arg0, arg1);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "DebugFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "DebugFormat");
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace log4net.Core.Fakes
         public override void DebugFormat(string format, object arg0, object arg1, object arg2)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object, object, object> observerHandler;
@@ -342,7 +342,7 @@ namespace log4net.Core.Fakes
                 base.DebugFormat(format, arg0, arg1, arg2);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "DebugFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "DebugFormat");
         }
 
         /// <summary>
@@ -351,7 +351,7 @@ namespace log4net.Core.Fakes
         public override void Error(object message)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> observerHandler;
@@ -374,7 +374,7 @@ namespace log4net.Core.Fakes
                 base.Error(message);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "Error");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "Error");
         }
 
         /// <summary>
@@ -383,7 +383,7 @@ namespace log4net.Core.Fakes
         public override void Error(object message, global::System.Exception exception)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Exception> observerHandler;
@@ -402,7 +402,7 @@ namespace log4net.Core.Fakes
                 base.Error(message, exception);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "Error");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "Error");
         }
 
         /// <summary>
@@ -411,7 +411,7 @@ namespace log4net.Core.Fakes
         public override void ErrorFormat(string format, params object[] args)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object[]> observerHandler;
@@ -432,7 +432,7 @@ namespace log4net.Core.Fakes
                 base.ErrorFormat(format, args);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "ErrorFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "ErrorFormat");
         }
 
         /// <summary>
@@ -441,7 +441,7 @@ namespace log4net.Core.Fakes
         public override void ErrorFormat(string format, object arg0)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> observerHandler;
@@ -460,7 +460,7 @@ namespace log4net.Core.Fakes
                 base.ErrorFormat(format, arg0);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "ErrorFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "ErrorFormat");
         }
 
         /// <summary>
@@ -469,7 +469,7 @@ namespace log4net.Core.Fakes
         public override void ErrorFormat(global::System.IFormatProvider provider, string format, params object[] args)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IFormatProvider, string, object[]> observerHandler;
@@ -488,7 +488,7 @@ namespace log4net.Core.Fakes
                 base.ErrorFormat(provider, format, args);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "ErrorFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "ErrorFormat");
         }
 
         /// <summary>
@@ -497,7 +497,7 @@ namespace log4net.Core.Fakes
         public override void ErrorFormat(string format, object arg0, object arg1)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object, object> observerHandler;
@@ -516,7 +516,7 @@ namespace log4net.Core.Fakes
                 base.ErrorFormat(format, arg0, arg1);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "ErrorFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "ErrorFormat");
         }
 
         /// <summary>
@@ -525,7 +525,7 @@ namespace log4net.Core.Fakes
         public override void ErrorFormat(string format, object arg0, object arg1, object arg2)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object, object, object> observerHandler;
@@ -550,7 +550,7 @@ namespace log4net.Core.Fakes
                 base.ErrorFormat(format, arg0, arg1, arg2);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "ErrorFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "ErrorFormat");
         }
 
         /// <summary>
@@ -559,7 +559,7 @@ namespace log4net.Core.Fakes
         public override void Fatal(object message)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> observerHandler;
@@ -580,7 +580,7 @@ namespace log4net.Core.Fakes
                 base.Fatal(message);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "Fatal");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "Fatal");
         }
 
         /// <summary>
@@ -589,7 +589,7 @@ namespace log4net.Core.Fakes
         public override void Fatal(object message, global::System.Exception exception)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Exception> observerHandler;
@@ -608,7 +608,7 @@ namespace log4net.Core.Fakes
                 base.Fatal(message, exception);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "Fatal");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "Fatal");
         }
 
         /// <summary>
@@ -617,7 +617,7 @@ namespace log4net.Core.Fakes
         public override void FatalFormat(string format, params object[] args)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object[]> observerHandler;
@@ -638,7 +638,7 @@ namespace log4net.Core.Fakes
                 base.FatalFormat(format, args);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "FatalFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "FatalFormat");
         }
 
         /// <summary>
@@ -647,7 +647,7 @@ namespace log4net.Core.Fakes
         public override void FatalFormat(string format, object arg0)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> observerHandler;
@@ -666,7 +666,7 @@ namespace log4net.Core.Fakes
                 base.FatalFormat(format, arg0);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "FatalFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "FatalFormat");
         }
 
         /// <summary>
@@ -675,7 +675,7 @@ namespace log4net.Core.Fakes
         public override void FatalFormat(global::System.IFormatProvider provider, string format, params object[] args)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IFormatProvider, string, object[]> observerHandler;
@@ -694,7 +694,7 @@ namespace log4net.Core.Fakes
                 base.FatalFormat(provider, format, args);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "FatalFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "FatalFormat");
         }
 
         /// <summary>
@@ -703,7 +703,7 @@ namespace log4net.Core.Fakes
         public override void FatalFormat(string format, object arg0, object arg1)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object, object> observerHandler;
@@ -722,7 +722,7 @@ namespace log4net.Core.Fakes
                 base.FatalFormat(format, arg0, arg1);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "FatalFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "FatalFormat");
         }
 
         /// <summary>
@@ -731,7 +731,7 @@ namespace log4net.Core.Fakes
         public override void FatalFormat(string format, object arg0, object arg1, object arg2)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object, object, object> observerHandler;
@@ -756,7 +756,7 @@ namespace log4net.Core.Fakes
                 base.FatalFormat(format, arg0, arg1, arg2);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "FatalFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "FatalFormat");
         }
 
         /// <summary>
@@ -765,7 +765,7 @@ namespace log4net.Core.Fakes
         public override void Info(object message)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> observerHandler;
@@ -786,7 +786,7 @@ namespace log4net.Core.Fakes
                 base.Info(message);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "Info");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "Info");
         }
 
         /// <summary>
@@ -795,7 +795,7 @@ namespace log4net.Core.Fakes
         public override void Info(object message, global::System.Exception exception)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Exception> observerHandler;
@@ -814,7 +814,7 @@ namespace log4net.Core.Fakes
                 base.Info(message, exception);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "Info");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "Info");
         }
 
         /// <summary>
@@ -823,7 +823,7 @@ namespace log4net.Core.Fakes
         public override void InfoFormat(string format, object arg0)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> observerHandler;
@@ -844,7 +844,7 @@ namespace log4net.Core.Fakes
                 base.InfoFormat(format, arg0);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "InfoFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "InfoFormat");
         }
 
         /// <summary>
@@ -853,7 +853,7 @@ namespace log4net.Core.Fakes
         public override void InfoFormat(string format, params object[] args)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object[]> observerHandler;
@@ -872,7 +872,7 @@ namespace log4net.Core.Fakes
                 base.InfoFormat(format, args);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "InfoFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "InfoFormat");
         }
 
         /// <summary>
@@ -881,7 +881,7 @@ namespace log4net.Core.Fakes
         public override void InfoFormat(global::System.IFormatProvider provider, string format, params object[] args)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IFormatProvider, string, object[]> observerHandler;
@@ -900,7 +900,7 @@ namespace log4net.Core.Fakes
                 base.InfoFormat(provider, format, args);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "InfoFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "InfoFormat");
         }
 
         /// <summary>
@@ -909,7 +909,7 @@ namespace log4net.Core.Fakes
         public override void InfoFormat(string format, object arg0, object arg1)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object, object> observerHandler;
@@ -928,7 +928,7 @@ namespace log4net.Core.Fakes
                 base.InfoFormat(format, arg0, arg1);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "InfoFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "InfoFormat");
         }
 
         /// <summary>
@@ -937,7 +937,7 @@ namespace log4net.Core.Fakes
         public override void InfoFormat(string format, object arg0, object arg1, object arg2)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object, object, object> observerHandler;
@@ -962,7 +962,7 @@ namespace log4net.Core.Fakes
                 base.InfoFormat(format, arg0, arg1, arg2);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "InfoFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "InfoFormat");
         }
 
         /// <summary>
@@ -1014,7 +1014,7 @@ namespace log4net.Core.Fakes
             get
             {
                 IStubObserver observer;
-                observer = ((IStubObservable)this).InstanceObserver;
+                observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observerHandler;
@@ -1038,7 +1038,7 @@ namespace log4net.Core.Fakes
                 }
                 // The name uses the getter's own form, "get_IsDebugEnabled". The value returned
                 // depends entirely on the behavior in force.
-                return ((IStub)this).InstanceBehavior.Result<StubLogImpl, bool>(this, "get_IsDebugEnabled");
+                return this.InstanceBehavior.Result<StubLogImpl, bool>(this, "get_IsDebugEnabled");
             }
         }
 
@@ -1050,7 +1050,7 @@ namespace log4net.Core.Fakes
             get
             {
                 IStubObserver observer;
-                observer = ((IStubObservable)this).InstanceObserver;
+                observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observerHandler;
@@ -1069,7 +1069,7 @@ namespace log4net.Core.Fakes
                 {
                     return base.IsErrorEnabled;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubLogImpl, bool>(this, "get_IsErrorEnabled");
+                return this.InstanceBehavior.Result<StubLogImpl, bool>(this, "get_IsErrorEnabled");
             }
         }
 
@@ -1081,7 +1081,7 @@ namespace log4net.Core.Fakes
             get
             {
                 IStubObserver observer;
-                observer = ((IStubObservable)this).InstanceObserver;
+                observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observerHandler;
@@ -1100,7 +1100,7 @@ namespace log4net.Core.Fakes
                 {
                     return base.IsFatalEnabled;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubLogImpl, bool>(this, "get_IsFatalEnabled");
+                return this.InstanceBehavior.Result<StubLogImpl, bool>(this, "get_IsFatalEnabled");
             }
         }
 
@@ -1112,7 +1112,7 @@ namespace log4net.Core.Fakes
             get
             {
                 IStubObserver observer;
-                observer = ((IStubObservable)this).InstanceObserver;
+                observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observerHandler;
@@ -1131,7 +1131,7 @@ namespace log4net.Core.Fakes
                 {
                     return base.IsInfoEnabled;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubLogImpl, bool>(this, "get_IsInfoEnabled");
+                return this.InstanceBehavior.Result<StubLogImpl, bool>(this, "get_IsInfoEnabled");
             }
         }
 
@@ -1143,7 +1143,7 @@ namespace log4net.Core.Fakes
             get
             {
                 IStubObserver observer;
-                observer = ((IStubObservable)this).InstanceObserver;
+                observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observerHandler;
@@ -1162,7 +1162,7 @@ namespace log4net.Core.Fakes
                 {
                     return base.IsWarnEnabled;
                 }
-                return ((IStub)this).InstanceBehavior.Result<StubLogImpl, bool>(this, "get_IsWarnEnabled");
+                return this.InstanceBehavior.Result<StubLogImpl, bool>(this, "get_IsWarnEnabled");
             }
         }
 
@@ -1174,7 +1174,7 @@ namespace log4net.Core.Fakes
             get
             {
                 IStubObserver observer;
-                observer = ((IStubObservable)this).InstanceObserver;
+                observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Core.ILogger> observerHandler;
@@ -1195,7 +1195,7 @@ namespace log4net.Core.Fakes
                 }
                 // Without a handler or CallBase, the logger returned comes from the behavior, not
                 // from the constructor argument.
-                return ((IStub)this).InstanceBehavior.Result<StubLogImpl, log4net.Core.ILogger>(this, "get_Logger");
+                return this.InstanceBehavior.Result<StubLogImpl, log4net.Core.ILogger>(this, "get_Logger");
             }
         }
 
@@ -1205,7 +1205,7 @@ namespace log4net.Core.Fakes
         protected override void ReloadLevels(ILoggerRepository repository)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Repository.ILoggerRepository> observerHandler;
@@ -1227,7 +1227,7 @@ namespace log4net.Core.Fakes
                 base.ReloadLevels(repository);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "ReloadLevels");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "ReloadLevels");
         }
 
         /// <summary>
@@ -1236,7 +1236,7 @@ namespace log4net.Core.Fakes
         public override void Warn(object message)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> observerHandler;
@@ -1257,7 +1257,7 @@ namespace log4net.Core.Fakes
                 base.Warn(message);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "Warn");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "Warn");
         }
 
         /// <summary>
@@ -1266,7 +1266,7 @@ namespace log4net.Core.Fakes
         public override void Warn(object message, global::System.Exception exception)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Exception> observerHandler;
@@ -1285,7 +1285,7 @@ namespace log4net.Core.Fakes
                 base.Warn(message, exception);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "Warn");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "Warn");
         }
 
         /// <summary>
@@ -1294,7 +1294,7 @@ namespace log4net.Core.Fakes
         public override void WarnFormat(string format, params object[] args)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object[]> observerHandler;
@@ -1315,7 +1315,7 @@ namespace log4net.Core.Fakes
                 base.WarnFormat(format, args);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "WarnFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "WarnFormat");
         }
 
         /// <summary>
@@ -1324,7 +1324,7 @@ namespace log4net.Core.Fakes
         public override void WarnFormat(string format, object arg0)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> observerHandler;
@@ -1343,7 +1343,7 @@ namespace log4net.Core.Fakes
                 base.WarnFormat(format, arg0);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "WarnFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "WarnFormat");
         }
 
         /// <summary>
@@ -1352,7 +1352,7 @@ namespace log4net.Core.Fakes
         public override void WarnFormat(global::System.IFormatProvider provider, string format, params object[] args)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IFormatProvider, string, object[]> observerHandler;
@@ -1371,7 +1371,7 @@ namespace log4net.Core.Fakes
                 base.WarnFormat(provider, format, args);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "WarnFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "WarnFormat");
         }
 
         /// <summary>
@@ -1380,7 +1380,7 @@ namespace log4net.Core.Fakes
         public override void WarnFormat(string format, object arg0, object arg1)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object, object> observerHandler;
@@ -1399,7 +1399,7 @@ namespace log4net.Core.Fakes
                 base.WarnFormat(format, arg0, arg1);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "WarnFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "WarnFormat");
         }
 
         /// <summary>
@@ -1408,7 +1408,7 @@ namespace log4net.Core.Fakes
         public override void WarnFormat(string format, object arg0, object arg1, object arg2)
         {
             IStubObserver observer;
-            observer = ((IStubObservable)this).InstanceObserver;
+            observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object, object, object> observerHandler;
@@ -1433,7 +1433,7 @@ namespace log4net.Core.Fakes
                 base.WarnFormat(format, arg0, arg1, arg2);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubLogImpl>(this, "WarnFormat");
+            this.InstanceBehavior.VoidResult<StubLogImpl>(this, "WarnFormat");
         }
     }
 }

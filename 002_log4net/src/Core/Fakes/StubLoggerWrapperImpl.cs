@@ -80,7 +80,7 @@ namespace log4net.Core.Fakes
             {
                 // The observer is told about the call before the hook, base or behavior runs, so
                 // it records calls even when they then throw.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // The callback is bound to the property by name; renaming Logger in the base
@@ -105,7 +105,7 @@ namespace log4net.Core.Fakes
                 {
                     // The default behavior decides the result for "get_Logger", for example a
                     // default value or an exception.
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerWrapperImpl, global::log4net.Core.ILogger>(this, "get_Logger");
+                    return this.InstanceBehavior.Result<StubLoggerWrapperImpl, global::log4net.Core.ILogger>(this, "get_Logger");
                 }
             }
         }

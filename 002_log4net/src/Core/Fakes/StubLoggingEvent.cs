@@ -125,7 +125,7 @@ namespace log4net.Core.Fakes
         {
             // Observer first, then hook, then base or behavior: this order lets a test count the
             // call even when a hook replaces it.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // Bound to this override, not to the base method, so invoking the callback
@@ -149,7 +149,7 @@ namespace log4net.Core.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggingEvent>(this, "FixVolatileData");
+                this.InstanceBehavior.VoidResult<StubLoggingEvent>(this, "FixVolatileData");
             }
         }
 #endif
@@ -159,7 +159,7 @@ namespace log4net.Core.Fakes
         {
             // Recording happens before info is touched, so the observer sees the call even if
             // serialization later fails.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext>(this.GetObjectData);
@@ -181,7 +181,7 @@ namespace log4net.Core.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggingEvent>(this, "GetObjectData");
+                this.InstanceBehavior.VoidResult<StubLoggingEvent>(this, "GetObjectData");
             }
         }
         
@@ -193,7 +193,7 @@ namespace log4net.Core.Fakes
             {
                 // Every read of RenderedMessage is reported, including reads made by the base
                 // class's own members.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // Bound by property name as a getter; the name must match the base property
@@ -217,7 +217,7 @@ namespace log4net.Core.Fakes
                 {
                     // The default behavior supplies the string for "get_RenderedMessage", for
                     // example null or an exception.
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggingEvent, string>(this, "get_RenderedMessage");
+                    return this.InstanceBehavior.Result<StubLoggingEvent, string>(this, "get_RenderedMessage");
                 }
             }
         }
@@ -227,7 +227,7 @@ namespace log4net.Core.Fakes
         {
             // The writer argument is passed to the observer too, so a test can see which writer
             // was used.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter>(this.WriteRenderedMessage);
@@ -247,7 +247,7 @@ namespace log4net.Core.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggingEvent>(this, "WriteRenderedMessage");
+                this.InstanceBehavior.VoidResult<StubLoggingEvent>(this, "WriteRenderedMessage");
             }
         }
 #endif

@@ -60,7 +60,7 @@ namespace log4net.DateFormatter.Fakes
         {
             // The observer is told of every call before dispatch, so its log also covers calls
             // that a delegate or the base method then handles.
-            var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
                 instanceObserver.Enter(typeof(AbsoluteTimeDateFormatter), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.IO.TextWriter>(this.FormatDate), dateToFormat, writer);
             // Copying the field to a local means a delegate cleared by another thread after the
@@ -88,7 +88,7 @@ namespace log4net.DateFormatter.Fakes
         {
             // Same dispatch order as FormatDate. This method is protected, so it is reached only
             // from code within the formatter class hierarchy, not directly from a test.
-            var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
                 instanceObserver.Enter(typeof(AbsoluteTimeDateFormatter), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.Text.StringBuilder>(this.FormatDateWithoutMillis), dateToFormat, buffer);
             // Read once into a local for the same reason as in FormatDate.

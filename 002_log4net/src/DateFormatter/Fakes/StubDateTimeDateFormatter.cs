@@ -21,7 +21,7 @@ namespace log4net.DateFormatter.Fakes
         /// <summary>Sets the stub of AbsoluteTimeDateFormatter.FormatDate(DateTime dateToFormat, TextWriter writer)</summary>
         public override void FormatDate(System.DateTime dateToFormat, System.IO.TextWriter writer)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.IO.TextWriter> handler = this.FormatDate;
@@ -38,12 +38,12 @@ namespace log4net.DateFormatter.Fakes
                 base.FormatDate(dateToFormat, writer);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubDateTimeDateFormatter>(this, "FormatDate");
+            this.InstanceBehavior.VoidResult<StubDateTimeDateFormatter>(this, "FormatDate");
         }
         /// <summary>Sets the stub of DateTimeDateFormatter.FormatDateWithoutMillis(DateTime dateToFormat, StringBuilder buffer)</summary>
         protected override void FormatDateWithoutMillis(System.DateTime dateToFormat, System.Text.StringBuilder buffer)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.Text.StringBuilder> handler = this.FormatDateWithoutMillis;
@@ -60,7 +60,7 @@ namespace log4net.DateFormatter.Fakes
                 base.FormatDateWithoutMillis(dateToFormat, buffer);
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubDateTimeDateFormatter>(this, "FormatDateWithoutMillis");
+            this.InstanceBehavior.VoidResult<StubDateTimeDateFormatter>(this, "FormatDateWithoutMillis");
         }
         private void InitializeStub()
         {

@@ -25,7 +25,7 @@ namespace log4net.DateFormatter.Fakes
             // This is an explicit interface implementation, so the observer's delegate is built
             // through a cast to IDateFormatter. The fallback names the method by its full
             // interface name.
-            var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
                 instanceObserver.Enter(typeof(IDateFormatter), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.IO.TextWriter>(((IDateFormatter)this).FormatDate), dateToFormat, writer);
             // Read once into a local, so clearing the field concurrently cannot cause a

@@ -56,7 +56,7 @@ namespace log4net.DateFormatter.Fakes
         {
             // The observer sees every call, including calls the delegate or the base method then
             // handles.
-            var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
                 instanceObserver.Enter(typeof(SimpleDateFormatter), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime, System.IO.TextWriter>(this.FormatDate), dateToFormat, writer);
             // Read once into a local, so clearing the field concurrently cannot cause a

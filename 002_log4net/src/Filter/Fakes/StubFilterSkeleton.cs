@@ -49,7 +49,7 @@ namespace log4net.Filter.Fakes
         public override void ActivateOptions() {
             // The observer hears about the call before any delegate runs, so the call is recorded
             // even if the delegate throws.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action handler = new FakesDelegates.Action(this.ActivateOptions);
                 observer.Enter(typeof(log4net.Filter.FilterSkeleton), handler);
@@ -67,12 +67,12 @@ namespace log4net.Filter.Fakes
                 base.ActivateOptions();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubFilterSkeleton>(this, "ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubFilterSkeleton>(this, "ActivateOptions");
         }
         
         /// <summary>Sets the stub of  FilterSkeleton.Decide(LoggingEvent loggingEvent)</summary>
         public override log4net.Filter.FilterDecision Decide(log4net.Core.LoggingEvent loggingEvent) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Func<LoggingEvent, FilterDecision> handler = new FakesDelegates.Func<LoggingEvent, FilterDecision>(this.Decide);
                 observer.Enter(typeof(log4net.Filter.FilterSkeleton), handler, loggingEvent);
@@ -83,7 +83,7 @@ namespace log4net.Filter.Fakes
             if ((hook != null)) {
                 return hook(loggingEvent);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubFilterSkeleton, log4net.Filter.FilterDecision>(this, "Decide");
+            return this.InstanceBehavior.Result<StubFilterSkeleton, log4net.Filter.FilterDecision>(this, "Decide");
         }
         
         /// <summary>Gets or sets a value to indicate if the base method should be called instead of the fallback behavior</summary>

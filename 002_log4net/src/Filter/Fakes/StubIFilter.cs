@@ -40,7 +40,7 @@ namespace log4net.Filter.Fakes
             // behavior supplies an initial value. After that both delegates are non-null, so later
             // calls leave them alone. Setting just one of the two delegates means the backing
             // field is never attached.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             log4net.Filter.IFilter backingValue;
             if (((this.NextSetIFilter == null) 
                         && (this.NextGet == null) 
@@ -60,7 +60,7 @@ namespace log4net.Filter.Fakes
                 // This must run before NextGet is read. Otherwise the first get on a fresh stub
                 // would miss the backing value.
                 this.AttachBackingFieldToNext();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The true flag binds the getter. The setter below passes false for the same
                     // property.
@@ -73,13 +73,13 @@ namespace log4net.Filter.Fakes
                 }
                 // The explicit member name is passed so the behavior can report which member had
                 // no delegate.
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIFilter, log4net.Filter.IFilter>(this, "log4net.Filter.IFilter.get_Next");
+                return this.InstanceBehavior.Result<StubIFilter, log4net.Filter.IFilter>(this, "log4net.Filter.IFilter.get_Next");
             }
             set {
                 // Attaching on set as well means a set before any get still lands in the backing
                 // field.
                 this.AttachBackingFieldToNext();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<log4net.Filter.IFilter> nextSetIFilterBinding = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<log4net.Filter.IFilter>), this, typeof(log4net.Filter.IFilter), "Next", false, typeof(log4net.Filter.IFilter))));
                     observer.Enter(typeof(log4net.Filter.IFilter), nextSetIFilterBinding, value);
@@ -89,12 +89,12 @@ namespace log4net.Filter.Fakes
                     hook(value);
                     return;
                 }
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIFilter>(this, "log4net.Filter.IFilter.set_Next");
+                this.InstanceBehavior.VoidResult<StubIFilter>(this, "log4net.Filter.IFilter.set_Next");
             }
         }
         
         void log4net.Core.IOptionHandler.ActivateOptions() {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action handler = new FakesDelegates.Action(((log4net.Core.IOptionHandler)(this)).ActivateOptions);
                 observer.Enter(typeof(log4net.Core.IOptionHandler), handler);
@@ -106,11 +106,11 @@ namespace log4net.Filter.Fakes
                 hook();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIFilter>(this, "log4net.Core.IOptionHandler.ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubIFilter>(this, "log4net.Core.IOptionHandler.ActivateOptions");
         }
         
         log4net.Filter.FilterDecision log4net.Filter.IFilter.Decide(LoggingEvent loggingEvent) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Func<LoggingEvent, FilterDecision> handler = new FakesDelegates.Func<LoggingEvent, FilterDecision>(((log4net.Filter.IFilter)(this)).Decide);
                 observer.Enter(typeof(log4net.Filter.IFilter), handler, loggingEvent);
@@ -119,7 +119,7 @@ namespace log4net.Filter.Fakes
             if ((hook != null)) {
                 return hook(loggingEvent);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIFilter, log4net.Filter.FilterDecision>(this, "log4net.Filter.IFilter.Decide");
+            return this.InstanceBehavior.Result<StubIFilter, log4net.Filter.FilterDecision>(this, "log4net.Filter.IFilter.Decide");
         }
     }
 }

@@ -51,7 +51,7 @@ namespace log4net.Filter.Fakes
         
         /// <summary>Sets the stub of FilterSkeleton.ActivateOptions()</summary>
         public override void ActivateOptions() {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action handler = this.ActivateOptions;
                 observer.Enter(typeof(log4net.Filter.FilterSkeleton), handler);
@@ -65,7 +65,7 @@ namespace log4net.Filter.Fakes
                 base.ActivateOptions();
                 return;
             }
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLevelRangeFilter>(this, "ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubLevelRangeFilter>(this, "ActivateOptions");
         }
         
         /// <summary>Gets or sets a value to indicate if the base method should be called instead of the fallback behavior</summary>
@@ -80,7 +80,7 @@ namespace log4net.Filter.Fakes
         
         /// <summary>Sets the stub of LevelRangeFilter.Decide(LoggingEvent loggingEvent)</summary>
         public override FilterDecision Decide(LoggingEvent loggingEvent) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Func<LoggingEvent, FilterDecision> handler = this.Decide;
                 observer.Enter(typeof(log4net.Filter.LevelRangeFilter), handler, loggingEvent);
@@ -92,7 +92,7 @@ namespace log4net.Filter.Fakes
             if (this.___callBase) {
                 return base.Decide(loggingEvent);
             }
-            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLevelRangeFilter, FilterDecision>(this, "Decide");
+            return this.InstanceBehavior.Result<StubLevelRangeFilter, FilterDecision>(this, "Decide");
         }
         
         /// <summary>Gets or sets the instance behavior.</summary>

@@ -57,7 +57,7 @@ namespace log4net.Layout.Fakes {
             {
                 // The observer is read on every call rather than cached, so a test can attach or
                 // swap one at any time between calls.
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // The observer is given a delegate bound to the ContentType getter by name.
@@ -80,7 +80,7 @@ namespace log4net.Layout.Fakes {
                     // With no delegate set, the result comes from the current behavior, looked up
                     // by this member name. Depending on the behavior, that may be a default value
                     // or an exception.
-                    return ((IStub)(this)).InstanceBehavior.Result<StubILayout, string>(this, "log4net.Layout.ILayout.get_ContentType");
+                    return this.InstanceBehavior.Result<StubILayout, string>(this, "log4net.Layout.ILayout.get_ContentType");
                 }
             }
         }
@@ -93,7 +93,7 @@ namespace log4net.Layout.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(ILayout), "Footer", true, typeof(string))));
@@ -106,7 +106,7 @@ namespace log4net.Layout.Fakes {
                 }
                 else
                 {
-                    return ((IStub)(this)).InstanceBehavior.Result<StubILayout, string>(this, "log4net.Layout.ILayout.get_Footer");
+                    return this.InstanceBehavior.Result<StubILayout, string>(this, "log4net.Layout.ILayout.get_Footer");
                 }
             }
         }
@@ -119,7 +119,7 @@ namespace log4net.Layout.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(ILayout), "Header", true, typeof(string))));
@@ -132,7 +132,7 @@ namespace log4net.Layout.Fakes {
                 }
                 else
                 {
-                    return ((IStub)(this)).InstanceBehavior.Result<StubILayout, string>(this, "log4net.Layout.ILayout.get_Header");
+                    return this.InstanceBehavior.Result<StubILayout, string>(this, "log4net.Layout.ILayout.get_Header");
                 }
             }
         }
@@ -145,7 +145,7 @@ namespace log4net.Layout.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ILayout), "IgnoresException", true, typeof(bool))));
@@ -158,7 +158,7 @@ namespace log4net.Layout.Fakes {
                 }
                 else
                 {
-                    return ((IStub)(this)).InstanceBehavior.Result<StubILayout, bool>(this, "log4net.Layout.ILayout.get_IgnoresException");
+                    return this.InstanceBehavior.Result<StubILayout, bool>(this, "log4net.Layout.ILayout.get_IgnoresException");
                 }
             }
         }
@@ -168,7 +168,7 @@ namespace log4net.Layout.Fakes {
         /// result. Nothing is written to the writer unless FormatTextWriterLoggingEvent writes it.
         /// </summary>
         void ILayout.Format(System.IO.TextWriter writer, log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // Format is a method, not a property, so the observer gets a delegate to this same
@@ -188,7 +188,7 @@ namespace log4net.Layout.Fakes {
             }
             else
             {
-                ((IStub)(this)).InstanceBehavior.VoidResult<StubILayout>(this, "log4net.Layout.ILayout.Format");
+                this.InstanceBehavior.VoidResult<StubILayout>(this, "log4net.Layout.ILayout.Format");
                 return;
             }
         }

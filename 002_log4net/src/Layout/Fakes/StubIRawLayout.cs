@@ -30,7 +30,7 @@ namespace log4net.Layout.Fakes {
         /// whatever the current behavior yields for an object result.
         /// </summary>
         object IRawLayout.Format(log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // The observer delegate points back at this same explicit Format, so a replayed
@@ -47,7 +47,7 @@ namespace log4net.Layout.Fakes {
             }
             else
             {
-                return ((IStub)(this)).InstanceBehavior.Result<StubIRawLayout, object>(this, "log4net.Layout.IRawLayout.Format");
+                return this.InstanceBehavior.Result<StubIRawLayout, object>(this, "log4net.Layout.IRawLayout.Format");
             }
         }
         #pragma warning restore 1591

@@ -65,7 +65,7 @@ namespace log4net.Layout.Fakes {
         /// true, and otherwise the behavior's default.
         /// </summary>
         public override object Format(log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // The observer gets a delegate to this override. Invoking it goes through the stub
@@ -90,7 +90,7 @@ namespace log4net.Layout.Fakes {
                 {
                     // The member name given to the behavior here is the short "Format", unlike the
                     // fully qualified names used in the interface stubs.
-                    return ((IStub)(this)).InstanceBehavior.Result<StubLayout2RawLayoutAdapter, object>(this, "Format");
+                    return this.InstanceBehavior.Result<StubLayout2RawLayoutAdapter, object>(this, "Format");
                 }
             }
         }

@@ -78,7 +78,7 @@ namespace log4net.Layout.Fakes {
         /// runs ActivateOptions01 or asks the behavior for a void result.
         /// </summary>
         public override void ActivateOptions() {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ActivateOptions);
@@ -92,7 +92,7 @@ namespace log4net.Layout.Fakes {
             }
             else
             {
-                ((IStub)(this)).InstanceBehavior.VoidResult<StubLayoutSkeleton>(this, "ActivateOptions");
+                this.InstanceBehavior.VoidResult<StubLayoutSkeleton>(this, "ActivateOptions");
                 return;
             }
         }
@@ -103,7 +103,7 @@ namespace log4net.Layout.Fakes {
         public void AttachBackingFieldToFooter() {
             // The behavior is read before the checks, but it is only used when a value can be
             // obtained for this stub.
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             string value;
             // A backing field is attached only if neither the getter nor the setter delegate is
             // set. A test that supplied either one keeps full control of Footer.
@@ -134,7 +134,7 @@ namespace log4net.Layout.Fakes {
         public void AttachBackingFieldToHeader() {
             // Same rules as for Footer: attach only when both Header delegates are null, CallBase
             // is off, and the behavior supplies a value.
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             string value;
             if (((this.HeaderGet == null) 
                         && (this.HeaderSetString == null)))
@@ -159,7 +159,7 @@ namespace log4net.Layout.Fakes {
         public void AttachBackingFieldToIgnoresException() {
             // Same rules as for Footer, with a bool holder. The first value comes from the
             // behavior, not from the base class.
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             bool value;
             if (((this.IgnoresExceptionGet == null) 
                         && (this.IgnoresExceptionSetBoolean == null)))
@@ -195,7 +195,7 @@ namespace log4net.Layout.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "ContentType", true, typeof(string))));
@@ -216,7 +216,7 @@ namespace log4net.Layout.Fakes {
                     }
                     else
                     {
-                        return ((IStub)(this)).InstanceBehavior.Result<StubLayoutSkeleton, string>(this, "get_ContentType");
+                        return this.InstanceBehavior.Result<StubLayoutSkeleton, string>(this, "get_ContentType");
                     }
                 }
             }
@@ -229,7 +229,7 @@ namespace log4net.Layout.Fakes {
                 // This is tried on every get and set. It attaches at most once, because after that
                 // the delegates are no longer null.
                 this.AttachBackingFieldToFooter();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "Footer", true, typeof(string))));
@@ -250,7 +250,7 @@ namespace log4net.Layout.Fakes {
                     }
                     else
                     {
-                        return ((IStub)(this)).InstanceBehavior.Result<StubLayoutSkeleton, string>(this, "get_Footer");
+                        return this.InstanceBehavior.Result<StubLayoutSkeleton, string>(this, "get_Footer");
                     }
                 }
             }
@@ -259,7 +259,7 @@ namespace log4net.Layout.Fakes {
                 // Attaching before the setter runs means the first write already goes into the
                 // holder rather than to the behavior.
                 this.AttachBackingFieldToFooter();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(LayoutSkeleton), "Footer", false, typeof(string))));
@@ -282,7 +282,7 @@ namespace log4net.Layout.Fakes {
                     }
                     else
                     {
-                        ((IStub)(this)).InstanceBehavior.VoidResult<StubLayoutSkeleton>(this, "set_Footer");
+                        this.InstanceBehavior.VoidResult<StubLayoutSkeleton>(this, "set_Footer");
                         return;
                     }
                 }
@@ -294,7 +294,7 @@ namespace log4net.Layout.Fakes {
         /// delegate it only asks the behavior for a void result.
         /// </summary>
         public override void Format(System.IO.TextWriter writer, log4net.Core.LoggingEvent loggingEvent) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, log4net.Core.LoggingEvent>(this.Format);
@@ -308,7 +308,7 @@ namespace log4net.Layout.Fakes {
             }
             else
             {
-                ((IStub)(this)).InstanceBehavior.VoidResult<StubLayoutSkeleton>(this, "Format");
+                this.InstanceBehavior.VoidResult<StubLayoutSkeleton>(this, "Format");
                 return;
             }
         }
@@ -320,7 +320,7 @@ namespace log4net.Layout.Fakes {
                 // The same lazy attach as Footer. The holder's value is used from the first get or
                 // set onward.
                 this.AttachBackingFieldToHeader();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(LayoutSkeleton), "Header", true, typeof(string))));
@@ -339,7 +339,7 @@ namespace log4net.Layout.Fakes {
                     }
                     else
                     {
-                        return ((IStub)(this)).InstanceBehavior.Result<StubLayoutSkeleton, string>(this, "get_Header");
+                        return this.InstanceBehavior.Result<StubLayoutSkeleton, string>(this, "get_Header");
                     }
                 }
             }
@@ -348,7 +348,7 @@ namespace log4net.Layout.Fakes {
                 // Attaching before the write lets a set followed by a get round-trip through the
                 // holder.
                 this.AttachBackingFieldToHeader();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(LayoutSkeleton), "Header", false, typeof(string))));
@@ -369,7 +369,7 @@ namespace log4net.Layout.Fakes {
                     }
                     else
                     {
-                        ((IStub)(this)).InstanceBehavior.VoidResult<StubLayoutSkeleton>(this, "set_Header");
+                        this.InstanceBehavior.VoidResult<StubLayoutSkeleton>(this, "set_Header");
                         return;
                     }
                 }
@@ -382,7 +382,7 @@ namespace log4net.Layout.Fakes {
             {
                 // The same lazy attach as Footer, holding a bool.
                 this.AttachBackingFieldToIgnoresException();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(LayoutSkeleton), "IgnoresException", true, typeof(bool))));
@@ -403,7 +403,7 @@ namespace log4net.Layout.Fakes {
                     }
                     else
                     {
-                        return ((IStub)(this)).InstanceBehavior.Result<StubLayoutSkeleton, bool>(this, "get_IgnoresException");
+                        return this.InstanceBehavior.Result<StubLayoutSkeleton, bool>(this, "get_IgnoresException");
                     }
                 }
             }
@@ -412,7 +412,7 @@ namespace log4net.Layout.Fakes {
                 // Attaching first means the assigned flag is kept in the holder when the behavior
                 // can supply a starting value.
                 this.AttachBackingFieldToIgnoresException();
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(LayoutSkeleton), "IgnoresException", false, typeof(bool))));
@@ -435,7 +435,7 @@ namespace log4net.Layout.Fakes {
                     }
                     else
                     {
-                        ((IStub)(this)).InstanceBehavior.VoidResult<StubLayoutSkeleton>(this, "set_IgnoresException");
+                        this.InstanceBehavior.VoidResult<StubLayoutSkeleton>(this, "set_IgnoresException");
                         return;
                     }
                 }

@@ -92,7 +92,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Attaches delegates to emulate <see cref="P:log4net.Layout.PatternLayout.Footer" /> as defined at the moment of the attachment.</summary>
         public void AttachBackingFieldToFooter()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             string value;
             // Only binds when neither Footer delegate is set and CallBase is off, so user
             // delegates and base calls are never replaced. It also requires the behavior to supply
@@ -109,7 +109,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Attaches delegates to emulate <see cref="P:log4net.Layout.PatternLayout.Header" /> as defined at the moment of the attachment.</summary>
         public void AttachBackingFieldToHeader()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             string value;
             // Same rule as for Footer: binds only when both Header delegates are null, CallBase is
             // off and the behavior yields a value.
@@ -125,7 +125,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Attaches delegates to emulate <see cref="P:log4net.Layout.PatternLayout.IgnoresException" /> as defined at the moment of the attachment.</summary>
         public void AttachBackingFieldToIgnoresException()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             bool value;
             // Same rule as for Footer: binds only when both IgnoresException delegates are null,
             // CallBase is off and the behavior yields a value.
@@ -172,7 +172,7 @@ namespace log4net.Layout.Fakes
         /// <summary>Returns the value of the corresponding delegate if it has been set, or calls the base method if CallBase is true, or uses the default behavior.</summary>
         public override void ActivateOptions()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = new FakesDelegates.Action(this.ActivateOptions);
@@ -184,14 +184,14 @@ namespace log4net.Layout.Fakes
             else if (this.___callBase)
                 base.ActivateOptions();
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayout>(this, "ActivateOptions");
+                this.InstanceBehavior.VoidResult<StubPatternLayout>(this, "ActivateOptions");
         }
         /// <summary>Gets the value returned by the corresponding delegate property if the delegate has been set or the default behavior, or calls the base method, if CallBase is true.</summary>
         public override string ContentType
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // The observer is told about the call before it is dispatched, so it records
@@ -209,13 +209,13 @@ namespace log4net.Layout.Fakes
                 if (this.___callBase)
                     return base.ContentType;
                 else
-                    return ((IStub)this).InstanceBehavior.Result<StubPatternLayout, string>(this, "get_ContentType");
+                    return this.InstanceBehavior.Result<StubPatternLayout, string>(this, "get_ContentType");
             }
         }
         /// <summary>Returns the value of the corresponding delegate if it has been set, or calls the base method if CallBase is true, or uses the default behavior.</summary>
         protected override PatternParser CreatePatternParser(string pattern)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // The observer receives a delegate bound to this method, with the pattern as its
@@ -231,7 +231,7 @@ namespace log4net.Layout.Fakes
             if (this.___callBase)
                 return base.CreatePatternParser(pattern);
             else
-                return ((IStub)this).InstanceBehavior.Result<StubPatternLayout, PatternParser>(this, "CreatePatternParser");
+                return this.InstanceBehavior.Result<StubPatternLayout, PatternParser>(this, "CreatePatternParser");
         }
         /// <summary>Gets or sets the value returned by the corresponding delegate property if the delegate has been set or the default behavior, or calls the base method, if CallBase is true.</summary>
         public override string Footer
@@ -241,7 +241,7 @@ namespace log4net.Layout.Fakes
                 // Runs before observation and dispatch, so the first access can install the
                 // holder-backed delegates that the checks below then use.
                 this.AttachBackingFieldToFooter();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     FakesDelegates.Func<string> action = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), (object)this, typeof(LayoutSkeleton), "Footer", true, typeof(string));
@@ -253,14 +253,14 @@ namespace log4net.Layout.Fakes
                 if (this.___callBase)
                     return base.Footer;
                 else
-                    return ((IStub)this).InstanceBehavior.Result<StubPatternLayout, string>(this, "get_Footer");
+                    return this.InstanceBehavior.Result<StubPatternLayout, string>(this, "get_Footer");
             }
             set
             {
                 // The setter attaches as well, so a set made before any get still lands in the
                 // shared holder.
                 this.AttachBackingFieldToFooter();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     FakesDelegates.Action<string> action = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), (object)this, typeof(LayoutSkeleton), "Footer", false, typeof(string));
@@ -280,13 +280,13 @@ namespace log4net.Layout.Fakes
                     return;
                 }
                 else
-                    ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayout>(this, "set_Footer");
+                    this.InstanceBehavior.VoidResult<StubPatternLayout>(this, "set_Footer");
             }
         }
         /// <summary>Returns the value of the corresponding delegate if it has been set, or calls the base method if CallBase is true, or uses the default behavior.</summary>
         public override void Format(TextWriter writer, LoggingEvent loggingEvent)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<TextWriter, LoggingEvent> action = new FakesDelegates.Action<TextWriter, LoggingEvent>(this.Format);
@@ -298,7 +298,7 @@ namespace log4net.Layout.Fakes
             else if (this.___callBase)
                 base.Format(writer, loggingEvent);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayout>(this, "Format");
+                this.InstanceBehavior.VoidResult<StubPatternLayout>(this, "Format");
         }
         /// <summary>Gets or sets the value returned by the corresponding delegate property if the delegate has been set or the default behavior, or calls the base method, if CallBase is true.</summary>
         public override string Header
@@ -308,7 +308,7 @@ namespace log4net.Layout.Fakes
                 // Same attach-first order as Footer: the holder delegates must exist before
                 // HeaderGet is read.
                 this.AttachBackingFieldToHeader();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     FakesDelegates.Func<string> action = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), (object)this, typeof(LayoutSkeleton), "Header", true, typeof(string));
@@ -320,13 +320,13 @@ namespace log4net.Layout.Fakes
                 if (this.___callBase)
                     return base.Header;
                 else
-                    return ((IStub)this).InstanceBehavior.Result<StubPatternLayout, string>(this, "get_Header");
+                    return this.InstanceBehavior.Result<StubPatternLayout, string>(this, "get_Header");
             }
             set
             {
                 // Attaching here keeps a set made before the first get visible to later gets.
                 this.AttachBackingFieldToHeader();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     FakesDelegates.Action<string> action = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), (object)this, typeof(LayoutSkeleton), "Header", false, typeof(string));
@@ -344,7 +344,7 @@ namespace log4net.Layout.Fakes
                     return;
                 }
                 else
-                    ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayout>(this, "set_Header");
+                    this.InstanceBehavior.VoidResult<StubPatternLayout>(this, "set_Header");
             }
         }
         /// <summary>Gets or sets the value returned by the corresponding delegate property if the delegate has been set or the default behavior, or calls the base method, if CallBase is true.</summary>
@@ -355,7 +355,7 @@ namespace log4net.Layout.Fakes
                 // Same attach-first order as Footer, so a behavior-supplied bool becomes a stored
                 // value.
                 this.AttachBackingFieldToIgnoresException();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     FakesDelegates.Func<bool> action = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), (object)this, typeof(LayoutSkeleton), "IgnoresException", true, typeof(bool));
@@ -367,13 +367,13 @@ namespace log4net.Layout.Fakes
                 if (this.___callBase)
                     return base.IgnoresException;
                 else
-                    return ((IStub)this).InstanceBehavior.Result<StubPatternLayout, bool>(this, "get_IgnoresException");
+                    return this.InstanceBehavior.Result<StubPatternLayout, bool>(this, "get_IgnoresException");
             }
             set
             {
                 // Attaching before the set lets a stored value survive between get and set calls.
                 this.AttachBackingFieldToIgnoresException();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     FakesDelegates.Action<bool> action = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), (object)this, typeof(LayoutSkeleton), "IgnoresException", false, typeof(bool));
@@ -391,7 +391,7 @@ namespace log4net.Layout.Fakes
                     return;
                 }
                 else
-                    ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayout>(this, "set_IgnoresException");
+                    this.InstanceBehavior.VoidResult<StubPatternLayout>(this, "set_IgnoresException");
             }
         }
     }

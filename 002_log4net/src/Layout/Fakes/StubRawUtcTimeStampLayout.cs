@@ -52,7 +52,7 @@ namespace log4net.Layout.Fakes
         /// </summary>
         public override object Format(LoggingEvent loggingEvent)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // The observer receives a delegate bound to this override, with the event as its
@@ -68,7 +68,7 @@ namespace log4net.Layout.Fakes
             if (this.___callBase)
                 return base.Format(loggingEvent);
             else
-                return ((IStub)this).InstanceBehavior.Result<StubRawUtcTimeStampLayout, object>(this, "Format");
+                return this.InstanceBehavior.Result<StubRawUtcTimeStampLayout, object>(this, "Format");
         }
         /// <summary>Sets the appropriate stubs behavior.</summary>
         private void InitializeStub()

@@ -120,7 +120,7 @@ namespace log4net.Layout.Fakes
         
         public override void ActivateOptions()
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(log4net.Layout.SimpleLayout), (Delegate)(FakesDelegates.Action)this.ActivateOptions);
 
@@ -137,7 +137,7 @@ namespace log4net.Layout.Fakes
                 return;
             }
 
-            ((IStub)this).InstanceBehavior.VoidResult<StubSimpleLayout>(this, "ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubSimpleLayout>(this, "ActivateOptions");
         }
         
         public override string ContentType
@@ -146,7 +146,7 @@ namespace log4net.Layout.Fakes
             {
                 // The observer is told about the call before any delegate runs, so a call is
                 // recorded even when the delegate or base throws.
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(log4net.Layout.LayoutSkeleton), (Delegate)(FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(log4net.Layout.LayoutSkeleton), "ContentType", true, typeof(string)));
 
@@ -161,7 +161,7 @@ namespace log4net.Layout.Fakes
                 
                 // The string names the accessor so the behavior can pick or reject a result per
                 // member.
-                return ((IStub)this).InstanceBehavior.Result<StubSimpleLayout, string>(this, "get_ContentType");
+                return this.InstanceBehavior.Result<StubSimpleLayout, string>(this, "get_ContentType");
             }
         }
         public override string Footer
@@ -172,7 +172,7 @@ namespace log4net.Layout.Fakes
                 // backing field the behavior could supply.
                 AttachBackingFieldToFooter();
 
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(log4net.Layout.LayoutSkeleton), (Delegate)(FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(log4net.Layout.LayoutSkeleton), "Footer", true, typeof(string)));
 
@@ -183,7 +183,7 @@ namespace log4net.Layout.Fakes
                 if (CallBase)
                     return base.Footer;
                 
-                return ((IStub)this).InstanceBehavior.Result<StubSimpleLayout, string>(this, "get_Footer");
+                return this.InstanceBehavior.Result<StubSimpleLayout, string>(this, "get_Footer");
             }
             set
             {
@@ -191,7 +191,7 @@ namespace log4net.Layout.Fakes
                 // backing field and shows up in later gets.
                 AttachBackingFieldToFooter();
 
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(log4net.Layout.LayoutSkeleton), (Delegate)(FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(log4net.Layout.LayoutSkeleton), "Footer", false, typeof(string)), value);
 
@@ -203,12 +203,12 @@ namespace log4net.Layout.Fakes
                 else if (CallBase)
                     base.Footer = value;
                 else
-                    ((IStub)this).InstanceBehavior.VoidResult<StubSimpleLayout>(this, "set_Footer");
+                    this.InstanceBehavior.VoidResult<StubSimpleLayout>(this, "set_Footer");
             }
         }
         public override void Format(TextWriter writer, LoggingEvent loggingEvent)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(log4net.Layout.SimpleLayout), (Delegate)(FakesDelegates.Action<TextWriter, LoggingEvent>)this.Format, writer, loggingEvent);
 
@@ -225,7 +225,7 @@ namespace log4net.Layout.Fakes
                 return;
             }
 
-            ((IStub)this).InstanceBehavior.VoidResult<StubSimpleLayout>(this, "Format");
+            this.InstanceBehavior.VoidResult<StubSimpleLayout>(this, "Format");
         }
         public override string Header
         {
@@ -235,7 +235,7 @@ namespace log4net.Layout.Fakes
                 // this same call.
                 AttachBackingFieldToHeader();
 
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(log4net.Layout.LayoutSkeleton), (Delegate)(FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(log4net.Layout.LayoutSkeleton), "Header", true, typeof(string)));
 
@@ -246,7 +246,7 @@ namespace log4net.Layout.Fakes
                 if (CallBase)
                     return base.Header;
                 
-                return ((IStub)this).InstanceBehavior.Result<StubSimpleLayout, string>(this, "get_Header");
+                return this.InstanceBehavior.Result<StubSimpleLayout, string>(this, "get_Header");
             }
             set
             {
@@ -254,7 +254,7 @@ namespace log4net.Layout.Fakes
                 // were set up.
                 AttachBackingFieldToHeader();
 
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(log4net.Layout.LayoutSkeleton), (Delegate)(FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(log4net.Layout.LayoutSkeleton), "Header", false, typeof(string)), value);
 
@@ -264,7 +264,7 @@ namespace log4net.Layout.Fakes
                 else if (CallBase)
                     base.Header = value;
                 else
-                    ((IStub)this).InstanceBehavior.VoidResult<StubSimpleLayout>(this, "set_Header");
+                    this.InstanceBehavior.VoidResult<StubSimpleLayout>(this, "set_Header");
             }
         }
         public override bool IgnoresException
@@ -275,7 +275,7 @@ namespace log4net.Layout.Fakes
                 // the behavior instead of the emulated field.
                 AttachBackingFieldToIgnoresException();
 
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(log4net.Layout.LayoutSkeleton), (Delegate)(FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(log4net.Layout.LayoutSkeleton), "IgnoresException", true, typeof(bool)));
 
@@ -286,7 +286,7 @@ namespace log4net.Layout.Fakes
                 if (CallBase)
                     return base.IgnoresException;
                 
-                return ((IStub)this).InstanceBehavior.Result<StubSimpleLayout, bool>(this, "get_IgnoresException");
+                return this.InstanceBehavior.Result<StubSimpleLayout, bool>(this, "get_IgnoresException");
             }
             set
             {
@@ -294,7 +294,7 @@ namespace log4net.Layout.Fakes
                 // attached.
                 AttachBackingFieldToIgnoresException();
 
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(log4net.Layout.LayoutSkeleton), (Delegate)(FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(log4net.Layout.LayoutSkeleton), "IgnoresException", false, typeof(bool)), value);
 
@@ -306,7 +306,7 @@ namespace log4net.Layout.Fakes
                 else if (CallBase)
                     base.IgnoresException = value;
                 else
-                    ((IStub)this).InstanceBehavior.VoidResult<StubSimpleLayout>(this, "set_IgnoresException");
+                    this.InstanceBehavior.VoidResult<StubSimpleLayout>(this, "set_IgnoresException");
             }
         }
     }

@@ -131,7 +131,7 @@ namespace log4net.Layout.Fakes
         
         public override void ActivateOptions()
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(log4net.Layout.XmlLayout), (Delegate)(FakesDelegates.Action)this.ActivateOptions);
 
@@ -148,14 +148,14 @@ namespace log4net.Layout.Fakes
                 return;
             }
 
-            ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayout>(this, "ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubXmlLayout>(this, "ActivateOptions");
         }
         
         public override string ContentType
         {
             get
             {
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 // ContentType is reported against XmlLayoutBase, not LayoutSkeleton, because that
                 // is where this override is bound.
                 if (observer != null)
@@ -172,7 +172,7 @@ namespace log4net.Layout.Fakes
                 
                 // The accessor name lets the behavior choose a per-member default or reject the
                 // call.
-                return ((IStub)this).InstanceBehavior.Result<StubXmlLayout, string>(this, "get_ContentType");
+                return this.InstanceBehavior.Result<StubXmlLayout, string>(this, "get_ContentType");
             }
         }
         public override string Footer
@@ -183,7 +183,7 @@ namespace log4net.Layout.Fakes
                 // behavior-supplied backing field.
                 AttachBackingFieldToFooter();
 
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(log4net.Layout.LayoutSkeleton), (Delegate)(FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(log4net.Layout.LayoutSkeleton), "Footer", true, typeof(string)));
 
@@ -194,14 +194,14 @@ namespace log4net.Layout.Fakes
                 if (CallBase)
                     return base.Footer;
                 
-                return ((IStub)this).InstanceBehavior.Result<StubXmlLayout, string>(this, "get_Footer");
+                return this.InstanceBehavior.Result<StubXmlLayout, string>(this, "get_Footer");
             }
             set
             {
                 // Attaching on set means a footer written before any read is kept for later reads.
                 AttachBackingFieldToFooter();
 
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(log4net.Layout.LayoutSkeleton), (Delegate)(FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(log4net.Layout.LayoutSkeleton), "Footer", false, typeof(string)), value);
 
@@ -213,12 +213,12 @@ namespace log4net.Layout.Fakes
                 else if (CallBase)
                     base.Footer = value;
                 else
-                    ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayout>(this, "set_Footer");
+                    this.InstanceBehavior.VoidResult<StubXmlLayout>(this, "set_Footer");
             }
         }
         public override void Format(TextWriter writer, LoggingEvent loggingEvent)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(log4net.Layout.XmlLayoutBase), (Delegate)(FakesDelegates.Action<TextWriter, LoggingEvent>)this.Format, writer, loggingEvent);
 
@@ -235,11 +235,11 @@ namespace log4net.Layout.Fakes
                 return;
             }
 
-            ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayout>(this, "Format");
+            this.InstanceBehavior.VoidResult<StubXmlLayout>(this, "Format");
         }
         protected override void FormatXml(XmlWriter writer, LoggingEvent loggingEvent)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(log4net.Layout.XmlLayout), (Delegate)(FakesDelegates.Action<XmlWriter, LoggingEvent>)this.FormatXml, writer, loggingEvent);
 
@@ -256,7 +256,7 @@ namespace log4net.Layout.Fakes
                 return;
             }
 
-            ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayout>(this, "FormatXml");
+            this.InstanceBehavior.VoidResult<StubXmlLayout>(this, "FormatXml");
         }
         public override string Header
         {
@@ -265,7 +265,7 @@ namespace log4net.Layout.Fakes
                 // Must come first, or this get would miss a HeaderGet attached by the behavior.
                 AttachBackingFieldToHeader();
 
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(log4net.Layout.LayoutSkeleton), (Delegate)(FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(log4net.Layout.LayoutSkeleton), "Header", true, typeof(string)));
 
@@ -276,7 +276,7 @@ namespace log4net.Layout.Fakes
                 if (CallBase)
                     return base.Header;
                 
-                return ((IStub)this).InstanceBehavior.Result<StubXmlLayout, string>(this, "get_Header");
+                return this.InstanceBehavior.Result<StubXmlLayout, string>(this, "get_Header");
             }
             set
             {
@@ -284,7 +284,7 @@ namespace log4net.Layout.Fakes
                 // attached.
                 AttachBackingFieldToHeader();
 
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(log4net.Layout.LayoutSkeleton), (Delegate)(FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(log4net.Layout.LayoutSkeleton), "Header", false, typeof(string)), value);
 
@@ -294,7 +294,7 @@ namespace log4net.Layout.Fakes
                 else if (CallBase)
                     base.Header = value;
                 else
-                    ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayout>(this, "set_Header");
+                    this.InstanceBehavior.VoidResult<StubXmlLayout>(this, "set_Header");
             }
         }
         public override bool IgnoresException
@@ -305,7 +305,7 @@ namespace log4net.Layout.Fakes
                 // very first read.
                 AttachBackingFieldToIgnoresException();
 
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(log4net.Layout.LayoutSkeleton), (Delegate)(FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(log4net.Layout.LayoutSkeleton), "IgnoresException", true, typeof(bool)));
 
@@ -316,14 +316,14 @@ namespace log4net.Layout.Fakes
                 if (CallBase)
                     return base.IgnoresException;
                 
-                return ((IStub)this).InstanceBehavior.Result<StubXmlLayout, bool>(this, "get_IgnoresException");
+                return this.InstanceBehavior.Result<StubXmlLayout, bool>(this, "get_IgnoresException");
             }
             set
             {
                 // Ensures a write made before any read is retained for the next get.
                 AttachBackingFieldToIgnoresException();
 
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(log4net.Layout.LayoutSkeleton), (Delegate)(FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(log4net.Layout.LayoutSkeleton), "IgnoresException", false, typeof(bool)), value);
 
@@ -335,7 +335,7 @@ namespace log4net.Layout.Fakes
                 else if (CallBase)
                     base.IgnoresException = value;
                 else
-                    ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayout>(this, "set_IgnoresException");
+                    this.InstanceBehavior.VoidResult<StubXmlLayout>(this, "set_IgnoresException");
             }
         }
     }

@@ -61,12 +61,12 @@ namespace log4net.Layout.Fakes
             {
                 // The observer is told about the call before any delegate or fallback runs, so a
                 // recorded call is logged even when the read later throws.
-                if ((((IStubObservable)this).InstanceObserver != null))
+                if ((this.InstanceObserver != null))
                 {
                     // The observer receives a delegate bound to the XmlLayoutBase property, not to
                     // this stub, so replaying it reads the declared property itself.
                     var handler = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.XmlLayoutBase), "ContentType", true, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.XmlLayoutBase), handler);
+                    this.InstanceObserver.Enter(typeof(log4net.Layout.XmlLayoutBase), handler);
                 }
                 // A test-supplied delegate takes priority over both CallBase and the instance
                 // behavior.
@@ -85,7 +85,7 @@ namespace log4net.Layout.Fakes
                     // With no delegate and CallBase false, the result comes from the stub
                     // behavior, which may return a default value or throw, depending on which
                     // behavior is current.
-                    return ((IStub)this).InstanceBehavior.Result<StubXmlLayoutBase, System.String>(this, "get_ContentType");
+                    return this.InstanceBehavior.Result<StubXmlLayoutBase, System.String>(this, "get_ContentType");
                 }
             }
         }
@@ -104,7 +104,7 @@ namespace log4net.Layout.Fakes
         {
             // The behavior is read once up front, so the global default is resolved even when
             // neither branch below uses it.
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             System.String backingFieldValue;
             // The field is attached only when both accessors are unset, so a test that supplied
             // just one delegate keeps it and the other stays null.
@@ -136,10 +136,10 @@ namespace log4net.Layout.Fakes
                 // through to the behavior instead of the backing field.
                 this.AttachBackingFieldToFooter();
                 // A read is recorded before the delegate decides the value.
-                if ((((IStubObservable)this).InstanceObserver != null))
+                if ((this.InstanceObserver != null))
                 {
                     var handler = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Footer", true, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
+                    this.InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
                 }
                 // If a backing field was just attached, this branch serves it.
                 if ((this.FooterGet != null))
@@ -154,19 +154,19 @@ namespace log4net.Layout.Fakes
                 {
                     // This is reached only when no delegate exists, CallBase is false, and the
                     // behavior supplied no backing value.
-                    return ((IStub)this).InstanceBehavior.Result<StubXmlLayoutBase, System.String>(this, "get_Footer");
+                    return this.InstanceBehavior.Result<StubXmlLayoutBase, System.String>(this, "get_Footer");
                 }
             }
             // The setter mirrors the getter's order: attach, observe, delegate, base, behavior.
             set
             {
                 this.AttachBackingFieldToFooter();
-                if ((((IStubObservable)this).InstanceObserver != null))
+                if ((this.InstanceObserver != null))
                 {
                     // The false flag binds the setter, and the assigned value is passed as the
                     // observed argument.
                     var handler = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Footer", false, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
+                    this.InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
                 }
                 if ((this.FooterSetString != null))
                 {
@@ -181,7 +181,7 @@ namespace log4net.Layout.Fakes
                 }
                 else
                 {
-                    ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayoutBase>(this, "set_Footer");
+                    this.InstanceBehavior.VoidResult<StubXmlLayoutBase>(this, "set_Footer");
                 }
             }
         }
@@ -201,12 +201,12 @@ namespace log4net.Layout.Fakes
         {
             // FormatXml has no CallBase branch because the base method is abstract; without a
             // delegate, only the behavior handles it.
-            if ((((IStubObservable)this).InstanceObserver != null))
+            if ((this.InstanceObserver != null))
             {
                 // The observer is given a delegate to this override, so replaying the call comes
                 // back through the stub.
                 var handler = new FakesDelegates.Action<System.Xml.XmlWriter, global::log4net.Core.LoggingEvent>(this.FormatXml);
-                ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.XmlLayoutBase), handler, writer, loggingEvent);
+                this.InstanceObserver.Enter(typeof(log4net.Layout.XmlLayoutBase), handler, writer, loggingEvent);
             }
             if ((this.FormatXmlXmlWriterLoggingEvent != null))
             {
@@ -217,7 +217,7 @@ namespace log4net.Layout.Fakes
             }
             else
             {
-                ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayoutBase>(this, "FormatXml");
+                this.InstanceBehavior.VoidResult<StubXmlLayoutBase>(this, "FormatXml");
             }
         }
         #endregion
@@ -235,7 +235,7 @@ namespace log4net.Layout.Fakes
         {
             // Header attachment follows the same rules as Footer: once only, and only when both
             // accessors are null and CallBase is false.
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             System.String backingFieldValue;
             if (((this.HeaderGet == null) && (this.HeaderSetString == null)))
             {
@@ -256,10 +256,10 @@ namespace log4net.Layout.Fakes
                 // Attaching first lets a behavior-supplied initial value be returned on the first
                 // read.
                 this.AttachBackingFieldToHeader();
-                if ((((IStubObservable)this).InstanceObserver != null))
+                if ((this.InstanceObserver != null))
                 {
                     var handler = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Header", true, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
+                    this.InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
                 }
                 if ((this.HeaderGet != null))
                 {
@@ -271,7 +271,7 @@ namespace log4net.Layout.Fakes
                 }
                 else
                 {
-                    return ((IStub)this).InstanceBehavior.Result<StubXmlLayoutBase, System.String>(this, "get_Header");
+                    return this.InstanceBehavior.Result<StubXmlLayoutBase, System.String>(this, "get_Header");
                 }
             }
             set
@@ -279,10 +279,10 @@ namespace log4net.Layout.Fakes
                 // A write can attach the field too, so a set before any get still lands in the
                 // holder.
                 this.AttachBackingFieldToHeader();
-                if ((((IStubObservable)this).InstanceObserver != null))
+                if ((this.InstanceObserver != null))
                 {
                     var handler = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Header", false, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
+                    this.InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
                 }
                 if ((this.HeaderSetString != null))
                 {
@@ -295,7 +295,7 @@ namespace log4net.Layout.Fakes
                 }
                 else
                 {
-                    ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayoutBase>(this, "set_Header");
+                    this.InstanceBehavior.VoidResult<StubXmlLayoutBase>(this, "set_Header");
                 }
             }
         }
@@ -314,7 +314,7 @@ namespace log4net.Layout.Fakes
         {
             // The same attachment rule holds for a bool: the holder starts with the behavior's
             // value, not with false.
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             System.Boolean backingFieldValue;
             if (((this.IgnoresExceptionGet == null) && (this.IgnoresExceptionSetBoolean == null)))
             {
@@ -334,10 +334,10 @@ namespace log4net.Layout.Fakes
             {
                 // This is attached before observing, as with the string properties.
                 this.AttachBackingFieldToIgnoresException();
-                if ((((IStubObservable)this).InstanceObserver != null))
+                if ((this.InstanceObserver != null))
                 {
                     var handler = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(global::log4net.Layout.LayoutSkeleton), "IgnoresException", true, typeof(System.Boolean));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
+                    this.InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
                 }
                 if ((this.IgnoresExceptionGet != null))
                 {
@@ -349,7 +349,7 @@ namespace log4net.Layout.Fakes
                 }
                 else
                 {
-                    return ((IStub)this).InstanceBehavior.Result<StubXmlLayoutBase, System.Boolean>(this, "get_IgnoresException");
+                    return this.InstanceBehavior.Result<StubXmlLayoutBase, System.Boolean>(this, "get_IgnoresException");
                 }
             }
             set
@@ -357,10 +357,10 @@ namespace log4net.Layout.Fakes
                 // Writes go to the holder once attached, so base.IgnoresException is not changed
                 // afterwards.
                 this.AttachBackingFieldToIgnoresException();
-                if ((((IStubObservable)this).InstanceObserver != null))
+                if ((this.InstanceObserver != null))
                 {
                     var handler = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(global::log4net.Layout.LayoutSkeleton), "IgnoresException", false, typeof(System.Boolean));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
+                    this.InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
                 }
                 if ((this.IgnoresExceptionSetBoolean != null))
                 {
@@ -373,7 +373,7 @@ namespace log4net.Layout.Fakes
                 }
                 else
                 {
-                    ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayoutBase>(this, "set_IgnoresException");
+                    this.InstanceBehavior.VoidResult<StubXmlLayoutBase>(this, "set_IgnoresException");
                 }
             }
         }

@@ -65,12 +65,12 @@ namespace log4net.Layout.Fakes
             {
                 // The call is observed before dispatch, so a call that later throws is still
                 // recorded.
-                if ((((IStubObservable)this).InstanceObserver != null))
+                if ((this.InstanceObserver != null))
                 {
                     // ContentType is bound on XmlLayoutBase, the type that declares the override,
                     // not on XmlLayoutSchemaLog4j.
                     var handler = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.XmlLayoutBase), "ContentType", true, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.XmlLayoutBase), handler);
+                    this.InstanceObserver.Enter(typeof(log4net.Layout.XmlLayoutBase), handler);
                 }
                 // A delegate wins over CallBase and over the behavior.
                 if ((this.ContentTypeGet != null))
@@ -85,7 +85,7 @@ namespace log4net.Layout.Fakes
                 {
                     // Reached only without a delegate and with CallBase false; the current
                     // behavior decides the result or throws.
-                    return ((IStub)this).InstanceBehavior.Result<StubXmlLayoutSchemaLog4j, System.String>(this, "get_ContentType");
+                    return this.InstanceBehavior.Result<StubXmlLayoutSchemaLog4j, System.String>(this, "get_ContentType");
                 }
             }
         }
@@ -103,7 +103,7 @@ namespace log4net.Layout.Fakes
         public void AttachBackingFieldToFooter()
         {
             // This reads the effective behavior, falling back to the global one when none is set.
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             System.String backingFieldValue;
             // The field is attached only if neither accessor was set, so one custom delegate is
             // never paired with a holder.
@@ -131,12 +131,12 @@ namespace log4net.Layout.Fakes
                 // Attaching before the delegate check is what lets the first read use the backing
                 // field.
                 this.AttachBackingFieldToFooter();
-                if ((((IStubObservable)this).InstanceObserver != null))
+                if ((this.InstanceObserver != null))
                 {
                     // Footer belongs to LayoutSkeleton, so the observer is given that declaring
                     // type.
                     var handler = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Footer", true, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
+                    this.InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
                 }
                 if ((this.FooterGet != null))
                 {
@@ -148,17 +148,17 @@ namespace log4net.Layout.Fakes
                 }
                 else
                 {
-                    return ((IStub)this).InstanceBehavior.Result<StubXmlLayoutSchemaLog4j, System.String>(this, "get_Footer");
+                    return this.InstanceBehavior.Result<StubXmlLayoutSchemaLog4j, System.String>(this, "get_Footer");
                 }
             }
             set
             {
                 // A write before any read still attaches the holder, so the value is kept.
                 this.AttachBackingFieldToFooter();
-                if ((((IStubObservable)this).InstanceObserver != null))
+                if ((this.InstanceObserver != null))
                 {
                     var handler = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Footer", false, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
+                    this.InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
                 }
                 if ((this.FooterSetString != null))
                 {
@@ -173,7 +173,7 @@ namespace log4net.Layout.Fakes
                 }
                 else
                 {
-                    ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayoutSchemaLog4j>(this, "set_Footer");
+                    this.InstanceBehavior.VoidResult<StubXmlLayoutSchemaLog4j>(this, "set_Footer");
                 }
             }
         }
@@ -201,7 +201,7 @@ namespace log4net.Layout.Fakes
         public void AttachBackingFieldToHeader()
         {
             // Header follows the same attach-once rule as Footer.
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             System.String backingFieldValue;
             if (((this.HeaderGet == null) && (this.HeaderSetString == null)))
             {
@@ -221,10 +221,10 @@ namespace log4net.Layout.Fakes
             {
                 // Attachment precedes observation and dispatch.
                 this.AttachBackingFieldToHeader();
-                if ((((IStubObservable)this).InstanceObserver != null))
+                if ((this.InstanceObserver != null))
                 {
                     var handler = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Header", true, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
+                    this.InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
                 }
                 if ((this.HeaderGet != null))
                 {
@@ -236,17 +236,17 @@ namespace log4net.Layout.Fakes
                 }
                 else
                 {
-                    return ((IStub)this).InstanceBehavior.Result<StubXmlLayoutSchemaLog4j, System.String>(this, "get_Header");
+                    return this.InstanceBehavior.Result<StubXmlLayoutSchemaLog4j, System.String>(this, "get_Header");
                 }
             }
             set
             {
                 // Setting Header may create the holder, after which base.Header is not written.
                 this.AttachBackingFieldToHeader();
-                if ((((IStubObservable)this).InstanceObserver != null))
+                if ((this.InstanceObserver != null))
                 {
                     var handler = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.String>), this, typeof(global::log4net.Layout.LayoutSkeleton), "Header", false, typeof(System.String));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
+                    this.InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
                 }
                 if ((this.HeaderSetString != null))
                 {
@@ -259,7 +259,7 @@ namespace log4net.Layout.Fakes
                 }
                 else
                 {
-                    ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayoutSchemaLog4j>(this, "set_Header");
+                    this.InstanceBehavior.VoidResult<StubXmlLayoutSchemaLog4j>(this, "set_Header");
                 }
             }
         }
@@ -278,7 +278,7 @@ namespace log4net.Layout.Fakes
         {
             // For a bool, the starting value comes from the behavior rather than defaulting to
             // false.
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             System.Boolean backingFieldValue;
             if (((this.IgnoresExceptionGet == null) && (this.IgnoresExceptionSetBoolean == null)))
             {
@@ -299,10 +299,10 @@ namespace log4net.Layout.Fakes
                 // Attachment happens on read so a behavior-supplied value is served from the
                 // start.
                 this.AttachBackingFieldToIgnoresException();
-                if ((((IStubObservable)this).InstanceObserver != null))
+                if ((this.InstanceObserver != null))
                 {
                     var handler = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(global::log4net.Layout.LayoutSkeleton), "IgnoresException", true, typeof(System.Boolean));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
+                    this.InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler);
                 }
                 if ((this.IgnoresExceptionGet != null))
                 {
@@ -314,17 +314,17 @@ namespace log4net.Layout.Fakes
                 }
                 else
                 {
-                    return ((IStub)this).InstanceBehavior.Result<StubXmlLayoutSchemaLog4j, System.Boolean>(this, "get_IgnoresException");
+                    return this.InstanceBehavior.Result<StubXmlLayoutSchemaLog4j, System.Boolean>(this, "get_IgnoresException");
                 }
             }
             set
             {
                 // Once the holder exists, writes stay in the stub and never reach the base setter.
                 this.AttachBackingFieldToIgnoresException();
-                if ((((IStubObservable)this).InstanceObserver != null))
+                if ((this.InstanceObserver != null))
                 {
                     var handler = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(global::log4net.Layout.LayoutSkeleton), "IgnoresException", false, typeof(System.Boolean));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
+                    this.InstanceObserver.Enter(typeof(log4net.Layout.LayoutSkeleton), handler, value);
                 }
                 if ((this.IgnoresExceptionSetBoolean != null))
                 {
@@ -337,7 +337,7 @@ namespace log4net.Layout.Fakes
                 }
                 else
                 {
-                    ((IStub)this).InstanceBehavior.VoidResult<StubXmlLayoutSchemaLog4j>(this, "set_IgnoresException");
+                    this.InstanceBehavior.VoidResult<StubXmlLayoutSchemaLog4j>(this, "set_IgnoresException");
                 }
             }
         }

@@ -25,7 +25,7 @@ namespace log4net.ObjectRenderer.Fakes
         {
             // The observer is read before the delegate, so a call is recorded even when no
             // delegate is set and the fallback behavior then throws.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // The callback points back at this same interface method, so the observer can tell
@@ -43,7 +43,7 @@ namespace log4net.ObjectRenderer.Fakes
                 // behavior below, which runs only when no delegate is set.
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIObjectRenderer>(this, "log4net.ObjectRenderer.IObjectRenderer.RenderObject");
+            this.InstanceBehavior.VoidResult<StubIObjectRenderer>(this, "log4net.ObjectRenderer.IObjectRenderer.RenderObject");
         }
     }
 }

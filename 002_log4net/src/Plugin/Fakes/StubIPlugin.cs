@@ -27,7 +27,7 @@ namespace log4net.Plugin.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // A property getter cannot be taken as a method group, so BindProperty builds
@@ -45,14 +45,14 @@ namespace log4net.Plugin.Fakes
                 }
                 // With no delegate set, the stub's InstanceBehavior decides the result. The string
                 // names the member for that behaviour.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIPlugin, string>(this, "log4net.Plugin.IPlugin.get_Name");
+                return this.InstanceBehavior.Result<StubIPlugin, string>(this, "log4net.Plugin.IPlugin.get_Name");
             }
         }
 
         
         void global::log4net.Plugin.IPlugin.Attach(global::log4net.Repository.ILoggerRepository repository)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository>(((global::log4net.Plugin.IPlugin)(this)).Attach);
@@ -65,12 +65,12 @@ namespace log4net.Plugin.Fakes
                 // Returning here keeps the default behaviour from also running after the hook.
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIPlugin>(this, "log4net.Plugin.IPlugin.Attach");
+            this.InstanceBehavior.VoidResult<StubIPlugin>(this, "log4net.Plugin.IPlugin.Attach");
         }
         
         void global::log4net.Plugin.IPlugin.Shutdown()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::log4net.Plugin.IPlugin)(this)).Shutdown);
@@ -82,7 +82,7 @@ namespace log4net.Plugin.Fakes
                 hook();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIPlugin>(this, "log4net.Plugin.IPlugin.Shutdown");
+            this.InstanceBehavior.VoidResult<StubIPlugin>(this, "log4net.Plugin.IPlugin.Shutdown");
         }
     }
 }

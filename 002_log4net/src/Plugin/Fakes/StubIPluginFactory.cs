@@ -19,7 +19,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         global::log4net.Plugin.IPlugin global::log4net.Plugin.IPluginFactory.CreatePlugin()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin> handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.IPlugin>(((global::log4net.Plugin.IPluginFactory)(this)).CreatePlugin);
@@ -33,7 +33,7 @@ namespace log4net.Plugin.Fakes
                 return hook();
             }
             // Without a delegate, the stub's InstanceBehavior supplies the returned IPlugin.
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIPluginFactory, global::log4net.Plugin.IPlugin>(this, "log4net.Plugin.IPluginFactory.CreatePlugin");
+            return this.InstanceBehavior.Result<StubIPluginFactory, global::log4net.Plugin.IPlugin>(this, "log4net.Plugin.IPluginFactory.CreatePlugin");
         }
     }
 }

@@ -137,7 +137,7 @@ namespace log4net.Plugin.Fakes
             // member's delegate is tried, then the real list if CallBase is set, and last the
             // default behaviour. The observer is read once into a local so the null check and the
             // Enter call see the same instance.
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -158,13 +158,13 @@ namespace log4net.Plugin.Fakes
             // Reached only when no delegate is set and CallBase is false. What comes back (a
             // default, a thrown error, or anything else) is up to the current behaviour, not this
             // class.
-            return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, int>(this, "Add");
+            return this.InstanceBehavior.Result<StubPluginCollection, int>(this, "Add");
         }
 
         /// <summary>Sets the stub of PluginCollection.AddRange(IPlugin[] x)</summary>
         public override int AddRange(global::log4net.Plugin.IPlugin[] x)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -183,13 +183,13 @@ namespace log4net.Plugin.Fakes
 
             // The default behaviour is given only the name "AddRange", the same for all three
             // overloads, so it cannot tell which one was called.
-            return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, int>(this, "AddRange");
+            return this.InstanceBehavior.Result<StubPluginCollection, int>(this, "AddRange");
         }
 
         /// <summary>Sets the stub of PluginCollection.AddRange(PluginCollection x)</summary>
         public override int AddRange(global::log4net.Plugin.PluginCollection x)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -203,13 +203,13 @@ namespace log4net.Plugin.Fakes
 
             if (___callBase) return base.AddRange(x);
 
-            return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, int>(this, "AddRange");
+            return this.InstanceBehavior.Result<StubPluginCollection, int>(this, "AddRange");
         }
 
         /// <summary>Sets the stub of PluginCollection.AddRange(ICollection col)</summary>
         public override int AddRange(global::System.Collections.ICollection col)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -223,7 +223,7 @@ namespace log4net.Plugin.Fakes
 
             if (___callBase) return base.AddRange(col);
 
-            return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, int>(this, "AddRange");
+            return this.InstanceBehavior.Result<StubPluginCollection, int>(this, "AddRange");
         }
 
         /// <summary>Attaches delegates to emulate StubPluginCollection.Capacity as defined in PluginCollection</summary>
@@ -232,7 +232,7 @@ namespace log4net.Plugin.Fakes
         {
             // Reading InstanceBehavior never gives back the private field directly; when no
             // behaviour was set on this instance, the current shared one is used instead.
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             var value = default(int);
             // A backing value is attached only when the test has set neither Capacity delegate,
             // CallBase is off, and the behaviour actually supplies a value. If any test delegate
@@ -281,7 +281,7 @@ namespace log4net.Plugin.Fakes
                 // access, the freshly attached getter is the one used.
                 this.AttachBackingFieldToCapacity();
 
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
 
                 if (instanceObserver != null)
                 {
@@ -300,7 +300,7 @@ namespace log4net.Plugin.Fakes
                 // means the behaviour supplied no value or CallBase is on.
                 if (___callBase) return base.Capacity;
 
-                return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, int>(this, "get_Capacity");
+                return this.InstanceBehavior.Result<StubPluginCollection, int>(this, "get_Capacity");
             }
 
             set
@@ -309,7 +309,7 @@ namespace log4net.Plugin.Fakes
                 // gets a value the getter will later return.
                 this.AttachBackingFieldToCapacity();
 
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
 
                 if (instanceObserver != null)
                 {
@@ -335,14 +335,14 @@ namespace log4net.Plugin.Fakes
                     return;
                 }
 
-                ((IStub)this).InstanceBehavior.VoidResult<StubPluginCollection>(this, "set_Capacity");
+                this.InstanceBehavior.VoidResult<StubPluginCollection>(this, "set_Capacity");
             }
         }
 
         /// <summary>Sets the stub of PluginCollection.Clear()</summary>
         public override void Clear()
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -365,13 +365,13 @@ namespace log4net.Plugin.Fakes
                 return;
             }
 
-            ((IStub)this).InstanceBehavior.VoidResult<StubPluginCollection>(this, "Clear");
+            this.InstanceBehavior.VoidResult<StubPluginCollection>(this, "Clear");
         }
 
         /// <summary>Sets the stub of PluginCollection.Clone()</summary>
         public override object Clone()
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -387,13 +387,13 @@ namespace log4net.Plugin.Fakes
             // not another stub.
             if (___callBase) return base.Clone();
 
-            return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, object>(this, "Clone");
+            return this.InstanceBehavior.Result<StubPluginCollection, object>(this, "Clone");
         }
 
         /// <summary>Sets the stub of PluginCollection.Contains(IPlugin item)</summary>
         public override bool Contains(global::log4net.Plugin.IPlugin item)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -407,13 +407,13 @@ namespace log4net.Plugin.Fakes
 
             if (___callBase) return base.Contains(item);
 
-            return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, bool>(this, "Contains");
+            return this.InstanceBehavior.Result<StubPluginCollection, bool>(this, "Contains");
         }
 
         /// <summary>Sets the stub of PluginCollection.CopyTo(IPlugin[] array)</summary>
         public override void CopyTo(global::log4net.Plugin.IPlugin[] array)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -435,13 +435,13 @@ namespace log4net.Plugin.Fakes
                 return;
             }
 
-            ((IStub)this).InstanceBehavior.VoidResult<StubPluginCollection>(this, "CopyTo");
+            this.InstanceBehavior.VoidResult<StubPluginCollection>(this, "CopyTo");
         }
 
         /// <summary>Sets the stub of PluginCollection.CopyTo(IPlugin[] array, int start)</summary>
         public override void CopyTo(global::log4net.Plugin.IPlugin[] array, int start)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -466,7 +466,7 @@ namespace log4net.Plugin.Fakes
                 return;
             }
 
-            ((IStub)this).InstanceBehavior.VoidResult<StubPluginCollection>(this, "CopyTo");
+            this.InstanceBehavior.VoidResult<StubPluginCollection>(this, "CopyTo");
         }
 
         /// <summary>Sets the stub of PluginCollection.get_Count()</summary>
@@ -477,7 +477,7 @@ namespace log4net.Plugin.Fakes
             {
                 // Unlike Capacity, Count has no backing-field step: without a delegate or CallBase
                 // its value always comes from the behaviour on each read.
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
 
                 if (instanceObserver != null)
                 {
@@ -493,14 +493,14 @@ namespace log4net.Plugin.Fakes
                 // stubbed Add or AddRange delegates are not counted here.
                 if (___callBase) return base.Count;
 
-                return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, int>(this, "get_Count");
+                return this.InstanceBehavior.Result<StubPluginCollection, int>(this, "get_Count");
             }
         }
 
         /// <summary>Sets the stub of PluginCollection.GetEnumerator()</summary>
         public override global::log4net.Plugin.PluginCollection.IPluginCollectionEnumerator GetEnumerator()
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -516,13 +516,13 @@ namespace log4net.Plugin.Fakes
 
             if (___callBase) return base.GetEnumerator();
 
-            return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, global::log4net.Plugin.PluginCollection.IPluginCollectionEnumerator>(this, "GetEnumerator");
+            return this.InstanceBehavior.Result<StubPluginCollection, global::log4net.Plugin.PluginCollection.IPluginCollectionEnumerator>(this, "GetEnumerator");
         }
 
         /// <summary>Sets the stub of PluginCollection.IndexOf(IPlugin item)</summary>
         public override int IndexOf(global::log4net.Plugin.IPlugin item)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -536,7 +536,7 @@ namespace log4net.Plugin.Fakes
 
             if (___callBase) return base.IndexOf(item);
 
-            return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, int>(this, "IndexOf");
+            return this.InstanceBehavior.Result<StubPluginCollection, int>(this, "IndexOf");
         }
 
         /// <summary>Initializes the stub</summary>
@@ -545,7 +545,7 @@ namespace log4net.Plugin.Fakes
         /// <summary>Sets the stub of PluginCollection.Insert(int index, IPlugin item)</summary>
         public override void Insert(int index, global::log4net.Plugin.IPlugin item)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -568,7 +568,7 @@ namespace log4net.Plugin.Fakes
                 return;
             }
 
-            ((IStub)this).InstanceBehavior.VoidResult<StubPluginCollection>(this, "Insert");
+            this.InstanceBehavior.VoidResult<StubPluginCollection>(this, "Insert");
         }
 
         /// <summary>
@@ -611,7 +611,7 @@ namespace log4net.Plugin.Fakes
         {
             get
             {
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
 
                 if (instanceObserver != null)
                 {
@@ -625,7 +625,7 @@ namespace log4net.Plugin.Fakes
 
                 if (___callBase) return base.IsFixedSize;
 
-                return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, bool>(this, "get_IsFixedSize");
+                return this.InstanceBehavior.Result<StubPluginCollection, bool>(this, "get_IsFixedSize");
             }
         }
 
@@ -635,7 +635,7 @@ namespace log4net.Plugin.Fakes
         {
             get
             {
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
 
                 if (instanceObserver != null)
                 {
@@ -649,7 +649,7 @@ namespace log4net.Plugin.Fakes
 
                 if (___callBase) return base.IsReadOnly;
 
-                return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, bool>(this, "get_IsReadOnly");
+                return this.InstanceBehavior.Result<StubPluginCollection, bool>(this, "get_IsReadOnly");
             }
         }
 
@@ -659,7 +659,7 @@ namespace log4net.Plugin.Fakes
         {
             get
             {
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
 
                 if (instanceObserver != null)
                 {
@@ -673,7 +673,7 @@ namespace log4net.Plugin.Fakes
 
                 if (___callBase) return base.IsSynchronized;
 
-                return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, bool>(this, "get_IsSynchronized");
+                return this.InstanceBehavior.Result<StubPluginCollection, bool>(this, "get_IsSynchronized");
             }
         }
 
@@ -683,7 +683,7 @@ namespace log4net.Plugin.Fakes
         {
             get
             {
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
 
                 if (instanceObserver != null)
                 {
@@ -699,12 +699,12 @@ namespace log4net.Plugin.Fakes
 
                 if (___callBase) return base[index];
 
-                return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, global::log4net.Plugin.IPlugin>(this, "get_Item");
+                return this.InstanceBehavior.Result<StubPluginCollection, global::log4net.Plugin.IPlugin>(this, "get_Item");
             }
 
             set
             {
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
 
                 if (instanceObserver != null)
                 {
@@ -730,14 +730,14 @@ namespace log4net.Plugin.Fakes
                     return;
                 }
 
-                ((IStub)this).InstanceBehavior.VoidResult<StubPluginCollection>(this, "set_Item");
+                this.InstanceBehavior.VoidResult<StubPluginCollection>(this, "set_Item");
             }
         }
 
         /// <summary>Sets the stub of PluginCollection.Remove(IPlugin item)</summary>
         public override void Remove(global::log4net.Plugin.IPlugin item)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -760,13 +760,13 @@ namespace log4net.Plugin.Fakes
                 return;
             }
 
-            ((IStub)this).InstanceBehavior.VoidResult<StubPluginCollection>(this, "Remove");
+            this.InstanceBehavior.VoidResult<StubPluginCollection>(this, "Remove");
         }
 
         /// <summary>Sets the stub of PluginCollection.RemoveAt(int index)</summary>
         public override void RemoveAt(int index)
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -789,7 +789,7 @@ namespace log4net.Plugin.Fakes
                 return;
             }
 
-            ((IStub)this).InstanceBehavior.VoidResult<StubPluginCollection>(this, "RemoveAt");
+            this.InstanceBehavior.VoidResult<StubPluginCollection>(this, "RemoveAt");
         }
 
         /// <summary>Sets the stub of PluginCollection.get_SyncRoot()</summary>
@@ -798,7 +798,7 @@ namespace log4net.Plugin.Fakes
         {
             get
             {
-                var instanceObserver = ((IStubObservable)this).InstanceObserver;
+                var instanceObserver = this.InstanceObserver;
 
                 if (instanceObserver != null)
                 {
@@ -814,14 +814,14 @@ namespace log4net.Plugin.Fakes
                 // SyncRoot may hand out something else.
                 if (___callBase) return base.SyncRoot;
 
-                return ((IStub)this).InstanceBehavior.Result<StubPluginCollection, object>(this, "get_SyncRoot");
+                return this.InstanceBehavior.Result<StubPluginCollection, object>(this, "get_SyncRoot");
             }
         }
 
         /// <summary>Sets the stub of PluginCollection.TrimToSize()</summary>
         public override void TrimToSize()
         {
-            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            var instanceObserver = this.InstanceObserver;
 
             if (instanceObserver != null)
             {
@@ -843,7 +843,7 @@ namespace log4net.Plugin.Fakes
                 return;
             }
 
-            ((IStub)this).InstanceBehavior.VoidResult<StubPluginCollection>(this, "TrimToSize");
+            this.InstanceBehavior.VoidResult<StubPluginCollection>(this, "TrimToSize");
         }
     }
 }

@@ -68,9 +68,9 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public void AttachBackingFieldToLoggerRepository()
         {
-            // This is read through IStub so that an unset instance behavior resolves to the
+            // An unset instance behavior resolves to the
             // current global behavior.
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             ILoggerRepository value;
             // The value holder is installed only when neither accessor delegate is set, CallBase
             // is off and the behavior supplies a value. Once installed, both delegates are
@@ -91,7 +91,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public void AttachBackingFieldToName()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             string value;
             // This uses the same rule as the repository field: it runs only when both Name
             // delegates are null, CallBase is false and the behavior yields a value.
@@ -157,7 +157,7 @@ namespace log4net.Plugin.Fakes
         {
             // The observer is notified before any delegate, base call or behavior runs, so the
             // call is recorded even if what follows throws.
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<ILoggerRepository
@@ -179,7 +179,7 @@ namespace log4net.Plugin.Fakes
                 base.Attach(repository);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubPluginSkeleton>(this, "Attach");
+            this.InstanceBehavior.VoidResult<StubPluginSkeleton>(this, "Attach");
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace log4net.Plugin.Fakes
         public override void Shutdown()
         {
             // The observer records the call before the delegate or fallback runs.
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action
@@ -208,7 +208,7 @@ namespace log4net.Plugin.Fakes
                 base.Shutdown();
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubPluginSkeleton>(this, "Shutdown");
+            this.InstanceBehavior.VoidResult<StubPluginSkeleton>(this, "Shutdown");
         }
 
         /// <summary>
@@ -221,7 +221,7 @@ namespace log4net.Plugin.Fakes
                 // This may install a backing value first, and the observer and delegate checks
                 // below then see it.
                 AttachBackingFieldToLoggerRepository();
-                IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver @observer = this.InstanceObserver;
                 if (@observer != null)
                 {
                     // The bound delegate stands for the property getter and lets the observer
@@ -241,14 +241,14 @@ namespace log4net.Plugin.Fakes
  base.LoggerRepository;
                 }
                 // This is reached only when no getter delegate exists and CallBase is false.
-                return ((IStub)this).InstanceBehavior.Result<StubPluginSkeleton, ILoggerRepository>(this, "get_LoggerRepository");
+                return this.InstanceBehavior.Result<StubPluginSkeleton, ILoggerRepository>(this, "get_LoggerRepository");
             }
             set
             {
                 // The setter attaches the backing value too, so a first set stores into the holder
                 // when the behavior supplies one.
                 AttachBackingFieldToLoggerRepository();
-                IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver @observer = this.InstanceObserver;
                 if (@observer != null)
                 {
                     FakesDelegates.Action<ILoggerRepository> handler = (FakesDelegates.Action<ILoggerRepository>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ILoggerRepository>), this, typeof(PluginSkeleton), "LoggerRepository", false, typeof(ILoggerRepository));
@@ -267,7 +267,7 @@ namespace log4net.Plugin.Fakes
  = value;
                     return;
                 }
-                ((IStub)this).InstanceBehavior.VoidResult<StubPluginSkeleton>(this, "set_LoggerRepository");
+                this.InstanceBehavior.VoidResult<StubPluginSkeleton>(this, "set_LoggerRepository");
             }
         }
 
@@ -280,7 +280,7 @@ namespace log4net.Plugin.Fakes
             {
                 // A get may install a holder for Name before dispatching.
                 AttachBackingFieldToName();
-                IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver @observer = this.InstanceObserver;
                 if (@observer != null)
                 {
                     FakesDelegates.Func<string> handler = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(PluginSkeleton), "Name", true, typeof(string));
@@ -297,14 +297,14 @@ namespace log4net.Plugin.Fakes
                 }
                 // The behavior chooses the result here, for example a default value or an
                 // exception.
-                return ((IStub)this).InstanceBehavior.Result<StubPluginSkeleton, string>(this, "get_Name");
+                return this.InstanceBehavior.Result<StubPluginSkeleton, string>(this, "get_Name");
             }
             set
             {
                 // A set may install the holder first, so the value written below is kept for later
                 // gets.
                 AttachBackingFieldToName();
-                IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver @observer = this.InstanceObserver;
                 if (@observer != null)
                 {
                     FakesDelegates.Action<string> handler = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(PluginSkeleton), "Name", false, typeof(string));
@@ -323,7 +323,7 @@ namespace log4net.Plugin.Fakes
  = value;
                     return;
                 }
-                ((IStub)this).InstanceBehavior.VoidResult<StubPluginSkeleton>(this, "set_Name");
+                this.InstanceBehavior.VoidResult<StubPluginSkeleton>(this, "set_Name");
             }
         }
     }

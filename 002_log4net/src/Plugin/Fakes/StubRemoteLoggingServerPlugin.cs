@@ -88,7 +88,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public override void Attach(ILoggerRepository repository)
         {
-            IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver @observer = this.InstanceObserver;
             if (@observer != null)
             {
                 FakesDelegates.Action<ILoggerRepository> handler = this.Attach;
@@ -105,7 +105,7 @@ namespace log4net.Plugin.Fakes
                 base.Attach(repository);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubRemoteLoggingServerPlugin>(this, "Attach");
+            this.InstanceBehavior.VoidResult<StubRemoteLoggingServerPlugin>(this, "Attach");
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public void AttachBackingFieldToLoggerRepository()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             ILoggerRepository value;
             // Both delegates must be null, CallBase off and a behavior value present. The holder
             // installed here then permanently shadows CallBase for this property.
@@ -131,7 +131,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public void AttachBackingFieldToName()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             string value;
             if ((this.NameGet == null) && (this.NameSetString == null) && (!___callBase) && (behavior.TryGetValue(this, out value)))
             {
@@ -146,7 +146,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public void AttachBackingFieldToSinkUri()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             string value;
             // SinkUri uses the same attach rule: the holder is created at most once, on the first
             // get or set that meets all four conditions.
@@ -215,7 +215,7 @@ namespace log4net.Plugin.Fakes
             get
             {
                 AttachBackingFieldToLoggerRepository();
-                IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver @observer = this.InstanceObserver;
                 if (@observer != null)
                 {
                     // Inherited members are reported against PluginSkeleton, the declaring type,
@@ -236,14 +236,14 @@ namespace log4net.Plugin.Fakes
  base.LoggerRepository;
                 }
                 // This is the final fallback after the delegate and CallBase.
-                return ((IStub)this).InstanceBehavior.Result<StubRemoteLoggingServerPlugin, ILoggerRepository>(this, "get_LoggerRepository");
+                return this.InstanceBehavior.Result<StubRemoteLoggingServerPlugin, ILoggerRepository>(this, "get_LoggerRepository");
             }
             set
             {
                 // The setter also triggers attachment, so the first write may land in a new
                 // holder.
                 AttachBackingFieldToLoggerRepository();
-                IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver @observer = this.InstanceObserver;
                 if (@observer != null)
                 {
                     FakesDelegates.Action<ILoggerRepository> handler = (FakesDelegates.Action<ILoggerRepository>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ILoggerRepository>), this, typeof(PluginSkeleton), "LoggerRepository", false, typeof(ILoggerRepository));
@@ -262,7 +262,7 @@ namespace log4net.Plugin.Fakes
  = value;
                     return;
                 }
-                ((IStub)this).InstanceBehavior.VoidResult<StubRemoteLoggingServerPlugin>(this, "set_LoggerRepository");
+                this.InstanceBehavior.VoidResult<StubRemoteLoggingServerPlugin>(this, "set_LoggerRepository");
             }
         }
 
@@ -275,7 +275,7 @@ namespace log4net.Plugin.Fakes
             {
                 // A get may install a Name holder before dispatch.
                 AttachBackingFieldToName();
-                IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver @observer = this.InstanceObserver;
                 if (@observer != null)
                 {
                     FakesDelegates.Func<string> handler = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(PluginSkeleton), "Name", true, typeof(string));
@@ -291,13 +291,13 @@ namespace log4net.Plugin.Fakes
                     return base.Name;
                 }
                 // This is used only when neither NameGet nor CallBase applies.
-                return ((IStub)this).InstanceBehavior.Result<StubRemoteLoggingServerPlugin, string>(this, "get_Name");
+                return this.InstanceBehavior.Result<StubRemoteLoggingServerPlugin, string>(this, "get_Name");
             }
             set
             {
                 // Attaching on set keeps a written Name readable through NameGet afterwards.
                 AttachBackingFieldToName();
-                IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver @observer = this.InstanceObserver;
                 if (@observer != null)
                 {
                     FakesDelegates.Action<string> handler = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(PluginSkeleton), "Name", false, typeof(string));
@@ -315,7 +315,7 @@ namespace log4net.Plugin.Fakes
  = value;
                     return;
                 }
-                ((IStub)this).InstanceBehavior.VoidResult<StubRemoteLoggingServerPlugin>(this, "set_Name");
+                this.InstanceBehavior.VoidResult<StubRemoteLoggingServerPlugin>(this, "set_Name");
             }
         }
 
@@ -324,7 +324,7 @@ namespace log4net.Plugin.Fakes
         /// </summary>
         public override void Shutdown()
         {
-            IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver @observer = this.InstanceObserver;
             if (@observer != null)
             {
                 FakesDelegates.Action handler = this.Shutdown;
@@ -341,7 +341,7 @@ namespace log4net.Plugin.Fakes
                 base.Shutdown();
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubRemoteLoggingServerPlugin>(this, "Shutdown");
+            this.InstanceBehavior.VoidResult<StubRemoteLoggingServerPlugin>(this, "Shutdown");
         }
 
         /// <summary>
@@ -353,7 +353,7 @@ namespace log4net.Plugin.Fakes
             {
                 // A holder for SinkUri may be attached here before the observer sees the call.
                 AttachBackingFieldToSinkUri();
-                IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver @observer = this.InstanceObserver;
                 if (@observer != null)
                 {
                     // SinkUri is declared on RemoteLoggingServerPlugin, so the observer is told
@@ -376,13 +376,13 @@ namespace log4net.Plugin.Fakes
                 }
                 // Without a delegate or CallBase, the behavior decides the value, for example a
                 // default or an exception.
-                return ((IStub)this).InstanceBehavior.Result<StubRemoteLoggingServerPlugin, string>(this, "get_SinkUri");
+                return this.InstanceBehavior.Result<StubRemoteLoggingServerPlugin, string>(this, "get_SinkUri");
             }
             set
             {
                 // A write may install the holder first, so later reads return this value.
                 AttachBackingFieldToSinkUri();
-                IStubObserver @observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver @observer = this.InstanceObserver;
                 if (@observer != null)
                 {
                     FakesDelegates.Action<string> handler = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(RemoteLoggingServerPlugin), "SinkUri", false, typeof(string));
@@ -402,7 +402,7 @@ namespace log4net.Plugin.Fakes
  = value;
                     return;
                 }
-                ((IStub)this).InstanceBehavior.VoidResult<StubRemoteLoggingServerPlugin>(this, "set_SinkUri");
+                this.InstanceBehavior.VoidResult<StubRemoteLoggingServerPlugin>(this, "set_SinkUri");
             }
         }
     }

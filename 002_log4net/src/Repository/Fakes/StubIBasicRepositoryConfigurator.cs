@@ -28,7 +28,7 @@ namespace log4net.Repository.Fakes
         {
             // The observer is notified before the hook runs, so a recorded call is logged even if
             // the hook throws.
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // Passes the explicit interface method itself so the observer can tell which
@@ -45,7 +45,7 @@ namespace log4net.Repository.Fakes
                 hook(appender);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubIBasicRepositoryConfigurator>(this, "log4net.Repository.IBasicRepositoryConfigurator.Configure");
+            this.InstanceBehavior.VoidResult<StubIBasicRepositoryConfigurator>(this, "log4net.Repository.IBasicRepositoryConfigurator.Configure");
         }
         
         /// <summary>Sets the stub of IBasicRepositoryConfigurator.Configure(params IAppender[] appenders)</summary>
@@ -53,7 +53,7 @@ namespace log4net.Repository.Fakes
         {
             // Same order as the single-appender overload: observe first, then hook, then fall back
             // to the instance behaviour.
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 FakesDelegates.Action<log4net.Appender.IAppender[]> handler = new FakesDelegates.Action<log4net.Appender.IAppender[]>(((log4net.Repository.IBasicRepositoryConfigurator)this).Configure);
@@ -69,7 +69,7 @@ namespace log4net.Repository.Fakes
                 hook(appenders);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubIBasicRepositoryConfigurator>(this, "log4net.Repository.IBasicRepositoryConfigurator.Configure");
+            this.InstanceBehavior.VoidResult<StubIBasicRepositoryConfigurator>(this, "log4net.Repository.IBasicRepositoryConfigurator.Configure");
         }
     }
 }

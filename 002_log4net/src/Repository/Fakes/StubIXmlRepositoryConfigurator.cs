@@ -29,7 +29,7 @@ namespace log4net.Repository.Fakes
         {
             // The observer, when present, is told of every call before any handler or default
             // runs, so calls are recorded even when a handler is set.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(IXmlRepositoryConfigurator), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Xml.XmlElement>(((IXmlRepositoryConfigurator)this).Configure), element);
 
@@ -44,7 +44,7 @@ namespace log4net.Repository.Fakes
                 return;
             }
 
-            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<log4net.Repository.Fakes.StubIXmlRepositoryConfigurator>(this, "log4net.Repository.IXmlRepositoryConfigurator.Configure");
+            this.InstanceBehavior.VoidResult<log4net.Repository.Fakes.StubIXmlRepositoryConfigurator>(this, "log4net.Repository.IXmlRepositoryConfigurator.Configure");
         }
     }
 }

@@ -143,7 +143,7 @@ namespace log4net.Repository.Fakes
         {
             // The observer hears of the call before any behaviour runs. It is still notified when
             // the delegate or the base call throws afterwards.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // The observer gets a delegate bound to this virtual override rather than to the
@@ -163,7 +163,7 @@ namespace log4net.Repository.Fakes
                     base.AddRenderer(typeToRender, rendererInstance);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "AddRenderer");
+            this.InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "AddRenderer");
         }
         
         /// <summary>
@@ -173,7 +173,7 @@ namespace log4net.Repository.Fakes
         /// </summary>
         public void AttachBackingFieldToConfigurationMessages()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::System.Collections.ICollection value;
             // Both delegates must be null. Replacing just one would break a getter or setter the
             // test set up on purpose.
@@ -207,7 +207,7 @@ namespace log4net.Repository.Fakes
         /// </summary>
         public void AttachBackingFieldToConfigured()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             bool value;
             if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(this.ConfiguredGet)) == null) && (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(this.ConfiguredSetBoolean)) == null))
             {
@@ -231,7 +231,7 @@ namespace log4net.Repository.Fakes
         /// </summary>
         public void AttachBackingFieldToName()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             string value;
             if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(this.NameGet)) == null) && (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(this.NameSetString)) == null))
             {
@@ -254,7 +254,7 @@ namespace log4net.Repository.Fakes
         /// </summary>
         public void AttachBackingFieldToThreshold()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Core.Level value;
             if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level>)(this.ThresholdGet)) == null) && (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.Level>)(this.ThresholdSetLevel)) == null))
             {
@@ -280,7 +280,7 @@ namespace log4net.Repository.Fakes
                 // any backing value has been wired in, and the attach happens even for observed
                 // calls.
                 this.AttachBackingFieldToConfigurationMessages();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // BindProperty is given true here to bind the getter. The setters below pass
@@ -297,14 +297,14 @@ namespace log4net.Repository.Fakes
                 {
                     return base.ConfigurationMessages;
                 }
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::System.Collections.ICollection>(this, "get_ConfigurationMessages");
+                return this.InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::System.Collections.ICollection>(this, "get_ConfigurationMessages");
             }
             set
             {
                 // A set also triggers the attach. The first access, whether read or write, decides
                 // whether the property gets a stored value.
                 this.AttachBackingFieldToConfigurationMessages();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // Bound with false, which selects the setter. The observer receives the
@@ -323,7 +323,7 @@ namespace log4net.Repository.Fakes
                     base.ConfigurationMessages = value;
                     return;
                 }
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "set_ConfigurationMessages");
+                this.InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "set_ConfigurationMessages");
             }
         }
         
@@ -334,7 +334,7 @@ namespace log4net.Repository.Fakes
                 // Attaching happens first, as for the other stored properties, so the behaviour's
                 // value is in place before the delegate check below.
                 this.AttachBackingFieldToConfigured();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "Configured", true, typeof(bool))));
@@ -349,14 +349,14 @@ namespace log4net.Repository.Fakes
                 {
                     return base.Configured;
                 }
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerRepositorySkeleton, bool>(this, "get_Configured");
+                return this.InstanceBehavior.Result<StubLoggerRepositorySkeleton, bool>(this, "get_Configured");
             }
             set
             {
                 // Writing Configured before any read still attaches the holder, so the written
                 // value is kept.
                 this.AttachBackingFieldToConfigured();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "Configured", false, typeof(bool))));
@@ -373,7 +373,7 @@ namespace log4net.Repository.Fakes
                     base.Configured = value;
                     return;
                 }
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "set_Configured");
+                this.InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "set_Configured");
             }
         }
         
@@ -384,7 +384,7 @@ namespace log4net.Repository.Fakes
         /// </summary>
         public override global::log4net.Core.ILogger Exists(string name)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Core.ILogger> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Core.ILogger>(this.Exists);
@@ -397,7 +397,7 @@ namespace log4net.Repository.Fakes
             }
             // With no ExistsString delegate, the result comes entirely from the instance
             // behaviour, whatever CallBase holds.
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Core.ILogger>(this, "Exists");
+            return this.InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Core.ILogger>(this, "Exists");
         }
         
         /// <summary>
@@ -406,7 +406,7 @@ namespace log4net.Repository.Fakes
         /// </summary>
         public override global::log4net.Appender.IAppender[] GetAppenders()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.IAppender[]> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Appender.IAppender[]>(this.GetAppenders);
@@ -417,7 +417,7 @@ namespace log4net.Repository.Fakes
             {
                 return hook();
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Appender.IAppender[]>(this, "GetAppenders");
+            return this.InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Appender.IAppender[]>(this, "GetAppenders");
         }
         
         /// <summary>
@@ -426,7 +426,7 @@ namespace log4net.Repository.Fakes
         /// </summary>
         public override global::log4net.Core.ILogger[] GetCurrentLoggers()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger[]> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger[]>(this.GetCurrentLoggers);
@@ -437,7 +437,7 @@ namespace log4net.Repository.Fakes
             {
                 return hook();
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Core.ILogger[]>(this, "GetCurrentLoggers");
+            return this.InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Core.ILogger[]>(this, "GetCurrentLoggers");
         }
         
         /// <summary>
@@ -446,7 +446,7 @@ namespace log4net.Repository.Fakes
         /// </summary>
         public override global::log4net.Core.ILogger GetLogger(string name)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Core.ILogger> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Core.ILogger>(this.GetLogger);
@@ -457,7 +457,7 @@ namespace log4net.Repository.Fakes
             {
                 return hook(name);
             }
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Core.ILogger>(this, "GetLogger");
+            return this.InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Core.ILogger>(this, "GetLogger");
         }
         
         private void InitializeStub()
@@ -472,7 +472,7 @@ namespace log4net.Repository.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LevelMap> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LevelMap>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.LevelMap>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "LevelMap", true, typeof(global::log4net.Core.LevelMap))));
@@ -487,7 +487,7 @@ namespace log4net.Repository.Fakes
                 {
                     return base.LevelMap;
                 }
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Core.LevelMap>(this, "get_LevelMap");
+                return this.InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Core.LevelMap>(this, "get_LevelMap");
             }
         }
         
@@ -497,7 +497,7 @@ namespace log4net.Repository.Fakes
         /// </summary>
         public override void Log(global::log4net.Core.LoggingEvent logEvent)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggingEvent>(this.Log);
@@ -509,7 +509,7 @@ namespace log4net.Repository.Fakes
                 hook(logEvent);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "Log");
+            this.InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "Log");
         }
         
         public override string Name
@@ -519,7 +519,7 @@ namespace log4net.Repository.Fakes
                 // Attaching before dispatch means a Name supplied by the behaviour is returned
                 // through NameGet from the first read onward.
                 this.AttachBackingFieldToName();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "Name", true, typeof(string))));
@@ -534,14 +534,14 @@ namespace log4net.Repository.Fakes
                 {
                     return base.Name;
                 }
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerRepositorySkeleton, string>(this, "get_Name");
+                return this.InstanceBehavior.Result<StubLoggerRepositorySkeleton, string>(this, "get_Name");
             }
             set
             {
                 // A write to Name attaches the holder first and then stores into it, unless the
                 // test set its own NameSetString.
                 this.AttachBackingFieldToName();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "Name", false, typeof(string))));
@@ -558,7 +558,7 @@ namespace log4net.Repository.Fakes
                     base.Name = value;
                     return;
                 }
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "set_Name");
+                this.InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "set_Name");
             }
         }
         
@@ -569,7 +569,7 @@ namespace log4net.Repository.Fakes
         /// </summary>
         protected override void OnConfigurationChanged(System.EventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnConfigurationChanged);
@@ -586,7 +586,7 @@ namespace log4net.Repository.Fakes
                     base.OnConfigurationChanged(e);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "OnConfigurationChanged");
+            this.InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "OnConfigurationChanged");
         }
         
         /// <summary>
@@ -595,7 +595,7 @@ namespace log4net.Repository.Fakes
         /// </summary>
         protected override void OnConfigurationReset(System.EventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnConfigurationReset);
@@ -612,7 +612,7 @@ namespace log4net.Repository.Fakes
                     base.OnConfigurationReset(e);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "OnConfigurationReset");
+            this.InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "OnConfigurationReset");
         }
         
         /// <summary>
@@ -621,7 +621,7 @@ namespace log4net.Repository.Fakes
         /// </summary>
         protected override void OnShutdown(System.EventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnShutdown);
@@ -638,7 +638,7 @@ namespace log4net.Repository.Fakes
                     base.OnShutdown(e);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "OnShutdown");
+            this.InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "OnShutdown");
         }
         
         /// <summary>
@@ -649,7 +649,7 @@ namespace log4net.Repository.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginMap> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginMap>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Plugin.PluginMap>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "PluginMap", true, typeof(global::log4net.Plugin.PluginMap))));
@@ -664,7 +664,7 @@ namespace log4net.Repository.Fakes
                 {
                     return base.PluginMap;
                 }
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Plugin.PluginMap>(this, "get_PluginMap");
+                return this.InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Plugin.PluginMap>(this, "get_PluginMap");
             }
         }
         
@@ -676,7 +676,7 @@ namespace log4net.Repository.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.ObjectRenderer.RendererMap> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.ObjectRenderer.RendererMap>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.ObjectRenderer.RendererMap>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "RendererMap", true, typeof(global::log4net.ObjectRenderer.RendererMap))));
@@ -691,7 +691,7 @@ namespace log4net.Repository.Fakes
                 {
                     return base.RendererMap;
                 }
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.ObjectRenderer.RendererMap>(this, "get_RendererMap");
+                return this.InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.ObjectRenderer.RendererMap>(this, "get_RendererMap");
             }
         }
         
@@ -701,7 +701,7 @@ namespace log4net.Repository.Fakes
         /// </summary>
         public override void ResetConfiguration()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetConfiguration);
@@ -718,7 +718,7 @@ namespace log4net.Repository.Fakes
                     base.ResetConfiguration();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "ResetConfiguration");
+            this.InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "ResetConfiguration");
         }
         
         /// <summary>
@@ -726,7 +726,7 @@ namespace log4net.Repository.Fakes
         /// </summary>
         public override void Shutdown()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Shutdown);
@@ -743,7 +743,7 @@ namespace log4net.Repository.Fakes
                     base.Shutdown();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "Shutdown");
+            this.InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "Shutdown");
         }
         
         public override global::log4net.Core.Level Threshold
@@ -753,7 +753,7 @@ namespace log4net.Repository.Fakes
                 // Threshold follows the stored-value pattern. The first access may bind it to a
                 // holder seeded from the instance behaviour.
                 this.AttachBackingFieldToThreshold();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.Level>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "Threshold", true, typeof(global::log4net.Core.Level))));
@@ -768,14 +768,14 @@ namespace log4net.Repository.Fakes
                 {
                     return base.Threshold;
                 }
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Core.Level>(this, "get_Threshold");
+                return this.InstanceBehavior.Result<StubLoggerRepositorySkeleton, global::log4net.Core.Level>(this, "get_Threshold");
             }
             set
             {
                 // A write attaches first, so the written level is what later reads return when the
                 // holder was attached.
                 this.AttachBackingFieldToThreshold();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.Level> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.Level>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.Level>), this, typeof(global::log4net.Repository.LoggerRepositorySkeleton), "Threshold", false, typeof(global::log4net.Core.Level))));
@@ -792,7 +792,7 @@ namespace log4net.Repository.Fakes
                     base.Threshold = value;
                     return;
                 }
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "set_Threshold");
+                this.InstanceBehavior.VoidResult<StubLoggerRepositorySkeleton>(this, "set_Threshold");
             }
         }
     }

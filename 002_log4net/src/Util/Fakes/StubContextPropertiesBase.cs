@@ -79,7 +79,7 @@ namespace log4net.Util.Fakes
             {
                 // The observer is told about the call before any delegate runs, so the call is
                 // recorded even if the delegate throws.
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // BindIndexer with true yields the get_Item accessor as a Func<string,
@@ -99,12 +99,12 @@ namespace log4net.Util.Fakes
 
                 // This indexer has no CallBase branch. Without ItemGetString the value always
                 // comes from InstanceBehavior, whatever CallBase holds.
-                return ((IStub)this).InstanceBehavior.Result<StubContextPropertiesBase, object>(this, "get_Item");
+                return this.InstanceBehavior.Result<StubContextPropertiesBase, object>(this, "get_Item");
             }
 
             set
             {
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // Passing false selects the set_Item accessor, and the observer gets both the
@@ -122,7 +122,7 @@ namespace log4net.Util.Fakes
                     return;
                 }
 
-                ((IStub)this).InstanceBehavior.VoidResult<StubContextPropertiesBase>(this, "set_Item");
+                this.InstanceBehavior.VoidResult<StubContextPropertiesBase>(this, "set_Item");
             }
         }
 

@@ -53,7 +53,7 @@ namespace log4net.Util.Fakes
             // The order is fixed. The observer runs first, then ActivateOptions01, then the base
             // method if CallBase is true. InstanceBehavior handles the call only when none of
             // those applied.
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 // The delegate handed to the observer points at this override, so invoking it goes
@@ -79,7 +79,7 @@ namespace log4net.Util.Fakes
                 return;
             }
 
-            ((IStub)this).InstanceBehavior.VoidResult<StubLevelMappingEntry>(this, "ActivateOptions");
+            this.InstanceBehavior.VoidResult<StubLevelMappingEntry>(this, "ActivateOptions");
         }
 
         #endregion

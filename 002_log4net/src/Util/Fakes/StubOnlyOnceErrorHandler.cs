@@ -67,7 +67,7 @@ namespace log4net.Util.Fakes
         {
             // The observer sees the message, exception and error code before any delegate or base
             // code runs, so the call is recorded even if that code throws.
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var enter = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, System.Exception, global::log4net.Core.ErrorCode>(this.FirstError);
@@ -92,7 +92,7 @@ namespace log4net.Util.Fakes
                 return;
             }
 
-            ((IStub)this).InstanceBehavior.VoidResult<StubOnlyOnceErrorHandler>(this, "FirstError");
+            this.InstanceBehavior.VoidResult<StubOnlyOnceErrorHandler>(this, "FirstError");
         }
 
         #endregion

@@ -74,7 +74,7 @@ namespace log4net.Util.Fakes
         public override System.IDisposable Impersonate(object state)
         {
             // The call is recorded before the hook or default runs.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // Bound to this override, so invoking the callback goes through this dispatch
@@ -90,7 +90,7 @@ namespace log4net.Util.Fakes
                 return hook(state);
             }
             // Reached whenever no hook is set, whatever CallBase holds.
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubSecurityContext, System.IDisposable>(this, "Impersonate");
+            return this.InstanceBehavior.Result<StubSecurityContext, System.IDisposable>(this, "Impersonate");
         }
     }
 }

@@ -72,7 +72,7 @@ namespace log4net.Util.Fakes
         public override global::log4net.Core.SecurityContext CreateSecurityContext(object consumer)
         {
             // Reports the call with its consumer argument before any result is made.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::log4net.Core.SecurityContext> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::log4net.Core.SecurityContext>(this.CreateSecurityContext);
@@ -93,7 +93,7 @@ namespace log4net.Util.Fakes
             {
                 // With no hook and CallBase false, the default behavior decides the returned
                 // context.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubSecurityContextProvider, global::log4net.Core.SecurityContext>(this, "CreateSecurityContext");
+                return this.InstanceBehavior.Result<StubSecurityContextProvider, global::log4net.Core.SecurityContext>(this, "CreateSecurityContext");
             }
         }
     }

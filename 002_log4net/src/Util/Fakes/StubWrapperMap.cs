@@ -51,7 +51,7 @@ namespace log4net.Util.Fakes
         {
             // Recorded first, so a test can count wrapper creations even when a hook builds the
             // wrapper.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger, global::log4net.Core.ILoggerWrapper> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger, global::log4net.Core.ILoggerWrapper>(this.CreateNewWrapperObject);
@@ -72,7 +72,7 @@ namespace log4net.Util.Fakes
             {
                 // No hook and CallBase false: the default behavior supplies the wrapper, for
                 // example null or an exception.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubWrapperMap, global::log4net.Core.ILoggerWrapper>(this, "CreateNewWrapperObject");
+                return this.InstanceBehavior.Result<StubWrapperMap, global::log4net.Core.ILoggerWrapper>(this, "CreateNewWrapperObject");
             }
         }
 
@@ -114,7 +114,7 @@ namespace log4net.Util.Fakes
         {
             // Reported before lookup, so repeated GetWrapper calls for one logger are each
             // recorded.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger, global::log4net.Core.ILoggerWrapper> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Core.ILogger, global::log4net.Core.ILoggerWrapper>(this.GetWrapper);
@@ -136,7 +136,7 @@ namespace log4net.Util.Fakes
             else
             {
                 // The default behavior answers "GetWrapper" without any lookup.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubWrapperMap, global::log4net.Core.ILoggerWrapper>(this, "GetWrapper");
+                return this.InstanceBehavior.Result<StubWrapperMap, global::log4net.Core.ILoggerWrapper>(this, "GetWrapper");
             }
         }
         
@@ -144,7 +144,7 @@ namespace log4net.Util.Fakes
         protected override void RepositoryShutdown(global::log4net.Repository.ILoggerRepository repository)
         {
             // Reported with the repository argument before any handling.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository>(this.RepositoryShutdown);
@@ -165,7 +165,7 @@ namespace log4net.Util.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubWrapperMap>(this, "RepositoryShutdown");
+                this.InstanceBehavior.VoidResult<StubWrapperMap>(this, "RepositoryShutdown");
             }
         }
     }

@@ -66,7 +66,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public void AttachBackingFieldToFormattingInfo()
         {
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             global::log4net.Util.FormattingInfo value;
             // All four conditions must hold: a delegate set by the test, or CallBase, always wins
             // over the backing field, and the behavior must supply a starting value. If
@@ -87,7 +87,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public void AttachBackingFieldToOption()
         {
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             global::System.String value;
             // For example, if the behavior supplies "a", the first read returns "a". After setting
             // "b", later reads return "b" from the same holder.
@@ -123,7 +123,7 @@ namespace log4net.Util.Fakes
         {
             // The observer is notified before the delegate, base member or behavior runs, so the
             // call is recorded even when that code throws.
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::log4net.Util.PatternConverter), (FakesDelegates.Action<global::System.IO.TextWriter, global::System.Object>)this.Convert, writer, state);
 
@@ -135,7 +135,7 @@ namespace log4net.Util.Fakes
             if (hook != null)
                 hook(writer, state);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPatternConverter>(this, "Convert");
+                this.InstanceBehavior.VoidResult<StubPatternConverter>(this, "Convert");
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public override void Format(global::System.IO.TextWriter writer, global::System.Object state)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::log4net.Util.PatternConverter), (FakesDelegates.Action<global::System.IO.TextWriter, global::System.Object>)this.Format, writer, state);
 
@@ -155,7 +155,7 @@ namespace log4net.Util.Fakes
             else if (___callBase)
                 base.Format(writer, state);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPatternConverter>(this, "Format");
+                this.InstanceBehavior.VoidResult<StubPatternConverter>(this, "Format");
         }
 
         /// <summary>
@@ -169,7 +169,7 @@ namespace log4net.Util.Fakes
                 // newly attached getter is picked up below instead of falling through to the
                 // behavior.
                 this.AttachBackingFieldToFormattingInfo();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 // Passing true to BindProperty builds a delegate for the getter, and the setter
                 // passes false, so the observer can tell the two accessors apart.
                 if (observer != null)
@@ -179,7 +179,7 @@ namespace log4net.Util.Fakes
                 if (hook != null)
                     return hook();
                 else
-                    return ___callBase ? base.FormattingInfo : ((IStub)this).InstanceBehavior.Result<StubPatternConverter, global::log4net.Util.FormattingInfo>(this, "get_FormattingInfo");
+                    return ___callBase ? base.FormattingInfo : this.InstanceBehavior.Result<StubPatternConverter, global::log4net.Util.FormattingInfo>(this, "get_FormattingInfo");
             }
 
             set
@@ -187,7 +187,7 @@ namespace log4net.Util.Fakes
                 // The setter attaches the backing field too, so a first write is stored in the
                 // holder and read back by the getter.
                 this.AttachBackingFieldToFormattingInfo();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::log4net.Util.PatternConverter), (FakesDelegates.Action<global::log4net.Util.FormattingInfo>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::log4net.Util.FormattingInfo>), this, typeof(global::log4net.Util.PatternConverter), "FormattingInfo", false, typeof(global::log4net.Util.FormattingInfo)), value);
 
@@ -197,7 +197,7 @@ namespace log4net.Util.Fakes
                 else if (___callBase)
                     base.FormattingInfo = value;
                 else
-                    ((IStub)this).InstanceBehavior.VoidResult<StubPatternConverter>(this, "set_FormattingInfo");
+                    this.InstanceBehavior.VoidResult<StubPatternConverter>(this, "set_FormattingInfo");
             }
         }
 
@@ -249,7 +249,7 @@ namespace log4net.Util.Fakes
         {
             get
             {
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::log4net.Util.PatternConverter), (FakesDelegates.Func<global::log4net.Util.PatternConverter>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::log4net.Util.PatternConverter>), this, typeof(global::log4net.Util.PatternConverter), "Next", true, typeof(global::log4net.Util.PatternConverter)));
 
@@ -259,7 +259,7 @@ namespace log4net.Util.Fakes
                 if (hook != null)
                     return hook();
                 else
-                    return ___callBase ? base.Next : ((IStub)this).InstanceBehavior.Result<StubPatternConverter, global::log4net.Util.PatternConverter>(this, "get_Next");
+                    return ___callBase ? base.Next : this.InstanceBehavior.Result<StubPatternConverter, global::log4net.Util.PatternConverter>(this, "get_Next");
             }
         }
 
@@ -271,7 +271,7 @@ namespace log4net.Util.Fakes
             get
             {
                 this.AttachBackingFieldToOption();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::log4net.Util.PatternConverter), (FakesDelegates.Func<global::System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.String>), this, typeof(global::log4net.Util.PatternConverter), "Option", true, typeof(global::System.String)));
 
@@ -279,13 +279,13 @@ namespace log4net.Util.Fakes
                 if (hook != null)
                     return hook();
                 else
-                    return ___callBase ? base.Option : ((IStub)this).InstanceBehavior.Result<StubPatternConverter, global::System.String>(this, "get_Option");
+                    return ___callBase ? base.Option : this.InstanceBehavior.Result<StubPatternConverter, global::System.String>(this, "get_Option");
             }
 
             set
             {
                 this.AttachBackingFieldToOption();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::log4net.Util.PatternConverter), (FakesDelegates.Action<global::System.String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.String>), this, typeof(global::log4net.Util.PatternConverter), "Option", false, typeof(global::System.String)), value);
 
@@ -295,7 +295,7 @@ namespace log4net.Util.Fakes
                 else if (___callBase)
                     base.Option = value;
                 else
-                    ((IStub)this).InstanceBehavior.VoidResult<StubPatternConverter>(this, "set_Option");
+                    this.InstanceBehavior.VoidResult<StubPatternConverter>(this, "set_Option");
             }
         }
 
@@ -304,7 +304,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public override global::log4net.Util.PatternConverter SetNext(global::log4net.Util.PatternConverter patternConverter)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::log4net.Util.PatternConverter), (FakesDelegates.Func<global::log4net.Util.PatternConverter, global::log4net.Util.PatternConverter>)this.SetNext, patternConverter);
 
@@ -314,7 +314,7 @@ namespace log4net.Util.Fakes
             if (hook != null)
                 return hook(patternConverter);
             else
-                return ___callBase ? base.SetNext(patternConverter) : ((IStub)this).InstanceBehavior.Result<StubPatternConverter, global::log4net.Util.PatternConverter>(this, "SetNext");
+                return ___callBase ? base.SetNext(patternConverter) : this.InstanceBehavior.Result<StubPatternConverter, global::log4net.Util.PatternConverter>(this, "SetNext");
         }
 
     }
@@ -362,7 +362,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public override void ActivateOptions()
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::log4net.Util.PatternString), (FakesDelegates.Action)this.ActivateOptions);
 
@@ -372,7 +372,7 @@ namespace log4net.Util.Fakes
             else if (___callBase)
                 base.ActivateOptions();
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPatternString>(this, "ActivateOptions");
+                this.InstanceBehavior.VoidResult<StubPatternString>(this, "ActivateOptions");
         }
 
         /// <summary>
@@ -512,7 +512,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public override global::System.String ToString()
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::log4net.Util.PropertyEntry), (FakesDelegates.Func<global::System.String>)this.ToString);
 
@@ -521,7 +521,7 @@ namespace log4net.Util.Fakes
             if (hook != null)
                 return hook();
             else
-                return ___callBase ? base.ToString() : ((IStub)this).InstanceBehavior.Result<StubPropertyEntry, global::System.String>(this, "ToString");
+                return ___callBase ? base.ToString() : this.InstanceBehavior.Result<StubPropertyEntry, global::System.String>(this, "ToString");
         }
 
     }
@@ -601,7 +601,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public override void Clear()
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::log4net.Util.ReadOnlyPropertiesDictionary), (FakesDelegates.Action)this.Clear);
 
@@ -611,7 +611,7 @@ namespace log4net.Util.Fakes
             else if (___callBase)
                 base.Clear();
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubReadOnlyPropertiesDictionary>(this, "Clear");
+                this.InstanceBehavior.VoidResult<StubReadOnlyPropertiesDictionary>(this, "Clear");
         }
 
         /// <summary>
@@ -619,7 +619,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public override void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::log4net.Util.ReadOnlyPropertiesDictionary), (FakesDelegates.Action<global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext>)this.GetObjectData, info, context);
 
@@ -631,7 +631,7 @@ namespace log4net.Util.Fakes
             else if (___callBase)
                 base.GetObjectData(info, context);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubReadOnlyPropertiesDictionary>(this, "GetObjectData");
+                this.InstanceBehavior.VoidResult<StubReadOnlyPropertiesDictionary>(this, "GetObjectData");
         }
 
         /// <summary>
@@ -678,7 +678,7 @@ namespace log4net.Util.Fakes
         {
             get
             {
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::log4net.Util.ReadOnlyPropertiesDictionary), (FakesDelegates.Func<global::System.String, global::System.Object>)StubRuntime.BindIndexer(typeof(FakesDelegates.Func<global::System.String, global::System.Object>), this, typeof(global::log4net.Util.ReadOnlyPropertiesDictionary), "Item", true, typeof(global::System.Object), typeof(global::System.String)), key);
 
@@ -688,12 +688,12 @@ namespace log4net.Util.Fakes
                 if (hook != null)
                     return hook(key);
                 else
-                    return ___callBase ? base[key] : ((IStub)this).InstanceBehavior.Result<StubReadOnlyPropertiesDictionary, global::System.Object>(this, "get_Item");
+                    return ___callBase ? base[key] : this.InstanceBehavior.Result<StubReadOnlyPropertiesDictionary, global::System.Object>(this, "get_Item");
             }
 
             set
             {
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::log4net.Util.ReadOnlyPropertiesDictionary), (FakesDelegates.Action<global::System.String, global::System.Object>)StubRuntime.BindIndexer(typeof(FakesDelegates.Action<global::System.String, global::System.Object>), this, typeof(global::log4net.Util.ReadOnlyPropertiesDictionary), "Item", false, typeof(global::System.Object), typeof(global::System.String)), key, value);
 
@@ -704,7 +704,7 @@ namespace log4net.Util.Fakes
                 else if (___callBase)
                     base[key] = value;
                 else
-                    ((IStub)this).InstanceBehavior.VoidResult<StubReadOnlyPropertiesDictionary>(this, "set_Item");
+                    this.InstanceBehavior.VoidResult<StubReadOnlyPropertiesDictionary>(this, "set_Item");
             }
         }
 
@@ -754,7 +754,7 @@ namespace log4net.Util.Fakes
         /// </summary>
         public override global::System.IDisposable Impersonate(global::System.Object state)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::log4net.Util.WindowsSecurityContext), (FakesDelegates.Func<global::System.Object, global::System.IDisposable>)this.Impersonate, state);
 
@@ -762,7 +762,7 @@ namespace log4net.Util.Fakes
             if (hook != null)
                 return hook(state);
             else
-                return ___callBase ? base.Impersonate(state) : ((IStub)this).InstanceBehavior.Result<StubWindowsSecurityContext, global::System.IDisposable>(this, "Impersonate");
+                return ___callBase ? base.Impersonate(state) : this.InstanceBehavior.Result<StubWindowsSecurityContext, global::System.IDisposable>(this, "Impersonate");
         }
 
         /// <summary>

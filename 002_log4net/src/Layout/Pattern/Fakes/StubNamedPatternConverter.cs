@@ -68,7 +68,7 @@ namespace log4net.Layout.Pattern.Fakes
         public void AttachBackingFieldToFormattingInfo()
         {
             // The per-instance behavior, or the current default when none is set on this stub.
-            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             global::log4net.Util.FormattingInfo value;
             // Attaching happens only when the test has set neither accessor delegate, CallBase is
             // off, and the behavior can supply a starting value. If any of these fails, nothing
@@ -87,7 +87,7 @@ namespace log4net.Layout.Pattern.Fakes
         /// <summary>Attaches delegates to emulate <see cref="StubNamedPatternConverter.IgnoresException" /> as defined in <see cref="global::log4net.Layout.Pattern.PatternLayoutConverter"/></summary>
         public void AttachBackingFieldToIgnoresException()
         {
-            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             bool value;
             // Same rule as FormattingInfo: an explicit delegate or CallBase prevents the backing
             // field.
@@ -104,7 +104,7 @@ namespace log4net.Layout.Pattern.Fakes
         /// <summary>Attaches delegates to emulate <see cref="StubNamedPatternConverter.Option" /> as defined in <see cref="global::log4net.Layout.Pattern.NamedPatternConverter"/></summary>
         public void AttachBackingFieldToOption()
         {
-            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             string value;
             // The holder keeps the stored string as given, including null, if the behavior
             // supplies null.
@@ -150,7 +150,7 @@ namespace log4net.Layout.Pattern.Fakes
         /// <summary>Sets the stub of PatternLayoutConverter.Convert(TextWriter writer, Object state)</summary>
         protected override void Convert(global::System.IO.TextWriter writer, object state)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter, object>(this.Convert);
@@ -168,14 +168,14 @@ namespace log4net.Layout.Pattern.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter>(this, "Convert");
+                this.InstanceBehavior.VoidResult<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter>(this, "Convert");
             }
         }
         
         /// <summary>Sets the stub of PatternConverter.Format(TextWriter writer, Object state)</summary>
         public override void Format(global::System.IO.TextWriter writer, object state)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.TextWriter, object>(this.Format);
@@ -193,7 +193,7 @@ namespace log4net.Layout.Pattern.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter>(this, "Format");
+                this.InstanceBehavior.VoidResult<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter>(this, "Format");
             }
         }
         
@@ -205,7 +205,7 @@ namespace log4net.Layout.Pattern.Fakes
                 // This must run before reading FormattingInfoGet below, so that on first access
                 // the newly attached getter serves this same call.
                 this.AttachBackingFieldToFormattingInfo();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.FormattingInfo>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.FormattingInfo>), this, typeof(global::log4net.Util.PatternConverter), "FormattingInfo", true, typeof(global::log4net.Util.FormattingInfo));
@@ -229,7 +229,7 @@ namespace log4net.Layout.Pattern.Fakes
                 {
                     // With no delegate and CallBase off, the instance behavior decides the result,
                     // for example a default value or an exception.
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter, global::log4net.Util.FormattingInfo>(this, "get_FormattingInfo");
+                    return this.InstanceBehavior.Result<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter, global::log4net.Util.FormattingInfo>(this, "get_FormattingInfo");
                 }
             }
             set
@@ -237,7 +237,7 @@ namespace log4net.Layout.Pattern.Fakes
                 // Attaching on set too means a write before any read still lands in the shared
                 // holder.
                 this.AttachBackingFieldToFormattingInfo();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.FormattingInfo>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Util.FormattingInfo>), this, typeof(global::log4net.Util.PatternConverter), "FormattingInfo", false, typeof(global::log4net.Util.FormattingInfo));
@@ -256,7 +256,7 @@ namespace log4net.Layout.Pattern.Fakes
                 }
                 else
                 {
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter>(this, "set_FormattingInfo");
+                    this.InstanceBehavior.VoidResult<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter>(this, "set_FormattingInfo");
                 }
             }
         }
@@ -264,7 +264,7 @@ namespace log4net.Layout.Pattern.Fakes
         /// <summary>Sets the stub of NamedPatternConverter.GetFullyQualifiedName(LoggingEvent loggingEvent)</summary>
         protected override string GetFullyQualifiedName(global::log4net.Core.LoggingEvent loggingEvent)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // The callback is bound to this override, so an observer that invokes it goes
@@ -280,7 +280,7 @@ namespace log4net.Layout.Pattern.Fakes
             }
             else
             {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter, string>(this, "GetFullyQualifiedName");
+                return this.InstanceBehavior.Result<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter, string>(this, "GetFullyQualifiedName");
             }
         }
         
@@ -292,7 +292,7 @@ namespace log4net.Layout.Pattern.Fakes
                 // After this, an attached getter is picked up by the delegate check below on the
                 // same call.
                 this.AttachBackingFieldToIgnoresException();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::log4net.Layout.Pattern.PatternLayoutConverter), "IgnoresException", true, typeof(bool));
@@ -310,7 +310,7 @@ namespace log4net.Layout.Pattern.Fakes
                 }
                 else
                 {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter, bool>(this, "get_IgnoresException");
+                    return this.InstanceBehavior.Result<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter, bool>(this, "get_IgnoresException");
                 }
             }
             set
@@ -318,7 +318,7 @@ namespace log4net.Layout.Pattern.Fakes
                 // Attaching before dispatch means the value is stored in the holder rather than
                 // passed to the behavior.
                 this.AttachBackingFieldToIgnoresException();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::log4net.Layout.Pattern.PatternLayoutConverter), "IgnoresException", false, typeof(bool));
@@ -338,7 +338,7 @@ namespace log4net.Layout.Pattern.Fakes
                 }
                 else
                 {
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter>(this, "set_IgnoresException");
+                    this.InstanceBehavior.VoidResult<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter>(this, "set_IgnoresException");
                 }
             }
         }
@@ -355,7 +355,7 @@ namespace log4net.Layout.Pattern.Fakes
             {
                 // Next has no backing-field attach, so only NextGet, base, or the behavior can
                 // supply it.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.PatternConverter>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.PatternConverter>), this, typeof(global::log4net.Util.PatternConverter), "Next", true, typeof(global::log4net.Util.PatternConverter));
@@ -373,7 +373,7 @@ namespace log4net.Layout.Pattern.Fakes
                 }
                 else
                 {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter, global::log4net.Util.PatternConverter>(this, "get_Next");
+                    return this.InstanceBehavior.Result<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter, global::log4net.Util.PatternConverter>(this, "get_Next");
                 }
             }
         }
@@ -386,7 +386,7 @@ namespace log4net.Layout.Pattern.Fakes
                 // Attaching first lets an unconfigured stub hold an Option value a test can set
                 // and read back.
                 this.AttachBackingFieldToOption();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::log4net.Util.PatternConverter), "Option", true, typeof(string));
@@ -404,14 +404,14 @@ namespace log4net.Layout.Pattern.Fakes
                 {
                     // Without a holder, delegate or CallBase, the behavior alone supplies the
                     // string.
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter, string>(this, "get_Option");
+                    return this.InstanceBehavior.Result<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter, string>(this, "get_Option");
                 }
             }
             set
             {
                 // A write before any read still creates the shared holder, so the value is kept.
                 this.AttachBackingFieldToOption();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::log4net.Util.PatternConverter), "Option", false, typeof(string));
@@ -430,7 +430,7 @@ namespace log4net.Layout.Pattern.Fakes
                 }
                 else
                 {
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter>(this, "set_Option");
+                    this.InstanceBehavior.VoidResult<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter>(this, "set_Option");
                 }
             }
         }

@@ -93,7 +93,7 @@ namespace log4net.Layout.Pattern.Fakes {
         /// </summary>
         public void AttachBackingFieldToFormattingInfo() {
             // Read the behavior once, because it is queried here and supplies the initial value.
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             log4net.Util.FormattingInfo value;
             // This attaches only when neither accessor delegate is set, CallBase is off and the
             // behavior supplies a value. Otherwise it does nothing. After attaching, both
@@ -113,7 +113,7 @@ namespace log4net.Layout.Pattern.Fakes {
         /// </summary>
         public void AttachBackingFieldToIgnoresException() {
             // Same rule as the FormattingInfo attach, applied to the bool IgnoresException value.
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             bool value;
             if ((IgnoresExceptionGet == null && IgnoresExceptionSetBoolean == null && !this.___callBase && behavior.TryGetValue(this, out value))) {
                 StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
@@ -128,7 +128,7 @@ namespace log4net.Layout.Pattern.Fakes {
         public void AttachBackingFieldToOption() {
             // Same rule as the FormattingInfo attach, applied to the string Option value. A null
             // string supplied by the behavior is held like any other value.
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             string value;
             if ((OptionGet == null && OptionSetString == null && !this.___callBase && behavior.TryGetValue(this, out value))) {
                 StubValueHolder<string> holder = new StubValueHolder<string>(value);
@@ -142,7 +142,7 @@ namespace log4net.Layout.Pattern.Fakes {
         protected override void Convert(System.IO.TextWriter writer, log4net.Core.LoggingEvent loggingEvent) {
             // The observer is told about the call before dispatch, so the call is recorded even if
             // the handler or behavior throws.
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 // A method-group delegate to this override lets the observer identify which member
                 // was entered.
@@ -158,13 +158,13 @@ namespace log4net.Layout.Pattern.Fakes {
                 handler(writer, loggingEvent);
                 return;
             }
-            ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "Convert");
+            this.InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "Convert");
         }
         /// <summary>
         /// Sets the stub of PatternLayoutConverter.Convert(TextWriter writer, Object state)
         /// </summary>
         protected override void Convert(System.IO.TextWriter writer, object state) {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, object> inst = this.Convert;
                 observer.Enter(typeof(log4net.Layout.Pattern.PatternLayoutConverter), inst, writer, state);
@@ -177,7 +177,7 @@ namespace log4net.Layout.Pattern.Fakes {
                     base.Convert(writer, state);
                 }
                 else {
-                    ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "Convert");
+                    this.InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "Convert");
                 }
             }
         }
@@ -185,7 +185,7 @@ namespace log4net.Layout.Pattern.Fakes {
         /// Sets the stub of PatternConverter.Format(TextWriter writer, Object state)
         /// </summary>
         public override void Format(System.IO.TextWriter writer, object state) {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.TextWriter, object> inst = this.Format;
                 observer.Enter(typeof(log4net.Util.PatternConverter), inst, writer, state);
@@ -198,7 +198,7 @@ namespace log4net.Layout.Pattern.Fakes {
                     base.Format(writer, state);
                 }
                 else {
-                    ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "Format");
+                    this.InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "Format");
                 }
             }
         }
@@ -210,7 +210,7 @@ namespace log4net.Layout.Pattern.Fakes {
                 // Attach first, so a behavior-supplied value becomes the handler on the first
                 // access, whether that access is a get or a set.
                 this.AttachBackingFieldToFormattingInfo();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // BindProperty builds a delegate to the getter (true selects the getter)
                     // declared on PatternConverter. The observer therefore records the call
@@ -230,13 +230,13 @@ namespace log4net.Layout.Pattern.Fakes {
                     else {
                         // The result comes from the instance behavior, keyed by the accessor name
                         // "get_FormattingInfo".
-                        return ((IStub)this).InstanceBehavior.Result<StubPatternLayoutConverter, log4net.Util.FormattingInfo>(this, "get_FormattingInfo");
+                        return this.InstanceBehavior.Result<StubPatternLayoutConverter, log4net.Util.FormattingInfo>(this, "get_FormattingInfo");
                     }
                 }
             }
             set {
                 this.AttachBackingFieldToFormattingInfo();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // false selects the setter. The value being assigned is passed on to the
                     // observer with the call.
@@ -253,7 +253,7 @@ namespace log4net.Layout.Pattern.Fakes {
                         base.FormattingInfo = value;
                     }
                     else {
-                        ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "set_FormattingInfo");
+                        this.InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "set_FormattingInfo");
                     }
                 }
             }
@@ -264,7 +264,7 @@ namespace log4net.Layout.Pattern.Fakes {
         public override bool IgnoresException {
             get {
                 this.AttachBackingFieldToIgnoresException();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The declaring type here is PatternLayoutConverter, whereas the other
                     // properties bind against PatternConverter.
@@ -279,13 +279,13 @@ namespace log4net.Layout.Pattern.Fakes {
                         return base.IgnoresException;
                     }
                     else {
-                        return ((IStub)this).InstanceBehavior.Result<StubPatternLayoutConverter, bool>(this, "get_IgnoresException");
+                        return this.InstanceBehavior.Result<StubPatternLayoutConverter, bool>(this, "get_IgnoresException");
                     }
                 }
             }
             set {
                 this.AttachBackingFieldToIgnoresException();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<bool> callback = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(PatternLayoutConverter), "IgnoresException", false, typeof(bool))));
                     observer.Enter(typeof(PatternLayoutConverter), callback, value);
@@ -298,7 +298,7 @@ namespace log4net.Layout.Pattern.Fakes {
                         base.IgnoresException = value;
                     }
                     else {
-                        ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "set_IgnoresException");
+                        this.InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "set_IgnoresException");
                     }
                 }
             }
@@ -345,7 +345,7 @@ namespace log4net.Layout.Pattern.Fakes {
             // Next has only a getter stub and no backing-field attach, so a behavior can never
             // seed it through a value holder.
             get {
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<log4net.Util.PatternConverter> callback = ((FakesDelegates.Func<log4net.Util.PatternConverter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Util.PatternConverter>), this, typeof(log4net.Util.PatternConverter), "Next", true, typeof(log4net.Util.PatternConverter))));
                     observer.Enter(typeof(log4net.Util.PatternConverter), callback);
@@ -358,7 +358,7 @@ namespace log4net.Layout.Pattern.Fakes {
                         return base.Next;
                     }
                     else {
-                        return ((IStub)this).InstanceBehavior.Result<StubPatternLayoutConverter, log4net.Util.PatternConverter>(this, "get_Next");
+                        return this.InstanceBehavior.Result<StubPatternLayoutConverter, log4net.Util.PatternConverter>(this, "get_Next");
                     }
                 }
             }
@@ -371,7 +371,7 @@ namespace log4net.Layout.Pattern.Fakes {
                 // Option is also the target of the setter stub below, so a value set through it is
                 // read back here once a holder is attached.
                 this.AttachBackingFieldToOption();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<string> callback = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(log4net.Util.PatternConverter), "Option", true, typeof(string))));
                     observer.Enter(typeof(log4net.Util.PatternConverter), callback);
@@ -384,13 +384,13 @@ namespace log4net.Layout.Pattern.Fakes {
                         return base.Option;
                     }
                     else {
-                        return ((IStub)this).InstanceBehavior.Result<StubPatternLayoutConverter, string>(this, "get_Option");
+                        return this.InstanceBehavior.Result<StubPatternLayoutConverter, string>(this, "get_Option");
                     }
                 }
             }
             set {
                 this.AttachBackingFieldToOption();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<string> callback = ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(log4net.Util.PatternConverter), "Option", false, typeof(string))));
                     observer.Enter(typeof(log4net.Util.PatternConverter), callback, value);
@@ -403,7 +403,7 @@ namespace log4net.Layout.Pattern.Fakes {
                         base.Option = value;
                     }
                     else {
-                        ((IStub)this).InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "set_Option");
+                        this.InstanceBehavior.VoidResult<StubPatternLayoutConverter>(this, "set_Option");
                     }
                 }
             }
@@ -412,7 +412,7 @@ namespace log4net.Layout.Pattern.Fakes {
         /// Sets the stub of PatternConverter.SetNext(PatternConverter patternConverter)
         /// </summary>
         public override log4net.Util.PatternConverter SetNext(log4net.Util.PatternConverter patternConverter) {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<log4net.Util.PatternConverter, log4net.Util.PatternConverter> inst = this.SetNext;
                 observer.Enter(typeof(log4net.Util.PatternConverter), inst, patternConverter);
@@ -425,7 +425,7 @@ namespace log4net.Layout.Pattern.Fakes {
                     return base.SetNext(patternConverter);
                 }
                 else {
-                    return ((IStub)this).InstanceBehavior.Result<StubPatternLayoutConverter, log4net.Util.PatternConverter>(this, "SetNext");
+                    return this.InstanceBehavior.Result<StubPatternLayoutConverter, log4net.Util.PatternConverter>(this, "SetNext");
                 }
             }
         }

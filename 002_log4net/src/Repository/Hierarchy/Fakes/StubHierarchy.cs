@@ -84,7 +84,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 
 		public void AttachBackingFieldToConfigurationMessages()
 		{
-			var behavior = (this as IStub).InstanceBehavior;
+			var behavior = this.InstanceBehavior;
 			System.Collections.ICollection value;
 			// Runs only when neither delegate is set, CallBase is off and the behavior supplies a
 			// value; it then installs a getter and setter pair sharing one holder, so a later set
@@ -100,7 +100,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 
 		public void AttachBackingFieldToConfigured()
 		{
-			var behavior = (this as IStub).InstanceBehavior;
+			var behavior = this.InstanceBehavior;
 			bool value;
 			// Same rule as for ConfigurationMessages: one shared holder seeded from the behavior,
 			// attached at most once and skipped when the test set either delegate or CallBase.
@@ -114,7 +114,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 
 		public void AttachBackingFieldToName()
 		{
-			var behavior = (this as IStub).InstanceBehavior;
+			var behavior = this.InstanceBehavior;
 			string value;
 			// Same rule again; a holder is attached only if the behavior's TryGetValue succeeds,
 			// otherwise Name keeps falling through to CallBase or the behavior's Result.
@@ -128,7 +128,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 
 		public void AttachBackingFieldToThreshold()
 		{
-			var behavior = (this as IStub).InstanceBehavior;
+			var behavior = this.InstanceBehavior;
 			log4net.Core.Level value;
 			// Same rule as the other backing fields, seeded with whatever Level the behavior
 			// returns.
@@ -167,7 +167,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				// ConfigurationMessagesGet delegate before the lookup below, so the first read
 				// already returns the stored value.
 				AttachBackingFieldToConfigurationMessages();
-				var observer = (this as IStubObservable).InstanceObserver;
+				var observer = this.InstanceObserver;
 				if (observer != null)
 				{
 					// The observer is told about the call before any behavior runs, so a call is
@@ -193,14 +193,14 @@ namespace log4net.Repository.Hierarchy.Fakes
 				}
 
 				// Return a value associated with the current expression
-				return (this as IStub).InstanceBehavior.Result<StubHierarchy, System.Collections.ICollection>(this, "get_ConfigurationMessages");
+				return this.InstanceBehavior.Result<StubHierarchy, System.Collections.ICollection>(this, "get_ConfigurationMessages");
 			}
 			set
 			{
 				// The setter attaches too, so a write made before any read still lands in the
 				// shared holder.
 				AttachBackingFieldToConfigurationMessages();
-				var observer = (this as IStubObservable).InstanceObserver;
+				var observer = this.InstanceObserver;
 				if (observer != null)
 				{
 					FakesDelegates.Action<System.Collections.ICollection> handler = (FakesDelegates.Action<System.Collections.ICollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Collections.ICollection>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "ConfigurationMessages", false, typeof(System.Collections.ICollection));
@@ -226,7 +226,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				}
 
 				// Don't specify any action, do nothing
-				(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "set_ConfigurationMessages");
+				this.InstanceBehavior.VoidResult<StubHierarchy>(this, "set_ConfigurationMessages");
 			}
 		}
 
@@ -250,7 +250,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				// Attached before the delegate lookup for the same reason as
 				// ConfigurationMessages, so the first read uses the holder.
 				AttachBackingFieldToConfigured();
-				var observer = (this as IStubObservable).InstanceObserver;
+				var observer = this.InstanceObserver;
 				if (observer != null)
 				{
 					FakesDelegates.Func<bool> handler = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Configured", true, typeof(bool));
@@ -273,12 +273,12 @@ namespace log4net.Repository.Hierarchy.Fakes
 				}
 
 				// Return a value associated with the current expression
-				return (this as IStub).InstanceBehavior.Result<StubHierarchy, bool>(this, "get_Configured");
+				return this.InstanceBehavior.Result<StubHierarchy, bool>(this, "get_Configured");
 			}
 			set
 			{
 				AttachBackingFieldToConfigured();
-				var observer = (this as IStubObservable).InstanceObserver;
+				var observer = this.InstanceObserver;
 				if (observer != null)
 				{
 					FakesDelegates.Action<bool> handler = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Configured", false, typeof(bool));
@@ -303,7 +303,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				}
 
 				// Don't specify any action, do nothing
-				(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "set_Configured");
+				this.InstanceBehavior.VoidResult<StubHierarchy>(this, "set_Configured");
 			}
 		}
 
@@ -346,7 +346,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			{
 				// LevelMap is read-only and has no backing-field attach, so without LevelMapGet or
 				// CallBase every read goes to the behavior's Result.
-				var observer = (this as IStubObservable).InstanceObserver;
+				var observer = this.InstanceObserver;
 				if (observer != null)
 				{
 					FakesDelegates.Func<log4net.Core.LevelMap> handler = (FakesDelegates.Func<log4net.Core.LevelMap>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.LevelMap>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "LevelMap", true, typeof(log4net.Core.LevelMap));
@@ -368,7 +368,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				}
 
 				// Return a value associated with the current expression
-				return (this as IStub).InstanceBehavior.Result<StubHierarchy, log4net.Core.LevelMap>(this, "get_LevelMap");
+				return this.InstanceBehavior.Result<StubHierarchy, log4net.Core.LevelMap>(this, "get_LevelMap");
 			}
 		}
 
@@ -392,7 +392,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				// Attached before the lookup so a behavior-backed Name is served from the holder
 				// on the first read.
 				AttachBackingFieldToName();
-				var observer = (this as IStubObservable).InstanceObserver;
+				var observer = this.InstanceObserver;
 				if (observer != null)
 				{
 					FakesDelegates.Func<string> handler = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Name", true, typeof(string));
@@ -414,14 +414,14 @@ namespace log4net.Repository.Hierarchy.Fakes
 				}
 
 				// Return a value associated with the current expression
-				return (this as IStub).InstanceBehavior.Result<StubHierarchy, string>(this, "get_Name");
+				return this.InstanceBehavior.Result<StubHierarchy, string>(this, "get_Name");
 			}
 			set
 			{
 				// Attaching on set means the first assignment is stored in the holder and later
 				// reads return it.
 				AttachBackingFieldToName();
-				var observer = (this as IStubObservable).InstanceObserver;
+				var observer = this.InstanceObserver;
 				if (observer != null)
 				{
 					FakesDelegates.Action<string> handler = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Name", false, typeof(string));
@@ -444,7 +444,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				}
 
 				// Don't specify any action, do nothing
-				(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "set_Name");
+				this.InstanceBehavior.VoidResult<StubHierarchy>(this, "set_Name");
 			}
 		}
 
@@ -463,7 +463,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		protected override void OnConfigurationChanged(EventArgs e)
 		{
-			var observer = (this as IStubObservable).InstanceObserver;
+			var observer = this.InstanceObserver;
 			if (observer != null)
 			{
 				FakesDelegates.Action<EventArgs> handler = (FakesDelegates.Action<EventArgs>)OnConfigurationChanged;
@@ -484,7 +484,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				return;
 			}
 
-			(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "OnConfigurationChanged");
+			this.InstanceBehavior.VoidResult<StubHierarchy>(this, "OnConfigurationChanged");
 		}
 
 		/// <summary>
@@ -497,7 +497,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		protected override void OnConfigurationReset(EventArgs e)
 		{
-			var observer = (this as IStubObservable).InstanceObserver;
+			var observer = this.InstanceObserver;
 			if (observer != null)
 			{
 				FakesDelegates.Action<EventArgs> handler = (FakesDelegates.Action<EventArgs>)OnConfigurationReset;
@@ -518,7 +518,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				return;
 			}
 
-			(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "OnConfigurationReset");
+			this.InstanceBehavior.VoidResult<StubHierarchy>(this, "OnConfigurationReset");
 		}
 
 		/// <summary>
@@ -531,7 +531,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		protected override void OnLoggerCreationEvent(Logger logger)
 		{
-			var observer = (this as IStubObservable).InstanceObserver;
+			var observer = this.InstanceObserver;
 			if (observer != null)
 			{
 				// This cast binds the observer entry to the overriding method on this instance, so
@@ -556,7 +556,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				return;
 			}
 
-			(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "OnLoggerCreationEvent");
+			this.InstanceBehavior.VoidResult<StubHierarchy>(this, "OnLoggerCreationEvent");
 		}
 
 		/// <summary>
@@ -569,7 +569,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		protected override void OnShutdown(EventArgs e)
 		{
-			var observer = (this as IStubObservable).InstanceObserver;
+			var observer = this.InstanceObserver;
 			if (observer != null)
 			{
 				FakesDelegates.Action<EventArgs> handler = (FakesDelegates.Action<EventArgs>)OnShutdown;
@@ -590,7 +590,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				return;
 			}
 
-			(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "OnShutdown");
+			this.InstanceBehavior.VoidResult<StubHierarchy>(this, "OnShutdown");
 		}
 
 		/// <summary>
@@ -607,7 +607,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			{
 				// Read-only like LevelMap: no holder, so the delegate, CallBase or the behavior
 				// decides every read.
-				var observer = (this as IStubObservable).InstanceObserver;
+				var observer = this.InstanceObserver;
 				if (observer != null)
 				{
 					FakesDelegates.Func<log4net.Plugin.PluginMap> handler = (FakesDelegates.Func<log4net.Plugin.PluginMap>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Plugin.PluginMap>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "PluginMap", true, typeof(log4net.Plugin.PluginMap));
@@ -629,7 +629,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				}
 
 				// Return a value associated with the current expression
-				return (this as IStub).InstanceBehavior.Result<StubHierarchy, log4net.Plugin.PluginMap>(this, "get_PluginMap");
+				return this.InstanceBehavior.Result<StubHierarchy, log4net.Plugin.PluginMap>(this, "get_PluginMap");
 			}
 		}
 
@@ -646,7 +646,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 			get
 			{
 				// Read-only; resolved by RendererMapGet, then CallBase, then the behavior.
-				var observer = (this as IStubObservable).InstanceObserver;
+				var observer = this.InstanceObserver;
 				if (observer != null)
 				{
 					FakesDelegates.Func<log4net.ObjectRenderer.RendererMap> handler = (FakesDelegates.Func<log4net.ObjectRenderer.RendererMap>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.ObjectRenderer.RendererMap>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "RendererMap", true, typeof(log4net.ObjectRenderer.RendererMap));
@@ -668,7 +668,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				}
 
 				// Return a value associated with the current expression
-				return (this as IStub).InstanceBehavior.Result<StubHierarchy, log4net.ObjectRenderer.RendererMap>(this, "get_RendererMap");
+				return this.InstanceBehavior.Result<StubHierarchy, log4net.ObjectRenderer.RendererMap>(this, "get_RendererMap");
 			}
 		}
 
@@ -682,7 +682,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public override void ResetConfiguration()
 		{
-			var observer = (this as IStubObservable).InstanceObserver;
+			var observer = this.InstanceObserver;
 			if (observer != null)
 			{
 				FakesDelegates.Action handler = (FakesDelegates.Action)ResetConfiguration;
@@ -703,7 +703,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				return;
 			}
 
-			(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "ResetConfiguration");
+			this.InstanceBehavior.VoidResult<StubHierarchy>(this, "ResetConfiguration");
 		}
 
 		/// <summary>
@@ -716,7 +716,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public override void Shutdown()
 		{
-			var observer = (this as IStubObservable).InstanceObserver;
+			var observer = this.InstanceObserver;
 			if (observer != null)
 			{
 				FakesDelegates.Action handler = (FakesDelegates.Action)Shutdown;
@@ -737,7 +737,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				return;
 			}
 
-			(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "Shutdown");
+			this.InstanceBehavior.VoidResult<StubHierarchy>(this, "Shutdown");
 		}
 
 		/// <summary>
@@ -755,7 +755,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				// Attached before the lookup so a behavior-supplied Level is returned from the
 				// holder on the first read.
 				AttachBackingFieldToThreshold();
-				var observer = (this as IStubObservable).InstanceObserver;
+				var observer = this.InstanceObserver;
 				if (observer != null)
 				{
 					FakesDelegates.Func<log4net.Core.Level> handler = (FakesDelegates.Func<log4net.Core.Level>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<log4net.Core.Level>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Threshold", true, typeof(log4net.Core.Level));
@@ -777,14 +777,14 @@ namespace log4net.Repository.Hierarchy.Fakes
 				}
 
 				// Return a value associated with the current expression
-				return (this as IStub).InstanceBehavior.Result<StubHierarchy, log4net.Core.Level>(this, "get_Threshold");
+				return this.InstanceBehavior.Result<StubHierarchy, log4net.Core.Level>(this, "get_Threshold");
 			}
 			set
 			{
 				// The setter attaches too, so assigning a Level before any read is kept for later
 				// reads.
 				AttachBackingFieldToThreshold();
-				var observer = (this as IStubObservable).InstanceObserver;
+				var observer = this.InstanceObserver;
 				if (observer != null)
 				{
 					FakesDelegates.Action<log4net.Core.Level> handler = (FakesDelegates.Action<log4net.Core.Level>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<log4net.Core.Level>), this, typeof(log4net.Repository.LoggerRepositorySkeleton), "Threshold", false, typeof(log4net.Core.Level));
@@ -809,7 +809,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				}
 
 				// Don't specify any action, do nothing
-				(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "set_Threshold");
+				this.InstanceBehavior.VoidResult<StubHierarchy>(this, "set_Threshold");
 			}
 		}
 
@@ -828,7 +828,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		public override void AddRenderer(System.Type typeToRender, log4net.ObjectRenderer.IObjectRenderer rendererInstance)
 		{
-			var observer = (this as IStubObservable).InstanceObserver;
+			var observer = this.InstanceObserver;
 			if (observer != null)
 			{
 				FakesDelegates.Action<System.Type, log4net.ObjectRenderer.IObjectRenderer> handler = (FakesDelegates.Action<System.Type, log4net.ObjectRenderer.IObjectRenderer>)AddRenderer;
@@ -849,7 +849,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				return;
 			}
 
-			(this as IStub).InstanceBehavior.VoidResult<StubHierarchy>(this, "AddRenderer");
+			this.InstanceBehavior.VoidResult<StubHierarchy>(this, "AddRenderer");
 		}
 
 		/// <summary>

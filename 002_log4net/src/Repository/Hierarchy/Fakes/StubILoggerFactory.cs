@@ -27,7 +27,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// </summary>
 		Logger ILoggerFactory.CreateLogger(log4net.Repository.ILoggerRepository repository, string name)
 		{
-			var observer = (this as IStubObservable).InstanceObserver;
+			var observer = this.InstanceObserver;
 			if (observer != null)
 			{
 				// The observer receives a delegate to this explicit interface method, so a
@@ -45,7 +45,7 @@ namespace log4net.Repository.Hierarchy.Fakes
 				return hook(repository, name);
 			}
 
-			return (this as IStub).InstanceBehavior.Result<StubILoggerFactory, Logger>(this, "log4net.Repository.Hierarchy.ILoggerFactory.CreateLogger");
+			return this.InstanceBehavior.Result<StubILoggerFactory, Logger>(this, "log4net.Repository.Hierarchy.ILoggerFactory.CreateLogger");
 		}
 
 		/// <summary>

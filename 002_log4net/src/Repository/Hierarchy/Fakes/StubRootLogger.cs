@@ -253,7 +253,7 @@ namespace log4net.Repository.Hierarchy.Fakes
                 AttachBackingFieldToAdditivity();
                 // The observer is told of every call, even one that a delegate or the base then
                 // handles.
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null) {
                     var handler = (FakesDelegates.Func<Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(Logger), "Additivity", true, typeof(Boolean));
 
@@ -263,13 +263,13 @@ namespace log4net.Repository.Hierarchy.Fakes
                 if (hook != null) { return hook(); }
                 // With no delegate and CallBase false, the result comes entirely from whichever
                 // behavior is in effect.
-                return ___callBase ? base.Additivity : ((IStub)this).InstanceBehavior.Result<StubRootLogger, Boolean>(this, "get_Additivity");
+                return ___callBase ? base.Additivity : this.InstanceBehavior.Result<StubRootLogger, Boolean>(this, "get_Additivity");
             }
             set {
                 // The setter attaches too, so a set made before any get can install the value
                 // holder, and a later get returns that value.
                 AttachBackingFieldToAdditivity();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null) {
                     var handler = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Boolean>), this, typeof(Logger), "Additivity", false, typeof(Boolean));
 
@@ -282,7 +282,7 @@ namespace log4net.Repository.Hierarchy.Fakes
                 // Without a delegate or CallBase the value is not stored by this stub; VoidResult
                 // is given only the stub and the member name, not the value.
                 if (___callBase) { base.Additivity = value; return; }
-                else { ((IStub)this).InstanceBehavior.VoidResult<StubRootLogger>(this, "set_Additivity"); return; }
+                else { this.InstanceBehavior.VoidResult<StubRootLogger>(this, "set_Additivity"); return; }
             }
         }
 
@@ -294,7 +294,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             // Read-only, so no backing field is attached; the value comes only from the delegate,
             // the base property or the behavior.
             get {
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null) {
                     var handler = (FakesDelegates.Func<AppenderCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<AppenderCollection>), this, typeof(Logger), "Appenders", true, typeof(AppenderCollection));
 
@@ -302,7 +302,7 @@ namespace log4net.Repository.Hierarchy.Fakes
                 }
                 var hook = AppendersGet;
                 if (hook != null) { return hook(); }
-                return ___callBase ? base.Appenders : ((IStub)this).InstanceBehavior.Result<StubRootLogger, AppenderCollection>(this, "get_Appenders");
+                return ___callBase ? base.Appenders : this.InstanceBehavior.Result<StubRootLogger, AppenderCollection>(this, "get_Appenders");
             }
         }
 
@@ -311,7 +311,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         {
             // Runs on every get and set of Additivity but changes nothing once either delegate is
             // set.
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             Boolean value;
             // Attaches only when neither delegate is set, CallBase is off and the behavior yields
             // a value for this stub. Setting just one of the pair yourself blocks this, and the
@@ -331,7 +331,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         {
             // Same rule as AttachBackingFieldToAdditivity: only with both Hierarchy delegates
             // unset, CallBase off and a value from the behavior.
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             Hierarchy value;
             if ((HierarchyGet == null) && (HierarchySetHierarchy == null) && (!___callBase) && behavior.TryGetValue(this, out value)) {
                 var holder = new StubValueHolder<Hierarchy>(value);
@@ -345,7 +345,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         public void AttachBackingFieldToLevel()
         {
             // Same rule as AttachBackingFieldToAdditivity, applied to the two Level delegates.
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             Level value;
             if ((LevelGet == null) && (LevelSetLevel == null) && (!___callBase) && behavior.TryGetValue(this, out value)) {
                 var holder = new StubValueHolder<Level>(value);
@@ -359,7 +359,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         public void AttachBackingFieldToParent()
         {
             // Same rule as AttachBackingFieldToAdditivity, applied to the two Parent delegates.
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             Logger value;
             if ((ParentGet == null) && (ParentSetLogger == null) && (!___callBase) && behavior.TryGetValue(this, out value)) {
                 var holder = new StubValueHolder<Logger>(value);
@@ -380,7 +380,7 @@ namespace log4net.Repository.Hierarchy.Fakes
         public override Level EffectiveLevel
         {
             get {
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null) {
                     // The observer sees this as a RootLogger member, whereas Additivity,
                     // Appenders, Hierarchy, Name and Parent are reported as Logger members.
@@ -390,7 +390,7 @@ namespace log4net.Repository.Hierarchy.Fakes
                 }
                 var hook = EffectiveLevelGet;
                 if (hook != null) { return hook(); }
-                return ___callBase ? base.EffectiveLevel : ((IStub)this).InstanceBehavior.Result<StubRootLogger, Level>(this, "get_EffectiveLevel");
+                return ___callBase ? base.EffectiveLevel : this.InstanceBehavior.Result<StubRootLogger, Level>(this, "get_EffectiveLevel");
             }
         }
 
@@ -403,7 +403,7 @@ namespace log4net.Repository.Hierarchy.Fakes
                 // Attaching before the delegate check lets a freshly installed holder answer this
                 // very call.
                 AttachBackingFieldToHierarchy();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null) {
                     var handler = (FakesDelegates.Func<Hierarchy>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Hierarchy>), this, typeof(Logger), "Hierarchy", true, typeof(Hierarchy));
 
@@ -411,11 +411,11 @@ namespace log4net.Repository.Hierarchy.Fakes
                 }
                 var hook = HierarchyGet;
                 if (hook != null) { return hook(); }
-                return ___callBase ? base.Hierarchy : ((IStub)this).InstanceBehavior.Result<StubRootLogger, Hierarchy>(this, "get_Hierarchy");
+                return ___callBase ? base.Hierarchy : this.InstanceBehavior.Result<StubRootLogger, Hierarchy>(this, "get_Hierarchy");
             }
             set {
                 AttachBackingFieldToHierarchy();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null) {
                     var handler = (FakesDelegates.Action<Hierarchy>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Hierarchy>), this, typeof(Logger), "Hierarchy", false, typeof(Hierarchy));
 
@@ -426,7 +426,7 @@ namespace log4net.Repository.Hierarchy.Fakes
                 // As with Additivity, with neither delegate nor CallBase the assigned hierarchy is
                 // not kept.
                 if (___callBase) { base.Hierarchy = value; return; }
-                else { ((IStub)this).InstanceBehavior.VoidResult<StubRootLogger>(this, "set_Hierarchy"); return; }
+                else { this.InstanceBehavior.VoidResult<StubRootLogger>(this, "set_Hierarchy"); return; }
             }
         }
 
@@ -455,7 +455,7 @@ namespace log4net.Repository.Hierarchy.Fakes
                 // Attaching before the delegate check lets a freshly installed holder answer this
                 // very call.
                 AttachBackingFieldToLevel();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null) {
                     // Reported as a RootLogger member, matching EffectiveLevel and unlike the
                     // other properties here.
@@ -465,11 +465,11 @@ namespace log4net.Repository.Hierarchy.Fakes
                 }
                 var hook = LevelGet;
                 if (hook != null) { return hook(); }
-                return ___callBase ? base.Level : ((IStub)this).InstanceBehavior.Result<StubRootLogger, Level>(this, "get_Level");
+                return ___callBase ? base.Level : this.InstanceBehavior.Result<StubRootLogger, Level>(this, "get_Level");
             }
             set {
                 AttachBackingFieldToLevel();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null) {
                     var handler = (FakesDelegates.Action<Level>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Level>), this, typeof(RootLogger), "Level", false, typeof(Level));
 
@@ -480,7 +480,7 @@ namespace log4net.Repository.Hierarchy.Fakes
                 // With neither delegate nor CallBase the assigned level is not kept, so a later
                 // get does not return it.
                 if (___callBase) { base.Level = value; return; }
-                else { ((IStub)this).InstanceBehavior.VoidResult<StubRootLogger>(this, "set_Level"); return; }
+                else { this.InstanceBehavior.VoidResult<StubRootLogger>(this, "set_Level"); return; }
             }
         }
 
@@ -492,7 +492,7 @@ namespace log4net.Repository.Hierarchy.Fakes
             // Read-only, so there is no backing field; a test fixes the name through NameGet or
             // CallBase.
             get {
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null) {
                     var handler = (FakesDelegates.Func<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<String>), this, typeof(Logger), "Name", true, typeof(String));
 
@@ -500,7 +500,7 @@ namespace log4net.Repository.Hierarchy.Fakes
                 }
                 var hook = NameGet;
                 if (hook != null) { return hook(); }
-                return ___callBase ? base.Name : ((IStub)this).InstanceBehavior.Result<StubRootLogger, String>(this, "get_Name");
+                return ___callBase ? base.Name : this.InstanceBehavior.Result<StubRootLogger, String>(this, "get_Name");
             }
         }
 
@@ -513,7 +513,7 @@ namespace log4net.Repository.Hierarchy.Fakes
                 // Attaching before the delegate check lets a freshly installed holder answer this
                 // very call.
                 AttachBackingFieldToParent();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null) {
                     var handler = (FakesDelegates.Func<Logger>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Logger>), this, typeof(Logger), "Parent", true, typeof(Logger));
 
@@ -521,11 +521,11 @@ namespace log4net.Repository.Hierarchy.Fakes
                 }
                 var hook = ParentGet;
                 if (hook != null) { return hook(); }
-                return ___callBase ? base.Parent : ((IStub)this).InstanceBehavior.Result<StubRootLogger, Logger>(this, "get_Parent");
+                return ___callBase ? base.Parent : this.InstanceBehavior.Result<StubRootLogger, Logger>(this, "get_Parent");
             }
             set {
                 AttachBackingFieldToParent();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null) {
                     var handler = (FakesDelegates.Action<Logger>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Logger>), this, typeof(Logger), "Parent", false, typeof(Logger));
 
@@ -535,7 +535,7 @@ namespace log4net.Repository.Hierarchy.Fakes
                 if (hook != null) { hook(value); return; }
                 // With neither delegate nor CallBase the assigned parent is not kept.
                 if (___callBase) { base.Parent = value; return; }
-                else { ((IStub)this).InstanceBehavior.VoidResult<StubRootLogger>(this, "set_Parent"); return; }
+                else { this.InstanceBehavior.VoidResult<StubRootLogger>(this, "set_Parent"); return; }
             }
         }
     }

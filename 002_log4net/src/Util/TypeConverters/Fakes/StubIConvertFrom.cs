@@ -35,7 +35,7 @@ namespace log4net.Util.TypeConverters.Fakes
         {
             // Explicit interface implementation: these members are only reachable through an
             // IConvertFrom reference, and this stub has no CallBase path.
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 // Recorded before the delegate runs, so the call is logged even if the delegate
@@ -49,12 +49,12 @@ namespace log4net.Util.TypeConverters.Fakes
             if (handler != null)
                 return handler(sourceType);
             else
-                return ((IStub)this).InstanceBehavior.Result<StubIConvertFrom, bool>(this, "log4net.Util.TypeConverters.IConvertFrom.CanConvertFrom");
+                return this.InstanceBehavior.Result<StubIConvertFrom, bool>(this, "log4net.Util.TypeConverters.IConvertFrom.CanConvertFrom");
         }
 
         object log4net.Util.TypeConverters.IConvertFrom.ConvertFrom(object source)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var stub_proxy = new FakesDelegates.Func<Object, Object>(((log4net.Util.TypeConverters.IConvertFrom)this).ConvertFrom);
@@ -65,7 +65,7 @@ namespace log4net.Util.TypeConverters.Fakes
             if (handler != null)
                 return handler(source);
             else
-                return ((IStub)this).InstanceBehavior.Result<StubIConvertFrom, System.Object>(this, "log4net.Util.TypeConverters.IConvertFrom.ConvertFrom");
+                return this.InstanceBehavior.Result<StubIConvertFrom, System.Object>(this, "log4net.Util.TypeConverters.IConvertFrom.ConvertFrom");
         }
     }
 }

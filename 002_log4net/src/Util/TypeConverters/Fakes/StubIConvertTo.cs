@@ -35,7 +35,7 @@ namespace log4net.Util.TypeConverters.Fakes
         {
             // Explicit interface implementation: callers need an IConvertTo reference, and there
             // is no base implementation to fall back on.
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 // Recorded before the delegate runs, so the call is logged even when the delegate
@@ -47,12 +47,12 @@ namespace log4net.Util.TypeConverters.Fakes
             if (handler != null)
                 return handler(targetType);
             else
-                return ((IStub)this).InstanceBehavior.Result<StubIConvertTo, bool>(this, "log4net.Util.TypeConverters.IConvertTo.CanConvertTo");
+                return this.InstanceBehavior.Result<StubIConvertTo, bool>(this, "log4net.Util.TypeConverters.IConvertTo.CanConvertTo");
         }
 
         object log4net.Util.TypeConverters.IConvertTo.ConvertTo(object source, Type targetType)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var stub_proxy = new FakesDelegates.Func<Object, Type, Object>(((log4net.Util.TypeConverters.IConvertTo)this).ConvertTo);
@@ -64,7 +64,7 @@ namespace log4net.Util.TypeConverters.Fakes
             if (handler != null)
                 return handler(source, targetType);
             else
-                return ((IStub)this).InstanceBehavior.Result<StubIConvertTo, System.Object>(this, "log4net.Util.TypeConverters.IConvertTo.ConvertTo");
+                return this.InstanceBehavior.Result<StubIConvertTo, System.Object>(this, "log4net.Util.TypeConverters.IConvertTo.ConvertTo");
         }
     }
 }
