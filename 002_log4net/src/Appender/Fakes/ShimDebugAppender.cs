@@ -40,7 +40,7 @@ namespace log4net.Appender.Fakes {
         }
         
         /// <summary>
-        /// Sets Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior.Current object behavior for all instances of DebugAppender objects.
+        /// Sets Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.Current object behavior for all instances of DebugAppender objects.
         /// </summary>
         /// <seealso cref="Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.Current"/>
         public static void BehaveAsCurrent() {
@@ -50,7 +50,7 @@ namespace log4net.Appender.Fakes {
         }
         
         /// <summary>
-        /// Sets Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior.NotImplemented object behavior for all instances of DebugAppender objects.
+        /// Sets Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented object behavior for all instances of DebugAppender objects.
         /// </summary>
         /// <seealso cref="Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented"/>
         public static void BehaveAsNotImplemented() {

@@ -17,14 +17,14 @@ namespace log4net.Appender.Fakes
 		{
 		}
 		
-		/// <summary>Sets the current <see cref="ShimBehavior" /> to <seealso cref="ShimBehaviors.CurrentProxy" /> for this type in the current <see cref="ShimContext" />.</summary>
+		/// <summary>Sets the current <see cref="IShimBehavior" /> to <seealso cref="ShimBehaviors.CurrentProxy" /> for this type in the current <see cref="ShimsContext" />.</summary>
 		public static void BehaveAsCurrent()
 		{
 			// With CurrentProxy, members without a detour run the real appender code.
 			Behavior = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy;
 		}
 		
-		/// <summary>Sets the current <see cref="ShimBehavior" /> to <seealso cref="ShimBehaviors.NotImplemented" /> for this type in the current <see cref="ShimContext" />.</summary>
+		/// <summary>Sets the current <see cref="IShimBehavior" /> to <seealso cref="ShimBehaviors.NotImplemented" /> for this type in the current <see cref="ShimsContext" />.</summary>
 		public static void BehaveAsNotImplemented()
 		{
 			// With NotImplemented, any member without a detour throws, which reveals calls a test
@@ -32,7 +32,7 @@ namespace log4net.Appender.Fakes
 			Behavior = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented;
 		}
 		
-		/// <summary>Sets or gets the current <see cref="IShimBehavior" /> in the current <see cref="ShimContext" />.</summary>
+		/// <summary>Sets or gets the current <see cref="IShimBehavior" /> in the current <see cref="ShimsContext" />.</summary>
 		public static global::Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior Behavior
 		{
 			set

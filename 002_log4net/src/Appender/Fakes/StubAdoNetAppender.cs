@@ -103,7 +103,7 @@ namespace log4net.Appender.Fakes {
         
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
         
-        /// <summary>Initializes a new instance of the <see cref="StubAdoNetAppender" />. A single <see cref="global::Microsoft.QualityTools.Testing.Fakes.IStubBehavior" /> behavior is applied to every instance method of this type.</summary>
+        /// <summary>Initializes a new instance of the <see cref="StubAdoNetAppender" />. A single <see cref="global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior" /> behavior is applied to every instance method of this type.</summary>
         public StubAdoNetAppender() {
             InitializeStub();
         }
@@ -196,7 +196,7 @@ namespace log4net.Appender.Fakes {
             }
         }
         
-        /// <summary>Attaches delegates to emulate <see cref="global::log4net.Appender.StubAdoNetAppender.ErrorHandler" /> as a property with a backing field.</summary>
+        /// <summary>Attaches delegates to emulate <see cref="global::log4net.Appender.Fakes.StubAdoNetAppender.ErrorHandler" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToErrorHandler() {
             // InstanceBehavior is the per-instance behavior if
             // one was set and the shared current behavior otherwise.
@@ -224,7 +224,7 @@ namespace log4net.Appender.Fakes {
             }
         }
         
-        /// <summary>Attaches delegates to emulate <see cref="global::log4net.Appender.StubAdoNetAppender.Fix" /> as a property with a backing field.</summary>
+        /// <summary>Attaches delegates to emulate <see cref="global::log4net.Appender.Fakes.StubAdoNetAppender.Fix" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToFix() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Core.FixFlags value;
@@ -243,7 +243,7 @@ namespace log4net.Appender.Fakes {
             }
         }
         
-        /// <summary>Attaches delegates to emulate <see cref="global::log4net.Appender.StubAdoNetAppender.Layout" /> as a property with a backing field.</summary>
+        /// <summary>Attaches delegates to emulate <see cref="global::log4net.Appender.Fakes.StubAdoNetAppender.Layout" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToLayout() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::log4net.Layout.ILayout value;
@@ -260,7 +260,7 @@ namespace log4net.Appender.Fakes {
             }
         }
         
-        /// <summary>Attaches delegates to emulate <see cref="global::log4net.Appender.StubAdoNetAppender.OnlyFixPartialEventData" /> as a property with a backing field.</summary>
+        /// <summary>Attaches delegates to emulate <see cref="global::log4net.Appender.Fakes.StubAdoNetAppender.OnlyFixPartialEventData" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToOnlyFixPartialEventData() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::System.Boolean value;
@@ -576,7 +576,7 @@ namespace log4net.Appender.Fakes {
         private void InitializeStub() {
         }
         
-        /// <summary>The <see cref="global::Microsoft.QualityTools.Testing.Fakes.IStubBehavior" /> instance that defines the behavior of the instance methods.</summary>
+        /// <summary>The <see cref="global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior" /> instance that defines the behavior of the instance methods.</summary>
         /// <returns>A behavior that, when set, is used by all instance methods of <see cref="StubAdoNetAppender" /> instances. When not set, the behavior of the instance methods is delegated to the behavior of all stubs.</returns>
         /// <remarks>This behavior is not used for static .</remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior {

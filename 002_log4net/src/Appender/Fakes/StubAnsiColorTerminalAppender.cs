@@ -255,7 +255,7 @@ namespace log4net.Appender.Fakes
         /// <filterpriority>1</filterpriority>
         /// <summary>
         /// Attaches delegates to emulate
-        /// <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubAppenderSkeleton.ErrorHandler"/>
+        /// <see cref="log4net.Appender.AppenderSkeleton.ErrorHandler"/>
         /// </summary>
         public override log4net.Core.IErrorHandler ErrorHandler
         {
@@ -287,7 +287,7 @@ namespace log4net.Appender.Fakes
             }
             /// <summary>
             /// Attaches delegates to emulate
-            /// <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubAppenderSkeleton.ErrorHandler"/>
+            /// <see cref="log4net.Appender.AppenderSkeleton.ErrorHandler"/>
             /// </summary>
             set
             {
@@ -353,7 +353,7 @@ namespace log4net.Appender.Fakes
         /// <filterpriority>1</filterpriority>
         /// <summary>
         /// Attaches delegates to emulate
-        /// <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubAppenderSkeleton.FilterHead"/>
+        /// <see cref="log4net.Appender.AppenderSkeleton.FilterHead"/>
         /// </summary>
         public override log4net.Filter.IFilter FilterHead
         {
@@ -493,7 +493,7 @@ namespace log4net.Appender.Fakes
         /// <filterpriority>1</filterpriority>
         /// <summary>
         /// Attaches delegates to emulate
-        /// <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubAppenderSkeleton.Layout"/>
+        /// <see cref="log4net.Appender.AppenderSkeleton.Layout"/>
         /// </summary>
         public override log4net.Layout.ILayout Layout
         {
@@ -521,7 +521,7 @@ namespace log4net.Appender.Fakes
             }
             /// <summary>
             /// Attaches delegates to emulate
-            /// <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubAppenderSkeleton.Layout"/>
+            /// <see cref="log4net.Appender.AppenderSkeleton.Layout"/>
             /// </summary>
             set
             {
@@ -615,7 +615,7 @@ namespace log4net.Appender.Fakes
         /// <filterpriority>1</filterpriority>
         /// <summary>
         /// Attaches delegates to emulate
-        /// <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubAppenderSkeleton.RequiresLayout"/>
+        /// <see cref="log4net.Appender.AppenderSkeleton.RequiresLayout"/>
         /// </summary>
         protected override bool RequiresLayout
         {
@@ -651,7 +651,7 @@ namespace log4net.Appender.Fakes
         
         /// <summary>
         /// Attaches delegates to emulate
-        /// <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubAnsiColorTerminalAppender.Target"/>
+        /// <see cref="log4net.Appender.AnsiColorTerminalAppender.Target"/>
         /// </summary>
         public override string Target
         {
@@ -681,7 +681,7 @@ namespace log4net.Appender.Fakes
             }
             /// <summary>
             /// Attaches delegates to emulate
-            /// <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubAnsiColorTerminalAppender.Target"/>
+            /// <see cref="log4net.Appender.AnsiColorTerminalAppender.Target"/>
             /// </summary>
             set
             {

@@ -22,7 +22,7 @@ namespace log4net.Appender.Fakes
         /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent loggingEvent)</summary>
         public FakesDelegates.Action<log4net.Core.LoggingEvent> AppendLoggingEvent;
 
-        /// <summary>Sets the stub of AppenderSkeleton.Append(Array loggingEvents)</summary>
+        /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
         public FakesDelegates.Action<log4net.Core.LoggingEvent[]> AppendLoggingEventArray;
 
         /// <summary>Sets the stub of AppenderSkeleton.ClearFilters()</summary>
@@ -214,7 +214,7 @@ namespace log4net.Appender.Fakes
                 this.InstanceBehavior.VoidResult<StubAppenderSkeleton>(this, "Append");
         }
 
-        /// <summary>Sets the stub of AppenderSkeleton.Append(Array loggingEvents)</summary>
+        /// <summary>Sets the stub of AppenderSkeleton.Append(LoggingEvent[] loggingEvents)</summary>
         protected override void Append(log4net.Core.LoggingEvent[] loggingEvents)
         {
             var inst = (IStubObservable)this;

@@ -820,7 +820,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the method stub behavior.
         ///If the method is assigned, the assigned delegate will be called when the method is called and the stub method will return default values for the return value and for all the values given through out (out and ref) parameters.
         ///If the delegate is not assigned and
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -837,7 +837,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the method stub behavior.
         ///If the method is assigned, the assigned delegate will be called when the method is called and the stub method will return default values for the return value and for all the values given through out (out and ref) parameters.
         ///If the delegate is not assigned and
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -854,7 +854,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the method stub behavior.
         ///If the method is assigned, the assigned delegate will be called when the method is called and the stub method will return default values for the return value and for all the values given through out (out and ref) parameters.
         ///If the delegate is not assigned and
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -871,7 +871,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the method stub behavior.
         ///If the method is assigned, the assigned delegate will be called when the method is called and the stub method will return default values for the return value and for all the values given through out (out and ref) parameters.
         ///If the delegate is not assigned and
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -888,7 +888,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the method stub behavior.
         ///If the method is assigned, the assigned delegate will be called when the method is called and the stub method will return default values for the return value and for all the values given through out (out and ref) parameters.
         ///If the delegate is not assigned and
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -905,7 +905,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the method stub behavior.
         ///If the method is assigned, the assigned delegate will be called when the method is called and the stub method will return default values for the return value and for all the values given through out (out and ref) parameters.
         ///If the delegate is not assigned and
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -922,7 +922,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the property getter stub behavior.
         ///If the getter is assigned, the assigned delegate will be called when the property is accessed within a test and the stub property will return whatever the delegate returns.
         /// Otherwise if
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise the delegate for the getter is not assigned, a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -939,7 +939,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the property setter stub behavior.
         ///If the setter is assigned, the assigned delegate will be called when the property is accessed within a test. 
         /// Otherwise if
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise the delegate for the setter is not assigned, a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -956,7 +956,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the method stub behavior.
         ///If the method is assigned, the assigned delegate will be called when the method is called and the stub method will return whatever is returned by the delegate.
         ///If the delegate is not assigned and
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -973,7 +973,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the property getter stub behavior.
         ///If the getter is assigned, the assigned delegate will be called when the property is accessed within a test and the stub property will return whatever the delegate returns.
         /// Otherwise if
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise the delegate for the getter is not assigned, a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -990,7 +990,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the property getter stub behavior.
         ///If the getter is assigned, the assigned delegate will be called when the property is accessed within a test and the stub property will return whatever the delegate returns.
         /// Otherwise if
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise the delegate for the getter is not assigned, a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -1007,7 +1007,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the property setter stub behavior.
         ///If the setter is assigned, the assigned delegate will be called when the property is accessed within a test. 
         /// Otherwise if
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise the delegate for the setter is not assigned, a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -1024,7 +1024,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the method stub behavior.
         ///If the method is assigned, the assigned delegate will be called when the method is called and the stub method will return whatever is returned by the delegate.
         ///If the delegate is not assigned and
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -1041,7 +1041,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the method stub behavior.
         ///If the method is assigned, the assigned delegate will be called when the method is called and the stub method will return whatever is returned by the delegate.
         ///If the delegate is not assigned and
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -1058,7 +1058,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the method stub behavior.
         ///If the method is assigned, the assigned delegate will be called when the method is called and the stub method will return whatever is returned by the delegate.
         ///If the delegate is not assigned and
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -1075,7 +1075,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the property getter stub behavior.
         ///If the getter is assigned, the assigned delegate will be called when the property is accessed within a test and the stub property will return whatever the delegate returns.
         /// Otherwise if
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise the delegate for the getter is not assigned, a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -1092,7 +1092,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the property setter stub behavior.
         ///If the setter is assigned, the assigned delegate will be called when the property is accessed within a test. 
         /// Otherwise if
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise the delegate for the setter is not assigned, a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -1109,7 +1109,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the method stub behavior.
         ///If the method is assigned, the assigned delegate will be called when the method is called and the stub method will return default values for the return value and for all the values given through out (out and ref) parameters.
         ///If the delegate is not assigned and
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -1126,7 +1126,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the property getter stub behavior.
         ///If the getter is assigned, the assigned delegate will be called when the property is accessed within a test and the stub property will return whatever the delegate returns.
         /// Otherwise if
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise the delegate for the getter is not assigned, a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -1143,7 +1143,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the property setter stub behavior.
         ///If the setter is assigned, the assigned delegate will be called when the property is accessed within a test. 
         /// Otherwise if
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise the delegate for the setter is not assigned, a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -1160,7 +1160,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the method stub behavior.
         ///If the method is assigned, the assigned delegate will be called when the method is called and the stub method will return whatever is returned by the delegate.
         ///If the delegate is not assigned and
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -1177,7 +1177,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the method stub behavior.
         ///If the method is assigned, the assigned delegate will be called when the method is called and the stub method will return whatever is returned by the delegate.
         ///If the delegate is not assigned and
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>
@@ -1195,7 +1195,7 @@ namespace log4net.Appender.Fakes
         /// to this property in order to define the property getter stub behavior.
         ///If the getter is assigned, the assigned delegate will be called when the property is accessed within a test and the stub property will return whatever the delegate returns.
         /// Otherwise if
-        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior.CallBase" />
+        ///<see cref="P:Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />
         /// is set to true, the call is delegated to the base type implementation.
         ///Otherwise the delegate for the getter is not assigned, a <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubNotImplementedException" /> is thrown.
         ///</returns>

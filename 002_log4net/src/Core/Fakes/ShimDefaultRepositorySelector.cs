@@ -583,7 +583,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.AliasRepositoryStringILoggerRepository"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::log4net.Repository.ILoggerRepository> AliasRepositoryStringILoggerRepository
@@ -611,7 +611,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.ConfigureRepositoryAssemblyILoggerRepository"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> ConfigureRepositoryAssemblyILoggerRepository
@@ -635,7 +635,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.CreateRepositoryAssemblyType"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.Assembly, global::System.Type, global::log4net.Repository.ILoggerRepository> CreateRepositoryAssemblyType
@@ -659,7 +659,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.CreateRepositoryAssemblyTypeStringBoolean"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.Assembly, global::System.Type, string, bool, global::log4net.Repository.ILoggerRepository> CreateRepositoryAssemblyTypeStringBoolean
@@ -685,7 +685,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.CreateRepositoryStringType"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::System.Type, global::log4net.Repository.ILoggerRepository> CreateRepositoryStringType
@@ -709,7 +709,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.ExistsRepositoryString"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> ExistsRepositoryString
@@ -732,7 +732,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.GetAllRepositories"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Repository.ILoggerRepository[]> GetAllRepositories
@@ -756,7 +756,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.GetInfoForAssemblyAssemblyStringRefTypeRef"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefRefAction<global::System.Reflection.Assembly, string, global::System.Type> GetInfoForAssemblyAssemblyStringRefTypeRef
@@ -783,7 +783,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.GetRepositoryAssembly"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> GetRepositoryAssembly
@@ -806,7 +806,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.GetRepositoryString"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::log4net.Repository.ILoggerRepository> GetRepositoryString
@@ -828,7 +828,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.LoadAliasesAssemblyILoggerRepository"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> LoadAliasesAssemblyILoggerRepository
@@ -852,7 +852,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.LoadPluginsAssemblyILoggerRepository"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Reflection.Assembly, global::log4net.Repository.ILoggerRepository> LoadPluginsAssemblyILoggerRepository
@@ -875,7 +875,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.LoggerRepositoryCreatedEventAddLoggerRepositoryCreationEventHandler"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggerRepositoryCreationEventHandler> LoggerRepositoryCreatedEventAddLoggerRepositoryCreationEventHandler
@@ -898,7 +898,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.LoggerRepositoryCreatedEventRemoveLoggerRepositoryCreationEventHandler"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggerRepositoryCreationEventHandler> LoggerRepositoryCreatedEventRemoveLoggerRepositoryCreationEventHandler
@@ -921,7 +921,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.OnLoggerRepositoryCreatedEventILoggerRepository"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Repository.ILoggerRepository> OnLoggerRepositoryCreatedEventILoggerRepository
@@ -944,7 +944,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.StaticConstructor"/> method.
         /// </remarks>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
@@ -973,7 +973,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.m_loggerRepositoryCreatedEventAddLoggerRepositoryCreationEventHandler"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggerRepositoryCreationEventHandler> m_loggerRepositoryCreatedEventAddLoggerRepositoryCreationEventHandler
@@ -996,7 +996,7 @@ namespace log4net.Core.Fakes
         /// </value>
         /// <remarks>
         /// To change the implementation for behaving as the original method or to
-        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimContext"/>
+        /// adjust the extent of its original behavior, use the <see cref="global::Microsoft.QualityTools.Testing.Fakes.ShimsContext"/>
         /// in combination with the <see cref="ShimDefaultRepositorySelector.m_loggerRepositoryCreatedEventRemoveLoggerRepositoryCreationEventHandler"/> method.
         /// </remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::log4net.Core.LoggerRepositoryCreationEventHandler> m_loggerRepositoryCreatedEventRemoveLoggerRepositoryCreationEventHandler

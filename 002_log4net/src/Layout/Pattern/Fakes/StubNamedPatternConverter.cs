@@ -36,7 +36,7 @@ namespace log4net.Layout.Pattern.Fakes
         /// <summary>Sets the stub of NamedPatternConverter.set_Option(String value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> OptionSetString;
 
-        /// <summary>Sets the stub of PatternConverter.SetNextPatternConverter(PatternConverter pc)</summary>
+        /// <summary>Sets the stub of PatternConverter.SetNext(PatternConverter pc)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.PatternConverter, global::log4net.Util.PatternConverter> SetNextPatternConverter;
         
         /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
