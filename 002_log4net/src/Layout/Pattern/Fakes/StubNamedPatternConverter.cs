@@ -434,5 +434,28 @@ namespace log4net.Layout.Pattern.Fakes
                 }
             }
         }
+        
+        /// <summary>Sets the stub of PatternConverter.SetNext(PatternConverter pc)</summary>
+        public override global::log4net.Util.PatternConverter SetNext(global::log4net.Util.PatternConverter pc)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::log4net.Util.PatternConverter, global::log4net.Util.PatternConverter>(this.SetNext);
+                observer.Enter(typeof(global::log4net.Util.PatternConverter), callback, pc);
+            }
+            var func = SetNextPatternConverter;
+            if (func != null) {
+                return func(pc);
+            }
+            else if (___callBase)
+            {
+                return base.SetNext(pc);
+            }
+            else
+            {
+                return this.InstanceBehavior.Result<global::log4net.Layout.Pattern.Fakes.StubNamedPatternConverter, global::log4net.Util.PatternConverter>(this, "SetNext");
+            }
+        }
     }
 }

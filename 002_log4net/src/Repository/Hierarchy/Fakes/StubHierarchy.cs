@@ -856,6 +856,144 @@ namespace log4net.Repository.Hierarchy.Fakes
 		/// Stub method for AddRenderer(System.Type rendererType, log4net.ObjectRenderer.IObjectRenderer renderer)
 		/// </summary>
 		public FakesDelegates.Action<System.Type, log4net.ObjectRenderer.IObjectRenderer> AddRendererTypeIObjectRenderer;
+
+		/// <summary>
+		/// Stub method for Exists(string name)
+		/// </summary>
+		public override log4net.Core.ILogger Exists(string name)
+		{
+			var observer = this.InstanceObserver;
+			if (observer != null)
+			{
+				FakesDelegates.Func<string, log4net.Core.ILogger> handler = (FakesDelegates.Func<string, log4net.Core.ILogger>)Exists;
+				observer.Enter(typeof(log4net.Repository.Hierarchy.Hierarchy), handler, name);
+			}
+
+
+			var hook = ExistsString;
+			if (hook != null)
+			{
+				return hook(name);
+			}
+
+			if (CallBase == true)
+			{
+				return base.Exists(name);
+			}
+
+			return this.InstanceBehavior.Result<StubHierarchy, log4net.Core.ILogger>(this, "Exists");
+		}
+
+		/// <summary>
+		/// Stub method for GetAppenders()
+		/// </summary>
+		public override log4net.Appender.IAppender[] GetAppenders()
+		{
+			var observer = this.InstanceObserver;
+			if (observer != null)
+			{
+				FakesDelegates.Func<log4net.Appender.IAppender[]> handler = (FakesDelegates.Func<log4net.Appender.IAppender[]>)GetAppenders;
+				observer.Enter(typeof(log4net.Repository.Hierarchy.Hierarchy), handler);
+			}
+
+
+			var hook = GetAppenders01;
+			if (hook != null)
+			{
+				return hook();
+			}
+
+			if (CallBase == true)
+			{
+				return base.GetAppenders();
+			}
+
+			return this.InstanceBehavior.Result<StubHierarchy, log4net.Appender.IAppender[]>(this, "GetAppenders");
+		}
+
+		/// <summary>
+		/// Stub method for GetCurrentLoggers()
+		/// </summary>
+		public override log4net.Core.ILogger[] GetCurrentLoggers()
+		{
+			var observer = this.InstanceObserver;
+			if (observer != null)
+			{
+				FakesDelegates.Func<log4net.Core.ILogger[]> handler = (FakesDelegates.Func<log4net.Core.ILogger[]>)GetCurrentLoggers;
+				observer.Enter(typeof(log4net.Repository.Hierarchy.Hierarchy), handler);
+			}
+
+
+			var hook = GetCurrentLoggers01;
+			if (hook != null)
+			{
+				return hook();
+			}
+
+			if (CallBase == true)
+			{
+				return base.GetCurrentLoggers();
+			}
+
+			return this.InstanceBehavior.Result<StubHierarchy, log4net.Core.ILogger[]>(this, "GetCurrentLoggers");
+		}
+
+		/// <summary>
+		/// Stub method for GetLogger(string name)
+		/// </summary>
+		public override log4net.Core.ILogger GetLogger(string name)
+		{
+			var observer = this.InstanceObserver;
+			if (observer != null)
+			{
+				FakesDelegates.Func<string, log4net.Core.ILogger> handler = (FakesDelegates.Func<string, log4net.Core.ILogger>)GetLogger;
+				observer.Enter(typeof(log4net.Repository.Hierarchy.Hierarchy), handler, name);
+			}
+
+
+			var hook = GetLoggerString;
+			if (hook != null)
+			{
+				return hook(name);
+			}
+
+			if (CallBase == true)
+			{
+				return base.GetLogger(name);
+			}
+
+			return this.InstanceBehavior.Result<StubHierarchy, log4net.Core.ILogger>(this, "GetLogger");
+		}
+
+		/// <summary>
+		/// Stub method for Log(LoggingEvent logEvent)
+		/// </summary>
+		public override void Log(log4net.Core.LoggingEvent logEvent)
+		{
+			var observer = this.InstanceObserver;
+			if (observer != null)
+			{
+				FakesDelegates.Action<log4net.Core.LoggingEvent> handler = (FakesDelegates.Action<log4net.Core.LoggingEvent>)Log;
+				observer.Enter(typeof(log4net.Repository.Hierarchy.Hierarchy), handler, logEvent);
+			}
+
+
+			var hook = LogLoggingEvent;
+			if (hook != null)
+			{
+				hook(logEvent);
+				return;
+			}
+
+			if (CallBase == true)
+			{
+				base.Log(logEvent);
+				return;
+			}
+
+			this.InstanceBehavior.VoidResult<StubHierarchy>(this, "Log");
+		}
+
 		#pragma warning restore 1591
 	}
 }
